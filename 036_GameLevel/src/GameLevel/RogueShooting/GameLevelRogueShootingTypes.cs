@@ -1,0 +1,33 @@
+namespace GameLevel.RogueShooting;
+
+public enum RandomZombieType
+{
+	Default,
+	Machine,
+	Animal,
+	Pea,
+	Random,
+	Snow,
+	Air
+}
+
+public enum ShootingAlmanacCategory
+{
+	Plants,
+	Expert,
+	Other,
+	SuperUpgrade,
+	Tactics,
+	Trials
+}
+
+/// <summary>
+/// NotChecked is 0, so an unset field of this type reads as NotChecked.
+/// </summary>
+public enum ShootingLegacyCompensationState
+{
+	NotChecked,
+	NotEligible,
+	Pending,
+	Claimed
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+
+/// <summary>
+/// Both hooks only log, then defer to the base logic; its description changes no state here.
+/// </summary>
+public class Invest_精准暴击 : InvestBuffData
+{
+    public override InvestBuff GetBuffType()
+    {
+        Debug.LogError("精准暴击");
+
+        return InvestBuff.All;
+    }
+
+    public override string Description => "这么整吧，在你所抽过卡的卡牌里随机选择一张使出牌前暴击率变为base下投资卡*3，连续使用两次";
+
+    public override void OnBoardStart(Board board)
+    {
+        Debug.LogError("精准暴击");
+
+        base.OnBoardStart(board);
+    }
+
+    public override void OnSelect(Board board)
+    {
+        Debug.LogError("精准暴击");
+
+        base.OnSelect(board);
+
+    }
+}

@@ -1,0 +1,27 @@
+namespace PuzzleRogue;
+
+public enum PuzzleRewardKind
+{
+	UnlockPlant,
+	StartingSun,
+	AttackSpeed,
+	Damage
+}
+
+/// <summary>
+/// InBattle is 0, so an unset run state reads as InBattle.
+/// </summary>
+public enum PuzzleRunState
+{
+	InBattle,
+	ChoosingReward,
+	Completed,
+	Failed
+}
+
+public enum PuzzleSolvability
+{
+	Unknown,
+	EstimatedSolvable,
+	EstimatedUnsolvable
+}

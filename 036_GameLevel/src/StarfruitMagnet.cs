@@ -1,0 +1,43 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// StarFruit variant. Shooting, target search and bullet type come through StarFruit's overrides,
+/// and only construction is forwarded here.
+/// </summary>
+public class StarfruitMagnet : StarFruit
+{
+	private static readonly nint NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(48)]
+	[CachedScanResults(RefRangeStart = 58896, RefRangeEnd = 58944, XrefRangeStart = 58896, XrefRangeEnd = 58944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe StarfruitMagnet()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StarfruitMagnet>.NativeClassPtr))
+	{
+		nint exc = default(nint);
+		// Runs the native StarfruitMagnet constructor on the new object. A native exception is
+		// rethrown as a managed one.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static StarfruitMagnet()
+	{
+		Il2CppClassPointerStore<StarfruitMagnet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StarfruitMagnet");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StarfruitMagnet>.NativeClassPtr);
+		NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StarfruitMagnet>.NativeClassPtr, 100670471);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StarfruitMagnet>.NativeClassPtr, 100670472);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object, and no constructor runs.
+	/// </summary>
+	public StarfruitMagnet(nint pointer)
+		: base(pointer)
+	{
+	}
+}

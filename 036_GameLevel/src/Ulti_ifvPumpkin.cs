@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing to Plant; it exists only as a distinct type.
+/// </summary>
+public class Ulti_ifvPumpkin : Plant
+{
+}

@@ -1,0 +1,210 @@
+using System;
+using System.Threading;
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+
+namespace ZenGarden
+{
+    public class GardenBackground : MonoBehaviour
+    {
+		public SpriteRenderer main;
+		public SpriteRenderer morning;
+		public SpriteRenderer night;
+		public GardenSceneType CurrentSceneType { get; private set; }
+		public SpriteRenderer CurrentSceneRenderer { get; private set; }
+		public event Action<GardenSceneType> OnSceneChanged;
+		public float defaultTransitionDuration = 1;
+		public bool IsSwitching { get; private set; } = false;
+		private void Awake()
+        {
+            IsSwitching = false;
+			InitializeCurrentScene();
+        }
+		
+		/// <summary>
+		/// CurrentSceneType holds its enum default at Awake, so this picks the starting scene. The
+		/// event fires here, in Awake, before any later subscribers are attached.
+		/// </summary>
+		private void InitializeCurrentScene()
+        {
+			main.gameObject.SetActive(false);
+			morning.gameObject.SetActive(false);
+			night.gameObject.SetActive(false);
+			
+			switch (CurrentSceneType)
+			{
+				case GardenSceneType.main:
+					CurrentSceneRenderer = main;
+					break;
+				case GardenSceneType.morning:
+					CurrentSceneRenderer = morning;
+					break;
+				case GardenSceneType.night:
+					CurrentSceneRenderer = night;
+					break;
+			}
+			
+			CurrentSceneRenderer.gameObject.SetActive(true);
+			OnSceneChanged?.Invoke(CurrentSceneType);
+		}
+
+		public async UniTask SwitchToNextSceneAsync(float duration = 1, CancellationToken cancellationToken = default)
+        {
+            // A call made while a switch is running is dropped, not queued.
+            if (IsSwitching)
+                return;
+			// Scenes cycle main -> morning -> night -> main.
+			var nextType = GetNextSceneType(CurrentSceneType);
+			await SwitchToSceneAsync(nextType, duration, cancellationToken);
+		}
+        private GardenSceneType GetNextSceneType(GardenSceneType current)
+        {
+            return current switch
+            {
+                GardenSceneType.main => GardenSceneType.morning,
+                GardenSceneType.morning => GardenSceneType.night,
+                GardenSceneType.night => GardenSceneType.main,
+                _ => GardenSceneType.main
+            };
+        }
+
+		public async UniTask SwitchToSceneAsync(GardenSceneType sceneType, float duration = 1, CancellationToken cancellationToken = default)
+        {
+            if (IsSwitching)
+                return;
+			// This guard covers the whole transition, so only one fade runs at a time.
+			IsSwitching = true;
+            var targetScene = GetSceneByType(sceneType);
+            var oldScene = CurrentSceneRenderer;
+            
+            // CurrentSceneRenderer is null only if Awake has not set it. In that case the switch
+            // is immediate.
+            if (oldScene != null)
+                await TransitionSceneAsync(oldScene, targetScene, duration, cancellationToken);
+            else
+                SwitchSceneImmediate(targetScene);
+            UpdateCurrentScene(targetScene, sceneType);
+            IsSwitching = false;
+        }
+
+        private void UpdateCurrentScene(SpriteRenderer targetScene, GardenSceneType sceneType)
+        {
+            CurrentSceneRenderer = targetScene;
+            CurrentSceneType = sceneType;
+            OnSceneChanged?.Invoke(sceneType);
+        }
+
+        private SpriteRenderer GetSceneByType(GardenSceneType sceneType)
+        {
+            return sceneType switch
+            {
+                GardenSceneType.main => main,
+                GardenSceneType.morning => morning,
+                GardenSceneType.night => night,
+                _ => main
+            };
+        }
+
+		public async UniTask TransitionSceneAsync(SpriteRenderer fromScene, SpriteRenderer toScene, float duration = 1, CancellationToken cancellationToken = default)
+        {
+			// The target is activated first so both renderers are visible during the fade. With
+			// duration <= 0 the old one is hidden at once.
+			toScene.gameObject.SetActive(true);
+            if (duration <= 0)
+            {
+                fromScene.gameObject.SetActive(false);
+            }
+            else
+            {
+                var fromColor = fromScene.color;
+                var toColor = toScene.color;
+                toColor.a = 0;
+                toScene.color = toColor;
+                float elapsedTime = 0;
+                // The loop stops once elapsedTime reaches duration, so the last blend factor is
+                // below 1. Deactivating fromScene afterwards hides whatever is left.
+                while (elapsedTime < duration)
+                {
+                    // fromScene blends toward toScene's colour with alpha 0, so it fades out over
+                    // the target, which was activated underneath it.
+                    fromScene.color = Color.Lerp(fromColor, toColor, elapsedTime / duration);
+                    elapsedTime += Time.deltaTime;
+                    // The wait is one frame's deltaTime in whole milliseconds. For example, 16.6
+                    // ms truncates to 16. elapsedTime still advances by the real deltaTime, so the
+                    // fade length follows frame time.
+                    await UniTask.Delay((int)(Time.deltaTime * 1000), cancellationToken: cancellationToken);
+                }
+                fromScene.gameObject.SetActive(false);
+				// The colour is restored after the renderer is hidden, so the next time this scene
+				// is shown it starts fully opaque.
+				fromScene.color = fromColor;
+            }
+        }
+		
+		public async UniTask SwitchToMorningAsync(float duration = 1, CancellationToken cancellationToken = default)
+        {
+			await SwitchToSceneAsync(GardenSceneType.morning, duration, cancellationToken);
+        }
+		public async UniTask SwitchToNightAsync(float duration = 1, CancellationToken cancellationToken = default)
+        {
+			await SwitchToSceneAsync(GardenSceneType.night, duration, cancellationToken);
+        }
+		public async UniTask SwitchToMainAsync(float duration = 1, CancellationToken cancellationToken = default)
+        {
+			await SwitchToSceneAsync(GardenSceneType.main, duration, cancellationToken);
+        }
+
+		public void SwitchSceneImmediate(SpriteRenderer targetScene)
+        {
+            if (CurrentSceneRenderer != null)
+				CurrentSceneRenderer.gameObject.SetActive(false);
+			
+            targetScene.gameObject.SetActive(true);
+            CurrentSceneRenderer = targetScene;
+            CurrentSceneType = GetSceneTypeByRenderer(targetScene);
+			
+			OnSceneChanged?.Invoke(CurrentSceneType);
+        }
+
+        private GardenSceneType GetSceneTypeByRenderer(SpriteRenderer renderer)
+        {
+            if (renderer == main) return GardenSceneType.main;
+            if (renderer == morning) return GardenSceneType.morning;
+            if (renderer == night) return GardenSceneType.night;
+            // A renderer that is none of the three maps to main.
+            return GardenSceneType.main;
+        }
+		public async UniTask AutoSwitchSceneAsync(float transitionDuration = 1, float sceneStayDuration = 1, bool loop = true, CancellationToken cancellationToken = default)
+        {
+            do
+            {
+                // The stay delay runs before every switch, so the first switch happens only after
+                // one full stay period. With loop false, exactly one switch is made. If the token
+                // is cancelled during either await, the call ends by throwing rather than exiting
+                // the loop normally.
+                await UniTask.Delay((int)(sceneStayDuration * 1000), cancellationToken: cancellationToken);
+                await SwitchToNextSceneAsync(transitionDuration, cancellationToken);
+            } while (loop && !cancellationToken.IsCancellationRequested);
+        }
+
+        public void HideAllScenes()
+        {
+            foreach (var scene in new[] { main, morning, night })
+            {
+                if (scene != null)
+                    scene.gameObject.SetActive(false);
+            }
+        }
+
+        public string GetSceneName(GardenSceneType sceneType)
+        {
+            return sceneType switch
+            {
+                GardenSceneType.main => "主场景",
+                GardenSceneType.morning => "早晨",
+                GardenSceneType.night => "夜晚",
+                _ => "未知"
+            };
+        }
+    }
+}
