@@ -82,8 +82,8 @@ namespace SuperMachinePot.BepInEx
             }
 
             CustomCore.RegisterCustomCardToColorfulCards((PlantType)PlantID, 1);
-            CustomCore.AddFusion((PlantType)PlantID, (PlantType)PotPlantID, (PlantType)SuperMachineNutID);
-            CustomCore.AddFusion((PlantType)PlantID, (PlantType)SuperMachineNutID, (PlantType)PotPlantID);
+            CustomCore.AddFusion(PlantID, PotPlantID, SuperMachineNutID);
+            CustomCore.AddFusion(PlantID, SuperMachineNutID, PotPlantID);
             CustomCore.RegisterCustomUseFertilizeOnPlantEvent((PlantType)PlantID, OnFertilizerClick);
 
             // One handler is registered for every bucket type, so feeding any of them heals the

@@ -86,16 +86,16 @@ public class Core : BasePlugin
             // The plant is registered as a DoomSniper with this component added, which is what
             // lets the DoomSniper patches find it through GetComponent.
             CustomCore.RegisterCustomPlant<global::DoomSniper, NuclearDoomSniperPea>(
-                plantID: PlantId,
-                prefab: prefab,
-                preview: preview,
-                almanacSize: new List<(int, int)> { (1272, 959), (959, 1272) },
-                almanacYOffset: 3f,
-                almanacZombieYOffset: 0f,
-                defaultHealth: 300,
-                defaultStartHealth: 1800,
-                rechargeTime: 7.5f,
-                price: 650);
+                PlantId,
+                prefab,
+                preview,
+                new List<(int, int)> { (1272, 959), (959, 1272) },
+                3f,
+                0f,
+                300,
+                1800,
+                7.5f,
+                650);
             Log.LogInfo($"[NuclearDoomSniperPea] 植物已注册，PlantId = {PlantId}");
         }
         catch (System.Exception ex)

@@ -59,12 +59,12 @@ namespace SuperHelmetGatling.BepInEx
                     (1168, 225),
                     (225, 1168)  // 超级机枪射手 + 橄榄帽
                 },
-                attackIntervalTime: 1.5f,
-                rechargeTime: 0f,
-                price: 80,
-                maxHp: 3000,
-                attractRange: 0,
-                priority: 0
+                1.5f,
+                0f,
+                80,
+                3000,
+                0,
+                0
             );
 
             Log.LogInfo("[SuperHelmetGatling] 植物注册完成（铁植物特性需要在游戏内验证）");
@@ -76,8 +76,8 @@ namespace SuperHelmetGatling.BepInEx
                 // error and does not undo the plant registration.
                 CustomCore.AddPlantAlmanacStrings(
                     plantId: SUPER_HELMET_GATLING_ID,
-                    heading: "超级橄榄机枪射手",
-                    content: "<color=#3D1400>作者：</color><color=red>林晓风、周雨辰、陈星河</color>\n"
+                    name: "超级橄榄机枪射手",
+                    description: "<color=#3D1400>作者：</color><color=red>林晓风、周雨辰、陈星河</color>\n"
                            + "<color=#3D1400>韧性：</color><color=red>3000</color>\n"
                            + "<color=#3D1400>伤害：</color><color=red>80×6/1.5秒</color>\n"
                            + "<color=#3D1400>特点：</color>\n"

@@ -76,12 +76,12 @@ public class Core : BasePlugin {
         CustomCore.RegisterCustomPlant<SuperSnowGatling, UltimateStarGatlingBehaviour>(
             PlantId, prefab, preview,
             fusionLines,
-            coolDown: 1.5f,
-            shootCoolDown: 0f,
-            plantCost: BaseAttackDamage,
-            toughness: MaxBulletDamageCap,
-            hitheadTime: BaseAttackDamage,
-            hitbodyTime: MaxBulletDamageCap);
+            1.5f,
+            0f,
+            BaseAttackDamage,
+            MaxBulletDamageCap,
+            BaseAttackDamage,
+            MaxBulletDamageCap);
 
         // A failure here is only logged, so the plant still gets its travel buffs and almanac
         // text.
@@ -97,8 +97,8 @@ public class Core : BasePlugin {
 
         CustomCore.AddPlantAlmanacStrings(
             plantId: PlantId,
-            plantName: "终极流星大帝机枪射手",
-            plantAlmanac: "<color=#3D1400>作者：</color><color=red>SYBETIX、mineto</color>\n" +
+            name: "终极流星大帝机枪射手",
+            description: "<color=#3D1400>作者：</color><color=red>SYBETIX、mineto</color>\n" +
                           "<color=#3D1400>融合配方：</color><color=red>究极杨桃大帝 + 超级豌豆机枪射手</color>\n" +
                           "<color=#3D1400>韧性：</color><color=red>300</color>\n" +
                           "<color=#3D1400>价格：</color><color=red>300</color>\n" +

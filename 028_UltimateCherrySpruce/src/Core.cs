@@ -100,34 +100,34 @@ public class Core : BasePlugin
         {
             // 词条1：聚爆飞刃
             TravelBuffWord1Id = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
-                buffTextWithWrapper: BuffWord1Text,
-                buffType: global::BuffType.PlantBuffStyle1,
-                buffCondition: () => true,
-                required1: 0,
-                targetPlantType: (PlantType)PlantID,
-                specialRequired1: 1,
-                bgType: CustomizeLib.BepInEx.BuffBgType.Day,
-                zombieSpecialType: ZombieType.Invalid,
-                iconId: 755001,
-                targetPlantType2: PlantType.Nothing,
-                alwaysTrue: false,
-                almanacType: CustomizeLib.BepInEx.AlmanacBuffType.Invalid
+                BuffWord1Text,
+                global::BuffType.PlantBuffStyle1,
+                () => true,
+                0,
+                (PlantType)PlantID,
+                1,
+                CustomizeLib.BepInEx.BuffBgType.Day,
+                ZombieType.Invalid,
+                755001,
+                PlantType.Nothing,
+                false,
+                CustomizeLib.BepInEx.AlmanacBuffType.Invalid
             );
 
             // 词条2：爆破新生
             TravelBuffWord2Id = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
-                buffTextWithWrapper: BuffWord2Text,
-                buffType: global::BuffType.PlantBuffStyle1,
-                buffCondition: () => true,
-                required1: 0,
-                targetPlantType: (PlantType)PlantID,
-                specialRequired1: 1,
-                bgType: CustomizeLib.BepInEx.BuffBgType.Day,
-                zombieSpecialType: ZombieType.Invalid,
-                iconId: 755002,
-                targetPlantType2: PlantType.Nothing,
-                alwaysTrue: false,
-                almanacType: CustomizeLib.BepInEx.AlmanacBuffType.Invalid
+                BuffWord2Text,
+                global::BuffType.PlantBuffStyle1,
+                () => true,
+                0,
+                (PlantType)PlantID,
+                1,
+                CustomizeLib.BepInEx.BuffBgType.Day,
+                ZombieType.Invalid,
+                755002,
+                PlantType.Nothing,
+                false,
+                CustomizeLib.BepInEx.AlmanacBuffType.Invalid
             );
 
             Log.LogInfo($"[终极爆破云杉] 词条注册完成：词条1 ID={TravelBuffWord1Id}, 词条2 ID={TravelBuffWord2Id}");

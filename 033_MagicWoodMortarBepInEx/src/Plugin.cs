@@ -133,10 +133,10 @@ public static class Core
             recipes,
             1.5f,
             0f,
-            attackDamage: BaseAttackDamage,
-            health: MaxHealth,
-            coolTime: 7.5f,
-            price: SunCost);
+            BaseAttackDamage,
+            MaxHealth,
+            7.5f,
+            SunCost);
 
         CustomCore.RegisterCustomCardToColorfulCards((PlantType)PlantId, 1);
         CustomCore.CustomPlantClicks[(PlantType)PlantId] = OnPlantLeftClicked;

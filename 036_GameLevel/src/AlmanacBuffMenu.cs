@@ -1362,7 +1362,7 @@ public class AlmanacBuffMenu : AlmanacSecondMenu
 			{
 				// The native string is converted to a managed string on every read. A null native
 				// string yields null.
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description)));
 			}
 			set
 			{

@@ -80,7 +80,7 @@ public class ThreeGoldPlantern : ThreePlantern
     nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__5_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // Copies the native string into a managed string. The returned pointer is not kept.
-    return IL2CPP.TalreZoringToManaged(result);
+    return IL2CPP.Il2CppStringToManaged(result);
   }
 
   // Cached type information for il2cpp

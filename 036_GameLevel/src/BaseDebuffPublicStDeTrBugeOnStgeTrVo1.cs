@@ -30,7 +30,7 @@ public class BaseDebuffPublicStDeTrBugeOnStgeTrVo1 : BaseDebuff
             // a value.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted into a new managed string on each read.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

@@ -299,7 +299,7 @@ public class BaseDebuffPublicStDeTrBugeOnStgeTrVo2 : BaseDebuff
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)native_params, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned native string is converted into a new managed string.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using AutoChess;
 
 [ObfuscatedName("Synergy_持续伤害")]
 public class BaseSynergyDataPublicCocoGeSyLiGe1OnSyVo1 : BaseSynergyData

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using AutoChess;
 
 [ObfuscatedName("Synergy_冰雪之地")]
 public class BaseSynergyDataPublicGeSyLiGe1VoSyUnique : BaseSynergyData

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using System;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 
 public class BlackHorse : SuperHorse
 {

@@ -71,5 +71,31 @@ public partial class Board : MonoBehaviour {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TravelNextRound_b__172_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<Board.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Board>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Board.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__130_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__130_0");
+            NativeFieldInfoPtr___9__172_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__172_0");
+            NativeFieldInfoPtr___9__180_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__180_0");
+            NativeFieldInfoPtr___9__196_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__196_0");
+            NativeFieldInfoPtr___9__196_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__196_1");
+            NativeFieldInfoPtr___9__196_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, "<>9__196_2");
+            // The metadata tokens of these methods are not known, so each one is found by its
+            // native name and signature, which the handle's name spells out.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetSun_b__130_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<GetSun>b__130_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__TravelNextRound_b__172_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<TravelNextRound>b__172_0", "System.Void");
+            NativeMethodInfoPtr__CreateSolar_b__180_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<CreateSolar>b__180_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__UpdateBox_b__196_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<UpdateBox>b__196_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__UpdateBox_b__196_1_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<UpdateBox>b__196_1", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__UpdateBox_b__196_2_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board.__c>.NativeClassPtr, false, "<UpdateBox>b__196_2", "System.Boolean", "Plant");
+        }
     }
 }

@@ -615,20 +615,20 @@ public partial class Board : MonoBehaviour
 	/// Native array of lane kinds, read element by element from native memory; indexes past its
 	/// length throw.
 	/// </summary>
-	public unsafe TalreZoructArray<BoxType> roadType
+	public unsafe Il2CppStructArray<BoxType> roadType
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Board.NativeFieldInfoPtr_roadType));
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-			TalreZoructArray<BoxType> result;
+			Il2CppStructArray<BoxType> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<TalreZoructArray<BoxType>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppStructArray<BoxType>>(intPtr2);
 			}
 			return result;
 		}

@@ -52,7 +52,7 @@ public class Bullet_superStar : Bullet_star
 		// il2cpp_runtime_invoke takes an array of argument slots. A reference-type argument goes
 		// into its slot as the object pointer itself, and a null zombie goes through as zero.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_superStar.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -40,7 +40,7 @@ public class Bullet_sword : Bullet_pierce
 		IntPtr intPtr;
 		// A single argument slot holds the zombie's object pointer, and null is passed as zero.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_sword.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -50,8 +50,8 @@ public class Bullet_ultimateStar : Bullet_star
 		{
 			// Read as a single-byte bool at that offset. The offset must belong to this class's
 			// field, or other bytes of the object are read.
-			IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_ultimateStar.NativeFieldInfoPtr_skin));
-			return *(bool*)field;
+			IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_ultimateStar.NativeFieldInfoPtr_skin));
+			return *(bool*)@field;
 		}
 		set
 		{

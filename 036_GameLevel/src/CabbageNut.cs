@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Runtime.Versioning;
 using TMPro;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;

@@ -1,5 +1,4 @@
 using System;
-using AOT;
 using Il2CppInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -10,6 +10,9 @@ using UnityEngine;
 
 public static class CoreEnums
 {
+	// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+	// is kept here.
+	private static readonly IntPtr NativeClassPtr;
 	private static readonly IntPtr NativeFieldInfoPtr_baiscPlants;
 	private static readonly IntPtr NativeMethodInfoPtr_InitBasicPlants_Private_Static_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0;
@@ -60,9 +63,42 @@ public static class CoreEnums
 	private sealed class MethodInfoStoreGeneric_ConvertTo_Public_Static_T_Enum_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ConvertTo_Public_Static_T_Enum_0()
+		{
+			// One instantiation of the generic method per T, made from the open method found in
+			// the outer static constructor.
+			CoreEnums.MethodInfoStoreGeneric_ConvertTo_Public_Static_T_Enum_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(CoreEnums.NativeMethodInfoPtr_ConvertTo_Public_Static_T_Enum_0, CoreEnums.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
+		}
 	}
 	private sealed class MethodInfoStoreGeneric_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0()
+		{
+			// One instantiation of the generic method per T, made from the open method found in
+			// the outer static constructor.
+			CoreEnums.MethodInfoStoreGeneric_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(CoreEnums.NativeMethodInfoPtr_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0, CoreEnums.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
+		}
+	}
+
+	static CoreEnums()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CoreEnums");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeFieldInfoPtr_baiscPlants = IL2CPP.GetIl2CppField(NativeClassPtr, "baiscPlants");
+		// The metadata tokens of these methods are not known, so each one is found by its
+		// native name and signature, which the handle's name spells out.
+		NativeMethodInfoPtr_InitBasicPlants_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "InitBasicPlants", "System.Void");
+		NativeMethodInfoPtr_TryConvertTo_Public_Static_Boolean_Enum_byref_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryConvertTo", "System.Boolean", "System.Enum", "T&");
+		NativeMethodInfoPtr_ConvertTo_Public_Static_T_Enum_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ConvertTo", "T", "System.Enum");
+		NativeMethodInfoPtr_GetMusicType_Public_Static_MusicType_SceneType_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetMusicType", "MusicType", "SceneType");
 	}
 }

@@ -102,7 +102,7 @@ public partial class Day2Strategy : BaseLevelStrategy
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted into a managed string; a zero pointer gives null.
-        return IL2CPP.TalreZoringToManaged(intPtr);
+        return IL2CPP.Il2CppStringToManaged(intPtr);
     }
 
     [CallerCount(2032)]

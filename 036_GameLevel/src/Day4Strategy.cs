@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppSystem.Collections.Generic;
 using System;
 
@@ -116,7 +115,7 @@ public class Day4Strategy : BaseLevelStrategy
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string is converted into a managed string; a zero pointer is handled by the
 		// conversion helper.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	[CallerCount(2032)]

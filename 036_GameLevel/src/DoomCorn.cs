@@ -161,7 +161,7 @@ public class DoomCorn : Cornpult
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Copies the native string result into a managed string.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	static DoomCorn()

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Profiling;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
@@ -30,6 +29,10 @@ public static class EffectManager
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 	}
 
+	// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+	// is kept here.
+	private static readonly IntPtr NativeClassPtr;
+
 	private static readonly IntPtr NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Plant_EffectType_Single_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetFixedCurse_Public_Static_Boolean_Plant_Single_0;
@@ -37,4 +40,16 @@ public static class EffectManager
 	private static readonly IntPtr NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Zombie_EffectType_Single_Single_0;
+
+	static EffectManager()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EffectManager");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// The metadata tokens of these methods are not known, so each one is found by its
+		// native name and signature, which the handle's name spells out.
+		NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Plant_EffectType_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetEffect", "System.Boolean", "Plant", "EffectType", "System.Single", "System.Single");
+		NativeMethodInfoPtr_SetFixedCurse_Public_Static_Boolean_Plant_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetFixedCurse", "System.Boolean", "Plant", "System.Single");
+		NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ApplyPlantEffect", "System.Boolean", "Plant", "BaseEffect");
+		NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Zombie_EffectType_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetEffect", "System.Boolean", "Zombie", "EffectType", "System.Single", "System.Single");
+	}
 }

@@ -148,7 +148,7 @@ public class EndoFlame : Plant
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndoFlame.NativeMethodInfoPtr__OnAfterInitText_b__12_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is converted to a managed string before it is returned.
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	static EndoFlame()

@@ -363,13 +363,13 @@ public class EndoflameShip : MonoBehaviour {
     /// This is a native struct array, so elements are stored inline rather than as object
     /// references. The getter wraps the same native array without copying it.
     /// </summary>
-    public unsafe TalreZoructArray<RaycastHit2D> hits
+    public unsafe Il2CppStructArray<RaycastHit2D> hits
     {
       get
       {
         IntPtr num = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EndoflameShip.NativeFieldInfoPtr_hits));
         IntPtr il2CppObject = *(IntPtr*) num;
-        return il2CppObject == IntPtr.Zero ? (TalreZoructArray<RaycastHit2D>) null : Il2CppObjectPool.Get<TalreZoructArray<RaycastHit2D>>(il2CppObject);
+        return il2CppObject == IntPtr.Zero ? (Il2CppStructArray<RaycastHit2D>) null : Il2CppObjectPool.Get<Il2CppStructArray<RaycastHit2D>>(il2CppObject);
       }
       set
       {

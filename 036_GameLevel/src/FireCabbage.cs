@@ -1,5 +1,4 @@
 using System;
-using Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Profiling;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 

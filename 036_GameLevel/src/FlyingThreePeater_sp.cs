@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Tilemaps;
 
 public class FlyingThreePeater_sp : SuperThreePeater_sp
 {
@@ -18,7 +17,7 @@ public class FlyingThreePeater_sp : SuperThreePeater_sp
 		IntPtr exception = IntPtr.Zero;
 		// Dispatch goes through the object's native virtual method, so an override in a native
 		// subclass is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FlyingThreePeater_sp.NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FlyingThreePeater_sp.NativeMethodInfoPtr_Zhnahou8_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -36,7 +35,7 @@ public class FlyingThreePeater_sp : SuperThreePeater_sp
 		// Allocation in the chained constructor does not run the native .ctor, so it is invoked
 		// here.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -244,7 +243,7 @@ public class FlyingThreePeater_sp : SuperThreePeater_sp
 			// Instance methods of a value type take a pointer to the raw data, not the box, so the
 			// box is unboxed first. State that MoveNext changes stays in the box this wrapper
 			// points to.
-			IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp._DieEvent_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp._DieEvent_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -259,7 +258,7 @@ public class FlyingThreePeater_sp : SuperThreePeater_sp
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Unboxed for the same reason as in MoveNext.
-			IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp._DieEvent_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(FlyingThreePeater_sp._DieEvent_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

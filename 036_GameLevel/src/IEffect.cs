@@ -5,6 +5,10 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 public partial class IEffect : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFixedUpdate_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Main_Public_Abstract_Virtual_New_Void_0;
+
     /// <summary>
     /// Calls through the object's own virtual slot, so a native subclass's override runs rather
     /// than the abstract base.

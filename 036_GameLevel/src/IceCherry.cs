@@ -74,7 +74,7 @@ public class IceCherry : Plant
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A null native string comes back as null.
-        return IL2CPP.TalreZoringToManaged(intPtr2);
+        return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
 
     /// <summary>

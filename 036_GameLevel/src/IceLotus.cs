@@ -113,7 +113,7 @@ public class IceLotus : Plant
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IceLotus.NativeMethodInfoPtr__OnAfterInitText_b__4_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		if (intPtr == IntPtr.Zero)
 		{
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 		throw new global::Il2CppInterop.Runtime.Il2CppException(intPtr);
 	}

@@ -178,7 +178,7 @@ public class IcePumpkin : Pumpkin
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IcePumpkin.NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is converted to a managed string before returning.
-        return IL2CPP.TalreZoringToManaged(obj);
+        return IL2CPP.Il2CppStringToManaged(obj);
     }
 
     /// <summary>

@@ -4,14 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SELMEVIO.Util;
-using SELMEVIO.Util.File;
-using Screen;
-using Screen.Bank;
-using Screen.Bank.IZ;
 using UI;
-using UI.Cherry;
-using UI.IZ;
 using UnityEngine;
 using UnityEngine.UI;
 

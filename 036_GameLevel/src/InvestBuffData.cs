@@ -48,7 +48,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo23 : InvestBuffData
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a managed string, so changes on one side do not
 			// reach the other.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -245,7 +245,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo24 : InvestBuffData
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -34,7 +34,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo1 : InvestBuffData {
             Il2CppException.RaiseExceptionIfNecessary(il2cppManagedException);
             // The native string is copied into a managed string, so the result does not depend on
             // the native object's lifetime.
-            return IL2CPP.TalreZoringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
 

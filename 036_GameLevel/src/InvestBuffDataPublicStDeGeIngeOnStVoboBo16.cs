@@ -38,7 +38,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo16 : InvestBuffData
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InvestBuffDataPublicStDeGeIngeOnStVoboBo16.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned pointer is a native string. It is copied into a managed string here.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

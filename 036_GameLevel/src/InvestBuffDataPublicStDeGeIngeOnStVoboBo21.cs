@@ -126,7 +126,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo21 : InvestBuffData
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string, so later changes on the native
             // side are not seen through the returned value.
-            return IL2CPP.TalreZoringToManaged(val);
+            return IL2CPP.Il2CppStringToManaged(val);
         }
     }
 

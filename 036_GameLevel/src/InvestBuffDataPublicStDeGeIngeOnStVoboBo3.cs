@@ -43,7 +43,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo3 : InvestBuffData
             IntPtr exc;
             IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.TalreZoringToManaged(val);
+            return IL2CPP.Il2CppStringToManaged(val);
         }
     }
 

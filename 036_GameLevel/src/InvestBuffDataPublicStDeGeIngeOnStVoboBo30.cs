@@ -36,7 +36,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo30 : InvestBuffData
 			// A native exception is rethrown here as a managed one before the return value is
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 

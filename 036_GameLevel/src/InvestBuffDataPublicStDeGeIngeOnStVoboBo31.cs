@@ -35,7 +35,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo31 : InvestBuffData
 			// Turns a pending native exception into a managed throw before the string is
 			// converted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 

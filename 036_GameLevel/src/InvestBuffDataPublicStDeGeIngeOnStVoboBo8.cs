@@ -52,7 +52,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo8 : InvestBuffData
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A null native string comes back as a null managed string, so callers must allow for
             // no description.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
     

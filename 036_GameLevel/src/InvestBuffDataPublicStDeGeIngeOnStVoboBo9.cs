@@ -47,7 +47,7 @@ public class InvestBuffDataPublicStDeGeIngeOnStVoboBo9 : InvestBuffData
             var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Null native strings come back as null.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
     

@@ -49,7 +49,7 @@ public class InvestBuffDataPublicStDeGeIngeVoSt0 : InvestBuffData
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted to a managed string on every read. No copy is cached
 			// between calls.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

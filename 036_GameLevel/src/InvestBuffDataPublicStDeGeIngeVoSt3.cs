@@ -47,7 +47,7 @@ public class InvestBuffDataPublicStDeGeIngeVoSt3 : InvestBuffData
             var result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A null native string maps to null here.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
     

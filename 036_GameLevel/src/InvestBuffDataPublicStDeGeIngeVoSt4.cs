@@ -28,7 +28,7 @@ public class InvestBuffDataPublicStDeGeIngeVoSt4 : InvestBuffData
 			// Virtual lookup, so a native override of the description is what runs.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using PVZ2CHN;
 using System;
 /// <summary>
 /// Every member hands the call to the native Jackson_c implementation; this object only carries the

@@ -199,6 +199,6 @@ public class JalaPumpkin : Pumpkin
 		// managed string.
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__11_0_Private_String_0, self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using PVZ2CHN;
 using System;
 /// <summary>
 /// Each member forwards to the native JalapenoZombie method of the same name.

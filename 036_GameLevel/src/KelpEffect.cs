@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Tilemaps;
 
 /// <summary>
 /// Managed proxy over a native KelpEffect on a zombie. Duration and the kelp object live in native

@@ -10,7 +10,7 @@ using Object = Il2CppSystem.Object;
 /// Managed bindings over the game's native static helper class. Each public method forwards its
 /// arguments to the native method whose pointer was resolved in the static constructor.
 /// </summary>
-public abstract class Lawnf : Il2CppSystem.Object
+public abstract partial class Lawnf : Il2CppSystem.Object
 {
 	/// <summary>
 	/// One native method pointer per helper, filled once by the static constructor. The field name
@@ -133,7 +133,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The instance argument is zero because the target is static. With no arguments the args
 		// pointer is null, not an empty array.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_0, IntPtr.Zero, null, out exception);
 		// This check must come before anything reads the result. When the native call throws, the
 		// returned pointer is not a valid return value, and the native exception is rethrown here
 		// as a managed one.
@@ -154,7 +154,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		// The delegate is passed as a native object pointer, and a null condition becomes a zero
 		// pointer. How a zero delegate is treated is decided by the native method.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(condition);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_Func_2_Plant_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlants_Public_Static_List_1_Plant_Func_2_Plant_Boolean_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
 	}
@@ -164,7 +164,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe Il2CppSystem.Collections.Generic.HashSet<PlantType> GetPlantTypes()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetPlantTypes_Public_Static_HashSet_1_PlantType_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetPlantTypes_Public_Static_HashSet_1_PlantType_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The HashSet is wrapped, not copied, so changes through it affect the native set.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<PlantType>>(result);
@@ -177,7 +177,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(condition);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_Func_2_Zombie_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllZombies_Public_Static_List_1_Zombie_Func_2_Zombie_Boolean_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The filtered list is wrapped, not copied. A zero result maps to null.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
@@ -192,7 +192,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		// The parameter is typed as a plain object, so any wrapped object can be passed. The
 		// native method decides what kinds it recognises.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buff);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_HasTravelBuff_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_HasTravelBuff_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Boolean results come back boxed from the runtime. The value is read from the unboxed
 		// storage and copied into a managed bool before returning, so no native memory is held
@@ -205,7 +205,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe bool TravelCurse()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelCurse_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -215,7 +215,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe bool EveBalaced()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_EveBalaced_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -229,7 +229,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(travel);
 		// The native method returns nothing, so its result pointer is discarded. Only the
 		// exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_FastBuffs_Public_Static_Void_TravelMgr_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_FastBuffs_Public_Static_Void_TravelMgr_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -240,7 +240,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ZombieWithIron_Public_Static_Boolean_Zombie_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ZombieWithIron_Public_Static_Boolean_Zombie_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -252,7 +252,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_SetMusic_Public_Static_Void_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_SetMusic_Public_Static_Void_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -261,7 +261,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe float GetGloveCD()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetGloveCD_Public_Static_Single_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Float results are unboxed the same way as the other value types. The read assumes the
 		// runtime returned a boxed Single for this method.
@@ -276,7 +276,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
 		// The board is passed by pointer, so a null board reaches the native method as zero.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomBox_Public_Static_Vector2Int_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomBox_Public_Static_Vector2Int_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Vector2Int is a struct, so it is unboxed and copied out by value. The caller gets a
 		// copy, not a reference into native memory.
@@ -295,7 +295,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		// receives as null lists.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(excludeTypes);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(extraTypes);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomUltimateZombie_Public_Static_ZombieType_List_1_ZombieType_List_1_ZombieType_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomUltimateZombie_Public_Static_ZombieType_List_1_ZombieType_List_1_ZombieType_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The enum comes back boxed and is reinterpreted in place as ZombieType. This relies on
 		// the managed enum having the same underlying size as the native one.
@@ -309,7 +309,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetBejeweledConnect_Public_Static_List_1_Plant_Plant_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null result comes back as null. Otherwise the wrapper may come from the pool and refer
 		// to the same native list.
@@ -328,7 +328,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant1);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(plant2);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ExchangePlant_Public_Static_Void_Plant_Plant_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_ExchangePlant_Public_Static_Void_Plant_Plant_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -339,7 +339,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetScaryPotNum_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetScaryPotNum_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -349,7 +349,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetRandomPlant()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlant_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(result);
 	}
@@ -361,7 +361,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetHappyRandomPlantType_Public_Static_PlantType_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetHappyRandomPlantType_Public_Static_PlantType_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reinterprets the boxed enum as PlantType, assuming the same underlying size on both
 		// sides.
@@ -373,7 +373,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe int GetRandomPlantLevel()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetRandomPlantLevel_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -385,7 +385,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_IsLandPlant_Public_Static_Boolean_Plant_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_IsLandPlant_Public_Static_Boolean_Plant_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The plant goes in as an object pointer, and a null plant becomes a zero pointer.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -398,7 +398,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSuperPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetSuperPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -410,7 +410,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -422,7 +422,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltiPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltiPlantCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -432,7 +432,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe bool TravelHell()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_TravelHell_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -442,7 +442,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe bool RogueLevel()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_RogueLevel_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -452,7 +452,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetUltimatePlants()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetUltimatePlants_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned list is a wrapper over a native list. It can be null when the native side
 		// returns null.
@@ -464,7 +464,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 	public static unsafe Il2CppSystem.Collections.Generic.List<PlantType> GetAllPlantTypes()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetAllPlantTypes_Public_Static_List_1_PlantType_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The same null-or-wrap rule as the other list-returning helpers.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(result);
@@ -477,7 +477,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetMowerCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetMowerCount_Public_Static_Int32_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -489,7 +489,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_UnlockRandomTravelBuff_Public_Static_Boolean_Board_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_UnlockRandomTravelBuff_Public_Static_Boolean_Board_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The unboxed bool is copied before returning, like the other Boolean results.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -504,7 +504,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		// The board goes first and the filter second, in the order the native signature expects.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(condition);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetMostHealthZombie_Public_Static_Zombie_Board_Func_2_Zombie_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.NativeMethodInfoPtr_GetMostHealthZombie_Public_Static_Zombie_Board_Func_2_Zombie_Boolean_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A null result means the native side returned no zombie, for example when nothing matches
 		// the condition. Callers must handle null.
@@ -643,7 +643,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// The instance pointer is checked for non-null here, so a wrapper whose native object
 			// is gone throws before the constructor is invoked.
-			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__0<T, T2>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__0<T, T2>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -723,7 +723,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(t);
 			// An instance method, so the native object pointer is passed as the receiver, unlike
 			// the static helpers above.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__0<T, T2>.NativeMethodInfoPtr__BuildBuff_b__0_0_Internal_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__0<T, T2>.NativeMethodInfoPtr__BuildBuff_b__0_0_Internal_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -749,7 +749,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		public unsafe __c__DisplayClass46_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lawnf.__c__DisplayClass46_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass46_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass46_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -809,7 +809,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		public unsafe __c__DisplayClass91_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lawnf.__c__DisplayClass91_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass91_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass91_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -878,7 +878,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
 			// The closure instance is the receiver, so the body sees the centerPlant and plantType
 			// values currently stored in the native object.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass91_0.NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Lawnf.__c__DisplayClass91_0.NativeMethodInfoPtr__NearPlant3x3_b__0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -905,7 +905,7 @@ public abstract class Lawnf : Il2CppSystem.Object
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lawnf.__c>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Lawnf.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

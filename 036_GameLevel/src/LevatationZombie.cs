@@ -7,7 +7,7 @@ public class LevatationZombie : Zombie
 {
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125206, XrefRangeEnd = 125207, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override void Awake()
+	public unsafe override void Awake()
 	{
 		// Fails early here if this wrapper holds no native object, so a null instance is never
 		// passed to the runtime.
@@ -23,7 +23,7 @@ public class LevatationZombie : Zombie
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125207, XrefRangeEnd = 125209, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override void OnAnimatorMove()
+	public unsafe override void OnAnimatorMove()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
@@ -48,7 +48,7 @@ public class LevatationZombie : Zombie
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125281, XrefRangeEnd = 125296, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override void DestoryZombie()
+	public unsafe override void DestoryZombie()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
@@ -58,7 +58,7 @@ public class LevatationZombie : Zombie
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 125296, XrefRangeEnd = 125299, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override void OverRangeDie()
+	public unsafe override void OverRangeDie()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;

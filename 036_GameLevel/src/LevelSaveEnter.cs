@@ -26,7 +26,7 @@ public class LevelSaveEnter : TheButton
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelSaveEnter.NativeFieldInfoPtr_path));
 			// The field holds a native string pointer, which is converted to a managed string on
 			// every read, so each read returns a fresh managed copy.
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{

@@ -148,7 +148,7 @@ public class LoseMenu : BaseMenu
         {
             // Each read converts the native string to a managed one, so a loop should read it
             // once.
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LoseMenu.NativeFieldInfoPtr_failureTitle)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LoseMenu.NativeFieldInfoPtr_failureTitle)));
         }
         set
         {
@@ -175,7 +175,7 @@ public class LoseMenu : BaseMenu
     {
         get
         {
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LoseMenu.NativeFieldInfoPtr_displayedDescription)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(LoseMenu.NativeFieldInfoPtr_displayedDescription)));
         }
         set
         {

@@ -290,7 +290,7 @@ public class MainMenu : BaseMenu
             var returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentVersion_Private_Static_get_String_0, IntPtr.Zero, (void**)null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native string into a managed string for the caller.
-            return IL2CPP.TalreZoringToManaged(returned);
+            return IL2CPP.Il2CppStringToManaged(returned);
         }
     }
 
@@ -647,7 +647,7 @@ public class MainMenu : BaseMenu
             // The static field holds a native string pointer, which is read first and then
             // converted to a managed string.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LatestVersion, &valuePtr);
-            return IL2CPP.TalreZoringToManaged(valuePtr);
+            return IL2CPP.Il2CppStringToManaged(valuePtr);
         }
         set
         {

@@ -192,7 +192,7 @@ public class MelonNut : WallNut
         IntPtr il2cpp_runtime_invoke = IL2CPP.il2cpp_runtime_invoke(MelonNut.NativeMethodInfoPtr__OnAfterInitText_b__13_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
         // Converts the native string into a managed string.
-        return IL2CPP.TalreZoringToManaged(il2cpp_runtime_invoke);
+        return IL2CPP.Il2CppStringToManaged(il2cpp_runtime_invoke);
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using GB.Scene;
 using UnityEngine;
 
 public class MelonPuff : Thrower

@@ -8,14 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerStore;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
-using Il2CppTMPro;
 using UnityEngine;
 
 #nullable enable
@@ -40,7 +32,7 @@ public class ModularizationUI : MonoBehaviour
             // The field holds a native string pointer, and it is converted to a managed string on
             // every read.
             IL2CPP.il2cpp_field_static_get_value(ModularizationUI.NativeFieldInfoPtr_Path, (void*) &managedString);
-            return IL2CPP.TalreZoringToManaged(managedString);
+            return IL2CPP.Il2CppStringToManaged(managedString);
         }
         set
         {

@@ -901,7 +901,7 @@ public class MultipleChoiceMenu : BaseMenu
 			get
 			{
 				var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MultipleChoiceMenu.OptionData.NativeFieldInfoPtr_title));
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 			}
 			set
 			{
@@ -917,7 +917,7 @@ public class MultipleChoiceMenu : BaseMenu
 			get
 			{
 				var intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MultipleChoiceMenu.OptionData.NativeFieldInfoPtr_text));
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 			}
 			set
 			{

@@ -216,7 +216,7 @@ public class NightPool1Strategy : BaseLevelStrategy
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is converted into a managed string before it is returned.
-		return IL2CPP.TalreZoringToManaged(ptr);
+		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 188574, XrefRangeEnd = 188604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

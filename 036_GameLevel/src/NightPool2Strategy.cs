@@ -269,7 +269,7 @@ public class NightPool2Strategy : BaseLevelStrategy
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NightPool2Strategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is converted to a managed string before returning.
-		return IL2CPP.TalreZoringToManaged(val);
+		return IL2CPP.Il2CppStringToManaged(val);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 188695, XrefRangeEnd = 188723, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -107,7 +107,7 @@ public class NightPool3Strategy : BaseLevelStrategy
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Copies the native string into a managed string.
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(0)]

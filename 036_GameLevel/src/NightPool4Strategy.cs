@@ -99,7 +99,7 @@ public class NightPool4Strategy : BaseLevelStrategy
         IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPtr, NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), thisPtr, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the native string into a managed string, so the caller holds no native pointer.
-        return IL2CPP.TalreZoringToManaged(resultPtr);
+        return IL2CPP.Il2CppStringToManaged(resultPtr);
     }
 
     [CallerCount(0)]

@@ -90,7 +90,7 @@ public class NightPool5Strategy : BaseLevelStrategy
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NightPool5Strategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string is converted into a managed string on every call.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	[CallerCount(0)]

@@ -1,12 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Il2CppAIM3;
-using Il2CppAIM3.Data;
-using Il2CppAIM3.Game.FSM;
-using Il2CppAIM3.Game.Gameplay.ComplexIndicator;
-using Il2CppAIM3.Game.UIProcedure;
-using Il2CppAIM3.Game.ValueObject;
-using Il2CppAIM3.GameUI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

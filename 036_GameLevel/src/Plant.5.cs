@@ -147,14 +147,14 @@ public partial class Plant : Entity
         }
     }
 
-    public unsafe TalreZoructArray<float> _timers
+    public unsafe Il2CppStructArray<float> _timers
     {
         get
         {
             // The timer array is reached the same way as the dictionaries; a zero pointer returns
             // null, so callers must check for null before indexing.
             IntPtr handle = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__timers));
-            return handle == IntPtr.Zero ? null : Il2CppObjectPool.Get<TalreZoructArray<float>>(handle);
+            return handle == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(handle);
         }
         set
         {
@@ -438,5 +438,33 @@ public partial class Plant : Entity
         private static readonly IntPtr NativeMethodInfoPtr__PlantUpdate_b__136_0_Internal_Boolean_Plant_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__WheatUpdate_b__143_0_Internal_Boolean_PlantType_0;
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<Plant.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__112_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__112_0");
+            NativeFieldInfoPtr___9__114_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__114_0");
+            NativeFieldInfoPtr___9__120_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__120_0");
+            NativeFieldInfoPtr___9__123_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__123_0");
+            NativeFieldInfoPtr___9__124_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__124_0");
+            NativeFieldInfoPtr___9__136_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__136_0");
+            NativeFieldInfoPtr___9__143_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, "<>9__143_0");
+            // The metadata tokens of these methods are not known, so each one is found by its
+            // native name and signature, which the handle's name spells out.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Recover_b__112_0_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<Recover>b__112_0", "System.Boolean", "Zombie");
+            NativeMethodInfoPtr__InsteadRecover_b__114_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<InsteadRecover>b__114_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__TakeDamage_b__120_0_Internal_Single_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<TakeDamage>b__120_0", "System.Single", "Zombie");
+            NativeMethodInfoPtr__GetDamage_b__123_0_Internal_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<GetDamage>b__123_0", "System.Boolean", "Zombie");
+            NativeMethodInfoPtr__Instead_b__124_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<Instead>b__124_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__PlantUpdate_b__136_0_Internal_Boolean_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<PlantUpdate>b__136_0", "System.Boolean", "Plant");
+            NativeMethodInfoPtr__WheatUpdate_b__143_0_Internal_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant.__c>.NativeClassPtr, false, "<WheatUpdate>b__143_0", "System.Boolean", "PlantType");
+        }
     }
 }

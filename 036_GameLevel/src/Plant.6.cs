@@ -33,6 +33,8 @@ public partial class Plant : Entity
 
 	public sealed partial class _ModifyTempDamage_d__164 : Il2CppSystem.ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
 		/// <summary>
 		/// Boxes the awaiter found at the field's offset, so callers get a separate boxed value.
 		/// There is no setter, so changes to it never reach the state machine.
@@ -45,6 +47,17 @@ public partial class Plant : Entity
 				IntPtr intPtr = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(Plant._ModifyTempDamage_d__164.NativeFieldInfoPtr___u__1));
 				return new UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, intPtr));
 			}
+		}
+
+		public _ModifyTempDamage_d__164(nint pointer) : base(pointer)
+		{
+		}
+
+		static _ModifyTempDamage_d__164()
+		{
+			Il2CppClassPointerStore<Plant._ModifyTempDamage_d__164>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "<ModifyTempDamage>d__164");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Plant._ModifyTempDamage_d__164>.NativeClassPtr);
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant._ModifyTempDamage_d__164>.NativeClassPtr, "<>u__1");
 		}
 	}
 

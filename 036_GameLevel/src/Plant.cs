@@ -356,4 +356,131 @@ public partial class Plant : Entity
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_DisConnected_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
+
+  [CallerCount(0)]
+  public virtual unsafe void Start()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    // Virtual dispatch, so the Start of the plant's own native class runs.
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void Update()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void FixedUpdate()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void OnFixedUpdate()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_OnFixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void Charge()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_Charge_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void OnAfterInitText()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe bool OnStarUp()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_OnStarUp_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+    return *(bool*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void InfluenceByIceShroom()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_InfluenceByIceShroom_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void InfluenceByBigsnow()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_InfluenceByBigsnow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void InfluenceByJalapeno()
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_InfluenceByJalapeno_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe bool OnClicked(Mouse mouse)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) mouse);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_OnClicked_Public_Virtual_New_Boolean_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+    return *(bool*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
+  }
+
+  [CallerCount(0)]
+  public virtual unsafe void SetTargetByMouse(Mouse mouse)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) mouse);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_SetTargetByMouse_Public_Virtual_New_Void_Mouse_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out IntPtr exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
+  public virtual unsafe PlantType PreviewType
+  {
+    [CallerCount(0)]
+    get
+    {
+      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_get_PreviewType_Public_Virtual_New_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return *(PlantType*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
+    }
+  }
+
+  public virtual unsafe int LimDamage
+  {
+    [CallerCount(0)]
+    get
+    {
+      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Plant.NativeMethodInfoPtr_get_LimDamage_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return *(int*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
+    }
+  }
 }

@@ -115,7 +115,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 		// This is a static native method, so the instance pointer is zero and the argument array
 		// is null. Any native exception comes back in intPtr2 and must be checked right after the
 		// call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUnlockStatus_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateUnlockStatus_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -126,7 +126,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant);
 		IntPtr intPtr3 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModifyPlant_Public_Static_Void_CustomizedPlant_0, (IntPtr)0, (void**)intPtr, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModifyPlant_Public_Static_Void_CustomizedPlant_0, (IntPtr)0, (void**)intPtr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -134,7 +134,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 	{
 		IntPtr* intPtr = null;
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -142,7 +142,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 	{
 		IntPtr* intPtr = null;
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyModify_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyModify_Public_Static_Void_0, (IntPtr)0, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -155,7 +155,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)plant);
 		IntPtr intPtr3 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyModify_Public_Static_Void_CustomizedPlant_0, (IntPtr)0, (void**)intPtr, ref intPtr3);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyModify_Public_Static_Void_CustomizedPlant_0, (IntPtr)0, (void**)intPtr, out intPtr3);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 	}
 
@@ -203,7 +203,7 @@ public partial class PlantDataManager : Il2CppSystem.Object
 	{
 		IntPtr* intPtr = null;
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 }

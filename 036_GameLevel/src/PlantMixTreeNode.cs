@@ -135,7 +135,7 @@ public class PlantMixTreeNode : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The object is passed as the instance for the call; a null result pointer is possible for
 		// reference results and is handled by each caller.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// Turns any exception raised inside the native method into a managed exception here, so a
 		// failed call never returns a result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -77,7 +77,7 @@ public class Pool3Strategy : BaseLevelStrategy
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Pool3Strategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	[CallerCount(0)]

@@ -104,7 +104,7 @@ public class Pool6Strategy : BaseLevelStrategy
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native string is converted into a managed string here.
-		return IL2CPP.TalreZoringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(obj);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

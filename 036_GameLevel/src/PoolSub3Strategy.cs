@@ -97,7 +97,7 @@ public class PoolSub3Strategy : BaseLevelStrategy
     {
         IntPtr result = InvokeVirtual(PoolSub3Strategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0, null);
         // The native string is converted to a managed string before it is returned.
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(0)]

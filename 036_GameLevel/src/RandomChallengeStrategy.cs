@@ -207,7 +207,7 @@ public partial class RandomChallengeStrategy : BaseLevelStrategy
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), runtimeMethodInfo), ptr, (void**)javaArgs, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string becomes a managed string, and a native null gives null.
-		return IL2CPP.TalreZoringToManaged(ptr2);
+		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
 
 	[CallerCount(0)]
@@ -220,7 +220,7 @@ public partial class RandomChallengeStrategy : BaseLevelStrategy
 		void** javaArgs = null;
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase), runtimeMethodInfo), ptr, (void**)javaArgs, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.TalreZoringToManaged(ptr2);
+		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
 
 	/// <summary>

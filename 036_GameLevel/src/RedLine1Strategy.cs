@@ -108,7 +108,7 @@ public class RedLine1Strategy : BaseLevelStrategy
 		nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the native string to a managed string.
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(0)]

@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 
 public class Roof4Strategy : BaseLevelStrategy
@@ -94,7 +93,7 @@ public class Roof4Strategy : BaseLevelStrategy
         var resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Converts the native string into a managed string for the caller.
-        return IL2CPP.TalreZoringToManaged(resultPtr);
+        return IL2CPP.Il2CppStringToManaged(resultPtr);
     }
 
     [CallerCount(0)]

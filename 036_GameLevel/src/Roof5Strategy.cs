@@ -111,7 +111,7 @@ public partial class Roof5Strategy : BaseLevelStrategy
 		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
 		// Copies the native string into a managed string.
-		return IL2CPP.TalreZoringToManaged(ret);
+		return IL2CPP.Il2CppStringToManaged(ret);
 	}
 
 	/// <summary>

@@ -279,7 +279,7 @@ public class Roof6Strategy : BaseLevelStrategy
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is turned into a managed string before it is returned.
-		return IL2CPP.TalreZoringToManaged(ptr);
+		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]

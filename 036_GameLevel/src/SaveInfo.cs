@@ -92,7 +92,7 @@ public class SaveInfo : MonoBehaviour
 			nint pointer;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LAST_SAVE_KEY, &pointer);
 			// Reads the native static string and converts it to a managed copy on each access.
-			return IL2CPP.TalreZoringToManaged(pointer);
+			return IL2CPP.Il2CppStringToManaged(pointer);
 		}
 		set
 		{
@@ -106,7 +106,7 @@ public class SaveInfo : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 159299, XrefRangeEnd = 159306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			return IL2CPP.TalreZoringToManaged(Invoke(NativeMethodInfoPtr_get_FilePath_Private_get_String_0, null));
+			return IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_get_FilePath_Private_get_String_0, null));
 		}
 	}
 
@@ -141,7 +141,7 @@ public class SaveInfo : MonoBehaviour
 	public static unsafe string GetDataPath()
 	{
 		// Static call with no arguments; the returned native string is converted to managed.
-		return IL2CPP.TalreZoringToManaged(InvokeStatic(NativeMethodInfoPtr_GetDataPath_Public_Static_String_0, null));
+		return IL2CPP.Il2CppStringToManaged(InvokeStatic(NativeMethodInfoPtr_GetDataPath_Public_Static_String_0, null));
 	}
 
 	[CallerCount(2)]

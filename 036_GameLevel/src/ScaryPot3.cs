@@ -27,7 +27,7 @@ public class ScaryPot3 : ScaryPotLevel
 			// A native exception must be rethrown here, before the returned pointer is read,
 			// because that pointer is not a usable result when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -70,7 +70,7 @@ public class ScaryPot5 : ScaryPotLevel
          IntPtr* obj = (IntPtr*) (nint) 0;
          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScaryPot5.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) obj, out exc);
          Il2CppException.RaiseExceptionIfNecessary(exc);
-         return IL2CPP.TalreZoringToManaged(num);
+         return IL2CPP.Il2CppStringToManaged(num);
       }
    }
 

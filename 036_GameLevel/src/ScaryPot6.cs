@@ -49,7 +49,7 @@ public class ScaryPot6 : ScaryPotLevel
 			// Checked before the result is read, because after a native exception the returned
 			// pointer holds no usable value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -179,7 +179,7 @@ public class ScratchOffMenu : BaseMenu
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Copies the native string into a new managed string, so later changes on the native side
         // do not reach the returned value.
-        return IL2CPP.TalreZoringToManaged(value);
+        return IL2CPP.Il2CppStringToManaged(value);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
@@ -190,7 +190,7 @@ public class ScratchOffMenu : BaseMenu
         // Same pattern as ScratchDataSettle, but it calls the handle for ScratchData2Settle.
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(ScratchOffMenu.NativeMethodInfoPtr_ScratchData2Settle_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.TalreZoringToManaged(value);
+        return IL2CPP.Il2CppStringToManaged(value);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -1669,7 +1669,7 @@ public class SeedLibrary : MonoBehaviour
 				// rather than reading again inside a loop.
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SeedLibrary.__c__DisplayClass27_0.NativeFieldInfoPtr_cardsTypeName));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 			set
 			{
@@ -1765,7 +1765,7 @@ public class SeedLibrary : MonoBehaviour
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SeedLibrary.__c__DisplayClass28_0.NativeFieldInfoPtr_cardsTypeName));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// Converted on every read, the same as in __c__DisplayClass27_0.
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 			set
 			{
@@ -2212,7 +2212,7 @@ public class SeedLibrary : MonoBehaviour
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SeedLibrary._CreateNewTypeofCards_d__27.NativeFieldInfoPtr_cardsTypeName));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 			set
 			{
@@ -2245,7 +2245,7 @@ public class SeedLibrary : MonoBehaviour
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SeedLibrary._CreateNewTypeofCards_d__27.NativeFieldInfoPtr_buttonName));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 			set
 			{

@@ -212,7 +212,7 @@ public class Snow4Strategy : BaseLevelStrategy
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Snow4Strategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string result is turned into a managed string.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	[CallerCount(0)]

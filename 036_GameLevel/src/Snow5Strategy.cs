@@ -71,7 +71,7 @@ public class Snow5Strategy : BaseLevelStrategy
 		nint exception;
 		nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(0)]

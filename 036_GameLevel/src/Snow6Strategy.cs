@@ -88,7 +88,7 @@ public unsafe class Snow6Strategy : BaseLevelStrategy
         var __retval = IL2CPP.il2cpp_runtime_invoke(__result, __thisArg, (void**)null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Converts the native string result to a managed string.
-        return IL2CPP.TalreZoringToManaged(__retval);
+        return IL2CPP.Il2CppStringToManaged(__retval);
     }
 
     [CallerCount(0)]

@@ -36,8 +36,8 @@ public class StarScaredyShroom : ScaredyShroom
       {
         // The field's address is the object base plus the field offset resolved once in the static
         // constructor.
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StarScaredyShroom.NativeFieldInfoPtr_shoots));
-        nint ptr = *(nint*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StarScaredyShroom.NativeFieldInfoPtr_shoots));
+        nint ptr = *(nint*) @field;
         // A zero pointer means the native field is null. Otherwise the pool returns a wrapper for
         // that pointer.
         return ptr == 0 ? (Il2CppSystem.Collections.Generic.List<Transform>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(ptr);

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using UnityEngine.Tilemaps;
 using UnityEngine.Events;
 using System.Runtime;
 using System.Runtime.ConstrainedExecution;

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using Spine;
 using Spine.Unity;
-using Spine.Unity.AttachmentTools;
-using Unity;
 
 public class Test : MonoBehaviour
 {

@@ -151,8 +151,8 @@ public class ThornsAloes : Thrower
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is copied into a managed string; a null native string goes through
-		// TalreZoringToManaged as-is.
-		return IL2CPP.TalreZoringToManaged(value);
+		// Il2CppStringToManaged as-is.
+		return IL2CPP.Il2CppStringToManaged(value);
 	}
 
 	static ThornsAloes()

@@ -35,7 +35,7 @@ public class Tower_BigSunShroom : TowerProducer
 		// A native exception is rethrown as a managed one before the returned pointer is converted
 		// to a managed string.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.TalreZoringToManaged(ptr);
+		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
 
 	[CallerCount(0)]
@@ -115,7 +115,7 @@ public class Tower_BigSunShroom : TowerProducer
 		IntPtr exception;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Tower_BigSunShroom.NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.TalreZoringToManaged(ptr);
+		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_amplifier;

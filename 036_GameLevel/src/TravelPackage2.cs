@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
 using Il2CppCollections = Il2CppSystem.Collections.Generic;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Newtonsoft.Json;

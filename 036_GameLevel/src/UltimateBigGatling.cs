@@ -240,7 +240,7 @@ public class UltimateBigGatling : BigGatling
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
     // Copies the native string into a new managed string. Later changes on either side do not
     // affect the other.
-    return IL2CPP.TalreZoringToManaged(ptr);
+    return IL2CPP.Il2CppStringToManaged(ptr);
   }
 
   /// <summary>

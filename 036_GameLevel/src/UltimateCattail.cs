@@ -157,7 +157,7 @@ public class UltimateCattail : CattailPlant
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UltimateCattail.NativeMethodInfoPtr__OnAfterInitText_b__6_0_Private_String_0, objectPointer, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string result is copied into a managed string before returning.
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_laserFrom;

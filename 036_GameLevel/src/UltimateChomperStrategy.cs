@@ -79,7 +79,7 @@ public class UltimateChomperStrategy : BaseLevelStrategy
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(result);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(0)]

@@ -213,7 +213,7 @@ public class UltimateCornFume : CornFume
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(UltimateCornFume.NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string result is converted to a managed string on every call.
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>
@@ -483,10 +483,10 @@ public class UltimateCornFume : CornFume
 			{
 				// The builder is stored inline as a struct, so this is the address of the field
 				// inside the object, not a pointer read from it.
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateCornFume._WantSpringShoot_d__6.NativeFieldInfoPtr___t__builder));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateCornFume._WantSpringShoot_d__6.NativeFieldInfoPtr___t__builder));
 				// Boxing copies the builder's current contents. Changes made through the returned
 				// wrapper are never written back into the state machine.
-				return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, field));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, @field));
 			}
 		}
 
@@ -575,10 +575,10 @@ public class UltimateCornFume : CornFume
 			{
 				// The awaiter is stored inline like the builder. The address points into this
 				// object and is not dereferenced.
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateCornFume._WantSpringShoot_d__6.NativeFieldInfoPtr___u__1));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimateCornFume._WantSpringShoot_d__6.NativeFieldInfoPtr___u__1));
 				// The returned awaiter is a boxed copy, so awaiting or mutating it leaves the
 				// stored awaiter unchanged.
-				return new Cysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, field));
+				return new Cysharp.Threading.Tasks.UniTask.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask.Awaiter>.NativeClassPtr, @field));
 			}
 		}
 	}

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 /// <summary>
 /// Managed face of the game's level type. Each override does no work of its own: it looks up the
@@ -123,7 +122,7 @@ public class UltimateFumeStrategy : BaseLevelStrategy
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateFumeStrategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is converted to a managed string at this point.
-		return IL2CPP.TalreZoringToManaged(ptr);
+		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
 
 	[CallerCount(0)]

@@ -414,7 +414,7 @@ public class UltimateGatlingStrategy : BaseLevelStrategy
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native string is converted into a managed string, and a zero pointer comes back as
 		// null.
-		return IL2CPP.TalreZoringToManaged(value);
+		return IL2CPP.Il2CppStringToManaged(value);
 	}
 
 	/// <summary>

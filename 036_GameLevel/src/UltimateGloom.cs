@@ -13,7 +13,6 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
-using UnityEngine.Tilemaps;
 using UnityEngine.EventSystems;
 using UnityEngine.Audio;
 using Spine.Unity;
@@ -36,7 +35,7 @@ public class UltimateGloom : IceGloom
     
     private static readonly nint NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
     
-    private static readonly nint NativeMethodInfoPtr_AttackZombie2_Private_Void_TalreZoructArray_1_Vector2_Single_0;
+    private static readonly nint NativeMethodInfoPtr_AttackZombie2_Private_Void_Il2CppStructArray_1_Vector2_Single_0;
     
     private static readonly nint NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;
     
@@ -126,7 +125,7 @@ public class UltimateGloom : IceGloom
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0, __this, __params, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The native string is copied into a managed string, and a zero pointer gives null.
-        return IL2CPP.TalreZoringToManaged(__result);
+        return IL2CPP.Il2CppStringToManaged(__result);
     }
     
     /// <summary>
@@ -144,7 +143,7 @@ public class UltimateGloom : IceGloom
         NativeMethodInfoPtr_OnStarUp_Protected_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670830);
         NativeMethodInfoPtr_StarShoot_Private_Void_Vector2_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670831);
         NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670832);
-        NativeMethodInfoPtr_AttackZombie2_Private_Void_TalreZoructArray_1_Vector2_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670833);
+        NativeMethodInfoPtr_AttackZombie2_Private_Void_Il2CppStructArray_1_Vector2_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670833);
         NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670834);
         NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670835);
         NativeMethodInfoPtr_OnAfterInitText_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UltimateGloom>.NativeClassPtr, 100670836);
@@ -230,13 +229,13 @@ public class UltimateGloom : IceGloom
             }
         }
         
-        public unsafe TalreZoructArray<UnityEngine.Vector2> vectors
+        public unsafe Il2CppStructArray<UnityEngine.Vector2> vectors
         {
             get
             {
                 var __field_intptr_0 = (IntPtr) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vectors));
                 var __field_object_0 = *(IntPtr*) __field_intptr_0;
-                return __field_object_0 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TalreZoructArray<UnityEngine.Vector2>>(*(IntPtr*) __field_intptr_0);
+                return __field_object_0 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Vector2>>(*(IntPtr*) __field_intptr_0);
             }
             set
             {
@@ -428,13 +427,13 @@ public class UltimateGloom : IceGloom
         /// Holds the routine's local vectors array once it has been lifted into the state machine;
         /// it reads as null until the native code assigns it.
         /// </summary>
-        public unsafe TalreZoructArray<UnityEngine.Vector2> _vectors_5__2
+        public unsafe Il2CppStructArray<UnityEngine.Vector2> _vectors_5__2
         {
             get
             {
                 var __field_intptr_0 = (IntPtr) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vectors_5__2));
                 var __field_object_0 = *(IntPtr*) __field_intptr_0;
-                return __field_object_0 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TalreZoructArray<UnityEngine.Vector2>>(*(IntPtr*) __field_intptr_0);
+                return __field_object_0 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<UnityEngine.Vector2>>(*(IntPtr*) __field_intptr_0);
             }
             set
             {

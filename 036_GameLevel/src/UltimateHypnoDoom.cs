@@ -144,7 +144,7 @@ public class UltimateHypnoDoom : Plant
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void Awake()
+	public unsafe override void Awake()
 	{
 		IntPtr zero = IntPtr.Zero;
 		// The method is resolved through the native object's virtual table, so a native override
@@ -155,7 +155,7 @@ public class UltimateHypnoDoom : Plant
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92360, XrefRangeEnd = 92364, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void Start()
+	public unsafe override void Start()
 	{
 		IntPtr zero = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
@@ -164,7 +164,7 @@ public class UltimateHypnoDoom : Plant
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92364, XrefRangeEnd = 92399, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public void ShootingSummon()
+	public unsafe void ShootingSummon()
 	{
 		IntPtr zero = IntPtr.Zero;
 		// This is a private native method, so it is invoked directly without a virtual lookup.
@@ -174,7 +174,7 @@ public class UltimateHypnoDoom : Plant
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92399, XrefRangeEnd = 92414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void OnUpdate()
+	public unsafe override void OnUpdate()
 	{
 		IntPtr zero = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
@@ -183,7 +183,7 @@ public class UltimateHypnoDoom : Plant
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92419, XrefRangeEnd = 92465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void AttributeEvent()
+	public unsafe override void AttributeEvent()
 	{
 		IntPtr zero = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);

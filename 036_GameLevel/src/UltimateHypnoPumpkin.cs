@@ -207,7 +207,7 @@ public class UltimateHypnoPumpkin : HypnoPumpkin
 		// handed back.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UltimateHypnoPumpkin.NativeMethodInfoPtr__OnAfterInitText_b__12_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	static UltimateHypnoPumpkin()

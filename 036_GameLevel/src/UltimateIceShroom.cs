@@ -99,7 +99,7 @@ public class UltimateIceShroom : Plant
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UltimateIceShroom.NativeMethodInfoPtr__OnAfterInitText_b__8_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num2, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native string result is copied into a managed string before returning.
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	static UltimateIceShroom()

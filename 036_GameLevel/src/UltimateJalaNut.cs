@@ -106,7 +106,7 @@ public class UltimateJalaNut : SuperJalaNut
 		// managed use.
 		nint labelId = IL2CPP.il2cpp_runtime_invoke(UltimateJalaNut.NativeMethodInfoPtr__OnAfterInitText_b__5_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.TalreZoringToManaged(labelId);
+		return IL2CPP.Il2CppStringToManaged(labelId);
 	}
 
 	static UltimateJalaNut()

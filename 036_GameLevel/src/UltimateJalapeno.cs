@@ -159,7 +159,7 @@ public class UltimateJalapeno : Plant
 		// callers.
 		nint labelId = IL2CPP.il2cpp_runtime_invoke(UltimateJalapeno.NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.TalreZoringToManaged(labelId);
+		return IL2CPP.Il2CppStringToManaged(labelId);
 	}
 
 	static UltimateJalapeno()

@@ -130,7 +130,7 @@ public class UltimatePresentKelp : ThreePeater
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInitText, self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned native string into a managed string.
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	public UltimatePresentKelp(IntPtr pointer) : base(pointer)

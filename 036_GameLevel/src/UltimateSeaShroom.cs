@@ -251,7 +251,7 @@ public class UltimateSeaShroom : Shooter
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UltimateSeaShroom.NativeMethodInfoPtr__OnAfterInitText_b__15_0_Private_String_0, this.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Converts the returned native string into a managed string.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	static UltimateSeaShroom()

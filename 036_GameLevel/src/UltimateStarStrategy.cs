@@ -417,7 +417,7 @@ public class UltimateStarStrategy : BaseLevelStrategy
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateStarStrategy.NativeMethodInfoPtr_GetLevelName_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is converted into a managed string on return.
-        return IL2CPP.TalreZoringToManaged(intPtr2);
+        return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
 
     [CallerCount(0)]

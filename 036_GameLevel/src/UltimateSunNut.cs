@@ -62,7 +62,7 @@ public class UltimateSunNut : SuperSunNut
 		// A native exception arrives through the out pointer and is rethrown here, before the
 		// returned string pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.TalreZoringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(obj);
 	}
 
 	public UltimateSunNut(IntPtr pointer) : base(pointer)

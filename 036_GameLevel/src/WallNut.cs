@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using UnityEngine.Tilemaps;
 using UnityEngine.UI;
 
 /// <summary>

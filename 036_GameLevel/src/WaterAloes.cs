@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using UnityEngine.Tilemaps;
 using UnityEngine.UI;
 
 /// <summary>
@@ -90,7 +88,7 @@ public class WaterAloes : Thrower
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__1_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native string comes back as null.
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	static WaterAloes()

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using UnityEngine.Tilemaps;
 using UnityEngine.UI;
 
 /// <summary>
@@ -115,7 +113,7 @@ public class WaterBamboo : Bamboo
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native string comes back as null.
-		return IL2CPP.TalreZoringToManaged(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
 
 	static WaterBamboo()

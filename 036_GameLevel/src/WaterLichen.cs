@@ -91,7 +91,7 @@ public class WaterLichen : Lichen
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string pointer is converted to a managed string; a zero result comes back as
         // null.
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     static WaterLichen()

@@ -148,7 +148,7 @@ public class WaterSpruce : SpruceShooter
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__3_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrToNativeMethod, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string result is converted into a managed string.
-		return IL2CPP.TalreZoringToManaged(intPtr2);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
 	static WaterSpruce()

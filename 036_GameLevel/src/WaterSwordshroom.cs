@@ -188,17 +188,17 @@ public class WaterSwordshroom : Swordshroom
         // lookup.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__10_0_Private_String_0, self, null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
     
     public unsafe SpriteRenderer waterR
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterR);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waterR);
             // This reads the raw reference at the field's offset. A zero pointer means the field
             // is unset, and the getter returns null.
-            IntPtr ret = *(IntPtr*) field;
+            IntPtr ret = *(IntPtr*) @field;
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpriteRenderer>(ret);
         }
         set
@@ -215,8 +215,8 @@ public class WaterSwordshroom : Swordshroom
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceR);
-            IntPtr ret = *(IntPtr*) field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iceR);
+            IntPtr ret = *(IntPtr*) @field;
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpriteRenderer>(ret);
         }
         set

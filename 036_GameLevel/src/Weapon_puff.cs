@@ -22,7 +22,7 @@ public class Weapon_puff : PlayerWeapon
 		IntPtr exception = IntPtr.Zero;
 		// Resolves the override on the object's runtime class, so a further native override still
 		// runs; no arguments are passed.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_puff.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_puff.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// Must precede the unbox, as the result is not usable when the native call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The enum comes back boxed and is read out of the box.
@@ -36,7 +36,7 @@ public class Weapon_puff : PlayerWeapon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_puff.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_puff.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -49,7 +49,7 @@ public class Weapon_puff : PlayerWeapon
 		IntPtr exception = IntPtr.Zero;
 		// Constructors are not virtual, so the native one is invoked directly on the object just
 		// allocated.
-		IL2CPP.il2cpp_runtime_invoke(Weapon_puff.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Weapon_puff.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -21,7 +21,7 @@ public class Weapon_squash : PlayerWeapon
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
 		// Virtual lookup, so the override on the runtime class is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_squash.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_squash.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -32,7 +32,7 @@ public class Weapon_squash : PlayerWeapon
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Weapon_squash.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Weapon_squash.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

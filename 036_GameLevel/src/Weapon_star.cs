@@ -22,7 +22,7 @@ public class Weapon_star : PlayerWeapon
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
 		// Dispatch goes through the runtime class, so a more derived native override is honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_InitData_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_InitData_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// Rethrows a native exception as a managed one; without it a native failure would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,7 +35,7 @@ public class Weapon_star : PlayerWeapon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_Shoot_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -45,7 +45,7 @@ public class Weapon_star : PlayerWeapon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = null;
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Weapon_star.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// Checked before the unbox, because on a native exception the result is not a valid boxed
 		// value.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -62,7 +62,7 @@ public class Weapon_star : PlayerWeapon
 		IntPtr exception = IntPtr.Zero;
 		// The native constructor runs on the object created by il2cpp_object_new above; it is
 		// called directly since constructors are not virtual.
-		IL2CPP.il2cpp_runtime_invoke(Weapon_star.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Weapon_star.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -58,15 +58,15 @@ public class Wheat : Plant
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover);
             // recover is a value field, so it is read and written as a single bool at its offset.
             // Unlike reference fields, it needs no write barrier.
-            return *(bool*) field;
+            return *(bool*) @field;
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover);
-            *(bool*) field = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recover);
+            *(bool*) @field = value;
         }
     }
 }

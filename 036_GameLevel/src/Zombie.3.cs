@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
-using UnityEngine.Tilemaps;
 using UnityEngine.EventSystems;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -288,7 +288,7 @@ public partial class Zombie : Entity
     /// Reference-type properties hold a pointer to another native object rather than the value
     /// itself. A zero pointer means the field is unset.
     /// </summary>
-    public unsafe TalreZoructArray<bool> controlledLevel
+    public unsafe Il2CppStructArray<bool> controlledLevel
     {
         get
         {
@@ -302,7 +302,7 @@ public partial class Zombie : Entity
                 // Il2CppObjectPool.Get returns a managed wrapper for the native pointer. The
                 // wrapper is a view onto the same native array, so element writes change the
                 // unit's own data.
-                return Il2CppObjectPool.Get<TalreZoructArray<bool>>(intPtr);
+                return Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr);
             }
             return null;
         }

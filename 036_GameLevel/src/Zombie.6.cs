@@ -460,5 +460,29 @@ public partial class Zombie : Entity
 				return Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}
 		}
+
+		public _DeLayGarliced_d__232(nint pointer) : base(pointer)
+		{
+		}
+
+		static _DeLayGarliced_d__232()
+		{
+			Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "<DeLayGarliced>d__232");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_during = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "during");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_playSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "playSound");
+			NativeFieldInfoPtr_certainRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, "certainRow");
+			// The metadata tokens of these methods are not known, so each one is found by its
+			// native name and signature, which the handle's name spells out.
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie._DeLayGarliced_d__232>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 	}
 }

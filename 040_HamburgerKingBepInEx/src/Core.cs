@@ -80,12 +80,12 @@ public class Core : BasePlugin
         // other plants.
         CustomCore.RegisterCustomPlant<Hamburger, HamburgerKingBehaviour>(
             PlantId, prefab, preview, new List<(int, int)>(),
-            plantAttackInterval: AttackIntervalSeconds,
-            prepareGrowTime: 0f,
-            attackDamage: AttackDamage,
-            hp: MaxHealth,
-            triggerCD: CardCooldown,
-            sunNum: SunCost);
+            AttackIntervalSeconds,
+            0f,
+            AttackDamage,
+            MaxHealth,
+            CardCooldown,
+            SunCost);
 
         // 彩卡注册失败只记为警告，不中断整张卡片的加载。
         try

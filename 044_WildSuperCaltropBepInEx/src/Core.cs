@@ -66,16 +66,16 @@ namespace WildSuperCaltrop.BepInEx
                 // The mix list is empty because the plant is obtained through the three-plant
                 // fusion registered below instead.
                 CustomCore.RegisterCustomPlant<SuperCaltrop, WildSuperCaltropComponent>(
-                    plantID: PlantID,
-                    plantPrefab: wildSuperCaltropPrefab,
-                    plantPreview: wildSuperCaltropPreview,
-                    mix: new List<(int initial, int target)>(),
-                    coolTime: 1.5f,
-                    createSun: 0f,
-                    createSunInterval: 100,
-                    attackInterval: 1000,
-                    range: 25f,
-                    hp: 400
+                    PlantID,
+                    wildSuperCaltropPrefab,
+                    wildSuperCaltropPreview,
+                    new List<(int initial, int target)>(),
+                    1.5f,
+                    0f,
+                    100,
+                    1000,
+                    25f,
+                    400
                 );
             }
             catch (Exception ex)

@@ -164,12 +164,12 @@ public class Core : BasePlugin
                     (RecipeA, RecipeB),
                     (RecipeB, RecipeA)
                 },
-                attackInterval: 1.5f,
-                coldTime: 0f,
-                health: 200,
-                defaultBulletDamage: SPLIT_BULLET_DAMAGE,
-                sunCost: 20f,
-                hypnoCost: 500
+                1.5f,
+                0f,
+                200,
+                SPLIT_BULLET_DAMAGE,
+                20f,
+                500
             );
             
             Log.LogInfo("UltimateLunarStar: 植物注册成功");
@@ -218,7 +218,7 @@ public class Core : BasePlugin
                         comp.UseUltimateSkill();
                     }
                 },
-                cost: 1000
+                1000
             );
             
             // 注册词条

@@ -139,10 +139,10 @@ public class Core : BasePlugin
         }));
         
         // 添加寒冰机械坚果与毁灭菇的融合配方
-        CustomCore.AddFusion((PlantType)PlantID, (PlantType)SuperIceMachineNutID, (PlantType)DoomShroomID);
+        CustomCore.AddFusion(PlantID, SuperIceMachineNutID, DoomShroomID);
         // The recipe is registered in both parent orders, the same as the pair list passed to
         // RegisterCustomPlant.
-        CustomCore.AddFusion((PlantType)PlantID, (PlantType)DoomShroomID, (PlantType)SuperIceMachineNutID);
+        CustomCore.AddFusion(PlantID, DoomShroomID, SuperIceMachineNutID);
         
         // 为冰毁机械坚果进行图鉴注册（名称与描述）
         var plantName = "冰毁机械坚果";

@@ -108,7 +108,7 @@ namespace OverloadCherryShooter_BepInEx
                 {
                     // On Android the embedded resource name gets the ".android" suffix, since
                     // bundles are built per platform.
-                    bundle = Assembly.GetExecutingAssembly().GetAssetBundle("overloadcherryshooter" + (Application.platform == RuntimePlatform.Android ? ".android" : ""));
+                    bundle = CustomCore.GetAssetBundle(Assembly.GetExecutingAssembly(), "overloadcherryshooter" + (Application.platform == RuntimePlatform.Android ? ".android" : ""));
                 }
                 catch (Exception ex)
                 {

@@ -169,12 +169,12 @@ public class Core : BasePlugin
                     assetBundle.GetAsset<GameObject>("SunflowerPrefab"),
                     assetBundle.GetAsset<GameObject>("SunflowerPreview"),
                     [(934, 1), (1, 934)],
-                    sunSp: 0,
-                    sunInt: 5,
-                    sunFirst: 0,
-                    sunCd: 300,
-                    sunProduce: 10,
-                    cardVal: 425
+                    0,
+                    5,
+                    0,
+                    300,
+                    10,
+                    425
                 );
                 
                 // Add encyclopedia entry

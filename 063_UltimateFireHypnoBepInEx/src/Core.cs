@@ -71,16 +71,16 @@ namespace UltimateFireHypno.BepInEx
             };
 
             CustomCore.RegisterCustomPlant<UltimateHypno, UltimateFireHypnoComponent>(
-                plantID: PlantID,
-                prefab: prefab,
-                previewPrefab: preview,
-                fusionRequirements: requirements,
-                attackInterval: AttackInterval,
-                coolingTime: 0f,
-                hp: 300,
-                resistance: 300,
-                collisionHeightPercent: 50f,
-                damage: BaseDamage);
+                PlantID,
+                prefab,
+                preview,
+                requirements,
+                AttackInterval,
+                0f,
+                300,
+                300,
+                50f,
+                BaseDamage);
 
             CustomCore.AddFusion(PlantID, FusionPlantA, FusionPlantB);
             CustomCore.AddFusion(PlantID, FusionPlantB, FusionPlantA);
@@ -126,10 +126,10 @@ namespace UltimateFireHypno.BepInEx
                     "引火上身：每只僵尸出场时都有5%的概率被魅惑，魅惑成功后转移到所在行最左一格并减慢25%的移速",
                     (BuffType)1,
                     () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0,
-                    spawner: 0,
-                    belongTo: (PlantType)PlantID,
-                    Rate: 1,
-                    BuffBg: BuffBgType.BuffBgBlue);
+                    0,
+                    (PlantType)PlantID,
+                    1,
+                    BuffBgType.BuffBgBlue);
             }
             catch
             {

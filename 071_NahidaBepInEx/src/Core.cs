@@ -109,11 +109,11 @@ namespace NahidaBepInEx
                 previewPrefab,
                 new List<(int x, int y)>(),
                 3f,
-                floatingWaterHeight: 0f,
-                plantHealth: 500,
-                yuckyHealth: 300,
-                shadowOffset: 0f,
-                almanacPriority: 650
+                0f,
+                500,
+                300,
+                0f,
+                650
             );
             // The static field is only set when a clip was found. While it stays null, every shot
             // uses the default sound.

@@ -115,16 +115,16 @@ public class Core : BasePlugin
 
             // 注册自定义植物
             CustomizeLib.BepInEx.CustomCore.RegisterCustomPlant<MelonNut, MelonCabbageNutComponent>(
-                plantID: PlantID,
-                prefab: prefab,
-                prefabPreview: previewPrefab,
-                fuseList: fuseList,
-                attackInterval: 0f,
-                aimInterval: 0f,
-                bulletType: 0,
-                thePlantMaxHunger: 16000,  // 韧性16000
-                collisionCenter: 20f,
-                seedRechargeTime: 250
+                PlantID,
+                prefab,
+                previewPrefab,
+                fuseList,
+                0f,
+                0f,
+                0,
+                16000,  // 韧性16000
+                20f,
+                250
             );
 
             // 添加图鉴描述
@@ -169,24 +169,24 @@ public class Core : BasePlugin
         {
             // 词条1：固若金汤 - 护盾不会衰减
             BuffAttribute1Id = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
-                name: "固若金汤：护盾不会衰减",
-                buffType: (BuffType)1,
-                checkTravel: () => true,
-                shape: 0,
-                belongPlant: (PlantType)PlantID,
-                cost: 1,
-                bgType: 0
+                "固若金汤：护盾不会衰减",
+                (BuffType)1,
+                () => true,
+                0,
+                (PlantType)PlantID,
+                1,
+                0
             );
 
             // 词条2：滚瓜烂熟 - 投出的西瓜伤害×2
             BuffAttribute2Id = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
-                name: "滚瓜烂熟：投出的西瓜伤害×2",
-                buffType: (BuffType)1,
-                checkTravel: () => true,
-                shape: 0,
-                belongPlant: (PlantType)PlantID,
-                cost: 1,
-                bgType: 0
+                "滚瓜烂熟：投出的西瓜伤害×2",
+                (BuffType)1,
+                () => true,
+                0,
+                (PlantType)PlantID,
+                1,
+                0
             );
 
             Log.LogInfo($"[MelonCabbageNut] 词条注册完成：固若金汤 ID={BuffAttribute1Id}，滚瓜烂熟 ID={BuffAttribute2Id}");

@@ -140,17 +140,17 @@ namespace UltimateJalapenoBigSniper.BepInEx
 				PlantID,
 				prefab,
 				preview,
-				fusionFormula: new System.Collections.Generic.List<(int plantId, int result)>
+				new System.Collections.Generic.List<(int plantId, int result)>
 				{
 					(LaserTurretUltimateId, ObsidianJalapenoUltimateId),
 					(ObsidianJalapenoUltimateId, LaserTurretUltimateId),
 				},
-				attackInterval: AttackInterval,
-				attackLength: 0f,
-				baseDamage: BaseAttackDamage,
-				maxToughness: Toughness,
-				heatlen: 0f,
-				recordType: 0);
+				AttackInterval,
+				0f,
+				BaseAttackDamage,
+				Toughness,
+				0f,
+				0);
 				
 			// 两格植物
 			if (!CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.DoubleBoxPlants.Contains((PlantType)PlantID))

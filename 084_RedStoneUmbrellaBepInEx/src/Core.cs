@@ -58,10 +58,10 @@ namespace RedStoneUmbrella.BepInEx
                 redstoneBundle.GetAsset<GameObject>("RedStonePreview"),
                 wallNutCardTiers,
                 0f, 0f,
-                coinCost: 0,
-                glodenCost: 10000,
-                cdTime: 30f,
-                sunCost: 300);
+                0,
+                10000,
+                30f,
+                300);
 
             CustomCore.RegisterCustomPlant<WallNut, RedStoneRepeaterComponent>(
                 RedStoneRepeaterId,
@@ -69,10 +69,10 @@ namespace RedStoneUmbrella.BepInEx
                 redstoneBundle.GetAsset<GameObject>("RepeaterPreview"),
                 new List<(int, int)>(),
                 0f, 0f,
-                coinCost: 0,
-                glodenCost: 300,
-                cdTime: 15f,
-                sunCost: 150);
+                0,
+                300,
+                15f,
+                150);
 
             // 武器/伞类植物，使用 RedEmeraldUmbrella 基类保留红宝石伞特性
             var umbrellaCardTiers = new List<(int plantId, int tierLevel)>
@@ -88,10 +88,10 @@ namespace RedStoneUmbrella.BepInEx
                 redstoneBundle.GetAsset<GameObject>("RedStoneUmbrellaPreview"),
                 umbrellaCardTiers,
                 0f, 0f,
-                coinCost: 100,
-                glodenCost: 40000,
-                cdTime: 15f,
-                sunCost: 1000);
+                100,
+                40000,
+                15f,
+                1000);
 
             // Only the block is added to the colorful cards.
             CustomCore.RegisterCustomCardToColorfulCards((PlantType)RedStoneBlockId, 1);
@@ -127,7 +127,7 @@ namespace RedStoneUmbrella.BepInEx
                 // The cost callback always returns 1000 coins. CastSuper clears flashCountDown
                 // itself, so the skill is ready again at once.
                 RedStoneMechanics.CastSuper(plant);
-            }, maxCd: 1000);
+            }, 1000);
 
             // Almanac text is for display only. No value in it is read by the code.
             CustomCore.AddPlantAlmanacStrings(

@@ -151,29 +151,29 @@ public class Core : BasePlugin
   {
    // 极乐幻想：词条存在即可
    BuffEuphoriaFantasyId = CustomCore.RegisterCustomBuff(
-    buffWords: "极乐幻想：可以永久维持「魔王」状态",
-    buffType: BuffType.TravelBuff,
-    func: () => true,
-    ruleLock: 0,
-    plantType: (PlantType)PlantID,
-    saveCount: 1,
-    bgType: BuffBgType.DarkBlue);
+    "极乐幻想：可以永久维持「魔王」状态",
+    BuffType.TravelBuff,
+    () => true,
+    0,
+    (PlantType)PlantID,
+    1,
+    BuffBgType.DarkBlue);
 
    // 欢娱惨舒：词条存在即可
    BuffJoyDamageLinkId = CustomCore.RegisterCustomBuff(
-    buffWords: "欢娱惨舒：魅惑僵尸受到伤害时会使最近的僵尸受到同等伤害",
-    buffType: BuffType.TravelBuff,
-    func: () => true,
-    ruleLock: 0,
-    plantType: (PlantType)PlantID,
-    saveCount: 1,
-    bgType: BuffBgType.DarkBlue);
+    "欢娱惨舒：魅惑僵尸受到伤害时会使最近的僵尸受到同等伤害",
+    BuffType.TravelBuff,
+    () => true,
+    0,
+    (PlantType)PlantID,
+    1,
+    BuffBgType.DarkBlue);
 
    // 天坠狱生：需要 极乐幻想 & 欢娱惨舒 两词条同时满足
    BuffHeavenfallId = CustomCore.RegisterCustomBuff(
-    buffWords: "天坠狱生：魅帝召唤间隔缩短至5秒，魅惑僵尸血量攻击力提升至300%，魅魔王菇转换僵尸发射的极乐子弹攻击提升至150%，每15秒召唤一颗大型极乐陨星，落地后在全场召唤魅惑究极僵尸",
-    buffType: BuffType.TravelBuff,
-    func: () =>
+    "天坠狱生：魅帝召唤间隔缩短至5秒，魅惑僵尸血量攻击力提升至300%，魅魔王菇转换僵尸发射的极乐子弹攻击提升至150%，每15秒召唤一颗大型极乐陨星，落地后在全场召唤魅惑究极僵尸",
+    BuffType.TravelBuff,
+    () =>
     {
      if (TravelStore.Instance == null)
       return false;
@@ -185,10 +185,10 @@ public class Core : BasePlugin
      // Needs advanced buffs 73 and 74 plus both buffs registered above.
      return Lawnf.TravelAdvanced((AdvBuff)73) && Lawnf.TravelAdvanced((AdvBuff)74) && hasEuphoria && hasJoy;
     },
-    ruleLock: 12000,
-    plantType: (PlantType)PlantID,
-    saveCount: 1,
-    bgType: BuffBgType.DarkBlue);
+    12000,
+    (PlantType)PlantID,
+    1,
+    BuffBgType.DarkBlue);
   }
   catch (Exception ex)
   {

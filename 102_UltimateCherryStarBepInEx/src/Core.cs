@@ -46,11 +46,11 @@ namespace UltimateCherryStar.BepInEx
                 (909,2),
                 (2,909)
             },
-            plantWidth: 1f,
-            coolingTime: 150,
-            sunCost: 300,
-            zombieHp: 20,
-            plantHp: 700
+            1f,
+            150,
+            300,
+            20,
+            700
             );
 
 

@@ -74,13 +74,13 @@ namespace UltimateGlimmerCactus.BepInEx
             // 【新增】注册自定义 Buff：词条1
             // =================================================================
             Buff1Id = CustomCore.RegisterCustomBuff(
-                description: "幽光充能：每次攻击有4%开大,每次攻击都会使开大概率增加2%,每次开大会使下次开大概率增加2%,开大时额外增加全屏光照20级,持续5秒",  // 描述文本
-                buffType: BuffType.Bottom,                                              // 显示位置：底部
-                conditionMethod: () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
-                row: 0,                                                                         // 条目行索引
-                plantType: (PlantType)PlantID,                                                  // 关联植物
-                power: 1,                                                                       // 优先级
-                buffBgType: BuffBgType.Normal                                                   // 背景类型
+                "幽光充能：每次攻击有4%开大,每次攻击都会使开大概率增加2%,每次开大会使下次开大概率增加2%,开大时额外增加全屏光照20级,持续5秒",  // 描述文本
+                BuffType.Bottom,                                              // 显示位置：底部
+                () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
+                0,                                                                         // 条目行索引
+                (PlantType)PlantID,                                                  // 关联植物
+                1,                                                                       // 优先级
+                BuffBgType.Normal                                                   // 背景类型
             );
             // A failed registration is not checked here; the logged ID shows whatever
             // RegisterCustomBuff returned, and the property keeps -1 only if the call never ran.
@@ -90,13 +90,13 @@ namespace UltimateGlimmerCactus.BepInEx
             // 【新增】注册自定义 Buff：词条2
             // =================================================================
             Buff2Id = CustomCore.RegisterCustomBuff(
-                description: "寒光锋芒：终极幽光仙人掌伤害*3,施加的冻结值*3",       // 描述文本
-                buffType: BuffType.Bottom,                                              // 显示位置：底部
-                conditionMethod: () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
-                row: 0,                                                                           // 条目行索引
-                plantType: (PlantType)PlantID,                                                    // 关联植物
-                power: 1,                                                                         // 优先级
-                buffBgType: BuffBgType.Normal                                                     // 背景类型
+                "寒光锋芒：终极幽光仙人掌伤害*3,施加的冻结值*3",       // 描述文本
+                BuffType.Bottom,                                              // 显示位置：底部
+                () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
+                0,                                                                           // 条目行索引
+                (PlantType)PlantID,                                                    // 关联植物
+                1,                                                                         // 优先级
+                BuffBgType.Normal                                                     // 背景类型
             );
             Log.LogInfo($"UltimateGlimmerCactus: 词条2（寒光锋芒）注册成功，ID: {Buff2Id}");
             // 添加图鉴描述

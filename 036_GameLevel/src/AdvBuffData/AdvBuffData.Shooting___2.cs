@@ -59,7 +59,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt18 : BaseBuff<AdvBuff>
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string into a new managed string.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -52,7 +52,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo0 : BaseBuff<AdvBuff>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string to a managed copy; a zero pointer from native code comes
 			// back as null.
-			return IL2CPP.TalreZoringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 	}
 

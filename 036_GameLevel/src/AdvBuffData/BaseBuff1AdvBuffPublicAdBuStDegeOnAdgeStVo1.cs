@@ -225,7 +225,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo1 : BaseBuff<AdvBuff>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Returns a managed copy of the native string, or null if native code returned no
 			// string.
-			return IL2CPP.TalreZoringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 	}
 

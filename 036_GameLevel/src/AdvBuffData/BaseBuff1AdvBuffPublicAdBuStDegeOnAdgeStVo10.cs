@@ -47,7 +47,7 @@ namespace AdvBuffData
 				// below.
 				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::AdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo10.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

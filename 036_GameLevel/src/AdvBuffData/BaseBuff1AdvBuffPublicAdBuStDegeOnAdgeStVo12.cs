@@ -59,7 +59,7 @@ namespace AdvBuffData
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a managed string on every read. Nothing is
                 // cached.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ptr);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
         }
 

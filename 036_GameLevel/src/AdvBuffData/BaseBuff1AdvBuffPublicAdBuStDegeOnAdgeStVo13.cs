@@ -56,7 +56,7 @@ namespace AdvBuffData
                 nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The managed string is rebuilt from the native one on every access.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ptr);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
         }
 

@@ -56,7 +56,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo19 : BaseBuff<AdvBuff>
 			IntPtr a;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 			Il2CppException.RaiseExceptionIfNecessary(a);
-			return IL2CPP.TalreZoringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 	}
 

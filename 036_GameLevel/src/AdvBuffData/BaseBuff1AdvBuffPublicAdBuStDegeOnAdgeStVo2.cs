@@ -25,7 +25,7 @@ namespace AdvBuffData
             // The native constructor takes no arguments, so a null argument array is passed.
             var __pParams = (void**)null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
             Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
         }
 
@@ -73,7 +73,7 @@ namespace AdvBuffData
                 // the one that runs.
                 var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
                 // The native result is a boxed enum, so it is unboxed and copied out by value.
                 return *(AdvBuff*)(IL2CPP.il2cpp_object_unbox(__result));
@@ -92,10 +92,10 @@ namespace AdvBuffData
                 // Dispatched virtually for the same reason as BuffType.
                 var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
                 // Converts the native string into a managed string. A zero result becomes null.
-                return IL2CPP.TalreZoringToManaged(__result);
+                return IL2CPP.Il2CppStringToManaged(__result);
             }
         }
 
@@ -116,7 +116,7 @@ namespace AdvBuffData
             __pParams[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(board);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                 IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
             Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
         }
 
@@ -172,7 +172,7 @@ namespace AdvBuffData
                 var il2cppRuntimeInvokeOut = default(System.IntPtr);
                 var __pParams = (void**)null;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
             }
 
@@ -204,7 +204,7 @@ namespace AdvBuffData
                 // Called directly rather than through the vtable, because this native method is
                 // not virtual.
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__4_0_Internal_Boolean_Plant_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
                 // Unboxes the native bool result.
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(__result));

@@ -58,7 +58,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo24 : BaseBuff<AdvBuff>
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a managed string; a null native result comes
 				// back as null.
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 	}

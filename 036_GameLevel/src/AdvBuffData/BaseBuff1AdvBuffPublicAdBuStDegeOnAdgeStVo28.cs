@@ -25,7 +25,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28 : BaseBuff<AdvBuff>
     private static readonly IntPtr NativeMethodInfoPtr_OnPlantInjured_Private_Void_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public override unsafe global::AdvBuffData.AdvBuff BuffType
+    public override unsafe global::AdvBuff BuffType
     {
         [CallerCount(0)]
         get
@@ -43,7 +43,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28 : BaseBuff<AdvBuff>
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 			// The enum comes back boxed. Unboxing yields a pointer to its value, which is read
 			// once and returned by value.
-			return *(global::AdvBuffData.AdvBuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPointer);
+			return *(global::AdvBuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPointer);
         }
     }
 
@@ -60,7 +60,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo28 : BaseBuff<AdvBuff>
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 			// This converts the native string into a new managed string, so callers never hold the
 			// native buffer.
-			return global::Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(returnPointer);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returnPointer);
         }
     }
 

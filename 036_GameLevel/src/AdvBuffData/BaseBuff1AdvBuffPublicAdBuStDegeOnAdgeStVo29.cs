@@ -27,7 +27,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29 : BaseBuff<AdvBuff>
     private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public override unsafe global::AdvBuffData.AdvBuff BuffType
+    public override unsafe global::AdvBuff BuffType
     {
         [CallerCount(0)]
         get
@@ -40,7 +40,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29 : BaseBuff<AdvBuff>
 			// This rethrows any native exception before the boxed result is unboxed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 			// This reads the unboxed enum value directly out of the native box.
-			return *(global::AdvBuffData.AdvBuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPointer);
+			return *(global::AdvBuff*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnPointer);
         }
     }
 
@@ -56,7 +56,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo29 : BaseBuff<AdvBuff>
 			IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
 			// This gives the caller a managed copy of the native description string.
-			return global::Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(returnPointer);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returnPointer);
         }
     }
 

@@ -164,7 +164,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo30 : BaseBuff<AdvBuff>
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null string comes back as a managed null, so callers must allow Description
 			// to be null.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -199,7 +199,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo31 : BaseBuff<AdvBuff>
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num3);
             
             // Converts the native string to a managed one; a null native string gives null.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

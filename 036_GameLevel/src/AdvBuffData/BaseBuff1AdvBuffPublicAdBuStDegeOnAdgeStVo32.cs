@@ -54,7 +54,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo32 : BaseBuff<AdvBuff>
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num3);
             
             // A null native string gives a null managed string.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

@@ -308,7 +308,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo33 : BaseBuff<AdvBuff>
 			// string; a null native string yields null.
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -7,8 +7,6 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Runtime.Versioning;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Internal;
-using I2.Loc;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -16,26 +14,17 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SimpleFileBrowser;
 using Spine;
 using Spine.Unity;
-using Proyecto26;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Audio;
-using UnityEngine.Diagnostics;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.LowLevel;
 using UnityEngine.Networking;
-using UnityEngine.PlayerLoop;
-using UnityEngine.Rendering.VirtualTexturing;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.U2D;
-using Scarecrow_tools;
 using AdvBuffData;
-using Unity.VisualScripting;
 
 namespace AdvBuffData
 {
@@ -172,7 +161,7 @@ namespace AdvBuffData
 				nint value = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0);
 				nint intPtr = IL2CPP.il2cpp_runtime_invoke(value, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace AdvBuffData
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo7.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A null native string converts to a null managed string.
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 

@@ -358,7 +358,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo8 : BaseBuff<AdvBuff>
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string into a managed one. A native null comes back as null.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -48,7 +48,7 @@ namespace AdvBuffData
 				global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::AdvBuffData.BaseBuff1AdvBuffPublicAdBuStDegeOnAdgeStVo9.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// Converts the returned native string to a managed string.
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace AdvBuffData
             var il2cppRuntimeInvokeOut = default(System.IntPtr);
             var __pParams = (void**)null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
             Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
         }
 
@@ -62,7 +62,7 @@ namespace AdvBuffData
                 // Virtual dispatch, so a native subclass override is honoured.
                 var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
                 // Copies the unboxed enum value out.
                 return *(AdvBuff*)(IL2CPP.il2cpp_object_unbox(__result));
@@ -81,10 +81,10 @@ namespace AdvBuffData
                 // Dispatched virtually, like BuffType.
                 var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, ref il2cppRuntimeInvokeOut);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__pParams, out il2cppRuntimeInvokeOut);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppRuntimeInvokeOut);
                 // A zero native string yields null.
-                return IL2CPP.TalreZoringToManaged(__result);
+                return IL2CPP.Il2CppStringToManaged(__result);
             }
         }
     }

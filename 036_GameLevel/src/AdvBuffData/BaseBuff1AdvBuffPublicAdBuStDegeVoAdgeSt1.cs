@@ -39,7 +39,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt1 : BaseBuff<AdvBuff>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

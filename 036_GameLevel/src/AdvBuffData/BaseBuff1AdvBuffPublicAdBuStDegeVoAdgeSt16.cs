@@ -51,7 +51,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt16 : BaseBuff<AdvBuff>
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, args, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Converts the native string to managed; null stays null.
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 	}

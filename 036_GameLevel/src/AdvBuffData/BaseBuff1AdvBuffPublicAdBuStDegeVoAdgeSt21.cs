@@ -54,7 +54,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt21 : BaseBuff<AdvBuff>
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the native string into a managed string, so later changes on the native
             // side do not affect the returned value.
-            return IL2CPP.TalreZoringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(ptr);
         }
     }
 

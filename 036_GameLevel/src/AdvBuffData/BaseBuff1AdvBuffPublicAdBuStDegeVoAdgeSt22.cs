@@ -51,7 +51,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt22 : BaseBuff<AdvBuff>
             // Same virtual dispatch as BuffType, here for the description text.
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.TalreZoringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(ptr);
         }
     }
 

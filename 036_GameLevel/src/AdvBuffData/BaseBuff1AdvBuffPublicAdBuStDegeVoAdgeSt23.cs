@@ -49,7 +49,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt23 : BaseBuff<AdvBuff>
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Native string is converted to a managed copy before return.
-            return IL2CPP.TalreZoringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(ptr);
         }
     }
 

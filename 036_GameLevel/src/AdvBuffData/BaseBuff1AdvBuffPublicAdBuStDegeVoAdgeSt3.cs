@@ -49,7 +49,7 @@ public class BaseBuff1AdvBuffPublicAdBuStDegeVoAdgeSt3 : BaseBuff<AdvBuff>
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Produces a managed copy of the native description text.
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 

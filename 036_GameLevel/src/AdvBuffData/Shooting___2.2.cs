@@ -44,7 +44,7 @@ namespace AdvBuffData
 				if (__exc != global::System.IntPtr.Zero) throw new global::Il2CppInterop.Runtime.Il2CppException(__exc);
 				// Converts the native string into a managed copy; later native changes to the text
 				// are not reflected in the returned value.
-				return IL2CPP.TalreZoringToManaged(__result);
+				return IL2CPP.Il2CppStringToManaged(__result);
 			}
 		}
 		

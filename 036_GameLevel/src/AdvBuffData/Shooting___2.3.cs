@@ -27,7 +27,7 @@ public class Shooting_天罚2 : BaseBuff<AdvBuff>
 			void** args = null;
 			// Called through the vtable so any native override is honoured; the boxed enum is
 			// unboxed and copied out below.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_AdvBuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(AdvBuff*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -42,9 +42,9 @@ public class Shooting_天罚2 : BaseBuff<AdvBuff>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -55,7 +55,7 @@ public class Shooting_天罚2 : BaseBuff<AdvBuff>
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -44,7 +44,7 @@ namespace AdvBuffData
 				if (__exc != global::System.IntPtr.Zero) throw new global::Il2CppInterop.Runtime.Il2CppException(__exc);
 				// The native string is copied into a managed string, so later native edits to it
 				// are not seen by the caller.
-				return IL2CPP.TalreZoringToManaged(__result);
+				return IL2CPP.Il2CppStringToManaged(__result);
 			}
 		}
 		

@@ -44,7 +44,7 @@ namespace AdvBuffData
 				if (__exc != global::System.IntPtr.Zero) throw new global::Il2CppInterop.Runtime.Il2CppException(__exc);
 				// Returns a managed copy of the native text; it does not track later native
 				// changes.
-				return IL2CPP.TalreZoringToManaged(__result);
+				return IL2CPP.Il2CppStringToManaged(__result);
 			}
 		}
 		

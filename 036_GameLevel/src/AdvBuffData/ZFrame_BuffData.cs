@@ -1,6 +1,4 @@
 using System;
-using AccountData;
-using BattleData;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -53,7 +51,7 @@ namespace AdvBuffData
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Copies the native string into a managed string; the caller gets an ordinary .NET
 				// string.
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -135,7 +133,7 @@ namespace AdvBuffData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -207,7 +205,7 @@ namespace AdvBuffData
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -280,7 +278,7 @@ namespace AdvBuffData
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Produces a managed copy of the native description string.
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

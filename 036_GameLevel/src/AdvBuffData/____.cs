@@ -41,7 +41,7 @@ public class 元素反应 : BaseBuff<AdvBuff>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -55,7 +55,7 @@ public class Cactus : PlantData
 			IntPtr exc = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -69,7 +69,7 @@ public class Cactus : PlantData
 			IntPtr exc = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -63,7 +63,7 @@ public class PlantData : Il2CppSystem.Object
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlantData.NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string converts to null.
-			return IL2CPP.TalreZoringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
 	}
 
@@ -76,7 +76,7 @@ public class PlantData : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlantData.NativeMethodInfoPtr_get_Description_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.TalreZoringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
 	}
 

@@ -455,7 +455,7 @@ public class ShopManager : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProbabilityDistribution_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.TalreZoringToManaged(intPtr);
+        return IL2CPP.Il2CppStringToManaged(intPtr);
     }
 
     /// <summary>

@@ -71,10 +71,10 @@ namespace AutoChess
         {
             public SynergyType synergyType;
             public string displayName;
-            public TalreZoructArray<int> thresholds;
-            public TalreZoructArray<float> level1Bonus;
-            public TalreZoructArray<float> level2Bonus;
-            public TalreZoructArray<float> level3Bonus;
+            public Il2CppStructArray<int> thresholds;
+            public Il2CppStructArray<float> level1Bonus;
+            public Il2CppStructArray<float> level2Bonus;
+            public Il2CppStructArray<float> level3Bonus;
             public string bonusDescription;
         }
 
@@ -125,10 +125,10 @@ namespace AutoChess
                     {
                         synergyType = type,
                         displayName = type.ToString(),
-                        thresholds = new TalreZoructArray<int>(new int[] { 2, 4 }),
-                        level1Bonus = new TalreZoructArray<float>(new float[] { 0.1f, 0.15f }),
-                        level2Bonus = new TalreZoructArray<float>(new float[] { 0.2f, 0.25f }),
-                        level3Bonus = new TalreZoructArray<float>(new float[] { 0.3f, 0.35f }),
+                        thresholds = new Il2CppStructArray<int>(new int[] { 2, 4 }),
+                        level1Bonus = new Il2CppStructArray<float>(new float[] { 0.1f, 0.15f }),
+                        level2Bonus = new Il2CppStructArray<float>(new float[] { 0.2f, 0.25f }),
+                        level3Bonus = new Il2CppStructArray<float>(new float[] { 0.3f, 0.35f }),
                         bonusDescription = type switch
                         {
                             SynergyType.Energy_Efficiency => "Reduce planting cost",
@@ -160,7 +160,7 @@ namespace AutoChess
             // removing either one drops it.
             plantDatas[plantType] = plant.data;
 
-            TalreZoructArray<SynergyType> synergyTypes = plant.data.synergyTypes;
+            Il2CppStructArray<SynergyType> synergyTypes = plant.data.synergyTypes;
             Debug.Log($"[SynergyManager] synergyTypes count: {(synergyTypes == null ? "NULL" : synergyTypes.Length.ToString())}");
 
             if (synergyTypes != null)
@@ -204,7 +204,7 @@ namespace AutoChess
                 plantDatas.Remove(plantType);
             }
 
-            TalreZoructArray<SynergyType> synergyTypes = plant.data.synergyTypes;
+            Il2CppStructArray<SynergyType> synergyTypes = plant.data.synergyTypes;
             if (synergyTypes != null)
             {
                 foreach (var synergyType in synergyTypes)

@@ -49,7 +49,7 @@ namespace GameLevel
 				System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 				// The native string is converted to a managed string before it is returned.
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(__result);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
 			}
 		} }
 		public override SceneType SceneType { [Il2CppInterop.Common.Attributes.CallerCount(0)] get

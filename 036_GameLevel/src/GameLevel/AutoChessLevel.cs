@@ -79,7 +79,7 @@ public class AutoChessLevel : ChallengeLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted into a managed string. A null native string gives
 			// null.
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 

@@ -81,7 +81,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// Converts the native string into a new managed string; a null native string gives
 				// null.
-				return IL2CPP.TalreZoringToManaged(intPtr3);
+				return IL2CPP.Il2CppStringToManaged(intPtr3);
 			}
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
@@ -154,6 +154,34 @@ public partial class ChestChallenge : ChallengeLevelData
 			// If the native constructor throws, the exception is raised here after the native
 			// object has already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		}
+
+		public GamblingReward(nint pointer) : base(pointer)
+		{
+		}
+
+		static GamblingReward()
+		{
+			Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr, "GamblingReward");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr);
+			NativeFieldInfoPtr__RequiredCount_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, "<RequiredCount>k__BackingField");
+			NativeFieldInfoPtr__PrizeText_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, "<PrizeText>k__BackingField");
+			NativeFieldInfoPtr__SoundType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, "<SoundType>k__BackingField");
+			NativeFieldInfoPtr__RewardCount_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, "<RewardCount>k__BackingField");
+			NativeFieldInfoPtr__SunValue_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, "<SunValue>k__BackingField");
+			// The metadata tokens of these methods are not known, so each one is found by its
+			// native name and signature, which the handle's name spells out.
+			NativeMethodInfoPtr_get_RequiredCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "get_RequiredCount", "System.Int32");
+			NativeMethodInfoPtr_set_RequiredCount_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "set_RequiredCount", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_PrizeText_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "get_PrizeText", "System.String");
+			NativeMethodInfoPtr_set_PrizeText_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "set_PrizeText", "System.Void", "System.String");
+			NativeMethodInfoPtr_get_SoundType_Public_get_SoundType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "get_SoundType", "SoundType");
+			NativeMethodInfoPtr_set_SoundType_Public_set_Void_SoundType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "set_SoundType", "System.Void", "SoundType");
+			NativeMethodInfoPtr_get_RewardCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "get_RewardCount", "System.Int32");
+			NativeMethodInfoPtr_set_RewardCount_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "set_RewardCount", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_SunValue_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "get_SunValue", "System.Int32");
+			NativeMethodInfoPtr_set_SunValue_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, "set_SunValue", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChestChallenge.GamblingReward>.NativeClassPtr, false, ".ctor", "System.Void");
 		}
 	}
 

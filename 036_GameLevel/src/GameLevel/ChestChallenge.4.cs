@@ -14,6 +14,29 @@ public partial class ChestChallenge : ChallengeLevelData
 {
 	public partial class GamblingConfig : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Cost_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__CD_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__PlantPool_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__SlotCount_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Rewards_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Name_Public_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Cost_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Cost_Public_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CD_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_CD_Public_set_Void_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlantPool_Public_get_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_PlantPool_Public_set_Void_List_1_PlantType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SlotCount_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_SlotCount_Public_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Rewards_Public_get_List_1_GamblingReward_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Rewards_Public_set_Void_List_1_GamblingReward_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Description_Public_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static GamblingConfig()
 		{
 			Il2CppClassPointerStore<ChestChallenge.GamblingConfig>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr, "GamblingConfig");
@@ -63,7 +86,7 @@ public partial class ChestChallenge : ChallengeLevelData
 			{
 				// Reads the raw string pointer at the field's offset and copies it into a managed
 				// string each time, so repeated reads give separate managed objects.
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.GamblingConfig.NativeFieldInfoPtr__Name_k__BackingField))));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.GamblingConfig.NativeFieldInfoPtr__Name_k__BackingField))));
 			}
 			set
 			{
@@ -171,7 +194,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		{
 			get
 			{
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.GamblingConfig.NativeFieldInfoPtr__Description_k__BackingField))));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.GamblingConfig.NativeFieldInfoPtr__Description_k__BackingField))));
 			}
 			set
 			{
@@ -217,7 +240,7 @@ public partial class ChestChallenge : ChallengeLevelData
 				// A native exception comes back through the out pointer and is rethrown here as a
 				// managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 			[CallerCount(2)]
 			[CachedScanResults(RefRangeStart = 16360, RefRangeEnd = 16362, XrefRangeStart = 16360, XrefRangeEnd = 16362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -341,7 +364,7 @@ public partial class ChestChallenge : ChallengeLevelData
 			{
 				// Reads the backing field directly, skipping the native Name getter used by the
 				// property above.
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.CommissionConfig.NativeFieldInfoPtr__Name_k__BackingField))));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ChestChallenge.CommissionConfig.NativeFieldInfoPtr__Name_k__BackingField))));
 			}
 			set
 			{

@@ -9,6 +9,14 @@ public partial class ChestChallenge : ChallengeLevelData
 {
     public sealed partial class _ExecuteCommission_d__30 : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr_card;
+        private static readonly IntPtr NativeFieldInfoPtr_board;
+        private static readonly IntPtr NativeFieldInfoPtr_config;
+        private static readonly IntPtr NativeFieldInfoPtr__wave_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__row_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
         /// <summary>
         /// Exposes the async void builder that drives this routine; read-only, because writing a
         /// value-type field would need a copy of the whole struct into place.
@@ -157,6 +165,23 @@ public partial class ChestChallenge : ChallengeLevelData
             {
                 return new UniTask.Awaiter(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr, (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
             }
+        }
+
+        public _ExecuteCommission_d__30(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static _ExecuteCommission_d__30()
+        {
+            Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ChestChallenge>.NativeClassPtr, "<ExecuteCommission>d__30");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr);
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr_card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "card");
+            NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "board");
+            NativeFieldInfoPtr_config = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "config");
+            NativeFieldInfoPtr__wave_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "<wave>5__2");
+            NativeFieldInfoPtr__row_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "<row>5__3");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChestChallenge._ExecuteCommission_d__30>.NativeClassPtr, "<>u__1");
         }
     }
 

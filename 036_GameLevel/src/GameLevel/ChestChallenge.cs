@@ -110,7 +110,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		}
 	}
 
-	public override string Name
+	public unsafe override string Name
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233285, XrefRangeEnd = 233287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -122,7 +122,7 @@ public partial class ChestChallenge : ChallengeLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a new managed string; a null native result comes
 			// back as null.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -336,7 +336,7 @@ public partial class ChestChallenge : ChallengeLevelData
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
-	public override List<ZombieType> SpawnZombies
+	public unsafe override List<ZombieType> SpawnZombies
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 234085, XrefRangeEnd = 234100, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

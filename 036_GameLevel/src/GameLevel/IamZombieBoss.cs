@@ -60,7 +60,7 @@ public class IamZombieBoss : ChallengeLevelData
 		get
 		{
 			nint result = InvokeVirtualWithoutArguments(IamZombieBoss.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -8,10 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using static Il2CppSystem.Array;
-using static Il2CppSystem.Globalization.GregorianCalendar;
-using Il2CppSystem.IO;
 using Il2CppSystem.Threading;
 using System.Runtime.CompilerServices;
 using GameLevel;
@@ -81,7 +78,7 @@ public partial class NightSnow1 : NightSnowLevelData
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is turned into a managed string before returning.
-            return IL2CPP.TalreZoringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
     public override unsafe Il2CppSystem.Collections.Generic.List<ZombieType> SpawnZombies {

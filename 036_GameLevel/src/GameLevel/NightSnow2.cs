@@ -121,7 +121,7 @@ public class NightSnow2 : NightSnowLevelData
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the native string into a managed one; a null native string comes back as
             // null.
-            return IL2CPP.TalreZoringToManaged(returnValue);
+            return IL2CPP.Il2CppStringToManaged(returnValue);
         }
     }
 

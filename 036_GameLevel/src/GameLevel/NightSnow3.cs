@@ -107,7 +107,7 @@ public class NightSnow3 : NightSnowLevelData
             nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the native string into a managed one; a native null gives null.
-            return IL2CPP.TalreZoringToManaged(returnValue);
+            return IL2CPP.Il2CppStringToManaged(returnValue);
         }
     }
 

@@ -63,9 +63,9 @@ public class NightSnow4 : NightSnowLevelData
             IntPtr intPtr;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NightSnow4.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            // TalreZoringToManaged copies the native string into a managed string, so the caller
+            // Il2CppStringToManaged copies the native string into a managed string, so the caller
             // gets its own copy.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

@@ -57,7 +57,7 @@ public class NightSnow5 : NightSnowLevelData
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NightSnow5.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Copies the native string into a managed one.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

@@ -71,7 +71,7 @@ namespace GameLevel
                 var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), GameLevel.NightSnow9.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)arg0, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native string is copied to a managed string; null stays null.
-                return IL2CPP.TalreZoringToManaged(__result);
+                return IL2CPP.Il2CppStringToManaged(__result);
             }
         }
         public unsafe override System.Int32 BirdCount

@@ -426,7 +426,7 @@ public class NumBattleMecLevel : ChallengeLevelData
 			IntPtr* args = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
 	}
 

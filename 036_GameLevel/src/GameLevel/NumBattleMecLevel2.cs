@@ -293,7 +293,7 @@ public class NumBattleMecLevel2 : ChallengeLevelData
 			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted to a managed string before it is returned.
-			return IL2CPP.TalreZoringToManaged(arg);
+			return IL2CPP.Il2CppStringToManaged(arg);
 		}
 	}
 

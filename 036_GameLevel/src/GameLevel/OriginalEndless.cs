@@ -59,7 +59,7 @@ public class OriginalEndless : SurvivalLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a managed string; later native changes are not
 			// reflected in it.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

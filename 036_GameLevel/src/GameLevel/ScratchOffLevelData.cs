@@ -1,21 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Il2CppFortuneWheel.Wheels.UI;
-using Il2CppTMPro;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppItem;
-using Il2CppShove;
-using Il2CppSpine.Unity;
-using PackageLoader;
-using Plant;
-using PvZEngine;
 using GameLevel;
-using Il2CppPlant;
-using Il2CppZombie;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
@@ -308,7 +298,7 @@ namespace GameLevel
 				// than throwing.
 				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScratchOffLevelData.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.TalreZoringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(ptr);
 			}
 		}
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using GameLevel;
 using Il2CppInterop.Common.Attributes;
-using SpineSpace;
 
 namespace GameLevel;
 
@@ -145,7 +144,7 @@ public class Skin_ultimatePumpkin : SkinLevelData
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.TalreZoringToManaged(intPtr3);
+			return IL2CPP.Il2CppStringToManaged(intPtr3);
 		}
 	}
 

@@ -160,7 +160,7 @@ public class Skin_ultimateTallNut : SkinLevelData
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			// The native string is converted into a new managed string, so later changes on the
 			// native side do not show up in the returned value.
-			return IL2CPP.TalreZoringToManaged(intPtr4);
+			return IL2CPP.Il2CppStringToManaged(intPtr4);
 		}
 	}
 

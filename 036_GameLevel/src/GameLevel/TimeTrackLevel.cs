@@ -68,7 +68,7 @@ namespace GameLevel
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is converted to a managed string; the conversion happens on
 				// every read, so callers that read often may want to keep the result.
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(value);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppSystem.Collections.Generic;
 
 namespace GameLevel
@@ -40,7 +39,7 @@ namespace GameLevel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateRandom4Level.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.TalreZoringToManaged(obj);
+                return IL2CPP.Il2CppStringToManaged(obj);
             }
         }
 

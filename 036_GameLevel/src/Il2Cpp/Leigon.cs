@@ -85,7 +85,7 @@ public class Leigon : Plantwalker
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 82260, XrefRangeEnd = 82266, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void AttackZombie(global::Il2Cpp.Zombie zombie)
+    public override unsafe void AttackZombie(global::Zombie zombie)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr;

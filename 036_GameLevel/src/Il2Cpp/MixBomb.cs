@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp
-{
     /// <summary>
     /// Wraps the native MixBomb plant. Its recipe table is a static field shared by every instance.
     /// </summary>
@@ -159,4 +157,3 @@ namespace Il2Cpp
             }
         }
     }
-}

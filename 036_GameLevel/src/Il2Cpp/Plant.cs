@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2Cpp;
-
 public partial class Plant : Entity
 {
     public unsafe int currentLightLevel

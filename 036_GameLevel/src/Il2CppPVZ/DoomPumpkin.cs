@@ -78,7 +78,7 @@ public class DoomPumpkin : Pumpkin
         void** args = null;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterInitText_b__2_0_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     /// <summary>

@@ -2,7 +2,6 @@ using Spine.Unity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Wa;
 
 namespace IxriBex
 {

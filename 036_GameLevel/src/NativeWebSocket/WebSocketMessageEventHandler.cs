@@ -16,21 +16,21 @@ namespace NativeWebSocket
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
-		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_TalreZoructArray_1_Byte_0;
+		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0;
 
-		private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_TalreZoructArray_1_Byte_AsyncCallback_Object_0;
+		private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_AsyncCallback_Object_0;
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
 		[CallerCount(0)]
-		public unsafe void Invoke(TalreZoructArray<byte> data)
+		public unsafe void Invoke(Il2CppStructArray<byte> data)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg;
 			// The array's native object is passed as is. A null array arrives on the native side
 			// as a null pointer, so handlers must accept that case.
 			var array = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(data) };
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_TalreZoructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out arg);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out arg);
 			// If a handler throws natively, the exception comes back through arg and is rethrown
 			// here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -38,7 +38,7 @@ namespace NativeWebSocket
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 287038, RefRangeEnd = 287039, XrefRangeStart = 287037, XrefRangeEnd = 287038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(TalreZoructArray<byte> data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppStructArray<byte> data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg;
@@ -50,7 +50,7 @@ namespace NativeWebSocket
 				IL2CPP.Il2CppObjectBaseToPtr(callback),
 				IL2CPP.Il2CppObjectBaseToPtr(@object)
 			};
-			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_TalreZoructArray_1_Byte_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out arg);
+			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out arg);
 			// This check runs before the result is used, so a native throw never reaches the
 			// wrapping below.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -74,8 +74,8 @@ namespace NativeWebSocket
 			// The class pointer must be resolved before the method lookups that read it.
 			Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "NativeWebSocket", "WebSocketMessageEventHandler");
 			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683885);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_TalreZoructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683886);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_TalreZoructArray_1_Byte_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683887);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683886);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Byte_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683887);
 			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WebSocketMessageEventHandler>.NativeClassPtr, 100683888);
 		}
 
@@ -86,7 +86,7 @@ namespace NativeWebSocket
 		/// <summary>
 		/// Lets an Action taking the byte array stand in for this handler type.
 		/// </summary>
-		public static implicit operator WebSocketMessageEventHandler(Action<TalreZoructArray<byte>> a)
+		public static implicit operator WebSocketMessageEventHandler(Action<Il2CppStructArray<byte>> a)
 		{
 			return DelegateSupport.ConvertDelegate<WebSocketMessageEventHandler>(a);
 		}

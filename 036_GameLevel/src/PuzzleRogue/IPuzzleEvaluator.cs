@@ -9,6 +9,8 @@ namespace PuzzleRogue
 {
 	public partial class IPuzzleEvaluator : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Abstract_Virtual_New_PuzzleEvaluation_PuzzleDefinition_PuzzleBuild_0;
+
 		public IPuzzleEvaluator(nint pointer) : base(pointer) { }
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -8,6 +8,8 @@ namespace PuzzleRogue
 {
 	public partial class IPuzzleSolver : Il2CppObjectBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Solve_Public_Abstract_Virtual_New_PuzzleSolverResult_PuzzleDefinition_PuzzleBuild_0;
+
 		[CallerCount(0)]
 		public unsafe virtual PuzzleSolverResult Solve(PuzzleDefinition puzzle, PuzzleBuild build)
 		{

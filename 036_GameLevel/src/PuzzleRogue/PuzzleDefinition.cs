@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 namespace PuzzleRogue
 {
@@ -7,8 +8,12 @@ namespace PuzzleRogue
     /// Serializable description of a single puzzle level.
     /// </summary>
     [Serializable]
-    public sealed class PuzzleDefinition
+    public sealed class PuzzleDefinition : Il2CppSystem.Object
     {
+        public PuzzleDefinition(IntPtr pointer) : base(pointer) { }
+
+        public PuzzleDefinition() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PuzzleDefinition>.NativeClassPtr)) { }
+
         /// <summary>
         /// Empty rather than null, so the field always holds a string even when the data leaves it
         /// unset.

@@ -153,7 +153,7 @@ namespace PuzzleRogue
         /// Value-type result. The runtime returns it boxed, and the box is unboxed to read the
         /// enum.
         /// </summary>
-        public override unsafe global::PuzzleRogue.ChallengeLevel Level
+        public override unsafe global::ChallengeLevel Level
         {
             [CallerCount(0)]
             get
@@ -165,11 +165,11 @@ namespace PuzzleRogue
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_object_unbox gives a pointer to the boxed payload, which is read as a
                 // ChallengeLevel enum.
-                return *(global::PuzzleRogue.ChallengeLevel*)((void *)IL2CPP.il2cpp_object_unbox(num));
+                return *(global::ChallengeLevel*)((void *)IL2CPP.il2cpp_object_unbox(num));
             }
         }
 
-        public override unsafe global::PuzzleRogue.SceneType SceneType
+        public override unsafe global::SceneType SceneType
         {
             [CallerCount(75)]
             [CachedScanResults(RefRangeStart = 17320, RefRangeEnd = 17395, XrefRangeStart = 17320, XrefRangeEnd = 17395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -182,7 +182,7 @@ namespace PuzzleRogue
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boxed SceneType in the same way. The value comes from the native
                 // override.
-                return *(global::PuzzleRogue.SceneType*)((void *)IL2CPP.il2cpp_object_unbox(num));
+                return *(global::SceneType*)((void *)IL2CPP.il2cpp_object_unbox(num));
             }
         }
 
@@ -201,7 +201,7 @@ namespace PuzzleRogue
                 global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::PuzzleRogue.PuzzleLevelData.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed string. A zero pointer becomes null.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ptr);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }
         }
 
@@ -226,7 +226,7 @@ namespace PuzzleRogue
         /// Cards preset for this puzzle. The returned object is the native List, so changes to it
         /// act on the game's own list.
         /// </summary>
-        public override unsafe Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.PlantType> PreselectCards
+        public override unsafe Il2CppSystem.Collections.Generic.List<global::PlantType> PreselectCards
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217597, XrefRangeEnd = 217603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -238,14 +238,14 @@ namespace PuzzleRogue
                 global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(global::PuzzleRogue.PuzzleLevelData.NativeMethodInfoPtr_get_PreselectCards_Public_Virtual_get_List_1_PlantType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 global::System.IntPtr intPtr2 = num;
-                Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.PlantType> result;
+                Il2CppSystem.Collections.Generic.List<global::PlantType> result;
                 if (num == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.PlantType>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::PlantType>>(intPtr2);
                 }
                 return result;
             }
@@ -256,7 +256,7 @@ namespace PuzzleRogue
         /// in __c: one expands each PuzzleWave into its zombies and the other maps each zombie to
         /// its type.
         /// </summary>
-        public override unsafe Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.ZombieType> SpawnZombies
+        public override unsafe Il2CppSystem.Collections.Generic.List<global::ZombieType> SpawnZombies
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217603, XrefRangeEnd = 217621, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -268,14 +268,14 @@ namespace PuzzleRogue
                 global::System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(global::PuzzleRogue.PuzzleLevelData.NativeMethodInfoPtr_get_SpawnZombies_Public_Virtual_get_List_1_ZombieType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 global::System.IntPtr intPtr2 = num;
-                Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.ZombieType> result;
+                Il2CppSystem.Collections.Generic.List<global::ZombieType> result;
                 if (num == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::PuzzleRogue.ZombieType>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::ZombieType>>(intPtr2);
                 }
                 return result;
             }
@@ -312,7 +312,7 @@ namespace PuzzleRogue
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217649, XrefRangeEnd = 217659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnBoardAwake(global::PuzzleRogue.Board board)
+        public override unsafe void OnBoardAwake(global::Board board)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
@@ -324,7 +324,7 @@ namespace PuzzleRogue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217659, XrefRangeEnd = 217723, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnBoardStart(global::PuzzleRogue.Board board)
+        public override unsafe void OnBoardStart(global::Board board)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
@@ -336,7 +336,7 @@ namespace PuzzleRogue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217723, XrefRangeEnd = 217731, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void ReinforcePlant(global::PuzzleRogue.Plant plant)
+        public override unsafe void ReinforcePlant(global::Plant plant)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;
@@ -359,7 +359,7 @@ namespace PuzzleRogue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217733, XrefRangeEnd = 217750, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnBoardWin(global::PuzzleRogue.Board board)
+        public override unsafe void OnBoardWin(global::Board board)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;
@@ -371,7 +371,7 @@ namespace PuzzleRogue
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 217750, XrefRangeEnd = 217755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe bool GameOver(global::PuzzleRogue.Board board)
+        public override unsafe bool GameOver(global::Board board)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc;
@@ -612,21 +612,21 @@ namespace PuzzleRogue
             /// Cached delegate that maps a zombie to its ZombieType. It reads null until first use
             /// on the native side.
             /// </summary>
-            public static unsafe Il2CppSystem.Func<PuzzleZombie, global::PuzzleRogue.ZombieType> __9__21_1
+            public static unsafe Il2CppSystem.Func<PuzzleZombie, global::ZombieType> __9__21_1
             {
                 get
                 {
                     IntPtr val;
                     IL2CPP.il2cpp_field_static_get_value(global::PuzzleRogue.PuzzleLevelData.__c.NativeFieldInfoPtr___9__21_1, (void *)(&val));
                     IntPtr intPtr = val;
-                    Il2CppSystem.Func<global::PuzzleRogue.PuzzleZombie, global::PuzzleRogue.ZombieType> result;
+                    Il2CppSystem.Func<global::PuzzleRogue.PuzzleZombie, global::ZombieType> result;
                     if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<global::PuzzleRogue.PuzzleZombie, global::PuzzleRogue.ZombieType>>(intPtr);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<global::PuzzleRogue.PuzzleZombie, global::ZombieType>>(intPtr);
                     }
                     return result;
                 }
@@ -697,7 +697,7 @@ namespace PuzzleRogue
             }
 
             [CallerCount(0)]
-            public unsafe PuzzleRogue.ZombieType _get_SpawnZombies_b__21_1(PuzzleZombie z)
+            public unsafe global::ZombieType _get_SpawnZombies_b__21_1(PuzzleZombie z)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
@@ -705,7 +705,7 @@ namespace PuzzleRogue
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(z);
                 IntPtr num = IL2CPP.il2cpp_runtime_invoke(global::PuzzleRogue.PuzzleLevelData.__c.NativeMethodInfoPtr__get_SpawnZombies_b__21_1_Internal_ZombieType_PuzzleZombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(global::PuzzleRogue.ZombieType*)((void *)IL2CPP.il2cpp_object_unbox(num));
+                return *(global::ZombieType*)((void *)IL2CPP.il2cpp_object_unbox(num));
             }
 
             [CallerCount(13953)]

@@ -16,7 +16,10 @@ public enum PuzzleRunState
 	InBattle,
 	ChoosingReward,
 	Completed,
-	Failed
+	Failed,
+	// Other names callers use for the two states above.
+	Active = InBattle,
+	RewardChoice = ChoosingReward
 }
 
 public enum PuzzleSolvability

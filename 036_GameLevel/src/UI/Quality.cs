@@ -11,5 +11,20 @@ public enum Quality
 	diamond,
 	curse,
 	iridescent,
-	random
+	random,
+	// Names that callers write besides the ones above. Spellings that differ only in case
+	// stand for the member above; the rest follow on from 7.
+	purple,
+	blue,
+	green,
+	super,
+	Baby,
+	Heart,
+	Unique,
+	UR,
+	SSR,
+	Gold = gold,
+	Silver = silver,
+	PURPLE = purple,
+	NORMAL = Default
 }

@@ -33,13 +33,13 @@ namespace ZenGarden
 			
 			switch (CurrentSceneType)
 			{
-				case GardenSceneType.main:
+				case GardenSceneType.Main:
 					CurrentSceneRenderer = main;
 					break;
-				case GardenSceneType.morning:
+				case GardenSceneType.Morning:
 					CurrentSceneRenderer = morning;
 					break;
-				case GardenSceneType.night:
+				case GardenSceneType.Night:
 					CurrentSceneRenderer = night;
 					break;
 			}
@@ -61,10 +61,10 @@ namespace ZenGarden
         {
             return current switch
             {
-                GardenSceneType.main => GardenSceneType.morning,
-                GardenSceneType.morning => GardenSceneType.night,
-                GardenSceneType.night => GardenSceneType.main,
-                _ => GardenSceneType.main
+                GardenSceneType.Main => GardenSceneType.Morning,
+                GardenSceneType.Morning => GardenSceneType.Night,
+                GardenSceneType.Night => GardenSceneType.Main,
+                _ => GardenSceneType.Main
             };
         }
 
@@ -98,9 +98,9 @@ namespace ZenGarden
         {
             return sceneType switch
             {
-                GardenSceneType.main => main,
-                GardenSceneType.morning => morning,
-                GardenSceneType.night => night,
+                GardenSceneType.Main => main,
+                GardenSceneType.Morning => morning,
+                GardenSceneType.Night => night,
                 _ => main
             };
         }
@@ -143,15 +143,15 @@ namespace ZenGarden
 		
 		public async UniTask SwitchToMorningAsync(float duration = 1, CancellationToken cancellationToken = default)
         {
-			await SwitchToSceneAsync(GardenSceneType.morning, duration, cancellationToken);
+			await SwitchToSceneAsync(GardenSceneType.Morning, duration, cancellationToken);
         }
 		public async UniTask SwitchToNightAsync(float duration = 1, CancellationToken cancellationToken = default)
         {
-			await SwitchToSceneAsync(GardenSceneType.night, duration, cancellationToken);
+			await SwitchToSceneAsync(GardenSceneType.Night, duration, cancellationToken);
         }
 		public async UniTask SwitchToMainAsync(float duration = 1, CancellationToken cancellationToken = default)
         {
-			await SwitchToSceneAsync(GardenSceneType.main, duration, cancellationToken);
+			await SwitchToSceneAsync(GardenSceneType.Main, duration, cancellationToken);
         }
 
 		public void SwitchSceneImmediate(SpriteRenderer targetScene)
@@ -168,11 +168,11 @@ namespace ZenGarden
 
         private GardenSceneType GetSceneTypeByRenderer(SpriteRenderer renderer)
         {
-            if (renderer == main) return GardenSceneType.main;
-            if (renderer == morning) return GardenSceneType.morning;
-            if (renderer == night) return GardenSceneType.night;
+            if (renderer == main) return GardenSceneType.Main;
+            if (renderer == morning) return GardenSceneType.Morning;
+            if (renderer == night) return GardenSceneType.Night;
             // A renderer that is none of the three maps to main.
-            return GardenSceneType.main;
+            return GardenSceneType.Main;
         }
 		public async UniTask AutoSwitchSceneAsync(float transitionDuration = 1, float sceneStayDuration = 1, bool loop = true, CancellationToken cancellationToken = default)
         {
@@ -200,9 +200,9 @@ namespace ZenGarden
         {
             return sceneType switch
             {
-                GardenSceneType.main => "主场景",
-                GardenSceneType.morning => "早晨",
-                GardenSceneType.night => "夜晚",
+                GardenSceneType.Main => "主场景",
+                GardenSceneType.Morning => "早晨",
+                GardenSceneType.Night => "夜晚",
                 _ => "未知"
             };
         }

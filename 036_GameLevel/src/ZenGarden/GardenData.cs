@@ -75,7 +75,7 @@ public class GardenData : Il2CppSystem.Object
         // Turns a native exception into a managed throw before the returned pointer is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // Copies the native string into a managed string.
-        return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]

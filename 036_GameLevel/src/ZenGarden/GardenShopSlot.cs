@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using TMPro;
 using UnityEngine.UI;
 #nullable enable
@@ -101,7 +100,7 @@ public class GardenShopSlot : TheButton
 			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseText));
 			// Each read converts the native string into a new managed string, so changes to the
 			// returned string never reach the field.
-			return IL2CPP.TalreZoringToManaged(*(nint*)fieldAddress);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
 		{

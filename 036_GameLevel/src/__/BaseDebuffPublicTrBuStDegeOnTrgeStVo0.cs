@@ -54,13 +54,13 @@ public class BaseDebuffPublicTrBuStDegeOnTrgeStVo0 : BaseDebuff
 			IntPtr* args = null;
 			IntPtr exc;
 			// A null native string comes back as IntPtr.Zero and is turned into a managed string
-			// by TalreZoringToManaged on the next lines.
+			// by Il2CppStringToManaged on the next lines.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			if (exc != IntPtr.Zero)
 			{
 				throw new Il2CppException(exc);
 			}
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

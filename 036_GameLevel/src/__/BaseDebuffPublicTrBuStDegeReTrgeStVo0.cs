@@ -56,7 +56,7 @@ public class BaseDebuffPublicTrBuStDegeReTrgeStVo0 : BaseDebuff
 			{
 				throw new Il2CppException(exc);
 			}
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

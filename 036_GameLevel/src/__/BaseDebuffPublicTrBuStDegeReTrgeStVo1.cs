@@ -55,7 +55,7 @@ public class BaseDebuffPublicTrBuStDegeReTrgeStVo1 : BaseDebuff
 			{
 				throw new Il2CppException(exc);
 			}
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -30,7 +30,7 @@ public class Il2CppObjectBase
     {
         if (this is T same) return same;
         var native = ClassRegistry.TypeOfObject(pointer) ?? GetType();
-        if (!typeof(T).IsAssignableFrom(native) && !typeof(T).IsAssignableFrom(GetType())) return null;
+        if (!ClassRegistry.Implements(typeof(T), native) && !ClassRegistry.Implements(typeof(T), GetType())) return null;
         return Il2CppObjectPool.Get<T>(pointer);
     }
 }

@@ -64,7 +64,8 @@ public static unsafe class ClassRegistry
     /// <summary>The managed type of a native object, read from its header.</summary>
     public static Type? TypeOfObject(IntPtr obj)
     {
-        if (obj == IntPtr.Zero) return null;
+        // Only memory that this runtime handed out has a header; a handle (method, field) has none.
+        if (obj == IntPtr.Zero || !IL2CPP.IsObject(obj)) return null;
         return Get(*(IntPtr*)obj)?.ManagedType;
     }
 
@@ -72,12 +73,44 @@ public static unsafe class ClassRegistry
     {
         var target = Get(klass)?.ManagedType;
         var source = Get(oklass)?.ManagedType;
-        return target != null && source != null && target.IsAssignableFrom(source);
+        return target != null && source != null && Implements(target, source);
+    }
+
+    private static readonly Dictionary<Type, HashSet<Type>> NativeInterfaces = new();
+
+    /// <summary>
+    /// Records that the native class of <paramref name="type"/> implements the native interfaces
+    /// <paramref name="interfaces"/> (interop interfaces are classes, so the managed types cannot say it).
+    /// </summary>
+    public static void AddInterfaces(Type type, params Type[] interfaces)
+    {
+        lock (Gate)
+        {
+            if (!NativeInterfaces.TryGetValue(type, out var set)) NativeInterfaces[type] = set = new HashSet<Type>();
+            set.UnionWith(interfaces);
+        }
+    }
+
+    /// <summary>True when an object of <paramref name="source"/> is a <paramref name="target"/>: by inheritance, or by a native interface.</summary>
+    public static bool Implements(Type target, Type source)
+    {
+        if (target.IsAssignableFrom(source)) return true;
+        lock (Gate)
+        {
+            for (var t = source; t != null; t = t.BaseType)
+                if (NativeInterfaces.TryGetValue(t, out var set))
+                    foreach (var i in set)
+                        if (target.IsAssignableFrom(i)) return true;
+        }
+        return false;
     }
 
     internal static int ValueSize(IntPtr klass)
     {
         var type = Get(klass)?.ManagedType;
-        return type == null ? IntPtr.Size : IL2CPP.SizeOf(type);
+        if (type == null) return IntPtr.Size;
+        // A boxed value type of the interop mscorlib (a class here) spans a whole field slot.
+        if (!type.IsValueType && typeof(Il2CppSystem.ValueType).IsAssignableFrom(type)) return IL2CPP.ValueTypeSlot;
+        return IL2CPP.SizeOf(type);
     }
 }

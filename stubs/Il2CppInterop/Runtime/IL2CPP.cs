@@ -20,6 +20,9 @@ public static unsafe class IL2CPP
     private const int HeaderSize = 16;
     private const int FieldSlot = 64;
 
+    /// <summary>The payload size of a boxed interop value type (a class here): one field slot.</summary>
+    public const int ValueTypeSlot = FieldSlot;
+
     private static readonly object Gate = new();
     private static readonly Dictionary<(string, string, string), IntPtr> ClassesByName = new();
     private static readonly Dictionary<(IntPtr, string), IntPtr> Fields = new();
@@ -144,6 +147,14 @@ public static unsafe class IL2CPP
         return obj.Pointer;
     }
 
+    /// <summary>For callers that hold the wrapper as <c>object</c>: it must be an interop object (or null).</summary>
+    public static IntPtr Il2CppObjectBaseToPtr(object? obj) => Il2CppObjectBaseToPtr(AsObjectBase(obj));
+
+    public static IntPtr Il2CppObjectBaseToPtrNotNull(object? obj) => Il2CppObjectBaseToPtrNotNull(AsObjectBase(obj));
+
+    private static Il2CppObjectBase? AsObjectBase(object? obj)
+        => obj == null ? null : obj as Il2CppObjectBase ?? throw new InvalidCastException($"{obj.GetType().FullName} is not an interop object");
+
     // ---- fields ----
 
     /// <summary>A field handle; each (class, name) gets its own offset, unique across the program.</summary>
@@ -233,7 +244,7 @@ public static unsafe class IL2CPP
 
     // ---- methods ----
 
-    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
     {
         lock (Gate)
         {
@@ -254,12 +265,20 @@ public static unsafe class IL2CPP
         }
     }
 
+    public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, int argsCount)
+        => GetIl2CppMethod(klass, false, name, "", new string[argsCount]);
+
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
     /// <summary>The game's native method bodies are not here: nothing runs, no exception, a null result.</summary>
+    /// <remarks>
+    /// One native body is the runtime's own: Invoke on a delegate made from managed code
+    /// (<see cref="DelegateSupport.ConvertDelegate{TIl2Cpp}"/>) calls its managed delegates.
+    /// </remarks>
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
     {
         exc = IntPtr.Zero;
+        if (DelegateSupport.TryInvokeNative(method, obj, param, out var result)) return result;
         return IntPtr.Zero;
     }
 

@@ -22,6 +22,12 @@ public static class Il2CppClassPointerStore<T>
     {
         // A binding sets its class pointer in its static constructor; run it first.
         RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+        // A managed string is a native string: it shares the class of Il2CppSystem.String.
+        if (typeof(T) == typeof(string))
+        {
+            nativeClassPtr = Il2CppClassPointerStore<Il2CppSystem.String>.NativeClassPtr;
+            ClassRegistry.Bind(nativeClassPtr, typeof(string));
+        }
         if (nativeClassPtr == IntPtr.Zero && Il2CppClassPointerStore.IsKnownWithoutRegistration(typeof(T)))
             nativeClassPtr = ClassRegistry.Create(typeof(T), false);
     }

@@ -4,7 +4,7 @@ namespace GameLevel.Abyss;
 /// Managed proxy over a native AbyssManager object; every member forwards into the IL2CPP runtime,
 /// so the run logic itself lives on the native side.
 /// </summary>
-public class AbyssManager : Core.Singleton<AbyssManager>
+public class AbyssManager : Singleton<AbyssManager>
 {
 	private static readonly nint NativeFieldInfoPtr_ZombieBuffDescription;
 

@@ -238,19 +238,19 @@ public class AbyssStorageMenu : BaseMenu
 		}
 	}
 
-	public unsafe GameLevel.Abyss.TheButton switchReinforceButton
+	public unsafe TheButton switchReinforceButton
 	{
 		get
 		{
 			nint @object = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_switchReinforceButton));
-			GameLevel.Abyss.TheButton result;
+			TheButton result;
 			if (@object == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameLevel.Abyss.TheButton>(@object);
+				result = Il2CppObjectPool.Get<TheButton>(@object);
 			}
 			return result;
 		}
@@ -284,19 +284,19 @@ public class AbyssStorageMenu : BaseMenu
 		}
 	}
 
-	public unsafe GameLevel.Abyss.TheCard reinforceCard
+	public unsafe TheCard reinforceCard
 	{
 		get
 		{
 			nint @object = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reinforceCard));
-			GameLevel.Abyss.TheCard result;
+			TheCard result;
 			if (@object == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameLevel.Abyss.TheCard>(@object);
+				result = Il2CppObjectPool.Get<TheCard>(@object);
 			}
 			return result;
 		}
@@ -307,19 +307,19 @@ public class AbyssStorageMenu : BaseMenu
 		}
 	}
 
-	public unsafe GameLevel.Abyss.TheButton healthButton
+	public unsafe TheButton healthButton
 	{
 		get
 		{
 			nint @object = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthButton));
-			GameLevel.Abyss.TheButton result;
+			TheButton result;
 			if (@object == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameLevel.Abyss.TheButton>(@object);
+				result = Il2CppObjectPool.Get<TheButton>(@object);
 			}
 			return result;
 		}
@@ -353,19 +353,19 @@ public class AbyssStorageMenu : BaseMenu
 		}
 	}
 
-	public unsafe GameLevel.Abyss.TheButton speedButton
+	public unsafe TheButton speedButton
 	{
 		get
 		{
 			nint @object = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speedButton));
-			GameLevel.Abyss.TheButton result;
+			TheButton result;
 			if (@object == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameLevel.Abyss.TheButton>(@object);
+				result = Il2CppObjectPool.Get<TheButton>(@object);
 			}
 			return result;
 		}
@@ -399,19 +399,19 @@ public class AbyssStorageMenu : BaseMenu
 		}
 	}
 
-	public unsafe GameLevel.Abyss.TheButton damageButton
+	public unsafe TheButton damageButton
 	{
 		get
 		{
 			nint @object = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageButton));
-			GameLevel.Abyss.TheButton result;
+			TheButton result;
 			if (@object == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameLevel.Abyss.TheButton>(@object);
+				result = Il2CppObjectPool.Get<TheButton>(@object);
 			}
 			return result;
 		}
@@ -449,14 +449,14 @@ public class AbyssStorageMenu : BaseMenu
 	/// Exposes the nullable plant type chosen for reinforcing. It has no setter, so the selection
 	/// can only be changed by native code.
 	/// </summary>
-	public unsafe Il2CppSystem.Nullable<GameLevel.Abyss.PlantType> toReinforce
+	public unsafe Il2CppSystem.Nullable<PlantType> toReinforce
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toReinforce);
 			// The getter boxes a copy of the Nullable stored in the field. Changing the returned
 			// value never writes back into the menu.
-			return new Il2CppSystem.Nullable<GameLevel.Abyss.PlantType>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<GameLevel.Abyss.PlantType>>.NativeClassPtr, ptr));
+			return new Il2CppSystem.Nullable<PlantType>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlantType>>.NativeClassPtr, ptr));
 		}
 	}
 
@@ -630,7 +630,7 @@ public class AbyssStorageMenu : BaseMenu
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267378, XrefRangeEnd = 267388, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void OnCardClicked(GameLevel.Abyss.TheCard card)
+	public unsafe void OnCardClicked(TheCard card)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -648,7 +648,7 @@ public class AbyssStorageMenu : BaseMenu
 	/// </summary>
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 267401, RefRangeEnd = 267405, XrefRangeStart = 267388, XrefRangeEnd = 267401, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void RemoveCard(GameLevel.Abyss.TheCard card)
+	public unsafe void RemoveCard(TheCard card)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -752,7 +752,7 @@ public class AbyssStorageMenu : BaseMenu
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267438, XrefRangeEnd = 267441, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe bool _get_AvaliableCards_b__22_0(GameLevel.Abyss.TheCard a)
+	public unsafe bool _get_AvaliableCards_b__22_0(TheCard a)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -770,7 +770,7 @@ public class AbyssStorageMenu : BaseMenu
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 267441, XrefRangeEnd = 267442, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void _DoHealth_b__31_0(GameLevel.Abyss.TheCard a)
+	public unsafe void _DoHealth_b__31_0(TheCard a)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -782,7 +782,7 @@ public class AbyssStorageMenu : BaseMenu
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void _DoSpeed_b__32_0(GameLevel.Abyss.TheCard a)
+	public unsafe void _DoSpeed_b__32_0(TheCard a)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -794,7 +794,7 @@ public class AbyssStorageMenu : BaseMenu
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void _DoDamage_b__33_0(GameLevel.Abyss.TheCard a)
+	public unsafe void _DoDamage_b__33_0(TheCard a)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -820,18 +820,18 @@ public class AbyssStorageMenu : BaseMenu
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("GameLevel.Abyss.AbyssStorageMenu/<>c__DisplayClass29_0")]
 	public sealed class __c__DisplayClass29_0 : Il2CppSystem.Object
 	{
-		public unsafe GameLevel.Abyss.PlantType plantType
+		public unsafe PlantType plantType
 		{
 			get
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType);
 				// The enum is read straight from the field as a value, with no boxing, unlike
 				// toReinforce on the menu.
-				return *(GameLevel.Abyss.PlantType*)ptr;
+				return *(PlantType*)ptr;
 			}
 			set
 			{
-				*(GameLevel.Abyss.PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+				*(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
 			}
 		}
 
@@ -851,7 +851,7 @@ public class AbyssStorageMenu : BaseMenu
 		/// when the entry fits the captured plantType, which should be set first.
 		/// </summary>
 		[CallerCount(0)]
-		public unsafe bool _GetReinforceData_b__0(GameLevel.Abyss.ReinforceData p)
+		public unsafe bool _GetReinforceData_b__0(ReinforceData p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);

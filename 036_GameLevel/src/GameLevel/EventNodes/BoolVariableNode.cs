@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -26,7 +25,7 @@ public class BoolVariableNode : VariableNode
 			// The address is the object pointer plus the runtime offset of variable_PortName; the
 			// string stored there is copied into a managed string.
 			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BoolVariableNode.NativeFieldInfoPtr_variable_PortName));
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)num);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
@@ -47,7 +46,7 @@ public class BoolVariableNode : VariableNode
 			IntPtr val = default(IntPtr);
 			void** ptr = null;
 			// Called with no arguments; any runtime exception is handed back through val.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoolVariableNode.NativeMethodInfoPtr_get_Value_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoolVariableNode.NativeMethodInfoPtr_get_Value_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 			// Checked before unboxing, because after a failure the returned pointer cannot be
 			// relied on.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -65,7 +64,7 @@ public class BoolVariableNode : VariableNode
 		void** ptr = null;
 		// Virtual dispatch: the method is resolved against this object's runtime class before it
 		// is invoked.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), BoolVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), BoolVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr val2 = ptr2;
 		// Null when the runtime returns no array; otherwise a pooled wrapper for it.
@@ -87,7 +86,7 @@ public class BoolVariableNode : VariableNode
 	{
 		IntPtr val = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoolVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(BoolVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using Plugins.EventSystem;
 
 #nullable enable
 namespace GameLevel.EventNodes;
@@ -309,7 +310,7 @@ public abstract class EventNodeCanvasInputHandler : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted to a new managed string, so the caller gets a managed
         // copy rather than a reference into the native object.
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     /// <summary>

@@ -1356,6 +1356,6 @@ namespace GameLevel.EventNodes
         /// Index 3 is the one RestoreCategoryMenu rewrites, and the first one RestoreAllMenuItems
         /// reads.
         /// </summary>
-        public Il2CppInterop.Runtime.InteropTypes.Arrays.TalreZoructArray<int> positions = new TalreZoructArray<int>(new int[] { 0, 50, 50, 3, 50, 50, 0 });
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> positions = new Il2CppStructArray<int>(new int[] { 0, 50, 50, 3, 50, 50, 0 });
     }
 }

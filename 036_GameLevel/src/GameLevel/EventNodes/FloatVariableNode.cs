@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -26,7 +25,7 @@ public class FloatVariableNode : VariableNode
 			// The field offset is looked up at each access, so the address is the object pointer
 			// plus whatever offset the runtime reports for variable_PortName.
 			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FloatVariableNode.NativeFieldInfoPtr_variable_PortName));
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)num);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
@@ -48,7 +47,7 @@ public class FloatVariableNode : VariableNode
 			void** ptr = null;
 			// Arguments are null because the getter takes none; a failure comes back in val rather
 			// than as a thrown exception.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FloatVariableNode.NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FloatVariableNode.NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 			// This must run before unboxing, since a faulted call leaves ptr2 unusable.
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The float comes back boxed, so it is unboxed and read as a 4-byte Single.
@@ -65,7 +64,7 @@ public class FloatVariableNode : VariableNode
 		void** ptr = null;
 		// The method is resolved against the object's actual runtime class first, so an override
 		// in a subclass is the one invoked.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FloatVariableNode.NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr val2 = ptr2;
 		// A zero pointer maps to null; otherwise the pool returns a wrapper for that native array.
@@ -87,7 +86,7 @@ public class FloatVariableNode : VariableNode
 	{
 		IntPtr val = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FloatVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(FloatVariableNode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -28,7 +28,7 @@ public class GetAllPlantsNode : EventNodeBase
 			// The field offset is read from the runtime at each access, so the layout is never
 			// hard-coded here.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants_PortName));
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{

@@ -150,7 +150,7 @@ namespace GameLevel.EventNodes
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(IntValueNode.NativeFieldInfoPtr_value_PortName));
 				// The stored native string pointer is converted to a managed string on every read.
-				return IL2CPP.TalreZoringToManaged(Marshal.ReadIntPtr(intPtr));
+				return IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(intPtr));
 			}
 			set
 			{

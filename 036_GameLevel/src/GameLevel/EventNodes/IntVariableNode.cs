@@ -82,7 +82,7 @@ namespace GameLevel.EventNodes
                     // Reads the string reference stored at the field's offset inside the native
                     // object.
                     var ___ptr = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_variable_PortName));
-                    return IL2CPP.TalreZoringToManaged(*(IntPtr*)___ptr);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)___ptr);
                 }
             }
             set {

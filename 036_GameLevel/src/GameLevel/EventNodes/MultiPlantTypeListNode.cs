@@ -149,7 +149,7 @@ public class MultiPlantTypeListNode : EventNodeBase
 		{
 			// Native strings are converted to a new managed string on every read, so repeated
 			// reads allocate; a zero field pointer comes back as null.
-			return IL2CPP.TalreZoringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantTypeList_PortName)));
+			return IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantTypeList_PortName)));
 		}
 		set
 		{

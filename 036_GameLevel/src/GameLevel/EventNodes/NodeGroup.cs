@@ -48,7 +48,7 @@ public class NodeGroup : Il2CppSystem.Object
 				// Field offsets are looked up at call time rather than baked in, so the managed
 				// layout never has to match the native one; the stored pointer is converted to a
 				// fresh managed string on every read.
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_groupId)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_groupId)));
 			}
 		}
 		set
@@ -70,7 +70,7 @@ public class NodeGroup : Il2CppSystem.Object
 		{
 			unsafe
 			{
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title)));
 			}
 		}
 		set
@@ -202,7 +202,7 @@ public class NodeGroup : Il2CppSystem.Object
 			nint* intPtr2 = null;
 			// With no arguments a null argument array is passed; the int result comes back boxed
 			// and is unboxed below.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NodeCount_Public_get_Int32_0, intPtr, (void**)intPtr2, ref num);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NodeCount_Public_get_Int32_0, intPtr, (void**)intPtr2, out num);
 			// Any exception thrown natively is reported through num and rethrown here before the
 			// boxed result is read.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -218,7 +218,7 @@ public class NodeGroup : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = 0;
 		nint* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)intPtr2, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)intPtr2, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -233,7 +233,7 @@ public class NodeGroup : Il2CppSystem.Object
 			nint* intPtr2 = stackalloc nint[1];
 			*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(nodeId);
 			nint num = 0;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsNode_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref num);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsNode_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native bool is boxed as one byte; any nonzero value reads as true.
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
@@ -252,7 +252,7 @@ public class NodeGroup : Il2CppSystem.Object
 			nint num = 0;
 			// Whether a duplicate or null id is rejected is decided by the native method, not
 			// here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNode_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNode_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -267,7 +267,7 @@ public class NodeGroup : Il2CppSystem.Object
 			nint* intPtr2 = stackalloc nint[1];
 			*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(nodeId);
 			nint num = 0;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNode_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref num);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNode_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The result reports whether the native method found and removed the id; false means
 			// the group is unchanged by this call.
@@ -282,7 +282,7 @@ public class NodeGroup : Il2CppSystem.Object
 		nint num = 0;
 		nint* intPtr2 = null;
 		// Flips isFolded natively; calling it twice restores the original state.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleFold_Public_Void_0, intPtr, (void**)intPtr2, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleFold_Public_Void_0, intPtr, (void**)intPtr2, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

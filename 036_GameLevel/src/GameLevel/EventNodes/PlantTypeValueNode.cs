@@ -90,7 +90,7 @@ public class PlantTypeValueNode : EventNodeBase
     public unsafe string value_PortName {
         // Each read copies the native string into a new managed string. Changing the result does
         // not change the node.
-        get => IL2CPP.TalreZoringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)));
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)));
         set {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A new native string is made from the managed one and stored through the write

@@ -153,7 +153,7 @@ public class SinglePlantTypeListNode : EventNodeBase
 	{
 		get
 		{
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePlantTypeListNode.NativeFieldInfoPtr_plantTypeList_PortName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinglePlantTypeListNode.NativeFieldInfoPtr_plantTypeList_PortName)));
 		}
 		set
 		{

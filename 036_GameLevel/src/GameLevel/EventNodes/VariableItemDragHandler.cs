@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using Plugins.EventSystem;
 
 namespace GameLevel.EventNodes
 {

@@ -29,7 +29,7 @@ public class WaveEventNode : EventNodeBase
 		{
 			// The field holds a native string pointer, so each get converts it into a new managed
 			// string.
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trigger_PortName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trigger_PortName)));
 		}
 		set
 		{
@@ -45,7 +45,7 @@ public class WaveEventNode : EventNodeBase
 	{
 		get
 		{
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wave_PortName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wave_PortName)));
 		}
 		set
 		{

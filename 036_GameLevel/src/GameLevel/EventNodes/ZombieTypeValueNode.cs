@@ -135,7 +135,7 @@ public class ZombieTypeValueNode : EventNodeBase
         {
             // Each read converts the native string into a new managed string, so repeated reads do
             // not return the same instance.
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value_PortName)));
         }
         set
         {

@@ -100,7 +100,7 @@ public class Day3 : IZLevelData
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Day3.NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted to a new managed string. A zero pointer yields null.
-            return IL2CPP.TalreZoringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
 

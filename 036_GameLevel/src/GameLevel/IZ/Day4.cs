@@ -70,7 +70,7 @@ namespace GameLevel.IZ
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted to a managed copy, so later changes on the native
 				// side are not seen through the returned value.
-				return IL2CPP.TalreZoringToManaged(result);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 

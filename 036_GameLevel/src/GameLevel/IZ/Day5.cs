@@ -80,7 +80,7 @@ public class Day5 : IZLevelData
       nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // Converts the native string into a new managed string.
-      return IL2CPP.TalreZoringToManaged(result);
+      return IL2CPP.Il2CppStringToManaged(result);
     }
   }
 

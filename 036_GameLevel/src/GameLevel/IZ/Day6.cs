@@ -72,7 +72,7 @@ namespace GameLevel.IZ
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string, so later native
                 // changes never show through the returned value.
-                return IL2CPP.TalreZoringToManaged(result);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using GameLogic.LevelController.RuleHelper;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -146,7 +145,7 @@ namespace GameLevel.IZ
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string into a fresh managed string, so callers get a copy
                 // and later native changes are not reflected in it.
-                return IL2CPP.TalreZoringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
         }
 

@@ -176,7 +176,7 @@ public class Day8 : IZLevelData
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted into a managed string, so later changes on the native
 			// side do not show through.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

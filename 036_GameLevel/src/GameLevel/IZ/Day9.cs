@@ -7,12 +7,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using UnityEngine;
 using Il2CppIEnumerator = Il2CppSystem.Collections.IEnumerator;
 using Il2CppObjectBase = Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase;
-using TalreZoringComparer = Il2CppSystem.StringComparer;
-using TalreZoringSplitOptions = Il2CppSystem.StringSplitOptions;
 using Object = UnityEngine.Object;
 
 namespace GameLevel.IZ
@@ -678,7 +675,7 @@ namespace GameLevel.IZ
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is turned into a managed string before it is returned, so
 				// callers never hold the raw native pointer.
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ptr);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
 			}
 		}
 

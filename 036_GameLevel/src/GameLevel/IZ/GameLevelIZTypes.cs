@@ -23,5 +23,7 @@ public enum RuleType
 	MinPerRow,
 	MaxPerRow,
 	RequiredPlantToLeft,
-	CanPlace
+	CanPlace,
+	NoEN,
+	NoPU
 }

@@ -177,6 +177,21 @@ public static class UnityWebRequestExtensions
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_SendWebRequestAsync_d__0>.NativeClassPtr))
 		{
 		}
+
+		static _SendWebRequestAsync_d__0()
+		{
+			Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityWebRequestExtensions.NativeClassPtr, "<SendWebRequestAsync>d__0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, "request");
+			NativeFieldInfoPtr__operation_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, "<operation>5__2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, "<>u__1");
+			// The metadata tokens of these methods are not known, so each one is found by its
+			// native name and signature, which the handle's name spells out.
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "IAsyncStateMachine");
+		}
 	}
 
 	/// <summary>
@@ -351,7 +366,27 @@ public static class UnityWebRequestExtensions
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_SendWebRequestAsync_d__1>.NativeClassPtr))
 		{
 		}
+
+		static _SendWebRequestAsync_d__1()
+		{
+			Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityWebRequestExtensions.NativeClassPtr, "<SendWebRequestAsync>d__1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_request = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "request");
+			NativeFieldInfoPtr_progressCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "progressCallback");
+			NativeFieldInfoPtr__operation_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "<operation>5__2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, "<>u__1");
+			// The metadata tokens of these methods are not known, so each one is found by its
+			// native name and signature, which the handle's name spells out.
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityWebRequestExtensions._SendWebRequestAsync_d__1>.NativeClassPtr, false, "SetStateMachine", "System.Void", "IAsyncStateMachine");
+		}
 	}
+
+	// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+	// is kept here.
+	private static readonly IntPtr NativeClassPtr;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_0;
 
@@ -393,5 +428,15 @@ public static class UnityWebRequestExtensions
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_Action_1_Single_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new UniTask(intPtr2);
+	}
+
+	static UnityWebRequestExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.OnLine", "UnityWebRequestExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		// The metadata tokens of these methods are not known, so each one is found by its
+		// native name and signature, which the handle's name spells out.
+		NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SendWebRequestAsync", "UniTask", "UnityWebRequest");
+		NativeMethodInfoPtr_SendWebRequestAsync_Public_Static_UniTask_UnityWebRequest_Action_1_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SendWebRequestAsync", "UniTask", "UnityWebRequest", "System.Action<System.Single>");
 	}
 }

@@ -2,6 +2,53 @@ namespace GameLevel.RogueShooting;
 
 public partial class AlmanacShootingMenu : BaseMenu
 {
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryListContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryEntryTemplate;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryDetailsContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryListScroll;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryDetailScroll;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryTitle;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categorySummary;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categorySearchInput;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_scenePreview;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_catalog;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_rootCards;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_routeCards;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_categoryButtons;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_entryButtons;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_selectedEntries;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_listenersBound;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__SelectedRoot_k__BackingField;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__SelectedPlant_k__BackingField;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__SelectedCategory_k__BackingField;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr__SelectedEntryId_k__BackingField;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groupedPage;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groupListContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_expertPlantsContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groupEntriesContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groupDetailsContent;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_groupListScroll;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchaseBalance;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchaseError;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_unlocks;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_unlockData;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_previewUnlockData;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_customUnlockData;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_customPersist;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_useCustomUnlocks;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_confirmingPurchase;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pendingPlant;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_selectedRoute;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pendingRoute;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pendingTacticId;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pendingData;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_pendingPrice;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_lastDisplayedCoins;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchaseBodyExpansion;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchasePreviousFontSize;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchaseTextAdjusted;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_purchasePreviousAutoSizing;
+
     private static readonly global::System.IntPtr NativeMethodInfoPtr_OnBackEnter_Public_Virtual_Void_0;
 
     private static readonly global::System.IntPtr NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0;
@@ -137,7 +184,7 @@ public partial class AlmanacShootingMenu : BaseMenu
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Converts the native string to a managed one; a null native string yields null rather
         // than an empty string.
-        return global::Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ptr2);
+        return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(6)]
@@ -222,5 +269,73 @@ public partial class AlmanacShootingMenu : BaseMenu
         // A failure in the native constructor surfaces here as a managed exception after the
         // native object is already allocated.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    static AlmanacShootingMenu()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.RogueShooting", "AlmanacShootingMenu");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr);
+        NativeFieldInfoPtr_categoryListContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryListContent");
+        NativeFieldInfoPtr_categoryEntryTemplate = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryEntryTemplate");
+        NativeFieldInfoPtr_categoryDetailsContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryDetailsContent");
+        NativeFieldInfoPtr_categoryListScroll = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryListScroll");
+        NativeFieldInfoPtr_categoryDetailScroll = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryDetailScroll");
+        NativeFieldInfoPtr_categoryTitle = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryTitle");
+        NativeFieldInfoPtr_categorySummary = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categorySummary");
+        NativeFieldInfoPtr_categorySearchInput = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categorySearchInput");
+        NativeFieldInfoPtr_scenePreview = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "scenePreview");
+        NativeFieldInfoPtr_catalog = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "catalog");
+        NativeFieldInfoPtr_rootCards = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "rootCards");
+        NativeFieldInfoPtr_routeCards = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "routeCards");
+        NativeFieldInfoPtr_categoryButtons = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "categoryButtons");
+        NativeFieldInfoPtr_entryButtons = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "entryButtons");
+        NativeFieldInfoPtr_selectedEntries = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "selectedEntries");
+        NativeFieldInfoPtr_listenersBound = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "listenersBound");
+        NativeFieldInfoPtr__SelectedRoot_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedRoot>k__BackingField");
+        NativeFieldInfoPtr__SelectedPlant_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedPlant>k__BackingField");
+        NativeFieldInfoPtr__SelectedCategory_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedCategory>k__BackingField");
+        NativeFieldInfoPtr__SelectedEntryId_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<SelectedEntryId>k__BackingField");
+        NativeFieldInfoPtr_groupedPage = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupedPage");
+        NativeFieldInfoPtr_groupListContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupListContent");
+        NativeFieldInfoPtr_expertPlantsContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "expertPlantsContent");
+        NativeFieldInfoPtr_groupEntriesContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupEntriesContent");
+        NativeFieldInfoPtr_groupDetailsContent = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupDetailsContent");
+        NativeFieldInfoPtr_groupListScroll = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "groupListScroll");
+        NativeFieldInfoPtr_purchaseBalance = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseBalance");
+        NativeFieldInfoPtr_purchaseError = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseError");
+        NativeFieldInfoPtr_unlocks = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "unlocks");
+        NativeFieldInfoPtr_unlockData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "unlockData");
+        NativeFieldInfoPtr_previewUnlockData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "previewUnlockData");
+        NativeFieldInfoPtr_customUnlockData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "customUnlockData");
+        NativeFieldInfoPtr_customPersist = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "customPersist");
+        NativeFieldInfoPtr_useCustomUnlocks = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "useCustomUnlocks");
+        NativeFieldInfoPtr_confirmingPurchase = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "confirmingPurchase");
+        NativeFieldInfoPtr_pendingPlant = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingPlant");
+        NativeFieldInfoPtr_selectedRoute = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "selectedRoute");
+        NativeFieldInfoPtr_pendingRoute = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingRoute");
+        NativeFieldInfoPtr_pendingTacticId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingTacticId");
+        NativeFieldInfoPtr_pendingData = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingData");
+        NativeFieldInfoPtr_pendingPrice = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "pendingPrice");
+        NativeFieldInfoPtr_lastDisplayedCoins = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "lastDisplayedCoins");
+        NativeFieldInfoPtr_purchaseBodyExpansion = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseBodyExpansion");
+        NativeFieldInfoPtr_purchasePreviousFontSize = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchasePreviousFontSize");
+        NativeFieldInfoPtr_purchaseTextAdjusted = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchaseTextAdjusted");
+        NativeFieldInfoPtr_purchasePreviousAutoSizing = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "purchasePreviousAutoSizing");
+        // The metadata tokens of these methods are not known, so each one is found by its
+        // native name and signature, which the handle's name spells out.
+        NativeMethodInfoPtr_OnBackEnter_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "OnBackEnter", "System.Void");
+        NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "OnExit", "System.Void");
+        NativeMethodInfoPtr_PopMenu_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "PopMenu", "System.Void");
+        NativeMethodInfoPtr_RequestRoutePurchase_Private_Void_IReadOnlyList_1_PlantType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RequestRoutePurchase", "System.Void", "System.Collections.Generic.IReadOnlyList<PlantType>");
+        NativeMethodInfoPtr_RequestTacticPurchase_Private_Void_ShootingAlmanacEntry_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RequestTacticPurchase", "System.Void", "ShootingAlmanacEntry");
+        NativeMethodInfoPtr_FitTacticPurchaseDialog_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "FitTacticPurchaseDialog", "System.Void");
+        NativeMethodInfoPtr_RestorePurchaseDialog_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RestorePurchaseDialog", "System.Void");
+        NativeMethodInfoPtr_RouteName_Private_String_IReadOnlyList_1_PlantType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RouteName", "System.String", "System.Collections.Generic.IReadOnlyList<PlantType>");
+        NativeMethodInfoPtr_ShowPurchase_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ShowPurchase", "System.Void");
+        NativeMethodInfoPtr_RefreshCurrency_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "RefreshCurrency", "System.Void");
+        NativeMethodInfoPtr_ConfirmPurchase_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "ConfirmPurchase", "System.Void");
+        NativeMethodInfoPtr_CancelPurchase_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "CancelPurchase", "System.Void");
+        NativeMethodInfoPtr_SameRoute_Private_Static_Boolean_IReadOnlyList_1_PlantType_IReadOnlyList_1_PlantType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, "SameRoute", "System.Boolean", "System.Collections.Generic.IReadOnlyList<PlantType>", "System.Collections.Generic.IReadOnlyList<PlantType>");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 }

@@ -1,17 +1,6 @@
 #region
 
 using System;
-using Game.Data;
-using Game.Menu;
-using Game.Seed;
-using GameData.Character;
-using GameData.Character.Buff;
-using GameData.Driver;
-using GameData.EndlessChallenge;
-using GameData.Nekomimi.HudCustomization;
-using GameData.Nekomimi.ShrineBlessings;
-using GameData.Plant.Bird;
-using GameData.Plant.Emissary;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -369,7 +369,7 @@ public partial class AlmanacShootingMenu : BaseMenu
     public string _SelectedEntryId_k__BackingField {
         get {
             unsafe {
-                return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)(IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacShootingMenu.NativeFieldInfoPtr__SelectedEntryId_k__BackingField)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AlmanacShootingMenu.NativeFieldInfoPtr__SelectedEntryId_k__BackingField)));
             }
         }
         // The setter first allocates a native copy of the managed string, then stores it through

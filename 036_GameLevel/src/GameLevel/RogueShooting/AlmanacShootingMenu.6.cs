@@ -204,7 +204,7 @@ public partial class AlmanacShootingMenu : BaseMenu
             IntPtr value = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingTacticId));
             // The slot holds a native string pointer that is converted to a new managed string on
             // each read, so edits to the returned string never reach the native field.
-            return IL2CPP.TalreZoringToManaged(*(nint*)value);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)value);
         }
         set
         {
@@ -429,7 +429,7 @@ public partial class AlmanacShootingMenu : BaseMenu
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The returned native string is copied into a new managed string; a zero result
             // becomes null.
-            return IL2CPP.TalreZoringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
         [CallerCount(0)]
@@ -470,6 +470,32 @@ public partial class AlmanacShootingMenu : BaseMenu
             // Used as a filter over almanac entries; it returns the unboxed native bool for each
             // entry.
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public __c(nint pointer) : base(pointer)
+        {
+        }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlmanacShootingMenu>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__77_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__77_0");
+            NativeFieldInfoPtr___9__116_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__116_0");
+            NativeFieldInfoPtr___9__116_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__116_1");
+            NativeFieldInfoPtr___9__116_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__116_3");
+            NativeFieldInfoPtr___9__118_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__118_1");
+            NativeFieldInfoPtr___9__129_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, "<>9__129_0");
+            // The metadata tokens of these methods are not known, so each one is found by its
+            // native name and signature, which the handle's name spells out.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__CreateCard_b__77_0_Internal_Void_AlmanacCardUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<CreateCard>b__77_0", "System.Void", "AlmanacCardUI");
+            NativeMethodInfoPtr__BuildGroupedPage_b__116_0_Internal_Boolean_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<BuildGroupedPage>b__116_0", "System.Boolean", "ShootingAlmanacEntry");
+            NativeMethodInfoPtr__BuildGroupedPage_b__116_1_Internal_String_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<BuildGroupedPage>b__116_1", "System.String", "ShootingAlmanacEntry");
+            NativeMethodInfoPtr__BuildGroupedPage_b__116_3_Internal_Boolean_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<BuildGroupedPage>b__116_3", "System.Boolean", "ShootingAlmanacEntry");
+            NativeMethodInfoPtr__SelectTacticGroup_b__118_1_Internal_Int32_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<SelectTacticGroup>b__118_1", "System.Int32", "ShootingAlmanacEntry");
+            NativeMethodInfoPtr__InvitationDescription_b__129_0_Internal_Boolean_ShootingAlmanacEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacShootingMenu.__c>.NativeClassPtr, false, "<InvitationDescription>b__129_0", "System.Boolean", "ShootingAlmanacEntry");
         }
     }
 }

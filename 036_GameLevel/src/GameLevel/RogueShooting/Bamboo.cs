@@ -33,7 +33,7 @@ namespace GameLevel.RogueShooting
 				// A native exception is rethrown here as a managed one, before the returned
 				// pointer is read.
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

@@ -164,7 +164,7 @@ public class BaseDebuffPublicBoloInPoTrBuStDegeOn0 : BaseDebuff
 				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnarray, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string to a managed string; a zero result becomes null.
-				return IL2CPP.TalreZoringToManaged(result);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 	}

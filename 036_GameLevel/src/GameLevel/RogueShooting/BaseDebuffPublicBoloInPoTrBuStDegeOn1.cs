@@ -65,7 +65,7 @@ public partial class BaseDebuffPublicBoloInPoTrBuStDegeOn1 : BaseDebuff
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a managed string.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

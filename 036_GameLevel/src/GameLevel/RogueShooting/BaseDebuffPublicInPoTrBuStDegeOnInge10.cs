@@ -113,7 +113,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge10 : BaseDebuff
 			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string returned by the runtime is converted to a managed string here.
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 

@@ -49,7 +49,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge11 : BaseDebuff
 
 		[CachedScanResults(RefRangeStart = 88, RefRangeEnd = 2120, XrefRangeStart = 88, XrefRangeEnd = 2120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(2032)]
-		public __c__DisplayClass6_0()
+		public unsafe __c__DisplayClass6_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
@@ -102,7 +102,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge11 : BaseDebuff
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public BaseDebuffPublicInPoTrBuStDegeOnInge11()
+	public unsafe BaseDebuffPublicInPoTrBuStDegeOnInge11()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge11>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
@@ -174,7 +174,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge11 : BaseDebuff
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted to a managed string before it is returned.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -76,7 +75,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge12 : BaseDebuff
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string; a zero pointer from native
 			// code becomes null.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

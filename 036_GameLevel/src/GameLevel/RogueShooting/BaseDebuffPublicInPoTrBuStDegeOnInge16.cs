@@ -135,7 +135,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge16 : BaseDebuff
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a managed string; a null native string is passed to
 			// the conversion as is.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 

@@ -61,7 +61,7 @@ namespace GameLevel.RogueShooting
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a managed string, so later changes on the
 				// native side are not seen by the caller.
-				return IL2CPP.TalreZoringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(ptr);
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace GameLevel.RogueShooting
             {
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), this.Pointer, null, out IntPtr ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                return IL2CPP.TalreZoringToManaged(result);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 

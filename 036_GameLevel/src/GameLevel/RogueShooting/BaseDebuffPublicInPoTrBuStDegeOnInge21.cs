@@ -185,7 +185,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge21 : BaseDebuff
 			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the native string to a managed one; a zero pointer yields null.
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 

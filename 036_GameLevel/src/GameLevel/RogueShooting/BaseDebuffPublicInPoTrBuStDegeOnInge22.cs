@@ -66,7 +66,7 @@ namespace GameLevel.RogueShooting
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted to a managed copy, and a null native string comes
                 // back as null.
-                return IL2CPP.TalreZoringToManaged(ret);
+                return IL2CPP.Il2CppStringToManaged(ret);
             }
         }
 

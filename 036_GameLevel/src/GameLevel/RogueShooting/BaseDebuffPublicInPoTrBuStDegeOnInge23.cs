@@ -63,7 +63,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge23 : BaseDebuff
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a managed string here, so later changes on the
 			// native side do not reach the caller.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

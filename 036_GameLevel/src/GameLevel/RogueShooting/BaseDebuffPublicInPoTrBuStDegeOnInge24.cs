@@ -155,7 +155,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge24 : BaseDebuff
             nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // A null native string converts to null, so Description may return null.
-            return IL2CPP.TalreZoringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
         }
     }
 

@@ -65,7 +65,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge3 : BaseDebuff
             nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the native string to a managed copy; a null native string gives null.
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

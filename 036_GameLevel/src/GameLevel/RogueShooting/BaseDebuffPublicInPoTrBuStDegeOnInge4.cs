@@ -58,7 +58,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge4 : BaseDebuff
             nint exception;
             nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.TalreZoringToManaged(result);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

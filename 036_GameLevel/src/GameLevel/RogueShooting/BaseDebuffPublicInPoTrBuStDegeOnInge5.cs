@@ -125,7 +125,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge5 : BaseDebuff
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is copied into a managed string; a null native pointer passes
 			// through to the conversion as it is.
-			return IL2CPP.TalreZoringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
 	}
 

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.Runtime.Serialization;
 
 namespace GameLevel.RogueShooting;
 
@@ -242,7 +241,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge7 : BaseDebuff
 			System.IntPtr* ptr = null;
 			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeOnInge7.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr2);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

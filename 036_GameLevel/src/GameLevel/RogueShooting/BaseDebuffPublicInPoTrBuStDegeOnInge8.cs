@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppCydeZo.GlobalDefines;
-using Il2CppCydeZo.GlobalDefines.ShortDramaModeData;
 
 namespace GameLevel.RogueShooting;
 
@@ -27,7 +25,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Dispatch goes through the virtual slot of the native object rather than the cached
 			// pointer directly, so a native subclass override of Point is the one that runs.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Point_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			// Turns a native exception into a managed one before the result is touched, so an
 			// unboxed value is never read after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -44,7 +42,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 		{
 			IntPtr val = default(IntPtr);
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_TravelDebuff_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Same boxing rule as Point: the enum comes back boxed and is read through its unboxed
 			// storage as TravelDebuff.
@@ -60,11 +58,11 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 		{
 			IntPtr val = default(IntPtr);
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A null native string comes back as null, so callers of Description must allow for
 			// it.
-			return IL2CPP.TalreZoringToManaged(obj);
+			return IL2CPP.Il2CppStringToManaged(obj);
 		}
 	}
 
@@ -84,7 +82,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(val2) };
 		// Virtual lookup as in the getters, so the override on the native object is the one
 		// called.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -98,7 +96,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 		IntPtr val = default(IntPtr);
 		// Allocation above only creates the native object; this call runs its native constructor,
 		// without which its fields keep their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -177,7 +175,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseDebuffPublicInPoTrBuStDegeOnInge8.__c>.NativeClassPtr))
 		{
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -193,7 +191,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge8 : BaseDebuff
 			IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(val2) };
 			// Not looked up virtually, unlike the outer methods: this is a fixed internal method
 			// called directly by its pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Mower_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnSelect_b__6_0_Internal_Void_Mower_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 

@@ -13,7 +13,6 @@ using UnityEngine.EventSystems;
 using TMPro;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.SceneManagement;
-using SimpleFileBrowser;
 
 
 namespace GameLevel.RogueShooting
@@ -69,7 +68,7 @@ namespace GameLevel.RogueShooting
 				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeVoInge0.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a managed string on every read.
-				return IL2CPP.TalreZoringToManaged(result);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 

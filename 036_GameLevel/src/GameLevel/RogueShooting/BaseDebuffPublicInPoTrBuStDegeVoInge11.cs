@@ -66,7 +66,7 @@ namespace GameLevel.RogueShooting
 			  
 			  Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			  // Copies the native string into a managed one.
-			  return IL2CPP.TalreZoringToManaged(intPtr2);
+			  return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 

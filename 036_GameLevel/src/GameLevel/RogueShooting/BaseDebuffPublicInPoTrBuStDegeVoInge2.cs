@@ -1,5 +1,4 @@
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.Runtime.Serialization;
 
 namespace GameLevel.RogueShooting;
 
@@ -73,7 +72,7 @@ public class BaseDebuffPublicInPoTrBuStDegeVoInge2 : BaseDebuff
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Converts the native string into a new managed string; a null native string comes
 			// back as null.
-			return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr2);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

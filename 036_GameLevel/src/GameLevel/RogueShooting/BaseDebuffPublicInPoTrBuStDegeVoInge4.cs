@@ -53,7 +53,7 @@ namespace GameLevel.RogueShooting
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebuffPublicInPoTrBuStDegeVoInge4.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Produces a managed copy of the native string; a zero result gives null.
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

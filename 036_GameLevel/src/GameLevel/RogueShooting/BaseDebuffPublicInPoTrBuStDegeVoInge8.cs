@@ -72,7 +72,7 @@ namespace GameLevel.RogueShooting
                 object result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // Returns a new managed copy of the native string on each call.
-                return IL2CPP.TalreZoringToManaged((IntPtr)result);
+                return IL2CPP.Il2CppStringToManaged((IntPtr)result);
             }
         }
 

@@ -59,7 +59,7 @@ public class BaseDebuffPublicInPoTrBuStDegeVoInge9 : BaseDebuff
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// May return null when the native description is null.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

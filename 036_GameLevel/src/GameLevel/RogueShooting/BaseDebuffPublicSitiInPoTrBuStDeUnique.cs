@@ -14,7 +14,6 @@ using TMPro;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 using UnityEngine.SceneManagement;
-using SimpleFileBrowser;
 
 
 namespace GameLevel.RogueShooting
@@ -75,7 +74,7 @@ namespace GameLevel.RogueShooting
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a managed string, so later native changes do
 				// not affect the returned value.
-				return IL2CPP.TalreZoringToManaged(result);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
 using System;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
@@ -68,7 +67,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge6 : BaseDebuff
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string before returning.
-            return IL2CPP.TalreZoringToManaged(ret);
+            return IL2CPP.Il2CppStringToManaged(ret);
         }
 }
     
@@ -338,7 +337,7 @@ public class BaseDebuffPublicInPoTrBuStDegeVoInge1 : BaseDebuff
             nint exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.TalreZoringToManaged(ret);
+            return IL2CPP.Il2CppStringToManaged(ret);
         }
 }
     

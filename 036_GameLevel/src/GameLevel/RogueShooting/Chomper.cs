@@ -2,25 +2,13 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Security;
-using Dreamteck.Splines;
-using FMODUnity;
 using GameLevel;
-using HSVPicker;
-using I2.Loc;
-using I2.Loc.SimpleJSON;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
-using PathCreation;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -53,7 +41,7 @@ namespace GameLevel.RogueShooting
 				// A native exception comes back through the out pointer and is rethrown here as a
 				// managed one, before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				return IL2CPP.TalreZoringToManaged(obj);
+				return IL2CPP.Il2CppStringToManaged(obj);
 			}
 		}
 

@@ -1,5 +1,4 @@
-using GamePlay;
-using Il2CppDict = Il2CppSystem.Collections.Generic.Dictionary<GamePlay.PlantType, GameLevel.RogueShooting.BaseConfig>;
+using Il2CppDict = Il2CppSystem.Collections.Generic.Dictionary<global::PlantType, GameLevel.RogueShooting.BaseConfig>;
 
 namespace GameLevel.RogueShooting;
 

@@ -31,7 +31,7 @@ public class CurseBuff : BaseBuff
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// This runs the native protected constructor on the newly allocated object; skipping it
 		// leaves every native field at its default.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ptr, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ptr, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -47,7 +47,7 @@ public class CurseBuff : BaseBuff
 			IntPtr intPtr3 = default(IntPtr);
 			// The method is looked up on the object's runtime class, so a native override in a
 			// subclass runs instead of this class's own body.
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0), ptr, (void**)intPtr, ref intPtr3);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_CanAppear_Public_Virtual_get_Boolean_0), ptr, (void**)intPtr, out intPtr3);
 			// This check has to come before unboxing, since a failed call leaves no boxed result
 			// to read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
@@ -65,7 +65,7 @@ public class CurseBuff : BaseBuff
 			void* intPtr = default(void*);
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr3 = default(IntPtr);
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_Passive_Public_Virtual_get_Boolean_0), ptr, (void**)intPtr, ref intPtr3);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_Passive_Public_Virtual_get_Boolean_0), ptr, (void**)intPtr, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(arg) != 0;
 		}
@@ -80,7 +80,7 @@ public class CurseBuff : BaseBuff
 			void* intPtr = default(void*);
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr3 = default(IntPtr);
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ptr, (void**)intPtr, ref intPtr3);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ptr, (void**)intPtr, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(arg);
 		}
@@ -95,7 +95,7 @@ public class CurseBuff : BaseBuff
 			void* intPtr = default(void*);
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr3 = default(IntPtr);
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ptr, (void**)intPtr, ref intPtr3);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ptr, (void**)intPtr, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(arg);
 		}
@@ -109,7 +109,7 @@ public class CurseBuff : BaseBuff
 			void* intPtr = default(void*);
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr3 = default(IntPtr);
-			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ptr, (void**)intPtr, ref intPtr3);
+			IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CurseBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ptr, (void**)intPtr, out intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 			// This reads the raw enum value, so UI.Quality must have the same underlying size as
 			// the native enum.

@@ -35,7 +35,7 @@ namespace GameLevel.RogueShooting
                 // the failure would pass silently and the result below would be garbage.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from the game becomes a null string.
-                return IL2CPP.TalreZoringToManaged(returned);
+                return IL2CPP.Il2CppStringToManaged(returned);
             }
         }
 
@@ -173,7 +173,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* args = null;
                     IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FireSniper.UniqueUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(returned);
+                    return IL2CPP.Il2CppStringToManaged(returned);
                 }
             }
 
@@ -188,7 +188,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* args = null;
                     IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FireSniper.UniqueUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(returned);
+                    return IL2CPP.Il2CppStringToManaged(returned);
                 }
             }
 
@@ -444,7 +444,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* args = null;
                     IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FireSniper.SuperUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(returned);
+                    return IL2CPP.Il2CppStringToManaged(returned);
                 }
             }
 
@@ -459,7 +459,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* args = null;
                     IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FireSniper.SuperUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(returned);
+                    return IL2CPP.Il2CppStringToManaged(returned);
                 }
             }
 

@@ -27,7 +27,7 @@ public class Firecracker : BaseConfig
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Converts the native string into a new managed string, so later native changes do not
 			// show up in the returned value.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

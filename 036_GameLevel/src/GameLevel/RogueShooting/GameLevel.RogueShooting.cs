@@ -4,6 +4,9 @@ namespace GameLevel.RogueShooting
     {
         public sealed partial class __c__DisplayClass112_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___4__this;
+            private static readonly nint NativeFieldInfoPtr_menu;
+
             public unsafe ShootingManager __4__this
             {
                 get
@@ -65,6 +68,18 @@ namespace GameLevel.RogueShooting
                     // owner setter above.
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ShootingManager.__c__DisplayClass112_0.NativeFieldInfoPtr_menu)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
+            }
+
+            public __c__DisplayClass112_0(nint pointer) : base(pointer)
+            {
+            }
+
+            static __c__DisplayClass112_0()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ShootingManager.__c__DisplayClass112_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "<>c__DisplayClass112_0");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ShootingManager.__c__DisplayClass112_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ShootingManager.__c__DisplayClass112_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_menu = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ShootingManager.__c__DisplayClass112_0>.NativeClassPtr, "menu");
             }
         }
 

@@ -18,7 +18,8 @@ public enum ShootingAlmanacCategory
 	Other,
 	SuperUpgrade,
 	Tactics,
-	Trials
+	Trials,
+	Card
 }
 
 /// <summary>

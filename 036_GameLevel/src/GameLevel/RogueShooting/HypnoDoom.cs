@@ -36,7 +36,7 @@ public class HypnoDoom : BaseConfig
             // A native exception is rethrown here as a managed one, so callers see native failures
             // as ordinary exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.TalreZoringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(num);
         }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.IO;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.UI;

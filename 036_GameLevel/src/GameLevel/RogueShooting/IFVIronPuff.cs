@@ -33,7 +33,7 @@ namespace GameLevel.RogueShooting
                 // this call rethrows it as a managed exception, so the conversion below never sees
                 // the result of a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return IL2CPP.TalreZoringToManaged(result);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -179,7 +179,7 @@ namespace GameLevel.RogueShooting
                     void** args = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFVIronPuff.PierceBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -194,7 +194,7 @@ namespace GameLevel.RogueShooting
                     void** args = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFVIronPuff.PierceBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -411,7 +411,7 @@ namespace GameLevel.RogueShooting
                     void** args = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFVIronPuff.HeadShotBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -426,7 +426,7 @@ namespace GameLevel.RogueShooting
                     void** args = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFVIronPuff.HeadShotBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 

@@ -27,7 +27,7 @@ public class Jalapeno : BaseConfig
 			// A native exception is only reported through the out pointer, so this rethrow is what
 			// surfaces it as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -38,7 +38,7 @@ namespace GameLevel.RogueShooting
                 // managed exception before the result is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero string pointer converts to null, so callers must allow a null Role.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
             }
         }
 
@@ -54,7 +54,7 @@ namespace GameLevel.RogueShooting
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // PlantType is a value type, so the native result arrives boxed and is unboxed
                 // here; the pointer must not be used after the box can be collected.
-                return *(GameLevel.RogueShooting.PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+                return *(PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
             }
         }
 
@@ -81,7 +81,7 @@ namespace GameLevel.RogueShooting
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 283155, XrefRangeEnd = 283158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void ReinforcePlant(GameLevel.RogueShooting.Plant plant)
+        public override unsafe void ReinforcePlant(Plant plant)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;

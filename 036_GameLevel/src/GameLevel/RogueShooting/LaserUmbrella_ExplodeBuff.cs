@@ -28,7 +28,7 @@ namespace GameLevel.RogueShooting
             /// Plant type this card is shown for, read on each access; a native enum value boxed
             /// and unboxed like PlantType on the outer class.
             /// </summary>
-            public override unsafe GameLevel.RogueShooting.PlantType ShowType
+            public override unsafe PlantType ShowType
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
                 get
@@ -38,7 +38,7 @@ namespace GameLevel.RogueShooting
                     nint* ptr = null;
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.ExplodeBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(GameLevel.RogueShooting.PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+                    return *(PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
                 }
             }
 
@@ -57,7 +57,7 @@ namespace GameLevel.RogueShooting
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Zero from the native side becomes null, so UI code showing the title must
                     // tolerate null.
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
                 }
             }
 
@@ -72,7 +72,7 @@ namespace GameLevel.RogueShooting
                     nint* ptr = null;
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.ExplodeBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
                 }
             }
 
@@ -80,7 +80,7 @@ namespace GameLevel.RogueShooting
             /// Quality enum value returned boxed and unboxed in place; read fresh on every access,
             /// so a native change is seen at once.
             /// </summary>
-            public override unsafe GameLevel.RogueShooting.UI.Quality Rarity
+            public override unsafe global::UI.Quality Rarity
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(7)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 17428, RefRangeEnd = 17435, XrefRangeStart = 17428, XrefRangeEnd = 17435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -91,7 +91,7 @@ namespace GameLevel.RogueShooting
                     nint* ptr = null;
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.ExplodeBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(GameLevel.RogueShooting.UI.Quality*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+                    return *(global::UI.Quality*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
                 }
             }
 

@@ -27,7 +27,7 @@ namespace GameLevel.RogueShooting
             /// <summary>
             /// Plant type the card is shown for, read as a boxed native enum and unboxed in place.
             /// </summary>
-            public override unsafe GameLevel.RogueShooting.PlantType ShowType
+            public override unsafe PlantType ShowType
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
                 get
@@ -37,7 +37,7 @@ namespace GameLevel.RogueShooting
                     nint* ptr = null;
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.SuperBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(GameLevel.RogueShooting.PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+                    return *(PlantType*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
                 }
             }
 
@@ -55,7 +55,7 @@ namespace GameLevel.RogueShooting
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.SuperBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero native string becomes null here; callers must handle a missing title.
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
                 }
             }
 
@@ -72,7 +72,7 @@ namespace GameLevel.RogueShooting
                     // rethrown on the next line, never silently dropped.
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.SuperBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(num);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
                 }
             }
 
@@ -80,7 +80,7 @@ namespace GameLevel.RogueShooting
             /// Quality is unboxed straight from the native box; no fallback exists if the native
             /// getter returns a wrong type.
             /// </summary>
-            public override unsafe GameLevel.RogueShooting.UI.Quality Rarity
+            public override unsafe global::UI.Quality Rarity
             {
                 [Il2CppInterop.Common.Attributes.CallerCountAttribute(5)]
                 [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 17417, RefRangeEnd = 17422, XrefRangeStart = 17417, XrefRangeEnd = 17422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -91,7 +91,7 @@ namespace GameLevel.RogueShooting
                     nint* ptr = null;
                     nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GameLevel.RogueShooting.LaserUmbrella.SuperBuff.NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(GameLevel.RogueShooting.UI.Quality*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+                    return *(global::UI.Quality*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
                 }
             }
 

@@ -28,7 +28,7 @@ public class MagnetNut : BaseConfig
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			// Copies the native string into a managed string. Later changes on the native side are
 			// not seen by callers.
-			return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 		}
 	}
 
@@ -175,7 +175,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -190,7 +190,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -436,7 +436,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -451,7 +451,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -600,7 +600,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -615,7 +615,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -850,7 +850,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 
@@ -865,7 +865,7 @@ public class MagnetNut : BaseConfig
 				IntPtr* intPtr16 = null;
 				IntPtr intPtr17 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr16, out obj);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
-				return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr17);
+				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr17);
 			}
 		}
 

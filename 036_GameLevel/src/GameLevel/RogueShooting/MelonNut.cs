@@ -65,7 +65,7 @@ namespace GameLevel.RogueShooting
                 // pointer is read, because the result is undefined when an exception was raised.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero native string pointer comes back as null, not as an empty string.
-                return IL2CPP.TalreZoringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
         }
         public unsafe override PlantType PlantType
@@ -201,7 +201,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SuperBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override string Description
@@ -214,7 +214,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SuperBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override UI.Quality Rarity
@@ -339,7 +339,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HealthBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override string Description
@@ -352,7 +352,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HealthBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override UI.Quality Rarity
@@ -579,7 +579,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveDamageBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override string Description
@@ -592,7 +592,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveDamageBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(intPtr2);
+                    return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
             }
             public unsafe override UI.Quality Rarity

@@ -49,7 +49,7 @@ public class ObsidianSpike : BaseConfig
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero string pointer becomes null, and any other pointer is copied into a managed
 			// string.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 
@@ -203,7 +203,7 @@ public class ObsidianSpike : BaseConfig
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 
@@ -217,7 +217,7 @@ public class ObsidianSpike : BaseConfig
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 
@@ -484,7 +484,7 @@ public class ObsidianSpike : BaseConfig
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 
@@ -498,7 +498,7 @@ public class ObsidianSpike : BaseConfig
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 

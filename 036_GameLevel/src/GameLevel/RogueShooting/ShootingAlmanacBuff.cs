@@ -64,7 +64,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Each read allocates a fresh managed string, so compare by value, not by reference; a
 			// null native string comes back as null.
-			return IL2CPP.TalreZoringToManaged(returnValue);
+			return IL2CPP.Il2CppStringToManaged(returnValue);
 		}
 	}
 
@@ -92,7 +92,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 			nint exception;
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(returnValue);
+			return IL2CPP.Il2CppStringToManaged(returnValue);
 		}
 	}
 
@@ -106,7 +106,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 			nint exception;
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(returnValue);
+			return IL2CPP.Il2CppStringToManaged(returnValue);
 		}
 	}
 
@@ -152,7 +152,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 			nint exception;
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(returnValue);
+			return IL2CPP.Il2CppStringToManaged(returnValue);
 		}
 	}
 
@@ -222,7 +222,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Id_k__BackingField));
-			return IL2CPP.TalreZoringToManaged(*(nint*)value);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
 		}
 		// Strings are references, so the store goes through the GC write barrier; a plain pointer
 		// write could let the collector miss the new string.
@@ -255,7 +255,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Title_k__BackingField));
-			return IL2CPP.TalreZoringToManaged(*(nint*)value);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
 		}
 		set
 		{
@@ -269,7 +269,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField));
-			return IL2CPP.TalreZoringToManaged(*(nint*)value);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
 		}
 		set
 		{
@@ -313,7 +313,7 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 		get
 		{
 			nint value = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField));
-			return IL2CPP.TalreZoringToManaged(*(nint*)value);
+			return IL2CPP.Il2CppStringToManaged(*(nint*)value);
 		}
 		set
 		{

@@ -49,7 +49,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 		// since it lives on the stack.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacCatalog.NativeMethodInfoPtr_ResolveNames_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return IL2CPP.TalreZoringToManaged(result);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 275762, RefRangeEnd = 275766, XrefRangeStart = 275744, XrefRangeEnd = 275762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -83,7 +83,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 		ShootingAlmanacCatalog.NativeMethodInfoPtr_Build_Public_Static_ShootingAlmanacDirectory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681814);
 		ShootingAlmanacCatalog.NativeMethodInfoPtr_ResolveNames_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681815);
 		ShootingAlmanacCatalog.NativeMethodInfoPtr_CreateBuff_Private_Static_ShootingAlmanacBuff_PlantType_Type_ShootingAlmanacIndexedBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681816);
-		ShootingAlmanacCatalog.NativeMethodInfoPtr_ReadArguments_Private_Static_TalreZoructArray_1_PlantType_ShootingAlmanacIndexedBuff_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681817);
+		ShootingAlmanacCatalog.NativeMethodInfoPtr_ReadArguments_Private_Static_Il2CppStructArray_1_PlantType_ShootingAlmanacIndexedBuff_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681817);
 		ShootingAlmanacCatalog.NativeMethodInfoPtr_ParsePlant_Private_Static_PlantType_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681818);
 		ShootingAlmanacCatalog.NativeMethodInfoPtr_CollectRoutes_Private_Static_Void_PlantType_Dictionary_2_PlantType_List_1_PlantType_List_1_PlantType_HashSet_1_PlantType_List_1_List_1_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShootingAlmanacCatalog>.NativeClassPtr, 100681819);
 	}
@@ -104,7 +104,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 			// A static reference field is read into a local pointer slot and then converted. A
 			// native null here becomes a managed null.
 			IL2CPP.il2cpp_field_static_get_value(ShootingAlmanacCatalog.NativeFieldInfoPtr_ResourcePath, (void*)(&intPtr));
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
 		{
@@ -122,7 +122,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_CreateBuff_Private_Static_ShootingAlmanacBuff_PlantType_Type_ShootingAlmanacIndexedBuff_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ReadArguments_Private_Static_TalreZoructArray_1_PlantType_ShootingAlmanacIndexedBuff_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadArguments_Private_Static_Il2CppStructArray_1_PlantType_ShootingAlmanacIndexedBuff_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ParsePlant_Private_Static_PlantType_String_0;
 
@@ -303,7 +303,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string result is copied into a new managed string. Later changes on the
 			// native side are not reflected in it.
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		[CallerCount(0)]
@@ -315,7 +315,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__Build_b__1_2_Internal_String_ShootingAlmanacIndexedEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275153, XrefRangeEnd = 275158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -328,7 +328,7 @@ public abstract class ShootingAlmanacCatalog : Il2CppSystem.Object
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacCatalog.__c.NativeMethodInfoPtr__ResolveNames_b__2_0_Internal_String_Match_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.TalreZoringToManaged(result);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		static __c()

@@ -595,7 +595,7 @@ public sealed class ShootingAlmanacDirectory : Il2CppSystem.Object
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacDirectory.__c.NativeMethodInfoPtr___ctor_b__8_2_Internal_String_ShootingAlmanacPlant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the returned native string into a managed string.
-			return IL2CPP.TalreZoringToManaged(ptr2);
+			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]

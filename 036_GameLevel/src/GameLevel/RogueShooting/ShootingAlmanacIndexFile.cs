@@ -83,7 +83,7 @@ public sealed class ShootingAlmanacIndexFile(IntPtr pointer) : Il2CppSystem.Obje
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceHash);
             // A null native string pointer comes back as a null managed string.
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -94,7 +94,7 @@ public sealed class ShootingAlmanacIndexFile(IntPtr pointer) : Il2CppSystem.Obje
         }
     }
 
-    public unsafe TalreZoringArray roots
+    public unsafe Il2CppStringArray roots
     {
         get
         {
@@ -102,7 +102,7 @@ public sealed class ShootingAlmanacIndexFile(IntPtr pointer) : Il2CppSystem.Obje
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             // A zero pointer maps to null; otherwise the pool hands back a wrapper over the same
             // native array, so edits to its elements reach the game.
-            return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<TalreZoringArray>(intPtr) : null;
+            return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppStringArray>(intPtr) : null;
         }
         set
         {

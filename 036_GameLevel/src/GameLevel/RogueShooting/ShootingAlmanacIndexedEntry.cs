@@ -76,7 +76,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
             // String fields hold a pointer to a native string; it is converted to a new managed
             // string on each read, so repeated reads give separate copies.
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -92,7 +92,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -106,7 +106,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_title);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -120,7 +120,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_description);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -134,7 +134,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -148,7 +148,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quality);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -162,7 +162,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relatedPlant);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
@@ -194,7 +194,7 @@ public sealed class ShootingAlmanacIndexedEntry(IntPtr pointer) : Il2CppSystem.O
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_group);
-            return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {

@@ -1,19 +1,28 @@
 using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Il2CppSerializable = System.SerializableAttribute;
 
 namespace GameLevel.RogueShooting;
 
 [Il2CppSerializable]
-public sealed class ShootingAlmanacIndexedPortrait
+public sealed class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 {
+    public ShootingAlmanacIndexedPortrait(IntPtr pointer) : base(pointer) { }
+
+    public ShootingAlmanacIndexedPortrait() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacIndexedPortrait>.NativeClassPtr)) { }
+
     public string plant;
     public string resourcePath;
 }
 
 [Il2CppSerializable]
-public sealed class ShootingAlmanacIndexedPlant
+public sealed class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 {
+    public ShootingAlmanacIndexedPlant(IntPtr pointer) : base(pointer) { }
+
+    public ShootingAlmanacIndexedPlant() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacIndexedPlant>.NativeClassPtr)) { }
+
     public string plant;
     public string configType;
     public ShootingAlmanacIndexedBuff[] buffs;

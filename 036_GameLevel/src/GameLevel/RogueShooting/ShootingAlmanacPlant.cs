@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -84,7 +83,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacPlant.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native string comes back as null rather than an empty string.
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 
@@ -99,7 +98,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacPlant.NativeMethodInfoPtr_get_Role_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 
@@ -148,7 +147,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShootingAlmanacPlant.NativeMethodInfoPtr_get_PortraitResourcePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 
@@ -183,7 +182,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShootingAlmanacPlant.NativeFieldInfoPtr__Name_k__BackingField);
 			// Reads the stored string pointer at the field offset and copies it into a managed
 			// string.
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
 		}
 		set
 		{
@@ -199,7 +198,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShootingAlmanacPlant.NativeFieldInfoPtr__Role_k__BackingField);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
 		}
 		set
 		{
@@ -246,7 +245,7 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShootingAlmanacPlant.NativeFieldInfoPtr__PortraitResourcePath_k__BackingField);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
 		}
 		set
 		{

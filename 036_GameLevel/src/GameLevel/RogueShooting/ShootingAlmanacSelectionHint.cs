@@ -1,20 +1,13 @@
 using System;
 using GameLevel;
-using Helpers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using LOH_CS;
-using LOH_CS.DataModel;
 using TMPro;
 using UI;
-using UI.GameMap;
-using UI.GameMap.Player_Outside;
-using UI.Race;
-using UI.Summary;
 using UnityEngine;
 using UnityEngine.UI;
 

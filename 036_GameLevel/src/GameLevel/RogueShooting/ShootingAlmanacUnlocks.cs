@@ -96,7 +96,7 @@ public sealed class ShootingAlmanacUnlocks : Il2CppSystem.Object
 
     public static int CurrentVersion => GetStaticInt(NativeFieldInfoPtr_CurrentVersion);
 
-    public static unsafe Il2CppReferenceArray<TalreZoructArray<PlantType>> StartingRoutes
+    public static unsafe Il2CppReferenceArray<Il2CppStructArray<PlantType>> StartingRoutes
     {
         get
         {
@@ -104,7 +104,7 @@ public sealed class ShootingAlmanacUnlocks : Il2CppSystem.Object
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StartingRoutes, &pointer);
             // A zero pointer maps to null; otherwise the object pool returns a wrapper for the
             // native array of routes, each route being an array of plant types.
-            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<TalreZoructArray<PlantType>>>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppStructArray<PlantType>>>(pointer);
         }
         set
         {
@@ -201,7 +201,7 @@ public sealed class ShootingAlmanacUnlocks : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is copied into a managed string; a null native result comes back as
         // null.
-        return IL2CPP.TalreZoringToManaged(result);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     private static unsafe int GetStaticInt(IntPtr fieldInfo)

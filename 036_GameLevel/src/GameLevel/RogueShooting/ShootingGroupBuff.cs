@@ -2,15 +2,11 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppSystem.Collections.Generic;
 
 namespace GameLevel.RogueShooting;
@@ -319,7 +315,7 @@ public class ShootingGroupBuff : Il2CppSystem.Object
 		}
 	}
 
-	public static unsafe Dictionary<string, TalreZoructArray<AdvBuff>> NameToBuffs
+	public static unsafe Dictionary<string, Il2CppStructArray<AdvBuff>> NameToBuffs
 	{
 		get
 		{
@@ -327,7 +323,7 @@ public class ShootingGroupBuff : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NameToBuffs, &value);
 			// Each entry maps a name to an array of buffs. A zero pointer becomes null, the same
 			// as in the other static dictionaries.
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<string, TalreZoructArray<AdvBuff>>>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<string, Il2CppStructArray<AdvBuff>>>(value);
 		}
 		set
 		{

@@ -1,12 +1,7 @@
-using GameLevel.UI;
-using GameLevel.ZombieType;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
-using SceneType = BulletSporesTimeData.SceneType;
-using SceneNames = BulletSporesTimeData.SceneNames;
 
 namespace GameLevel.RogueShooting;
 
@@ -50,8 +45,8 @@ public partial class ShootingManager : MonoBehaviour
     /// <summary>
     /// The first two scenes start as grass, while the third keeps the enum's default value.
     /// </summary>
-    public SceneType scene1 = BulletSporesTimeData.SceneType.grass;
-    public SceneType scene2 = BulletSporesTimeData.SceneType.grass;
+    public SceneType scene1 = SceneType.grass;
+    public SceneType scene2 = SceneType.grass;
     public SceneType scene3;
 
     public float BaseHealthMulitpier;

@@ -123,7 +123,7 @@ namespace GameLevel.RogueShooting
 					var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msg));
 					// The read converts the native string into a managed copy each time; editing
 					// the returned string does not change the field.
-					return IL2CPP.TalreZoringToManaged(*(IntPtr*) ptr);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
 				}
 				set
 				{
@@ -165,17 +165,17 @@ namespace GameLevel.RogueShooting
 			}
 			
 			//GameLevel.RogueShooting.BulletType GameLevel.RogueShooting.ShootingManager/'<DanmakuSpawn>d__127'::<bulletType>5__3
-			public GameLevel.RogueShooting.BulletType _bulletType_5__3
+			public global::BulletType _bulletType_5__3
 			{
 				get
 				{
 					var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bulletType_5__3));
-					return *(GameLevel.RogueShooting.BulletType*) ptr;
+					return *(global::BulletType*) ptr;
 				}
 				set
 				{
 					var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bulletType_5__3));
-					*(GameLevel.RogueShooting.BulletType*) ptr = value;
+					*(global::BulletType*) ptr = value;
 				}
 			}
 			
@@ -372,7 +372,7 @@ namespace GameLevel.RogueShooting
 			}
 			
 			//GameLevel.RogueShooting.Plant GameLevel.RogueShooting.ShootingManager/'<LosePlant>d__98'::plant
-			public GameLevel.RogueShooting.Plant plant
+			public global::Plant plant
 			{
 				get
 				{
@@ -380,7 +380,7 @@ namespace GameLevel.RogueShooting
 					var objPtr = *(IntPtr*) ptr;
 					// A plant field that was never set, or was cleared, comes back as null rather
 					// than as a wrapper around a zero pointer.
-					return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameLevel.RogueShooting.Plant>(objPtr);
+					return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Plant>(objPtr);
 				}
 				set
 				{
@@ -392,17 +392,17 @@ namespace GameLevel.RogueShooting
 			}
 			
 			//GameLevel.RogueShooting.PlantType GameLevel.RogueShooting.ShootingManager/'<LosePlant>d__98'::<plantType>5__2
-			public GameLevel.RogueShooting.PlantType _plantType_5__2
+			public global::PlantType _plantType_5__2
 			{
 				get
 				{
 					var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__2));
-					return *(GameLevel.RogueShooting.PlantType*) ptr;
+					return *(global::PlantType*) ptr;
 				}
 				set
 				{
 					var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__plantType_5__2));
-					*(GameLevel.RogueShooting.PlantType*) ptr = value;
+					*(global::PlantType*) ptr = value;
 				}
 			}
 			
@@ -503,6 +503,27 @@ namespace GameLevel.RogueShooting
 				// the object pointer itself is the receiver and no unbox is done.
 				var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___arg1ptr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
+			public _RetryGodCoinRewards_d__150(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
+			static _RetryGodCoinRewards_d__150()
+			{
+				Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, "<RetryGodCoinRewards>d__150");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, "<>4__this");
+				// The metadata tokens of these methods are not known, so each one is found by its
+				// native name and signature, which the handle's name spells out.
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager._RetryGodCoinRewards_d__150>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
 			}
 		}
 	}

@@ -96,7 +96,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 269835, RefRangeEnd = 269844, XrefRangeStart = 269814, XrefRangeEnd = 269835, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void AsBoss(GameLevel.RogueShooting.Zombie zombie)
+        public unsafe void AsBoss(global::Zombie zombie)
         {
             // Promotes the given zombie to boss status on the native side.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -118,7 +118,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 269882, RefRangeEnd = 269883, XrefRangeStart = 269844, XrefRangeEnd = 269882, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void ProgressStart(GameLevel.RogueShooting.Zombie zombie)
+        public unsafe void ProgressStart(global::Zombie zombie)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -207,7 +207,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 270159, RefRangeEnd = 270160, XrefRangeStart = 270152, XrefRangeEnd = 270159, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void LosePlant(GameLevel.RogueShooting.Plant plant)
+        public unsafe void LosePlant(global::Plant plant)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -225,7 +225,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 270163, RefRangeEnd = 270164, XrefRangeStart = 270160, XrefRangeEnd = 270163, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void ReinforcePlant(GameLevel.RogueShooting.Plant plant)
+        public unsafe void ReinforcePlant(global::Plant plant)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -244,7 +244,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 270541, RefRangeEnd = 270542, XrefRangeStart = 270429, XrefRangeEnd = 270541, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void RegisterCoreBuff(ModLoader.MultipleChoiceMenu menu)
+        public unsafe void RegisterCoreBuff(global::MultipleChoiceMenu menu)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -263,7 +263,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeEnd = 270542, XrefRangeStart = 270542, XrefRangeEnd = 270573, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void RegisterGetPlantBuff(ModLoader.MultipleChoiceMenu baseMenu)
+        public unsafe void RegisterGetPlantBuff(global::MultipleChoiceMenu baseMenu)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -281,7 +281,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 270806, RefRangeEnd = 270807, XrefRangeStart = 270573, XrefRangeEnd = 270806, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void RegisterOtherBuff(ModLoader.MultipleChoiceMenu menu)
+        public unsafe void RegisterOtherBuff(global::MultipleChoiceMenu menu)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -299,7 +299,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 270844, RefRangeEnd = 270845, XrefRangeStart = 270807, XrefRangeEnd = 270844, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void RegisterExpertBuff(ModLoader.MultipleChoiceMenu menu)
+        public unsafe void RegisterExpertBuff(global::MultipleChoiceMenu menu)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -336,7 +336,7 @@ namespace GameLevel.RogueShooting
         
         [Il2CppInterop.Common.Attributes.CachedScanResults( RefRangeStart = 271004, RefRangeEnd = 271005, XrefRangeStart = 270927, XrefRangeEnd = 271004, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         
-        public unsafe void RefisterMissionBuff(ModLoader.MultipleChoiceMenu menu)
+        public unsafe void RefisterMissionBuff(global::MultipleChoiceMenu menu)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
@@ -434,7 +434,7 @@ namespace GameLevel.RogueShooting
         /// Zombie type chosen for a viewer-triggered spawn. It is read each time and may differ
         /// between reads.
         /// </summary>
-        public unsafe GameLevel.RogueShooting.ZombieType LiveSpawn
+        public unsafe global::ZombieType LiveSpawn
         {
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -450,7 +450,7 @@ namespace GameLevel.RogueShooting
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The enum is read from the box with the managed enum layout, so both sides must
                 // agree on its underlying type.
-                return *(GameLevel.RogueShooting.ZombieType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                return *(global::ZombieType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -558,7 +558,7 @@ namespace GameLevel.RogueShooting
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime string is copied back into a managed string, and a zero pointer
                 // becomes null.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(ret);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -41,7 +41,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge0 : BaseDebuff
 			// Rethrows a native exception as a managed one; without it a failure would return an
 			// undefined string pointer.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

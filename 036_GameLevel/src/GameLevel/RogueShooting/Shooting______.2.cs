@@ -37,7 +37,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge2 : BaseDebuff
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 			// Without this check a native failure would be silently turned into a bad string.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -38,7 +38,7 @@ public class BaseDebuffPublicInPoTrBuStDegeOnInge1 : BaseDebuff
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 			// Converts any native exception into a managed throw before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 

@@ -64,7 +64,7 @@ public class SpeedBuff : GeneralBuff
 			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpeedBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native string maps to null.
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 
@@ -79,7 +79,7 @@ public class SpeedBuff : GeneralBuff
 			nint* intPtr = null;
 			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpeedBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.TalreZoringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(num);
 		}
 	}
 

@@ -19,7 +19,7 @@ public class Squash : BaseConfig
             // A native exception is rethrown here as a managed one, so the result is never read
             // after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.TalreZoringToManaged(ret);
+            return IL2CPP.Il2CppStringToManaged(ret);
         }
     }
     public override unsafe PlantType PlantType

@@ -27,7 +27,7 @@ namespace GameLevel.RogueShooting
                 IntPtr intPtr;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return IL2CPP.TalreZoringToManaged(result);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -141,7 +141,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -151,7 +151,7 @@ namespace GameLevel.RogueShooting
                     IntPtr intPtr;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 

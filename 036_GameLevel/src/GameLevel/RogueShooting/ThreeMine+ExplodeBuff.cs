@@ -51,7 +51,7 @@ public partial class ThreeMine : BaseConfig
 			}
 		}
 
-		public override string Title
+		public unsafe override string Title
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279862, XrefRangeEnd = 279864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -61,11 +61,11 @@ public partial class ThreeMine : BaseConfig
 				IntPtr returnValue;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
-		public override string Description
+		public unsafe override string Description
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279864, XrefRangeEnd = 279866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -75,7 +75,7 @@ public partial class ThreeMine : BaseConfig
 				IntPtr returnValue;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -128,7 +128,7 @@ public partial class ThreeMine : BaseConfig
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279866, XrefRangeEnd = 279872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override void OnGet()
+		public unsafe override void OnGet()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr returnValue;
@@ -140,7 +140,7 @@ public partial class ThreeMine : BaseConfig
 
 		[CallerCount(2032)]
 		[CachedScanResults(RefRangeStart = 88, RefRangeEnd = 2120, XrefRangeStart = 88, XrefRangeEnd = 2120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public ExplodeBuff()
+		public unsafe ExplodeBuff()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExplodeBuff>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

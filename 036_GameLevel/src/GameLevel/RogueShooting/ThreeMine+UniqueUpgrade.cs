@@ -34,7 +34,7 @@ public partial class ThreeMine : BaseConfig
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-		public override string Title
+		public unsafe override string Title
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279853, XrefRangeEnd = 279855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -46,11 +46,11 @@ public partial class ThreeMine : BaseConfig
 				// whatever the runtime type returns, not a value fixed in this wrapper.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
-		public override string Description
+		public unsafe override string Description
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279855, XrefRangeEnd = 279859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -60,7 +60,7 @@ public partial class ThreeMine : BaseConfig
 				IntPtr returnValue;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -96,7 +96,7 @@ public partial class ThreeMine : BaseConfig
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279859, XrefRangeEnd = 279862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override void OnGet()
+		public unsafe override void OnGet()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr returnValue;
@@ -123,7 +123,7 @@ public partial class ThreeMine : BaseConfig
 
 		[CallerCount(2032)]
 		[CachedScanResults(RefRangeStart = 88, RefRangeEnd = 2120, XrefRangeStart = 88, XrefRangeEnd = 2120, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public UniqueUpgrade()
+		public unsafe UniqueUpgrade()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniqueUpgrade>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UI;
-using UI1;
 using UnityEngine;
 
 namespace GameLevel.RogueShooting;
@@ -30,7 +29,7 @@ public partial class ThreeMine : BaseConfig
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public override string Role
+	public unsafe override string Role
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279872, XrefRangeEnd = 279874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -47,7 +46,7 @@ public partial class ThreeMine : BaseConfig
 			// pointer is read.
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			// A null native string comes back as a null managed string.
-			return IL2CPP.TalreZoringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
 
@@ -66,7 +65,7 @@ public partial class ThreeMine : BaseConfig
 		}
 	}
 
-	public override List<BaseBuff> Buffs
+	public unsafe override List<BaseBuff> Buffs
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 279874, XrefRangeEnd = 279911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

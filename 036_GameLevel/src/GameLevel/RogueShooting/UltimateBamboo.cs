@@ -42,7 +42,7 @@ namespace GameLevel.RogueShooting
                 if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
                 // Converts the native string to a managed string. The result is a separate managed
                 // object, so later edits to it do not reach the native side.
-                return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
             } }
 
         // Method ID: 100683307
@@ -181,7 +181,7 @@ namespace GameLevel.RogueShooting
                     // Virtual dispatch. The native override supplies the card title string.
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683313
@@ -195,7 +195,7 @@ namespace GameLevel.RogueShooting
                     // Virtual dispatch. The native override supplies the card description string.
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683314
@@ -430,7 +430,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* __args = null;
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683324
@@ -443,7 +443,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* __args = null;
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683325
@@ -650,7 +650,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* __args = null;
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683335
@@ -663,7 +663,7 @@ namespace GameLevel.RogueShooting
                     IntPtr* __args = null;
                     var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var ___exception);
                     if (___exception != IntPtr.Zero) throw (new Il2CppInterop.Runtime.Il2CppException(___exception));
-                    return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(___ret);
+                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(___ret);
                 } }
 
             // Method ID: 100683336

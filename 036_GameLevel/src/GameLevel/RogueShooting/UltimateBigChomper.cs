@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameLevel.RogueShooting.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using UI;
 
 namespace GameLevel.RogueShooting
 {
@@ -42,7 +42,7 @@ namespace GameLevel.RogueShooting
 				// so a failed call never yields a converted garbage pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native string pointer comes back as a null managed string.
-				return IL2CPP.TalreZoringToManaged(result);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace GameLevel.RogueShooting
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed enum; unboxing reads its raw value, so the
 				// managed PlantType must keep the same underlying type as the native one.
-				return *(GameLevel.RogueShooting.PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
+				return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.UniqueUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return IL2CPP.TalreZoringToManaged(result);
+					return IL2CPP.Il2CppStringToManaged(result);
 				}
 			}
 
@@ -183,11 +183,11 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.UniqueUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return IL2CPP.TalreZoringToManaged(result);
+					return IL2CPP.Il2CppStringToManaged(result);
 				}
 			}
 
-			public override unsafe GameLevel.RogueShooting.PlantType ShowType
+			public override unsafe PlantType ShowType
 			{
 				[CallerCount(0)]
 				get
@@ -196,7 +196,7 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.UniqueUpgrade.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(GameLevel.RogueShooting.PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
+					return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -280,7 +280,7 @@ namespace GameLevel.RogueShooting
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-			public override unsafe GameLevel.RogueShooting.PlantType ShowType
+			public override unsafe PlantType ShowType
 			{
 				[CallerCount(0)]
 				get
@@ -289,7 +289,7 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.SuperBuff.NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(GameLevel.RogueShooting.PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
+					return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -303,7 +303,7 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.SuperBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return IL2CPP.TalreZoringToManaged(result);
+					return IL2CPP.Il2CppStringToManaged(result);
 				}
 			}
 
@@ -317,7 +317,7 @@ namespace GameLevel.RogueShooting
 					nint exception;
 					nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateBigChomper.SuperBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return IL2CPP.TalreZoringToManaged(result);
+					return IL2CPP.Il2CppStringToManaged(result);
 				}
 			}
 

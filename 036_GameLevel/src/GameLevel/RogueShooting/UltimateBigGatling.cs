@@ -52,13 +52,13 @@ public class UltimateBigGatling : BaseConfig
 				// The override is resolved on the actual native object before invoking, so a
 				// derived type's Title is the one returned. The exception slot is filled when the
 				// native getter throws.
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				// This must come before the result is used: when a native exception occurred, the
 				// returned pointer is not valid.
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// A null native string becomes a managed null, so an empty title and a missing one
 				// are not the same thing.
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -70,9 +70,9 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -83,7 +83,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// Value-type results come back boxed. The value is read out of the box, so
 				// PlantType has to keep the same size as the native enum.
@@ -98,7 +98,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The boxed float is read straight from the box's payload.
 				return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -112,7 +112,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The cap on how often this buff can be taken is read from the box as a 32-bit
 				// int.
@@ -128,7 +128,7 @@ public class UltimateBigGatling : BaseConfig
 			IntPtr val = default(IntPtr);
 			// OnGet has no arguments, so null is passed for the argument array. The returned
 			// pointer is ignored because the method returns nothing.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -140,7 +140,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// Quality is unboxed the same way as PlantType and has to match the native enum's
 				// layout.
@@ -156,7 +156,7 @@ public class UltimateBigGatling : BaseConfig
 			IntPtr val = default(IntPtr);
 			// The constructor handle is invoked directly. Constructors are never looked up
 			// virtually.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -221,9 +221,9 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -235,9 +235,9 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -248,7 +248,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -261,7 +261,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -274,7 +274,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -286,7 +286,7 @@ public class UltimateBigGatling : BaseConfig
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -298,7 +298,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(UI.Quality*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -310,7 +310,7 @@ public class UltimateBigGatling : BaseConfig
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateBigGatling.HealthUpgrade>.NativeClassPtr))
 		{
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -363,7 +363,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_ShowType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -377,9 +377,9 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -391,9 +391,9 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return IL2CPP.TalreZoringToManaged(val2);
+				return IL2CPP.Il2CppStringToManaged(val2);
 			}
 		}
 
@@ -405,7 +405,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Rarity_Public_Virtual_get_Quality_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(UI.Quality*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -419,7 +419,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_MaxCount_Public_Virtual_get_Int32_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -432,7 +432,7 @@ public class UltimateBigGatling : BaseConfig
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_AppearWeight_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -444,7 +444,7 @@ public class UltimateBigGatling : BaseConfig
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnGet_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -454,7 +454,7 @@ public class UltimateBigGatling : BaseConfig
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateBigGatling.SuperBuff>.NativeClassPtr))
 		{
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -505,9 +505,9 @@ public class UltimateBigGatling : BaseConfig
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return IL2CPP.TalreZoringToManaged(val2);
+			return IL2CPP.Il2CppStringToManaged(val2);
 		}
 	}
 
@@ -518,7 +518,7 @@ public class UltimateBigGatling : BaseConfig
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_PlantType_Public_Virtual_get_PlantType_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(PlantType*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -536,7 +536,7 @@ public class UltimateBigGatling : BaseConfig
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Buffs_Public_Virtual_get_List_1_BaseBuff_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr val2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<BaseBuff> result;
@@ -568,7 +568,7 @@ public class UltimateBigGatling : BaseConfig
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(plant);
 		// The virtual method is resolved against the runtime object, so an override in a native
 		// subclass handles the call.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -583,7 +583,7 @@ public class UltimateBigGatling : BaseConfig
 		// This private method is invoked through its handle directly, with no virtual lookup, so a
 		// subclass override on the native side is never chosen here. The other members resolve the
 		// override first.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnZombieTakeDamage_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -593,7 +593,7 @@ public class UltimateBigGatling : BaseConfig
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateBigGatling>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

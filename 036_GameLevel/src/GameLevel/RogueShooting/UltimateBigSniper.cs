@@ -38,7 +38,7 @@ public class UltimateBigSniper : BaseConfig
             // This must run before the result is used. When the native call throws, the returned
             // pointer is not a valid string and converting it would read garbage.
             Il2CppException.RaiseExceptionIfNecessary(ret);
-            return IL2CPP.TalreZoringToManaged(utf);
+            return IL2CPP.Il2CppStringToManaged(utf);
         }
     }
 
@@ -178,7 +178,7 @@ public class UltimateBigSniper : BaseConfig
             {
                 nint utf = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), base.Pointer, (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return IL2CPP.TalreZoringToManaged(utf);
+                return IL2CPP.Il2CppStringToManaged(utf);
             }
         }
 
@@ -190,7 +190,7 @@ public class UltimateBigSniper : BaseConfig
             {
                 nint utf = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return IL2CPP.TalreZoringToManaged(utf);
+                return IL2CPP.Il2CppStringToManaged(utf);
             }
         }
 
@@ -416,7 +416,7 @@ public class UltimateBigSniper : BaseConfig
             {
                 nint utf = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), base.Pointer, (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return IL2CPP.TalreZoringToManaged(utf);
+                return IL2CPP.Il2CppStringToManaged(utf);
             }
         }
 
@@ -428,7 +428,7 @@ public class UltimateBigSniper : BaseConfig
             {
                 nint utf = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                return IL2CPP.TalreZoringToManaged(utf);
+                return IL2CPP.Il2CppStringToManaged(utf);
             }
         }
 

@@ -157,7 +157,7 @@ public class UltimateCabbageCannon : BaseConfig
 				// rethrown here as a managed exception before the result is touched.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A null native string converts to null rather than throwing.
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -171,7 +171,7 @@ public class UltimateCabbageCannon : BaseConfig
 				void** ptr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -310,7 +310,7 @@ public class UltimateCabbageCannon : BaseConfig
 				void** ptr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -324,7 +324,7 @@ public class UltimateCabbageCannon : BaseConfig
 				void** ptr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -456,7 +456,7 @@ public class UltimateCabbageCannon : BaseConfig
 				void** ptr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -470,7 +470,7 @@ public class UltimateCabbageCannon : BaseConfig
 				void** ptr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(value);
+				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
 
@@ -536,7 +536,7 @@ public class UltimateCabbageCannon : BaseConfig
 			void** ptr = null;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.TalreZoringToManaged(value);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 

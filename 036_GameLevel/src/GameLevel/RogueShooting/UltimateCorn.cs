@@ -52,7 +52,7 @@ namespace GameLevel.RogueShooting
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string converts to a null managed string, so callers should expect
                 // null as well as text.
-                return IL2CPP.TalreZoringToManaged(result);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -207,7 +207,7 @@ namespace GameLevel.RogueShooting
                     nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0);
                     nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -223,7 +223,7 @@ namespace GameLevel.RogueShooting
                     nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0);
                     nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -366,7 +366,7 @@ namespace GameLevel.RogueShooting
                     nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0);
                     nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 
@@ -382,7 +382,7 @@ namespace GameLevel.RogueShooting
                     nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0);
                     nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    return IL2CPP.TalreZoringToManaged(result);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
 

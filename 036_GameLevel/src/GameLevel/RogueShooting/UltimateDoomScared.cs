@@ -40,7 +40,7 @@ namespace GameLevel.RogueShooting
 				// would pass unnoticed and the return value could not be relied on.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the native string to a managed one. A zero pointer gives null.
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace GameLevel.RogueShooting
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateDoomScared.UniqueBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return IL2CPP.TalreZoringToManaged(intPtr);
+					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 			}
 
@@ -189,7 +189,7 @@ namespace GameLevel.RogueShooting
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateDoomScared.UniqueBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return IL2CPP.TalreZoringToManaged(intPtr);
+					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 			}
 
@@ -419,7 +419,7 @@ namespace GameLevel.RogueShooting
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateDoomScared.SuperBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return IL2CPP.TalreZoringToManaged(intPtr);
+					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 			}
 
@@ -433,7 +433,7 @@ namespace GameLevel.RogueShooting
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateDoomScared.SuperBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return IL2CPP.TalreZoringToManaged(intPtr);
+					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 			}
 

@@ -32,7 +32,7 @@ namespace GameLevel.RogueShooting
 				// call throws, the return value is not meaningful, and converting it first could
 				// read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace GameLevel.RogueShooting
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native string is copied into a new managed string. Later changes on the
 					// native side are not reflected in the copy.
-					return IL2CPP.TalreZoringToManaged(intPtr2);
+					return IL2CPP.Il2CppStringToManaged(intPtr2);
 				}
 			}
 
@@ -188,7 +188,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateFume.UniqueUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(intPtr2);
+					return IL2CPP.Il2CppStringToManaged(intPtr2);
 				}
 			}
 
@@ -450,7 +450,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateFume.BuffUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), base.Pointer, null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native string is converted to a managed copy after the exception check.
-					return IL2CPP.TalreZoringToManaged(intPtr2);
+					return IL2CPP.Il2CppStringToManaged(intPtr2);
 				}
 			}
 
@@ -463,7 +463,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateFume.BuffUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(intPtr2);
+					return IL2CPP.Il2CppStringToManaged(intPtr2);
 				}
 			}
 

@@ -15,7 +15,7 @@ public class UltimateMelon : BaseConfig
 
 	private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_Void_Plant_0;
 
-	public override string Role
+	public unsafe override string Role
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 282585, XrefRangeEnd = 282587, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -30,7 +30,7 @@ public class UltimateMelon : BaseConfig
 			// result is not meaningful when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string comes back as null rather than an empty string.
-			return IL2CPP.TalreZoringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
 
@@ -48,7 +48,7 @@ public class UltimateMelon : BaseConfig
 		}
 	}
 
-	public override global::Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs
+	public unsafe override global::Il2CppSystem.Collections.Generic.List<BaseBuff> Buffs
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 282587, XrefRangeEnd = 282624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -147,7 +147,7 @@ public class UltimateMelon : BaseConfig
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateMelon.UniqueUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -162,7 +162,7 @@ public class UltimateMelon : BaseConfig
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateMelon.UniqueUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -314,7 +314,7 @@ public class UltimateMelon : BaseConfig
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateMelon.SuperUpgrade.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 
@@ -329,7 +329,7 @@ public class UltimateMelon : BaseConfig
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UltimateMelon.SuperUpgrade.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return IL2CPP.TalreZoringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
 

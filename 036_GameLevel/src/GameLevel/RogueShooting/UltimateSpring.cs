@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
 
 namespace GameLevel.RogueShooting;
@@ -33,7 +32,7 @@ public class UltimateSpring : BaseConfig
                 // checked before the result is used. Otherwise val may be garbage.
                 Il2CppException.RaiseExceptionIfNecessary(unknown);
                 // A zero result converts to a null string, so callers must allow a null Title.
-                return IL2CPP.TalreZoringToManaged(val);
+                return IL2CPP.Il2CppStringToManaged(val);
             }
         }
 
@@ -49,7 +48,7 @@ public class UltimateSpring : BaseConfig
                 // Description text.
                 IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out unknown);
                 Il2CppException.RaiseExceptionIfNecessary(unknown);
-                return IL2CPP.TalreZoringToManaged(val);
+                return IL2CPP.Il2CppStringToManaged(val);
             }
         }
 
@@ -208,7 +207,7 @@ public class UltimateSpring : BaseConfig
                 IntPtr unknown;
                 IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out unknown);
                 Il2CppException.RaiseExceptionIfNecessary(unknown);
-                return IL2CPP.TalreZoringToManaged(val);
+                return IL2CPP.Il2CppStringToManaged(val);
             }
         }
 
@@ -222,7 +221,7 @@ public class UltimateSpring : BaseConfig
                 IntPtr unknown;
                 IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out unknown);
                 Il2CppException.RaiseExceptionIfNecessary(unknown);
-                return IL2CPP.TalreZoringToManaged(val);
+                return IL2CPP.Il2CppStringToManaged(val);
             }
         }
 
@@ -345,7 +344,7 @@ public class UltimateSpring : BaseConfig
             IntPtr unknown;
             IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Role_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out unknown);
             Il2CppException.RaiseExceptionIfNecessary(unknown);
-            return IL2CPP.TalreZoringToManaged(val);
+            return IL2CPP.Il2CppStringToManaged(val);
         }
     }
 

@@ -31,7 +31,7 @@ namespace GameLevel.RogueShooting
 				// It has to be checked before the result is used, because the return value is
 				// meaningless when the call failed.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return IL2CPP.TalreZoringToManaged(num);
+				return IL2CPP.Il2CppStringToManaged(num);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimateTallNut.HolographicBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), base.Pointer, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(num);
+					return IL2CPP.Il2CppStringToManaged(num);
 				}
 			}
 
@@ -175,7 +175,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimateTallNut.HolographicBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(num);
+					return IL2CPP.Il2CppStringToManaged(num);
 				}
 			}
 
@@ -383,7 +383,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimateTallNut.SuperBuff.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), base.Pointer, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(num);
+					return IL2CPP.Il2CppStringToManaged(num);
 				}
 			}
 
@@ -396,7 +396,7 @@ namespace GameLevel.RogueShooting
 					IntPtr intPtr;
 					IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, UltimateTallNut.SuperBuff.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0), base.Pointer, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return IL2CPP.TalreZoringToManaged(num);
+					return IL2CPP.Il2CppStringToManaged(num);
 				}
 			}
 

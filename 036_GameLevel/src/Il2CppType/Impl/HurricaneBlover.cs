@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-namespace Il2CppType.Impl;
 
 /// <summary>
 /// Managed wrapper over the native HurricaneBlover. Every member forwards to the native object, so

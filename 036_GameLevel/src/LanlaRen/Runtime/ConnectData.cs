@@ -34,7 +34,7 @@ public class ConnectData : Il2CppSystem.Object
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessKeySecret));
             // The field holds a native string pointer; a zero pointer yields a null managed
             // string, and each read allocates a fresh managed copy.
-            return IL2CPP.TalreZoringToManaged(*(nint*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
         }
         set
         {
@@ -50,7 +50,7 @@ public class ConnectData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessKeyId));
-            return IL2CPP.TalreZoringToManaged(*(nint*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
         }
         set
         {
@@ -64,7 +64,7 @@ public class ConnectData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appId));
-            return IL2CPP.TalreZoringToManaged(*(nint*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
         }
         set
         {
@@ -78,7 +78,7 @@ public class ConnectData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_code));
-            return IL2CPP.TalreZoringToManaged(*(nint*)(void*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
         }
         set
         {
@@ -96,7 +96,7 @@ public class ConnectData : Il2CppSystem.Object
         void** obj = null;
         // The native constructor takes no arguments, so the argument array is null; any
         // managed-side exception comes back through num.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out num);
         // Rethrows a native exception as a managed one; without it a failed constructor would
         // leave a half-built object silently.
         Il2CppException.RaiseExceptionIfNecessary(num);

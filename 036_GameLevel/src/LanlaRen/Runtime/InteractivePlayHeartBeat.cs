@@ -137,7 +137,7 @@ namespace LanlaRen.Runtime
 			InteractivePlayHeartBeat.NativeMethodInfoPtr_add_HeartBeatError_Public_add_Void_HeartBeatError_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684092);
 			InteractivePlayHeartBeat.NativeMethodInfoPtr_remove_HeartBeatError_Public_rem_Void_HeartBeatError_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684093);
 			InteractivePlayHeartBeat.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684094);
-			InteractivePlayHeartBeat.NativeMethodInfoPtr__ctor_Public_Void_TalreZoringArray_Int32_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684095);
+			InteractivePlayHeartBeat.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Int32_CancellationTokenSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684095);
 			InteractivePlayHeartBeat.NativeMethodInfoPtr_HeartBeatTask_Private_Task_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684096);
 			InteractivePlayHeartBeat.NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684097);
 			InteractivePlayHeartBeat.NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100684098);
@@ -198,13 +198,13 @@ namespace LanlaRen.Runtime
 			}
 		}
 
-		public unsafe TalreZoringArray m_GameIds
+		public unsafe Il2CppStringArray m_GameIds
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InteractivePlayHeartBeat.NativeFieldInfoPtr_m_GameIds);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == default(IntPtr)) ? null : Il2CppObjectPool.Get<TalreZoringArray>(intPtr2);
+				return (intPtr2 == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
 			}
 			set
 			{
@@ -248,7 +248,7 @@ namespace LanlaRen.Runtime
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_CancellationTokenSource_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TalreZoringArray_Int32_CancellationTokenSource_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Int32_CancellationTokenSource_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_HeartBeatTask_Private_Task_0;
 

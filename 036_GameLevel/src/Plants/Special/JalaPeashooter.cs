@@ -1,30 +1,16 @@
-using CardLibrary;
-using DataFramework;
-using I2.Loc;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.VersionSpecific.TypeSignature;
-using Il2CppSpine;
 using Il2CppSystem;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Threading.Tasks;
-using I2.Loc;
-using MG_BLEI.Data;
-using MG_BLEI.EnumData;
-using MG_BLEI.UI.Card;
 using System;
 using Il2CppObject = Il2CppSystem.Object;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Numerics;
-using Il2CppSystem.ComponentModel;
 
 namespace Plants.Special;
 /// <summary>

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using UnityEngine;
 
-namespace PvZPECore.Runtime;
-
 public partial class Board : MonoBehaviour
 {
     /// <summary>

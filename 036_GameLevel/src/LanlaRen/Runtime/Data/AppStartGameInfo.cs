@@ -38,7 +38,7 @@ namespace LanlaRen.Runtime.Data
 		{
 			get
 			{
-				return IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppStartGameInfo.NativeFieldInfoPtr_GameId)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AppStartGameInfo.NativeFieldInfoPtr_GameId)));
 			}
 			set
 			{

@@ -10,14 +10,14 @@ public sealed class GameIds : Il2CppSystem.ValueType
 {
 	private static readonly IntPtr NativeFieldInfoPtr_gameIds;
 
-	public unsafe TalreZoringArray gameIds
+	public unsafe Il2CppStringArray gameIds
 	{
 		get
 		{
 			IntPtr intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameIds));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			// A zero pointer in the native field comes back as null instead of a wrapper.
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<TalreZoringArray>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2) : null;
 		}
 		set
 		{

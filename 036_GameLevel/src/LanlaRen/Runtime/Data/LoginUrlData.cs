@@ -11,7 +11,7 @@ public sealed class LoginUrlData : Il2CppSystem.ValueType
 			string result = default(string);
 			// The field offset is looked up at run time from the native field info, so this
 			// follows the native class layout.
-			result = IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginUrlData.NativeFieldInfoPtr_oauthKey)));
+			result = IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginUrlData.NativeFieldInfoPtr_oauthKey)));
 			return result;
 		}
 		set
@@ -28,7 +28,7 @@ public sealed class LoginUrlData : Il2CppSystem.ValueType
 		get
 		{
 			string result = default(string);
-			result = IL2CPP.TalreZoringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginUrlData.NativeFieldInfoPtr_url)));
+			result = IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LoginUrlData.NativeFieldInfoPtr_url)));
 			return result;
 		}
 		set

@@ -30,7 +30,7 @@ public sealed class SuperChatDel : Il2CppSystem.ValueType
 		}
 	}
 
-	public unsafe TalreZoructArray<long> messageIds
+	public unsafe Il2CppStructArray<long> messageIds
 	{
 		get
 		{
@@ -41,7 +41,7 @@ public sealed class SuperChatDel : Il2CppSystem.ValueType
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<TalreZoructArray<long>>(intPtr2);
+			return Il2CppObjectPool.Get<Il2CppStructArray<long>>(intPtr2);
 		}
 		set
 		{

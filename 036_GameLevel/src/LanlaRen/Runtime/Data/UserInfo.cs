@@ -43,7 +43,7 @@ public sealed class UserInfo : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_openId);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -59,7 +59,7 @@ public sealed class UserInfo : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_userName);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -73,7 +73,7 @@ public sealed class UserInfo : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_userFace);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{

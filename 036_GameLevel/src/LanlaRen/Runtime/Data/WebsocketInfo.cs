@@ -37,7 +37,7 @@ public sealed class WebsocketInfo : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message);
-			return IL2CPP.TalreZoringToManaged(*(IntPtr*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{

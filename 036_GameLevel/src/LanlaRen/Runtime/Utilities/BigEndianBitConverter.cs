@@ -34,12 +34,12 @@ namespace LanlaRen.Runtime.Utilities
         private static readonly IntPtr NativeFieldInfoPtr__IsLittleEndian_k__BackingField;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int16_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int64_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_TalreZoructArray_1_Byte_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_TalreZoructArray_1_Byte_Int32_0;
-        private static readonly IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_TalreZoructArray_1_Byte_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0;
         static BigEndianBitConverter()
         {
             // The class pointer is stored first because class_init and every field and method
@@ -53,12 +53,12 @@ namespace LanlaRen.Runtime.Utilities
             // pointer whose name describes that method.
             NativeMethodInfoPtr__ctor_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684147);
             NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684148);
-            NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int16_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684149);
-            NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684150);
-            NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684151);
-            NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_TalreZoructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684152);
-            NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_TalreZoructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684153);
-            NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_TalreZoructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684154);
+            NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684149);
+            NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684150);
+            NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684151);
+            NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684152);
+            NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684153);
+            NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigEndianBitConverter>.NativeClassPtr, 100684154);
         }
         /// <summary>
         /// Reads and writes native memory at the object address plus the runtime field offset. No

@@ -109,7 +109,7 @@ namespace LanlaRen.Runtime.Utilities
 	            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HttpUtility.HttpQsCollection.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 	            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	            // Converts the native string back to a managed one on each call.
-	            return Il2CppInterop.Runtime.IL2CPP.TalreZoringToManaged(intPtr2);
+	            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 	        }
 	        
 	        [Il2CppInterop.Common.Attributes.CallerCount(0)]

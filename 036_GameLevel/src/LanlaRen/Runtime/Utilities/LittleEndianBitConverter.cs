@@ -14,13 +14,13 @@ namespace LanlaRen.Runtime.Utilities
 	    
 	    private static readonly IntPtr NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0;
 	    
-	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int16_0;
-	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int32_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0;
 	    
-	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int64_0;
-	    private static readonly IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_TalreZoructArray_1_Byte_Int32_0;
-	    private static readonly IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_TalreZoructArray_1_Byte_Int32_0;
-	    private static readonly IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_TalreZoructArray_1_Byte_Int32_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0;
+	    private static readonly IntPtr NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0;
 	    
 	    [Il2CppInterop.Common.Attributes.CallerCount(0)]
 	    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 289706, XrefRangeEnd = 289710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -61,12 +61,12 @@ namespace LanlaRen.Runtime.Utilities
 	        // signature name for that reason.
 	        LittleEndianBitConverter.NativeMethodInfoPtr__ctor_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684187);
 	        LittleEndianBitConverter.NativeMethodInfoPtr_get_IsLittleEndian_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684188);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684189);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684190);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_TalreZoructArray_1_Byte_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684191);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_TalreZoructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684192);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_TalreZoructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684193);
-	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_TalreZoructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684194);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684189);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684190);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684191);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt16_Public_Virtual_Int16_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684192);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt32_Public_Virtual_Int32_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684193);
+	        LittleEndianBitConverter.NativeMethodInfoPtr_ToInt64_Public_Virtual_Int64_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LittleEndianBitConverter>.NativeClassPtr, 100684194);
 	    }
 
 	    public LittleEndianBitConverter(IntPtr pointer) : base(pointer)

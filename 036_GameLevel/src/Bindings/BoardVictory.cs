@@ -1,0 +1,25 @@
+// Stand-in for the game's native class GameLevel.BoardVictory: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace GameLevel
+{
+	public class BoardVictory : Il2CppSystem.Object
+	{
+		static BoardVictory()
+		{
+			Il2CppClassPointerStore<BoardVictory>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "BoardVictory");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoardVictory>.NativeClassPtr);
+		}
+
+		public BoardVictory(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}

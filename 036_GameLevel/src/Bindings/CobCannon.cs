@@ -1,0 +1,46 @@
+// Stand-in for the game's native class CobCannon: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+public class CobCannon : Plant
+{
+	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
+
+	static CobCannon()
+	{
+		Il2CppClassPointerStore<CobCannon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CobCannon");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CobCannon>.NativeClassPtr);
+		NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CobCannon>.NativeClassPtr, false, "AnimShoot", "System.Void");
+		NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CobCannon>.NativeClassPtr, false, "StartShoot", "System.Void");
+	}
+
+	public CobCannon(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void AnimShoot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void StartShoot()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

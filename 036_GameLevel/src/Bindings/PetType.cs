@@ -1,0 +1,5 @@
+// Stand-in for the game's native enum PetType, in the bindings' enum shape; members are the names the code uses.
+
+public enum PetType
+{
+}

@@ -1,0 +1,8 @@
+// Stand-in for the game's native enum AutoChess.RoundType, in the bindings' enum shape; members are the names the code uses.
+
+namespace AutoChess
+{
+	public enum RoundType
+	{
+	}
+}

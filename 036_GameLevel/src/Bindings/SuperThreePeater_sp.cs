@@ -1,0 +1,34 @@
+// Stand-in for the game's native class SuperThreePeater_sp: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+public class SuperThreePeater_sp : ThreePeater
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Zhnahou8_Public_Virtual_Void_0;
+
+	static SuperThreePeater_sp()
+	{
+		Il2CppClassPointerStore<SuperThreePeater_sp>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperThreePeater_sp");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperThreePeater_sp>.NativeClassPtr);
+		NativeMethodInfoPtr_Zhnahou8_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperThreePeater_sp>.NativeClassPtr, false, "Zhnahou8", "System.Void");
+	}
+
+	public SuperThreePeater_sp(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void Zhnahou8()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Zhnahou8_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

@@ -1,0 +1,154 @@
+// Stand-in for the native bodies of the game's factories (CreatePlant.SetPlant, CreateBullet.SetBullet, CreateZombie.SetZombie,
+// CreateZombie.SetZombieWithMindControl, CreateItem.SetCoin): a new object set up from the arguments and put on the board's lists.
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace GameStandIn
+{
+    /// <summary>
+    /// Each factory hands back a new object as the game would: the prefab the game has for that type
+    /// (the lists of <see cref="GameAPP.resourcesManager"/> and <see cref="GameAPP.itemPrefab"/>, which
+    /// CustomizeLib fills for the parts' types) instantiated, else a blank GameObject with the base class;
+    /// its type, row, column, position and the arguments' other fields set; added to the board's list.
+    /// Nothing more: no movement, hits or damage.
+    /// </summary>
+    public static class Factories
+    {
+        // ---- Harmony prefixes (installed by Game.Install with Priority.Last) ----
+
+        internal static bool SetPlantPrefix(int newColumn, int newRow, PlantType theSeedType, Vector2 puffV, ref Plant __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = NewPlant(newColumn, newRow, theSeedType, puffV);
+            return false;
+        }
+
+        internal static bool SetBulletPrefix(float x, float y, int theRow, BulletType theBulletType, BulletMoveWay theMovingWay, bool fromEnermy, ref Bullet __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = NewBullet(x, y, theRow, theBulletType, theMovingWay, fromEnermy);
+            return false;
+        }
+
+        internal static bool SetZombiePrefix(int theRow, ZombieType theZombieType, float theX, bool isMindControlled, ref GameObject __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            var zombie = NewZombie(theRow, theZombieType, theX, isMindControlled);
+            __result = zombie != null ? zombie.gameObject : null;
+            return false;
+        }
+
+        internal static bool SetZombieWithMindControlPrefix(int theRow, ZombieType theZombieType, float theX, ref Zombie __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = NewZombie(theRow, theZombieType, theX, true);
+            return false;
+        }
+
+        internal static bool SetCoinPrefix(int theColumn, int theRow, int theItemType, int theMoveType, Vector3 position, ref GameObject __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = NewCoin(theColumn, theRow, theItemType, theMoveType, position);
+            return false;
+        }
+
+        // ---- the factories ----
+
+        /// <summary>A plant of <paramref name="type"/> in box (column, row), at <paramref name="puffV"/> when one is given, else at the box's centre.</summary>
+        public static Plant NewPlant(int column, int row, PlantType type, Vector2 puffV = default)
+        {
+            var board = Board.Instance;
+            if (board == null) return null;
+            var go = Spawn<Plant>(Prefab(GameAPP.resourcesManager?.plantPrefabs, type), "Plant " + (int)type, out var plant, p => p.thePlantType = type);
+            plant.thePlantType = type;
+            plant.thePlantColumn = column;
+            plant.thePlantRow = row;
+            plant.board = board;
+            go.transform.position = puffV != Vector2.zero ? new Vector3(puffV.x, puffV.y, 0f) : Grid.BoxCentre(column, row);
+            (board.plantArray ??= new Il2CppSystem.Collections.Generic.List<Plant>()).Add(plant);
+            return plant;
+        }
+
+        /// <summary>A bullet of <paramref name="type"/> at (x, y) in <paramref name="row"/>, set to move its way.</summary>
+        public static Bullet NewBullet(float x, float y, int row, BulletType type, BulletMoveWay moveWay = BulletMoveWay.MoveRight, bool fromEnemy = false)
+        {
+            var board = Board.Instance;
+            if (board == null) return null;
+            var go = Spawn<Bullet>(Prefab(GameAPP.resourcesManager?.bulletPrefabs, type), "Bullet " + (int)type, out var bullet, b => b.theBulletType = type);
+            bullet.theBulletType = type;
+            bullet.theBulletRow = row;
+            bullet._moveWay = moveWay;
+            bullet.shootByZombie = fromEnemy;
+            bullet.board = board;
+            go.transform.position = new Vector3(x, y, 0f);
+            (board.bulletArray ??= new Il2CppSystem.Collections.Generic.List<Bullet>()).Add(bullet);
+            return bullet;
+        }
+
+        /// <summary>A zombie of <paramref name="type"/> in <paramref name="row"/> at x, on the plants' side when <paramref name="mindControlled"/>.</summary>
+        public static Zombie NewZombie(int row, ZombieType type, float x, bool mindControlled = false)
+        {
+            var board = Board.Instance;
+            if (board == null) return null;
+            var go = Spawn<Zombie>(Prefab(GameAPP.resourcesManager?.zombiePrefabs, type), "Zombie " + (int)type, out var zombie, z => z.theZombieType = type);
+            zombie.theZombieType = type;
+            zombie.theZombieRow = row;
+            zombie.isMindControlled = mindControlled;
+            zombie.board = board;
+            go.transform.position = new Vector3(x, Grid.YFromRow(row, Grid.CurrentRows), 0f);
+            (board.zombieArray ??= new Il2CppSystem.Collections.Generic.List<Zombie>()).Add(zombie);
+            return zombie;
+        }
+
+        /// <summary>A coin of <paramref name="itemType"/> at <paramref name="position"/> when one is given, else at the centre of box (column, row).</summary>
+        public static GameObject NewCoin(int column, int row, int itemType, int moveType = 0, Vector3 position = default)
+        {
+            var board = Board.Instance;
+            if (board == null) return null;
+            var go = Spawn<CoinSun>(ItemPrefab(itemType), "Coin " + itemType, out var coin, c => c.theCoinType = itemType);
+            coin.theCoinType = itemType;
+            coin.theMoveType = moveType;
+            go.transform.position = position != Vector3.zero ? position : Grid.BoxCentre(column, row);
+            (board.coinArray ??= new Il2CppSystem.Collections.Generic.List<GameObject>()).Add(go);
+            return go;
+        }
+
+        // ---- helpers ----
+
+        private static GameObject Prefab<TKey>(Il2CppSystem.Collections.Generic.Dictionary<TKey, GameObject> prefabs, TKey type)
+            => prefabs != null && prefabs.TryGetValue(type, out var prefab) && prefab != null ? prefab : null;
+
+        private static GameObject ItemPrefab(int itemType)
+        {
+            Il2CppReferenceArray<GameObject> items = GameAPP.itemPrefab;
+            return items != null && itemType >= 0 && itemType < items.Length && items[itemType] != null ? items[itemType] : null;
+        }
+
+        /// <summary>
+        /// The prefab instantiated (its scripts wake with the prefab's fields, as in the game), with a
+        /// <typeparamref name="T"/> added when it has none; without a prefab, a blank GameObject named
+        /// <paramref name="name"/> whose new <typeparamref name="T"/> gets <paramref name="preset"/> before it wakes.
+        /// </summary>
+        private static GameObject Spawn<T>(GameObject prefab, string name, out T component, System.Action<T> preset) where T : Component
+        {
+            GameObject go;
+            if (prefab != null)
+            {
+                go = Object.Instantiate(prefab);
+                component = go.GetComponent<T>();
+                if (component != null) return go;
+                go.SetActive(false);
+            }
+            else
+            {
+                go = new GameObject(name);
+                go.SetActive(false);
+            }
+            component = go.AddComponent<T>();
+            preset(component);
+            go.SetActive(true);
+            return go;
+        }
+    }
+}

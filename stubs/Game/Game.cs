@@ -1,0 +1,177 @@
+// Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries) and builds the game's first scene.
+using System;
+using System.Reflection;
+using HarmonyLib;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace GameStandIn
+{
+    public static class Game
+    {
+        private static readonly object Gate = new();
+        private static Harmony harmony;
+
+        /// <summary>Frames stepped after the first scene is built, so every script has had its Start and a few Updates.</summary>
+        public const int FirstSceneFrames = 3;
+
+        /// <summary>Length of one frame, in seconds.</summary>
+        public const float FrameSeconds = 1f / 60f;
+
+        /// <summary>True once <see cref="Install"/> has run.</summary>
+        public static bool Installed => harmony != null;
+
+        /// <summary>
+        /// Installs the stand-in native bodies: a Harmony prefix of lowest priority (<see cref="Priority.Last"/>) on each
+        /// factory and board query, so the parts' own prefixes run first and keep their say (one that skips the
+        /// original also skips the stand-in). Idempotent.
+        /// </summary>
+        public static void Install()
+        {
+            lock (Gate)
+            {
+                if (harmony != null) return;
+                var h = new Harmony("program.game-stand-in");
+
+                Patch(h, typeof(CreatePlant), "SetPlant", null, typeof(Factories), nameof(Factories.SetPlantPrefix));
+                Patch(h, typeof(CreateBullet), "SetBullet", null, typeof(Factories), nameof(Factories.SetBulletPrefix));
+                Patch(h, typeof(CreateZombie), "SetZombie", null, typeof(Factories), nameof(Factories.SetZombiePrefix));
+                Patch(h, typeof(CreateZombie), "SetZombieWithMindControl", null, typeof(Factories), nameof(Factories.SetZombieWithMindControlPrefix));
+                Patch(h, typeof(CreateItem), "SetCoin", null, typeof(Factories), nameof(Factories.SetCoinPrefix));
+
+                var q = typeof(BoardQueries);
+                Patch(h, typeof(Lawnf), "GetAllPlants", Type.EmptyTypes, q, nameof(BoardQueries.GetAllPlantsPrefix));
+                Patch(h, typeof(Lawnf), "GetAllPlants", new[] { typeof(Il2CppSystem.Func<Plant, bool>) }, q, nameof(BoardQueries.GetAllPlantsWherePrefix));
+                Patch(h, typeof(Lawnf), "GetAllZombies", new[] { typeof(bool) }, q, nameof(BoardQueries.GetAllZombiesPrefix));
+                Patch(h, typeof(Lawnf), "GetAllZombies", new[] { typeof(Il2CppSystem.Func<Zombie, bool>) }, q, nameof(BoardQueries.GetAllZombiesWherePrefix));
+                Patch(h, typeof(Lawnf), "GetZombiesByRow", new[] { typeof(int), typeof(bool) }, q, nameof(BoardQueries.GetZombiesByRowPrefix));
+                Patch(h, typeof(Lawnf), "GetPlantCount", new[] { typeof(PlantType), typeof(Board) }, q, nameof(BoardQueries.GetPlantCountPrefix));
+                Patch(h, typeof(Lawnf), "Get1x1Plants", new[] { typeof(int), typeof(int) }, q, nameof(BoardQueries.Get1x1PlantsPrefix));
+                Patch(h, typeof(Lawnf), "Get3x3Plants", new[] { typeof(int), typeof(int) }, q, nameof(BoardQueries.Get3x3PlantsPrefix));
+                Patch(h, typeof(Lawnf), "GetBoxXFromColumn", new[] { typeof(int) }, q, nameof(BoardQueries.GetBoxXFromColumnPrefix));
+                Patch(h, typeof(Lawnf), "GetColumnFromX", new[] { typeof(float) }, q, nameof(BoardQueries.GetColumnFromXPrefix));
+                Patch(h, typeof(Lawnf), "GetBoxYFromRow", new[] { typeof(int), typeof(int) }, q, nameof(BoardQueries.GetBoxYFromRowPrefix));
+                Patch(h, typeof(Lawnf), "GetRowFromY", new[] { typeof(float) }, q, nameof(BoardQueries.GetRowFromYPrefix));
+
+                harmony = h;
+            }
+        }
+
+        private static void Patch(Harmony h, Type type, string method, Type[] args, Type prefixType, string prefixName)
+        {
+            var original = AccessTools.Method(type, method, args)
+                ?? throw new MissingMethodException(type.FullName, method);
+            var prefix = prefixType.GetMethod(prefixName, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                ?? throw new MissingMethodException(prefixType.FullName, prefixName);
+            h.Patch(original, prefix: new HarmonyMethod(prefix) { priority = Priority.Last });
+        }
+
+        /// <summary>
+        /// The game's first scene, as its native side builds it: a main camera; the application object
+        /// (<see cref="GameAPP"/>, with the game's resource lists); then a level's <see cref="Board"/> of
+        /// <see cref="Grid.DefaultRows"/> × <see cref="Grid.DefaultColumns"/> boxes with its factories, with
+        /// <see cref="Board.Instance"/> (and the factories' Instance) set before its scripts wake. Each
+        /// GameObject is built inactive and then activated, so Awake and OnEnable run with those set, and the
+        /// parts' patches on them with them. Then <see cref="FirstSceneFrames"/> frames are stepped (Start, Update).
+        /// Installs the stand-in first. Returns the board.
+        /// </summary>
+        public static Board StartFirstScene()
+        {
+            Install();
+
+            if (Camera.main == null)
+            {
+                var cameraObject = new GameObject("Main Camera");
+                cameraObject.tag = "MainCamera";
+                cameraObject.AddComponent<Camera>();
+            }
+
+            LoadResources();
+
+            var appObject = new GameObject("GameAPP");
+            appObject.SetActive(false);
+            appObject.AddComponent<GameAPP>();
+            GameAPP.Instance = appObject;
+            appObject.SetActive(true);
+
+            var board = NewBoard();
+            GameAPP.theGameStatus = GameStatus.InGame;
+
+            for (int i = 0; i < FirstSceneFrames; i++) Engine.Step(FrameSeconds);
+            return board;
+        }
+
+        /// <summary>
+        /// The game's resource lists (<see cref="GameAPP.resourcesManager"/>), as the game has them loaded before
+        /// its application object wakes: the prefab dictionaries the factories read, empty until types are added.
+        /// Lists already there are kept.
+        /// </summary>
+        public static ResourcesManager LoadResources()
+        {
+            var resources = GameAPP.resourcesManager;
+            if (resources == null)
+            {
+                resources = new ResourcesManager();
+                GameAPP.resourcesManager = resources;
+            }
+            resources.plantPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, GameObject>();
+            resources.zombiePrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<ZombieType, GameObject>();
+            resources.bulletPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<BulletType, GameObject>();
+            return resources;
+        }
+
+        /// <summary>
+        /// A level's board: a "Board" GameObject with the <see cref="Board"/> (rows, columns, empty lists) and its
+        /// factories (<see cref="CreatePlant"/>, <see cref="CreateBullet"/>, <see cref="CreateZombie"/>,
+        /// <see cref="CreateItem"/>), each Instance set and <see cref="GameAPP.board"/> pointing at it, then activated.
+        /// </summary>
+        public static Board NewBoard()
+        {
+            Install();
+            var boardObject = new GameObject("Board");
+            boardObject.SetActive(false);
+            var board = boardObject.AddComponent<Board>();
+            Board.Instance = board;
+            GameAPP.board = boardObject;
+            board.rowNum = Grid.DefaultRows;
+            board.columnNum = Grid.DefaultColumns;
+            board.plantArray = new Il2CppSystem.Collections.Generic.List<Plant>();
+            board.zombieArray = new Il2CppSystem.Collections.Generic.List<Zombie>();
+            board.bulletArray = new Il2CppSystem.Collections.Generic.List<Bullet>();
+            board.coinArray = new Il2CppSystem.Collections.Generic.List<GameObject>();
+            CreatePlant.Instance = boardObject.AddComponent<CreatePlant>();
+            CreateBullet.Instance = boardObject.AddComponent<CreateBullet>();
+            CreateZombie.Instance = boardObject.AddComponent<CreateZombie>();
+            CreateItem.Instance = boardObject.AddComponent<CreateItem>();
+            boardObject.SetActive(true);
+            return board;
+        }
+
+        /// <summary>
+        /// Takes everything off the current board: destroys its plants, zombies, bullets and coins (at once, their
+        /// OnDisable/OnDestroy running) and empties its lists. The board itself stays.
+        /// </summary>
+        public static void ClearBoard()
+        {
+            var board = Board.Instance;
+            if (board == null) return;
+            Clear(board.plantArray);
+            Clear(board.zombieArray);
+            Clear(board.bulletArray);
+            Clear(board.coinArray);
+        }
+
+        private static void Clear<T>(Il2CppSystem.Collections.Generic.List<T> list) where T : Object
+        {
+            if (list == null) return;
+            for (int i = 0; i < list.Count; i++)
+            {
+                var item = list[i];
+                if (item == null) continue;
+                var go = item as GameObject ?? (item as Component)?.gameObject;
+                if (go != null) Object.DestroyImmediate(go);
+            }
+            list.Clear();
+        }
+    }
+}
