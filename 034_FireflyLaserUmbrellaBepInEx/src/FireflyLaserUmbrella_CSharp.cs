@@ -5,7 +5,6 @@ using CustomizeLib.BepInEx;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Events;
-using SpecialFire;
 using Il2CppInterop.Runtime.Injection;
 using System.Collections.Generic;
 using System.Threading;

@@ -7,7 +7,6 @@ using HarmonyLib;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using CustomizeLib.BepInEx;
-using CustomizeLib.BepInEx.CustomNetCore;
 
 namespace SuperIceMachineNut.BepInEx
 {

@@ -9,8 +9,6 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays; // Il2Cpp 数组类型（如 TalreZoructArray<T>）
-using TaffyCustomizeLib;
-using TaffyCustomizeLib.API;
 
 namespace UltimateLunarStar.BepInEx
 {

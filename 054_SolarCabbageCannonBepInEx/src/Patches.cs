@@ -1,19 +1,10 @@
 using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
-using SolarCabbageCannon.BepInEx.Components;
 using GameLevel.RogueShooting;
-using GameLevel.RogueShooting.Util;
 using HarmonyLib;
-using ObjectPool;
 using UnityEngine;
-using Zombie = global::Zombie;
 using Object = UnityEngine.Object;
-using CabbageCannon = global::CabbageCannon;
-using BulletType = global::BulletType;
-using PlantType = global::PlantType;
-using Mouse = global::Mouse;
-using Solar = global::Solar;
 
 namespace SolarCabbageCannon.BepInEx
 {

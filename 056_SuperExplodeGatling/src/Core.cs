@@ -52,6 +52,8 @@ public class SuperExplodeGatling : MonoBehaviour
     public static int PlantID = 2026;
     public static BulletType BulletID = (BulletType)167;
 
+    public SuperExplodeGatling(System.IntPtr i) : base(i) { }
+
     /// <summary>
     /// Looked up on every access, so it depends on SuperGatling sitting on the same GameObject.
     /// </summary>

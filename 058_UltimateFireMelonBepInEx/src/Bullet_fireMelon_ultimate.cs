@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using CustomizeLib.BepInEx;
-using Il2CppSystem.Runtime.Serialization;
 
 namespace UltimateFireMelon.BepInEx;
 

@@ -5,7 +5,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using TMPro;
 using UnityEngine;
-using Unity.VisualScripting;
 
 namespace SolarSunflower_new;
 
@@ -1143,7 +1142,7 @@ public class Core : BasePlugin
                 BuffType.可改变,
                 () => true,
                 goldenIdStart,
-                (PlantType)PlantId,
+                (PlantType)SolarSunflower.PlantId,
                 1,
                 BuffBgType.Day,
                 (ZombieType)(-1),
@@ -1155,7 +1154,7 @@ public class Core : BasePlugin
                 BuffType.可改变,
                 () => true,
                 artificialIdStart,
-                (PlantType)PlantId,
+                (PlantType)SolarSunflower.PlantId,
                 1,
                 BuffBgType.Day,
                 (ZombieType)(-1),
@@ -1419,7 +1418,7 @@ public class Core : BasePlugin
 
         // Attaching is allowed when a SolarSunflower object exists or when the plant count is
         // above zero.
-        if (!Board.Instance.ObjectExist<SolarSunflower>() && Lawnf.GetPlantCount((PlantType)PlantId, Board.Instance) <= 0)
+        if (!Board.Instance.ObjectExist<SolarSunflower>() && Lawnf.GetPlantCount((PlantType)SolarSunflower.PlantId, Board.Instance) <= 0)
         {
             return;
         }

@@ -211,7 +211,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 		}
 		
 		// Buff2生效时：增强回血（每秒额外500点）
-		if (Buff2 != -1 && isBuff2Active)
+		if (Buff1 != -1 && isBuff2Active)
 		{
 			// This timer advances only while the buff is active, so time spent inactive does not
 			// count toward the next extra heal.
@@ -298,14 +298,14 @@ public class MultiplyObsidianNut : MonoBehaviour
 	
 	    try
 	    {
-	        if (Buff2 == -1)
+	        if (Buff1 == -1)
 	        {
 	            isBuff2Active = false;
 	            return;
 	        }
 	        
 	        // 使用Lawnf.TravelAdvanced方法检查Buff2是否生效
-	        isBuff2Active = Lawnf.TravelAdvanced((AdvBuff)Buff2);
+	        isBuff2Active = Lawnf.TravelAdvanced((AdvBuff)Buff1);
 	    }
 	    catch (Exception ex)
 	    {

@@ -20,7 +20,7 @@ internal static class UltimatePortalNutTakeDamagePatch
         __state = 0;
         try
         {
-            var plant = __instance as UltimatePortalNut;
+            var plant = __instance?.TryCast<UltimatePortalNut>();
             if (plant == null || plant.thePlantType != (PlantType)Core.PlantID)
                 return true;
             var component = plant.GetComponent<UltimatePortalTallNutComponent>();
@@ -46,7 +46,7 @@ internal static class UltimatePortalNutTakeDamagePatch
     {
         try
         {
-            var plant = __instance as UltimatePortalNut;
+            var plant = __instance?.TryCast<UltimatePortalNut>();
             if (plant == null || plant.thePlantType != (PlantType)Core.PlantID)
                 return;
             if (__state <= 0)

@@ -63,19 +63,6 @@ namespace MelonadeMortar_BepInEx
                 }
                 catch { /* ignore */ }
 
-                // 3) 允许一个开发者手动测试路径（可根据需要修改）
-                try
-                {
-                    var devPath = @"D:\Web\二创\插件项目Code\自己二创\MelonAdemortar\melonademortar";
-                    if (File.Exists(devPath))
-                    {
-                        // The development path is inserted at the front, so when it exists it
-                        // takes priority over every other location.
-                        candidates.Insert(0, devPath);
-                    }
-                }
-                catch { }
-
                 // Distinct removes repeats, because streamingAssetsPath and dataPath +
                 // "/StreamingAssets" can resolve to the same file. The first bundle that loads
                 // ends the search.
