@@ -74,6 +74,28 @@ namespace SuperMachinePot.BepInEx
             return curMask;
         }
 
+        /// <summary>Every <see cref="ScanInterval"/>: the board's zombies scanned, each vanished iron piece healing every pot.</summary>
+        internal static void Tick()
+        {
+            var board = Board.Instance;
+            if (board == null || board.zombieArray == null) return;
+            if (_boardPtr != board.Pointer)
+            {
+                _boardPtr = board.Pointer;
+                _prevMetalAlive.Clear();
+            }
+            if (Time.time - _lastScanTime < ScanInterval) return;
+            _lastScanTime = Time.time;
+
+            int vanishCount = 0;
+            var current = new Dictionary<nint, int>();
+            foreach (var zombie in board.zombieArray)
+                if (zombie != null) current[zombie.Pointer] = ReadMetalState(zombie, ref vanishCount);
+            _prevMetalAlive.Clear();
+            foreach (var pair in current) _prevMetalAlive[pair.Key] = pair.Value;
+            if (vanishCount > 0) ApplyHeal(vanishCount);
+        }
+
         private static bool IsMetalFirst(int type)
         {
             return type == 2   // Buckethead 铁桶

@@ -80,6 +80,8 @@ internal static class MoonlightGrassPatches
     }
 
     /// <summary>推进月光攻速 / 技能冷却增益状态。</summary>
+    [HarmonyPatch(typeof(Plant), "Update")]
+    [HarmonyPostfix]
     internal static void PlantUpdate_MoonlightAttackSpeedBuff(Plant __instance)
     {
         try

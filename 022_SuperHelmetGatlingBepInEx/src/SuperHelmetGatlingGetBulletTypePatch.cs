@@ -25,6 +25,9 @@ namespace SuperHelmetGatling.BepInEx
             comp.bulletCount = comp.bulletCount + 1;
             bool isTriple = (comp.bulletCount % 3 == 0);
             __result = (BulletType)(isTriple ? SuperHelmetGatlingConst.BULLET_HELMET_PEA_ID : SuperHelmetGatlingConst.BULLET_IRON_PEA_ID);
+            // 图鉴⑤：攻击有 2% 概率释放大招
+            if (UnityEngine.Random.Range(0, 100) < 2)
+                comp.TriggerUltimate();
 
             return false;
         }

@@ -127,6 +127,11 @@ public class ObsidianCaltropFortressComponent : MonoBehaviour
         if (plant == null) return;
         if (plant.thePlantHealth <= 0) return;
         var gameStatus = GameAPP.theGameStatus;
+
+        // 图鉴：每 15 秒回血 2560；血量变化时刷新破损阶段
+        _healTimer += Time.deltaTime;
+        if (_healTimer >= HealInterval) { _healTimer = 0f; HealPlant(plant); }
+        if (_initialized && plant.thePlantHealth != lastHealth) { lastHealth = plant.thePlantHealth; UpdateDamageStageDisplay(); }
     }
 
     private void TryInitialize()

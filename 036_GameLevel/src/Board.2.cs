@@ -177,6 +177,7 @@ public partial class Board : UnityEngine.MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_Travel_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ShowChoice_Private_Void_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_TravelNextRound_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ObjectExist_Public_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_StartNextRound_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_ClearTheBoard_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SetSuperTorch_Private_Void_0;
@@ -424,6 +425,7 @@ public partial class Board : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_Travel_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666075);
 		NativeMethodInfoPtr_ShowChoice_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666076);
 		NativeMethodInfoPtr_TravelNextRound_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666077);
+		NativeMethodInfoPtr_ObjectExist_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, true, "ObjectExist", "System.Boolean");
 		NativeMethodInfoPtr_StartNextRound_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666078);
 		NativeMethodInfoPtr_ClearTheBoard_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666079);
 		NativeMethodInfoPtr_SetSuperTorch_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Board>.NativeClassPtr, 100666080);

@@ -368,7 +368,7 @@ public unsafe class Bullet : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr__OnThrowHit_b__91_0_Private_Boolean_Plant_0;
 
 	/// <summary>
-	/// Read-only wrapper for the native MoveWay getter. Reading goes through the native property,
+	/// Wrapper for the native MoveWay property. Reading goes through the native property,
 	/// not the raw _moveWay field below, so any logic in that getter runs.
 	/// </summary>
 	public BulletMoveWay MoveWay
@@ -383,6 +383,16 @@ public unsafe class Bullet : MonoBehaviour
 			// The enum comes back boxed and is read from the unboxed payload after the exception
 			// check.
 			return *(BulletMoveWay*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MoveWay_Public_set_Void_BulletMoveWay_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -434,6 +444,16 @@ public unsafe class Bullet : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Damage_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Damage_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1815,5 +1835,19 @@ public unsafe class Bullet : MonoBehaviour
 	public Bullet(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetSpeed(Vector2 startPos, Vector2 velocity, Vector2 targetPos, float time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&startPos);
+		args[1] = (IntPtr)(&velocity);
+		args[2] = (IntPtr)(&targetPos);
+		args[3] = (IntPtr)(&time);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSpeed_Public_Void_Vector2_Vector2_Vector2_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -52,4 +52,44 @@ public static class EffectManager
 		NativeMethodInfoPtr_ApplyPlantEffect_Private_Static_Boolean_Plant_BaseEffect_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ApplyPlantEffect", "System.Boolean", "Plant", "BaseEffect");
 		NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Zombie_EffectType_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetEffect", "System.Boolean", "Zombie", "EffectType", "System.Single", "System.Single");
 	}
+
+	[CallerCount(0)]
+	public static unsafe bool SetEffect(Plant plant, EffectType effectType, float time = 0f, float value = 0f)
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		args[1] = (IntPtr)(&effectType);
+		args[2] = (IntPtr)(&time);
+		args[3] = (IntPtr)(&value);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Plant_EffectType_Single_Single_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public static unsafe bool SetEffect(Zombie zombie, EffectType effectType, float time = 0f, float value = 0f)
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		args[1] = (IntPtr)(&effectType);
+		args[2] = (IntPtr)(&time);
+		args[3] = (IntPtr)(&value);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Zombie_EffectType_Single_Single_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public static unsafe bool SetFixedCurse(Plant plant, float time = 0f)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		args[1] = (IntPtr)(&time);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFixedCurse_Public_Static_Boolean_Plant_Single_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

@@ -141,4 +141,16 @@ public class EmeraldUmbrella : SuperUmbrella
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_UmbrellaSearchZombie_Protected_Zombie_0;
 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(0)]
+	public unsafe void ReinforceBullet(Bullet bullet, int theRow)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bullet);
+		args[1] = (IntPtr)(&theRow);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinforceBullet_Private_Void_Bullet_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

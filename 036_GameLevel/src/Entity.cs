@@ -314,4 +314,43 @@ public class Entity : MonoBehaviour
 
 		internal static IntPtr Pointer;
 	}
+
+	[CallerCount(0)]
+	public unsafe bool HasBuff(EffectType effectType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&effectType);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasBuff_Public_Boolean_EffectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool RemoveBuff(EffectType effectType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&effectType);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBuff_Public_Boolean_EffectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool TryGetEffect<T>(EffectType effectType, out T effect)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&effectType);
+		IntPtr effectPtr = IntPtr.Zero;
+		args[1] = (IntPtr)(&effectPtr);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetEffect_Public_Boolean_EffectType_byref_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		effect = IL2CPP.PointerToValueGeneric<T>(effectPtr, false, true);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

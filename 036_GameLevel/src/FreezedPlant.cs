@@ -627,4 +627,16 @@ public class FreezedPlant : GridItem
 			}
 		}
 	}
+
+	[CallerCount(0)]
+	public static unsafe FreezedPlant FreezePlant(Plant plant, bool force = false)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		args[1] = (IntPtr)(&force);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreezePlant_Public_Static_FreezedPlant_Plant_Boolean_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FreezedPlant>(result);
+	}
 }

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Managed wrapper over the native MelonNut object, and it keeps no game state of its own. Every
@@ -706,4 +707,15 @@ public class MelonNut : WallNut
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__OnAfterInitText_b__13_0_Private_String_0;
+
+    [CallerCount(0)]
+    public virtual unsafe void SaveDamage(int damage)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SaveDamage_Protected_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Common.Attributes;
 
 public class ObsidianPotatoNut : UltimateTallNut
 {
@@ -51,5 +52,20 @@ public class ObsidianPotatoNut : UltimateTallNut
         ObsidianPotatoNut.NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObsidianPotatoNut>.NativeClassPtr, 100668356);
         ObsidianPotatoNut.NativeMethodInfoPtr_Storge_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObsidianPotatoNut>.NativeClassPtr, 100668357);
         ObsidianPotatoNut.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObsidianPotatoNut>.NativeClassPtr, 100668358);
+    }
+
+    [CallerCount(0)]
+    public override unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[5];
+        args[0] = (IntPtr)(&damage);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(damageFrom);
+        args[2] = (IntPtr)(&damageType);
+        args[3] = (IntPtr)(&reportType);
+        args[4] = (IntPtr)(&fix);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -28,7 +28,26 @@ public partial class Plant : Entity
 		Hid,
 		CrashInWater,
 		Crash,
-		Wheel
+		Wheel,
+		ByRemove,
+		OutRange,
+		ByQuisishResolution,
+		ByNormal,
+		ByZombie,
+		EatenDie,
+		ByDestroy,
+		ByEaten,
+		CrushDie,
+		DigUp,
+		Freeze,
+		None,
+		NotFrozen,
+		Other,
+		OtherReasons,
+		PLAYER_REMOVED,
+		SelfRemove,
+		Squashed,
+		Squished
 	}
 
 	public sealed partial class _ModifyTempDamage_d__164 : Il2CppSystem.ValueType

@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using System;
 
 /// <summary>
 /// Proxy for the native StarFruit. StarFruitIron, StarfruitJackbox, StarfruitMagnet,
@@ -108,5 +109,17 @@ public class StarFruit : Shooter
 	public StarFruit(nint pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void SetBullet(Transform _transform, BulletMoveWay theMovingWay)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(_transform);
+		args[1] = (IntPtr)(&theMovingWay);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBullet_Protected_Virtual_New_Void_Transform_BulletMoveWay_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -185,4 +185,33 @@ public class SuperSnowGatling : Shooter
     private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [CallerCount(0)]
+    public override unsafe void Crashed(int level, int soundID, Zombie zombie)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&level);
+        args[1] = (IntPtr)(&soundID);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    public unsafe void SuperShoot(float angle, float speed, float x, float y, BulletMoveWay mw, int dmg)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[6];
+        args[0] = (IntPtr)(&angle);
+        args[1] = (IntPtr)(&speed);
+        args[2] = (IntPtr)(&x);
+        args[3] = (IntPtr)(&y);
+        args[4] = (IntPtr)(&mw);
+        args[5] = (IntPtr)(&dmg);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SuperShoot_Private_Void_Single_Single_Single_Single_BulletMoveWay_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -928,4 +928,15 @@ public class TreasureData : Il2CppSystem.Object
             set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__31_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
     }
+
+    [CallerCount(0)]
+    public static unsafe CardLevel GetCardLevel(PlantType thePlantType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&thePlantType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCardLevel_Public_Static_CardLevel_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(CardLevel*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

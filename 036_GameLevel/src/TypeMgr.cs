@@ -1,3 +1,4 @@
+using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -27,6 +28,25 @@ public class TypeMgr : Il2CppSystem.Object
     private static readonly nint NativeMethodInfoPtr_GetPlantTag_Public_Static_Void_Plant_0;
     private static readonly nint NativeMethodInfoPtr_UncrashablePlant_Public_Static_Boolean_Plant_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_IsLeaderZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_IsBossZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_IsDriverZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_IsAirZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_UltimateZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_UselessHypnoZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_BigZombie_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_IsGargantuar_Public_Static_Boolean_ZombieType_0;
+    private static readonly nint NativeMethodInfoPtr_IsMagnetPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_DoubleBoxPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_FlyingPlants_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_BigNut_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsFirePlant_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsNut_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsSnowPlant_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsTallNut_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsLily_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsPot_Public_Static_Boolean_PlantType_0;
+    private static readonly nint NativeMethodInfoPtr_IsPumpkin_Public_Static_Boolean_PlantType_0;
 
     static TypeMgr()
     {
@@ -53,6 +73,25 @@ public class TypeMgr : Il2CppSystem.Object
         NativeMethodInfoPtr_GetPlantTag_Public_Static_Void_Plant_0 = IL2CPP.GetIl2CppMethodByToken(klass, 100677590);
         NativeMethodInfoPtr_UncrashablePlant_Public_Static_Boolean_Plant_0 = IL2CPP.GetIl2CppMethodByToken(klass, 100677629);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(klass, 100677633);
+        NativeMethodInfoPtr_IsLeaderZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsLeaderZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_IsBossZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsBossZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_IsDriverZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsDriverZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_IsAirZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsAirZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_UltimateZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "UltimateZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_UselessHypnoZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "UselessHypnoZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_BigZombie_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "BigZombie", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_IsGargantuar_Public_Static_Boolean_ZombieType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsGargantuar", "System.Boolean", "ZombieType");
+        NativeMethodInfoPtr_IsMagnetPlants_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsMagnetPlants", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_DoubleBoxPlants_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "DoubleBoxPlants", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_FlyingPlants_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "FlyingPlants", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_BigNut_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "BigNut", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsFirePlant_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsFirePlant", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsNut_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsNut", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsSnowPlant_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsSnowPlant", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsTallNut_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsTallNut", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsLily_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsLily", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsPot_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsPot", "System.Boolean", "PlantType");
+        NativeMethodInfoPtr_IsPumpkin_Public_Static_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeMgr>.NativeClassPtr, false, "IsPumpkin", "System.Boolean", "PlantType");
     }
 
     /// <summary>
@@ -273,5 +312,214 @@ public class TypeMgr : Il2CppSystem.Object
             // after any native exception has been thrown.
             return *(ZombieType*)IL2CPP.il2cpp_object_unbox(result);
         }
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsLeaderZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLeaderZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsBossZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBossZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsDriverZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDriverZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsAirZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAirZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool UltimateZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UltimateZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool UselessHypnoZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UselessHypnoZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool BigZombie(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigZombie_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsGargantuar(ZombieType theZombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theZombieType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGargantuar_Public_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsMagnetPlants(PlantType thePlantType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&thePlantType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMagnetPlants_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool DoubleBoxPlants(PlantType thePlantType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&thePlantType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleBoxPlants_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool FlyingPlants(PlantType thePlantType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&thePlantType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlyingPlants_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool BigNut(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BigNut_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsFirePlant(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFirePlant_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsNut(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNut_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsSnowPlant(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSnowPlant_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsTallNut(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTallNut_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsLily(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLily_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsPot(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPot_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public static unsafe bool IsPumpkin(PlantType theSeedType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&theSeedType);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPumpkin_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

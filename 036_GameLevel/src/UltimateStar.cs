@@ -405,4 +405,16 @@ public class UltimateStar : StarFruit
 
     // Field: private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [CallerCount(0)]
+    public override unsafe void SetBullet(Transform _transform, BulletMoveWay theMovingWay)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(_transform);
+        args[1] = (IntPtr)(&theMovingWay);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBullet_Protected_Virtual_Void_Transform_BulletMoveWay_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

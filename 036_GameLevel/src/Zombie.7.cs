@@ -22,7 +22,12 @@ public partial class Zombie : Entity
         TallNutFootball,
         BucketNut,
         Balloon,
-        IronBalloon
+        IronBalloon,
+        Magina,
+        Pole,
+        MetalBox,
+        StoneAxe,
+        Normal = Nothing
     }
 
     /// <summary>
@@ -33,7 +38,24 @@ public partial class Zombie : Entity
         ByUmbrella,
         Normal,
         ByJalapeno,
-        ByTangleKelp
+        ByTangleKelp,
+        EnterMower,
+        Event,
+        RunOverCar,
+        BlowUp,
+        BossHit,
+        Bowling,
+        ByPlant,
+        DoomExplode,
+        HIT,
+        NoMove,
+        Plant,
+        PlantInteract,
+        SelfExploded,
+        UnZombine,
+        UnityActor,
+        Weak,
+        kbMower
     }
 
     /// <summary>
@@ -47,7 +69,8 @@ public partial class Zombie : Entity
         Ladder,
         SnowShield,
         Protal,
-        RedLadder
+        RedLadder,
+        Normal = Nothing
     }
 
     /// <summary>
@@ -60,7 +83,12 @@ public partial class Zombie : Entity
         Jumper,
         Pickaxe,
         IronHead,
-        RedIronHead
+        RedIronHead,
+        Pogo,
+        Portal,
+        IronGargantuar,
+        Ironhead = IronHead,
+        Normal = Nothing
     }
 
     /// <summary>
@@ -287,5 +315,52 @@ public partial class Zombie : Entity
                 *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2)) = value;
             }
         }
+    }
+
+    /// <summary>
+    /// The zombie's status flags and timers.
+    /// </summary>
+    public sealed class AttrTimers : Il2CppSystem.Object
+    {
+    	private static readonly IntPtr NativeFieldInfoPtr_isJalaed;
+
+    	private static readonly IntPtr NativeFieldInfoPtr_isEmbered;
+
+    	static AttrTimers()
+    	{
+    		Il2CppClassPointerStore<AttrTimers>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "AttrTimers");
+    		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr);
+    		NativeFieldInfoPtr_isJalaed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isJalaed");
+    		NativeFieldInfoPtr_isEmbered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isEmbered");
+    	}
+
+    	public AttrTimers(IntPtr pointer)
+    		: base(pointer)
+    	{
+    	}
+
+    	public unsafe bool isJalaed
+    	{
+    		get
+    		{
+    			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJalaed));
+    		}
+    		set
+    		{
+    			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJalaed)) = value;
+    		}
+    	}
+
+    	public unsafe bool isEmbered
+    	{
+    		get
+    		{
+    			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmbered));
+    		}
+    		set
+    		{
+    			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmbered)) = value;
+    		}
+    	}
     }
 }

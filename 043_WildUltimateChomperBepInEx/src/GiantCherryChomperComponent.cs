@@ -33,7 +33,7 @@ namespace WildUltimateChomper.BepInEx
         private int lastSnappedRow = -999;
         private const int TOUGHNESS = 40000;
         private const int MAX_HEALTH = 400000;
-        private const int DAMAGE_LIMIT = 1000;
+        internal const int DAMAGE_LIMIT = 1000;
         private const float SPECIAL_ATTACK_INTERVAL = 40f;
         private const float POSITION_OFFSET_X = 0.5f;
         private const float EXTRA_CENTER_OFFSET_X = 0.32f;

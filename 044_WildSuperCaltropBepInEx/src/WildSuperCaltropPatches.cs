@@ -7,6 +7,7 @@ namespace WildSuperCaltrop.BepInEx
     using System.Collections.Generic;
     using UnityEngine;
 
+    [HarmonyPatch]
     public static class WildSuperCaltropPatches
     {
         private const int PlantID = 5109;

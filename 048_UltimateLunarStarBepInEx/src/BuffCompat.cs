@@ -14,7 +14,7 @@ internal static class BuffCompat
     /// </summary>
     public static int RegisterCustomBuff(
         string text, BuffType buffType, Func<bool> canUnlock, int cost, PlantType icon, int level,
-        BuffBgType bgType, ZombieType zombieType, int buffID, PlantType plantType, bool addProbability)
+        BuffBgType bgType, ZombieType zombieType, int buffID, PlantType plantType, bool addProbability = false)
     {
         // Only public static members of CustomCore are searched, so an instance or non-public
         // overload is never picked up.

@@ -368,7 +368,7 @@ public static class BulletManager
                     continue;
                 // Both the bullet type and the source passive must match; all other bullets are
                 // never touched here.
-                if (bullet.fromType != PassiveType.Passive_ultimateSecret2)
+                if (bullet.fromType != (PlantType)5083)
                     continue;
                 
                 var shouldCleanup = false;

@@ -52,7 +52,7 @@ public class LunarStarBulletMover : MonoBehaviour
     {
         if (bullet == null)
         {
-            var c = gameObject.GetComponent(Il2CppType.Of<Bullet>());
+            var c = gameObject.GetComponent(Il2CppInterop.Runtime.Il2CppType.Of<Bullet>());
             bullet = c != null ? c.TryCast<Bullet>() : null;
         }
     }
@@ -80,7 +80,7 @@ public class LunarStarBulletMover : MonoBehaviour
         // 如果 bullet 为空，尝试重新获取
         if (bullet == null)
         {
-            var c = gameObject.GetComponent(Il2CppType.Of<Bullet>());
+            var c = gameObject.GetComponent(Il2CppInterop.Runtime.Il2CppType.Of<Bullet>());
             bullet = c != null ? c.TryCast<Bullet>() : null;
         }
         
@@ -259,7 +259,7 @@ public class LunarStarBulletMover : MonoBehaviour
         {
             if (!_rigidbodyChecked)
             {
-                var rbComponent = gameObject.GetComponent(Il2CppType.Of<Rigidbody2D>());
+                var rbComponent = gameObject.GetComponent(Il2CppInterop.Runtime.Il2CppType.Of<Rigidbody2D>());
                 _cachedRigidbody = rbComponent != null ? rbComponent.TryCast<Rigidbody2D>() : null;
                 _rigidbodyChecked = true;
             }

@@ -98,13 +98,13 @@ namespace UltimateLunarStar.BepInEx
             try
             {
                 // 确保 Rigidbody2D 存在
-                Component rb2dComponent = bullet.gameObject.GetComponent(Il2CppType.Of<Rigidbody2D>());
+                Component rb2dComponent = bullet.gameObject.GetComponent(Il2CppInterop.Runtime.Il2CppType.Of<Rigidbody2D>());
                 // TryCast is needed because GetComponent over Il2CppType returns the base
                 // Component.
                 Rigidbody2D rb2d = rb2dComponent != null ? rb2dComponent.TryCast<Rigidbody2D>() : null;
                 if (rb2d == null)
                 {
-                    Component addedComponent = bullet.gameObject.AddComponent(Il2CppType.Of<Rigidbody2D>());
+                    Component addedComponent = bullet.gameObject.AddComponent(Il2CppInterop.Runtime.Il2CppType.Of<Rigidbody2D>());
                     rb2d = addedComponent != null ? addedComponent.TryCast<Rigidbody2D>() : null;
                     // Physics settings are applied only to a newly added body. An existing
                     // Rigidbody2D keeps its own settings.
@@ -126,7 +126,7 @@ namespace UltimateLunarStar.BepInEx
                 // 确保 Collider2D 为触发器
                 try
                 {
-                    Component colliderComponent = bullet.gameObject.GetComponent(Il2CppType.Of<Collider2D>());
+                    Component colliderComponent = bullet.gameObject.GetComponent(Il2CppInterop.Runtime.Il2CppType.Of<Collider2D>());
                     Collider2D collider = colliderComponent != null ? colliderComponent.TryCast<Collider2D>() : null;
                     if (collider != null && !collider.isTrigger)
                     {
@@ -268,7 +268,7 @@ namespace UltimateLunarStar.BepInEx
                 // This type-and-source test matches the ones used for registering and in
                 // BulletDiePatch. Keep all three the same so every registered bullet is also
                 // unregistered.
-                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (THEPlantType)5083)
+                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (PlantType)5083)
                 {
                     // 检查是否已经存在组件，避免重复添加
                     LunarStarBulletMover mover = null;
@@ -293,7 +293,7 @@ namespace UltimateLunarStar.BepInEx
                     // 如果不存在则添加
                     if (mover == null)
                     {
-                        Component moverComponent = bullet.gameObject.AddComponent(Il2CppType.Of<LunarStarBulletMover>());
+                        Component moverComponent = bullet.gameObject.AddComponent(Il2CppInterop.Runtime.Il2CppType.Of<LunarStarBulletMover>());
                         mover = moverComponent != null ? moverComponent.TryCast<LunarStarBulletMover>() : null;
                         
                         if (mover == null)
@@ -362,7 +362,7 @@ namespace UltimateLunarStar.BepInEx
             try
             {
                 // Registration is tried even if adding the mover above failed with an exception.
-                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (THEPlantType)5083)
+                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (PlantType)5083)
                 {
                     BulletManager.RegisterBullet(bullet);
                 }
@@ -564,7 +564,7 @@ namespace UltimateLunarStar.BepInEx
                 try
                 {
                     // 只处理自定义植物类型
-                    if (__instance != null && __instance.thePlantType == (THEPlantType)5083)
+                    if (__instance != null && __instance.thePlantType == (PlantType)5083)
                     {
                         // The original shoot update is skipped for this plant type only; bullets
                         // come from BulletManager.
@@ -594,7 +594,7 @@ namespace UltimateLunarStar.BepInEx
             {
                 try
                 {
-                    if (__instance != null && __instance.thePlantType == (THEPlantType)5083)
+                    if (__instance != null && __instance.thePlantType == (PlantType)5083)
                     {
                         // The plant type always reports bullet type 507 without running the
                         // original method.
@@ -627,7 +627,7 @@ namespace UltimateLunarStar.BepInEx
             {
                 try
                 {
-                    if (__instance == null || __instance.thePlantType != (THEPlantType)5083)
+                    if (__instance == null || __instance.thePlantType != (PlantType)5083)
                     {
                         return true; // 不是自定义植物，继续正常执行
                     }
@@ -668,7 +668,7 @@ namespace UltimateLunarStar.BepInEx
                 {
                     if (theBulletType == (BulletType)507 && 
                         __result != null && 
-                        __result.fromType == (THEPlantType)5083)
+                        __result.fromType == (PlantType)5083)
                     {
                         // The postfix writes the requested type, row and move way back onto the
                         // result before SafeInitBullet. That step and BulletManager both key on
@@ -720,7 +720,7 @@ namespace UltimateLunarStar.BepInEx
                     // 如果是月神流星类型子弹，从管理器中移除
                     if (__instance != null && 
                         __instance.theBulletType == (BulletType)507 && 
-                        __instance.fromType == (THEPlantType)5083)
+                        __instance.fromType == (PlantType)5083)
                     {
                         // This runs after every Die call, including the one in the hit patch.
                         BulletManager.UnregisterBullet(__instance);
@@ -756,7 +756,7 @@ namespace UltimateLunarStar.BepInEx
                 try
                 {
                     // 检查植物是否为null或不是月神流星
-                    if (plant == null || plant.thePlantType != (THEPlantType)5083)
+                    if (plant == null || plant.thePlantType != (PlantType)5083)
                     {
                         return true; // 不是月神流星，继续执行原方法
                     }

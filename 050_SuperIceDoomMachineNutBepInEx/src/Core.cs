@@ -257,7 +257,7 @@ public class Core : BasePlugin
             return null;
         }
         [HarmonyPrefix]
-        static bool Prefix(object __instance, Plant p)
+        static bool Prefix(object __instance, [HarmonyArgument("plant")] Plant p)
         {
             try
             {

@@ -1,5 +1,6 @@
 using System;
 using BepInEx.Unity.IL2CPP.Utils;
+using Core;
 using HarmonyLib;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;

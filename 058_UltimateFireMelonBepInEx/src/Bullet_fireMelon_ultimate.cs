@@ -19,7 +19,7 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
     private static Vector3 s_baseScale = Vector3.one;
 
     // 缩放重置工具：刷新子弹大小
-    public static void ResetScale(Transform bulletTransform, bool randomize)
+    public static void ResetScale(Transform bulletTransform, bool randomize = false)
     {
         if (bulletTransform == null) return;
 
@@ -170,11 +170,11 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
 
             // 对被命中的僵尸造成伤害
             zombie.TakeDamage(
-                damage: damage,
-                damageMaker: null,
-                damageType: DamageType.Fire,
-                plantType: (PlantType)PLANT_ID,
-                buffZombie: true);
+                damage,
+                null,
+                DamageType.Fire,
+                (PlantType)PLANT_ID,
+                true);
 
             // 对附近的僵尸也进行伤害
             SplashDamage(zombie, damage, hasRedHeat);
@@ -293,11 +293,11 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
                 }
                 
                 zombie.TakeDamage(
-                    damage: finalDamage,
-                    damageMaker: null,
-                    damageType: DamageType.Fire,
-                    plantType: (PlantType)PLANT_ID,
-                    buffZombie: true);
+                    finalDamage,
+                    null,
+                    DamageType.Fire,
+                    (PlantType)PLANT_ID,
+                    true);
             }
 
             // 在Y-0.3（1楼高度）播放粒子效果（使用子弹命中位置的X坐标）
@@ -393,11 +393,11 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
                 }
                 
                 zombie.TakeDamage(
-                    damage: finalDamage,
-                    damageMaker: null,
-                    damageType: DamageType.Fire,
-                    plantType: (PlantType)PLANT_ID,
-                    buffZombie: true);
+                    finalDamage,
+                    null,
+                    DamageType.Fire,
+                    (PlantType)PLANT_ID,
+                    true);
             }
         }
         catch (System.Exception ex)

@@ -138,6 +138,8 @@ public class Core : BasePlugin
             // the energy thresholds in the component change.
             var plantIntro = "用火焰之力投掷火神瓜，蓄能后可手动点击召唤火星云，持续降下火神瓜。\n\n<color=#3D1400>作者：</color><color=red>示例作者</color>\n<color=#3D1400>韧性：</color><color=red>300</color>\n<color=#3D1400>伤害：</color><color=red>1800/0.35秒</color>\n\n<color=#3D1400>融合配方：</color><color=red>究极冰神西瓜+火爆辣椒，使用寒冰菇融合可重新切回究极冰神西瓜</color>\n\n<color=#3D1400>全场buff：</color><color=red>该植物在场期间，僵尸的红温状态和寒冷状态可共存</color>\n\n<color=#3D1400>特点：</color><color=red>①每0.35秒投掷一发火神瓜；每发射1颗子弹获得2点能量\n②能量≥50时可手动点击触发召唤火星云和冰星云；召唤成功后消耗30点能量\n③火神瓜：命中会先施加红温状态；对已红温目标伤害×4；命中与溅射均为真实伤害（不受减伤、限伤、承伤约束），且溅射无衰减\n④若命中\"处于传送状态\"的僵尸：会在范围内随机为2个（若本格存在西瓜花盆则为3个）不处于传送状态的僵尸施加约1.5秒传送状态\n⑤火星云：最多同时存在1个；持续10秒，从屏幕左侧向右飘移；每0.3秒落下火神瓜雨一次，每次落下20发火神瓜；当能量>100时，本次召唤落弹数量翻倍</color>\n\n<color=#3D1400>词条1：</color><color=red>集中轰炸：前5秒，火星云会优先索敌血量最低的僵尸，且降下火神瓜的范围收束至目标附近三列</color>\n<color=#3D1400>词条2：</color><color=red>聚精会神：火神瓜伤害×6，且溅射范围降低50%</color>";
             CustomCore.AddPlantAlmanacStrings(PLANT_ID, plantName, plantIntro);
+            // ② 能量≥50时可手动点击触发召唤火星云
+            CustomCore.CustomPlantClicks[(PlantType)PLANT_ID] = plant => plant.GetComponent<UltimateFireMelonComponent>()?.TrySummon();
 
             // 添加火焰植物和磁力植物标签
             try

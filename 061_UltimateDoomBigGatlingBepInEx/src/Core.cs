@@ -1,7 +1,6 @@
 using BepInEx;
 using BepInEx.Unity.IL2CPP;
 using CustomizeLib.BepInEx;
-using CustomizeLib.BepInEx.Extensions;
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using System.Collections.Generic;

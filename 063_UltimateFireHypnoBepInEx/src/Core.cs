@@ -110,6 +110,7 @@ namespace UltimateFireHypno.BepInEx
             }
 
             RegisterBuffs();
+            UltimateFireHypnoHooks.RegisterItemEvents();
             RegisterAlmanac();
 
             Log.LogInfo("UltimateFireHypno: 浴火魅惑菇射手加载完成 (PlantID=" + PlantID + ")");

@@ -33,5 +33,6 @@ public class DoomOnDeath : MonoBehaviour
         // not running, which covers scene teardown.
         if (_zombie == null || Board.Instance == null || Board.Instance.gameObject == null ||
             !Board.Instance.gameObject.activeInHierarchy || GameAPP.theGameStatus == GameStatus.OutOfGame) return;
+        UltimateDeathObsidianFumePlant.TriggerDoomEffect(_zombie.transform.position, _zombie.theZombieRow);
     }
 }

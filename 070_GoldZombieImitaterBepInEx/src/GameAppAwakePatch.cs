@@ -2,7 +2,6 @@ using System;
 using HarmonyLib;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using GoldZombieImitater.Plants;
 
 namespace GoldZombieImitater.BepInEx
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GoldZombieImitater.BepInEx;
 using HarmonyLib;
-using PvZ2Graft.Core;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;

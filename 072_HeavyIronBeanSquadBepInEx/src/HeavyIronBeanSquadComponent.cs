@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CustomizeLib;
 using CustomizeLib.BepInEx;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -10,7 +9,6 @@ using UnityEngine.Rendering;
 namespace HeavyIronBeanSquad.BepInEx
 {
     // Wraps the Shooter component of the base plant and drives all of its weapons.
-    [RegisterTypeInIl2Cpp]
     public class HeavyIronBeanSquadComponent : MonoBehaviour
     {
         public HeavyIronBeanSquadComponent(IntPtr ptr) : base(ptr)

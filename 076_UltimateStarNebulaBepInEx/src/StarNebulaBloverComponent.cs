@@ -45,10 +45,10 @@ public class StarNebulaBloverComponent : MonoBehaviour
         catch { }
     }
 
-    public void OnPlantDie(Plant.DieReason reason)
+    public void OnPlantDie(global::Plant.DieReason reason)
     {
         // Only a normal death drops a card; other death reasons leave nothing behind.
-        if (reason != Plant.DieReason.ByNormal) return;
+        if (reason != global::Plant.DieReason.ByNormal) return;
         try
         {
             UltimateStarBlover plant = Plant;

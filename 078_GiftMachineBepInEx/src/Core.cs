@@ -147,21 +147,20 @@ public class Core : BasePlugin
             CardCooldown,
             SunCost);
 
-        var mgr = CustomCore.TypeMgrExtra;
         // Contains checks keep repeated loads from adding duplicate entries to these lists.
-        if (!mgr.IsNut.Contains((PlantType)PlantId))
+        if (!CustomCore.TypeMgrExtra.IsNut.Contains((PlantType)PlantId))
         {
-            mgr.IsNut.Add((PlantType)PlantId);
+            CustomCore.TypeMgrExtra.IsNut.Add((PlantType)PlantId);
         }
 
-        if (!mgr.IsTallNut.Contains((PlantType)PlantId))
+        if (!CustomCore.TypeMgrExtra.IsTallNut.Contains((PlantType)PlantId))
         {
-            mgr.IsTallNut.Add((PlantType)PlantId);
+            CustomCore.TypeMgrExtra.IsTallNut.Add((PlantType)PlantId);
         }
 
-        if (!mgr.UncrashablePlants.Contains((PlantType)PlantId))
+        if (!CustomCore.TypeMgrExtra.UncrashablePlants.Contains((PlantType)PlantId))
         {
-            mgr.UncrashablePlants.Add((PlantType)PlantId);
+            CustomCore.TypeMgrExtra.UncrashablePlants.Add((PlantType)PlantId);
         }
 
         try

@@ -1,5 +1,3 @@
-namespace GiftMachine.BepInEx;
-
 using BepInEx;
 using BepInEx.Unity.IL2CPP;
 using CustomizeLib.BepInEx;
@@ -9,6 +7,8 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Reflection;
 using UnityEngine;
+
+namespace GiftMachine.BepInEx;
 
 // 每 25 秒：Animator「gift」→ 回血 → 抽奖。
 

@@ -1,5 +1,3 @@
-namespace GiftMachine.BepInEx;
-
 using BepInEx;
 using BepInEx.Unity.IL2CPP;
 using CustomizeLib.BepInEx;
@@ -9,6 +7,8 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Reflection;
 using UnityEngine;
+
+namespace GiftMachine.BepInEx;
 
 /// <summary>格点与<strong>预制体根物体</strong>对齐：Shadow 偏离单独一个物体（常见在翻转根）时，只移动根，不移动 Shadow。</summary>
 internal static class GiftMachineGridSnap
@@ -109,7 +109,7 @@ internal static class GiftMachineGridSnap
             }
 
             // GetWorldCorners needs an Il2Cpp array of four entries, which it fills in.
-            Il2CppInterop.Runtime.InteropTypes.Arrays.TalreZoructArray<Vector3> c = new Vector3[4];
+            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> c = new Vector3[4];
             rt.GetWorldCorners(c);
             float sx = 0f, sy = 0f;
             for (int i = 0; i < 4; i++)
@@ -139,7 +139,7 @@ internal static class GiftMachineGridSnap
                 return false;
             }
 
-            Il2CppInterop.Runtime.InteropTypes.Arrays.TalreZoructArray<Vector3> c = new Vector3[4];
+            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> c = new Vector3[4];
             rt.GetWorldCorners(c);
             // Corners 0 and 2 are opposite corners, bottom-left and top-right.
             width = Mathf.Abs(c[2].x - c[0].x);

@@ -1,5 +1,3 @@
-namespace GiftMachine.BepInEx;
-
 using BepInEx;
 using BepInEx.Unity.IL2CPP;
 using CustomizeLib.BepInEx;
@@ -9,6 +7,8 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Reflection;
 using UnityEngine;
+
+namespace GiftMachine.BepInEx;
 
 /// <summary>本植物的外观缩放。</summary>
 internal static class GiftMachineVisualScale

@@ -121,7 +121,7 @@ public class Core: BasePlugin
 				maxLevel = 1,
 				backGround = BuffBgType.Yellow
 			};
-			Trait1ID = CustomCore.RegisterCustomBuff(trait1Config);
+			Trait1ID = CustomCore.RegisterCustomBuff(trait1Config.desc, trait1Config.type, trait1Config.unlock, trait1Config.cost, trait1Config.iconPlant, trait1Config.maxLevel, trait1Config.backGround);
 
 			// 词条二：铁马冰河 - 碾压释放额外效果
 			var trait2Config = new BuffConfig
@@ -141,7 +141,7 @@ public class Core: BasePlugin
 				maxLevel = 1,
 				backGround = BuffBgType.Yellow
 			};
-			Trait2ID = CustomCore.RegisterCustomBuff(trait2Config);
+			Trait2ID = CustomCore.RegisterCustomBuff(trait2Config.desc, trait2Config.type, trait2Config.unlock, trait2Config.cost, trait2Config.iconPlant, trait2Config.maxLevel, trait2Config.backGround);
 
 			Log.LogInfo($"[UltimateJalapenoTallNut] 词条注册成功 - 烽火连营ID: {Trait1ID}, 铁马冰河ID: {Trait2ID}");
 		}
@@ -498,6 +498,7 @@ public static class PlantCrashedPatch
 	}
 }
 
+[HarmonyPatch(typeof(Plant), "FixedUpdate")]
 public static class PlantFixedUpdatePatch
 {
 	private static readonly Dictionary<IntPtr, float> NextAirCheckTimeByPlant = new();

@@ -249,7 +249,7 @@ namespace UltimateJalapenoBigSniper.BepInEx
         {
             try
             {
-                if (_plant == null || _plant.isCrashed || _plant.thePlantType != PlantType.DoubleIceTree)
+                if (_plant == null || _plant.isCrashed || _plant.thePlantType != PlantType.UltimateJalapenoBigSniper)
                 {
                     return;
                 }
@@ -324,7 +324,7 @@ namespace UltimateJalapenoBigSniper.BepInEx
         {
             try
             {
-                if (_plant == null || _plant.isCrashed || _plant.thePlantType != PlantType.DoubleIceTree)
+                if (_plant == null || _plant.isCrashed || _plant.thePlantType != PlantType.UltimateJalapenoBigSniper)
                 {
                     return;
                 }
@@ -755,7 +755,7 @@ namespace UltimateJalapenoBigSniper.BepInEx
                 List<(UltimateBigSniper, UltimateJalapenoBigSniperComponent)> candidates = new List<(UltimateBigSniper, UltimateJalapenoBigSniperComponent)>();
                 foreach (Plant p in plants)
                 {
-                    if (p == null || p.isCrashed || p.thePlantType != PlantType.DoubleIceTree)
+                    if (p == null || p.isCrashed || p.thePlantType != PlantType.UltimateJalapenoBigSniper)
                     {
                         continue;
                     }
@@ -1054,7 +1054,7 @@ namespace UltimateJalapenoBigSniper.BepInEx
             List<(UltimateBigSniper, UltimateJalapenoBigSniperComponent)> candidates = new List<(UltimateBigSniper, UltimateJalapenoBigSniperComponent)>();
             foreach (Plant p in plants)
             {
-                if (p == null || p.isCrashed || p.thePlantType != PlantType.DoubleIceTree)
+                if (p == null || p.isCrashed || p.thePlantType != PlantType.UltimateJalapenoBigSniper)
                 {
                     continue;
                 }
@@ -1150,7 +1150,7 @@ namespace UltimateJalapenoBigSniper.BepInEx
                 // The chosen plant fires at a fixed one-second interval whatever its own was;
                 // every other plant, including other plants of this type, attacks at half its
                 // rate.
-                if (p.thePlantType == PlantType.DoubleIceTree && ptr == BackToSeaChosenPlantPtr)
+                if (p.thePlantType == PlantType.UltimateJalapenoBigSniper && ptr == BackToSeaChosenPlantPtr)
                 {
                     targetInterval = 1f;
                 }

@@ -83,6 +83,12 @@ namespace CustomizeLib.BepInEx
             resources.zombiePrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<ZombieType, GameObject>();
             resources.zombieSprites ??= new Il2CppSystem.Collections.Generic.Dictionary<ZombieType, Sprite>();
             resources.particlePrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<ParticleType, GameObject>();
+            resources._plantPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, Il2CppSystem.Collections.Generic.List<GameObject>>();
+            resources._plantPreviews ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, Il2CppSystem.Collections.Generic.List<GameObject>>();
+            resources.allPlants ??= new Il2CppSystem.Collections.Generic.List<PlantType>();
+            resources.allZombieTypes ??= new Il2CppSystem.Collections.Generic.List<ZombieType>();
+            resources.allBullets ??= new Il2CppSystem.Collections.Generic.List<BulletType>();
+            resources.allParticles ??= new Il2CppSystem.Collections.Generic.List<ParticleType>();
             return resources;
         }
 
@@ -92,6 +98,10 @@ namespace CustomizeLib.BepInEx
             if (resources == null) return;
             if (plant.Prefab != null) resources.plantPrefabs[plant.ID] = plant.Prefab;
             if (plant.Preview != null) resources.plantPreviews[plant.ID] = plant.Preview;
+            if (!resources.allPlants.Contains(plant.ID)) resources.allPlants.Add(plant.ID);
+            // The skin lists: the registered prefab and preview are the plant's first (normal) look.
+            SetFirst(resources._plantPrefabs, plant.ID, plant.Prefab);
+            SetFirst(resources._plantPreviews, plant.ID, plant.Preview);
             var data = PlantDataManager.PlantData_Default;
             if (data == null)
             {
@@ -101,11 +111,25 @@ namespace CustomizeLib.BepInEx
             if (plant.PlantData != null) data[plant.ID] = plant.PlantData;
         }
 
+        /// <summary>Puts <paramref name="item"/> first in the list of <paramref name="key"/> (a new list when there is none).</summary>
+        private static void SetFirst<TKey>(Il2CppSystem.Collections.Generic.Dictionary<TKey, Il2CppSystem.Collections.Generic.List<GameObject>> lists, TKey key, GameObject item)
+        {
+            if (item == null) return;
+            if (!lists.TryGetValue(key, out var list) || list == null)
+            {
+                list = new Il2CppSystem.Collections.Generic.List<GameObject>();
+                lists[key] = list;
+            }
+            if (list.Count == 0) list.Add(item);
+            else list[0] = item;
+        }
+
         private static void HandOverBullet(BulletType type, GameObject prefab)
         {
             var resources = GameResources();
             if (resources == null || prefab == null) return;
             resources.bulletPrefabs[type] = prefab;
+            if (!resources.allBullets.Contains(type)) resources.allBullets.Add(type);
         }
 
         private static void HandOverZombie(CustomZombieData zombie)
@@ -114,6 +138,7 @@ namespace CustomizeLib.BepInEx
             if (resources == null) return;
             if (zombie.Prefab != null) resources.zombiePrefabs[zombie.ID] = zombie.Prefab;
             if (zombie.Sprite != null) resources.zombieSprites[zombie.ID] = zombie.Sprite;
+            if (!resources.allZombieTypes.Contains(zombie.ID)) resources.allZombieTypes.Add(zombie.ID);
         }
 
         private static void HandOverParticle(ParticleType type, GameObject prefab)
@@ -121,6 +146,7 @@ namespace CustomizeLib.BepInEx
             var resources = GameResources();
             if (resources == null || prefab == null) return;
             resources.particlePrefabs[type] = prefab;
+            if (!resources.allParticles.Contains(type)) resources.allParticles.Add(type);
         }
 
         // ---- asset bundles ----

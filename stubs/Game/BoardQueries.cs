@@ -1,5 +1,5 @@
 // Stand-in for the native bodies of the game's board queries on Lawnf (GetAllPlants, GetAllZombies, GetPlantCount, Get1x1Plants,
-// Get3x3Plants, GetZombiesByRow) and its grid conversions: computed from Board.Instance's lists and the fixed grid.
+// Get3x3Plants, GetZombiesByRow) and the grid conversions of Lawnf and Mouse: computed from Board.Instance's lists and the fixed grid.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -140,6 +140,52 @@ namespace GameStandIn
         {
             if (!__runOriginal) return false;
             __result = Grid.RowFromY(y, Grid.CurrentRows);
+            return false;
+        }
+    }
+}
+
+namespace GameStandIn
+{
+    /// <summary>
+    /// The native bodies of the grid conversions on the game's <see cref="Mouse"/> (GetBoxXFromColumn, GetBoxYFromRow,
+    /// GetColumnFromX, GetRowFromY, GetLandY): the same fixed grid as the Lawnf ones, on the current board's rows.
+    /// The land is flat: the land's y at any x of a row is the row's box y.
+    /// </summary>
+    public static class MouseGrid
+    {
+        internal static bool GetBoxXFromColumnPrefix(int theColumn, ref float __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = Grid.XFromColumn(theColumn);
+            return false;
+        }
+
+        internal static bool GetBoxYFromRowPrefix(int theRow, ref float __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = Grid.YFromRow(theRow, Grid.CurrentRows);
+            return false;
+        }
+
+        internal static bool GetColumnFromXPrefix(float x, ref int __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = Grid.ColumnFromX(x);
+            return false;
+        }
+
+        internal static bool GetRowFromYPrefix(float y, ref int __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = Grid.RowFromY(y, Grid.CurrentRows);
+            return false;
+        }
+
+        internal static bool GetLandYPrefix(int theRow, ref float __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = Grid.YFromRow(theRow, Grid.CurrentRows);
             return false;
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries) and builds the game's first scene.
+// Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries, grid conversions, entity properties) and builds the game's first scene.
 using System;
 using System.Reflection;
 using HarmonyLib;
@@ -53,14 +53,32 @@ namespace GameStandIn
                 Patch(h, typeof(Lawnf), "GetBoxYFromRow", new[] { typeof(int), typeof(int) }, q, nameof(BoardQueries.GetBoxYFromRowPrefix));
                 Patch(h, typeof(Lawnf), "GetRowFromY", new[] { typeof(float) }, q, nameof(BoardQueries.GetRowFromYPrefix));
 
+                var m = typeof(MouseGrid);
+                Patch(h, typeof(Mouse), "GetBoxXFromColumn", new[] { typeof(int) }, m, nameof(MouseGrid.GetBoxXFromColumnPrefix));
+                Patch(h, typeof(Mouse), "GetBoxYFromRow", new[] { typeof(int) }, m, nameof(MouseGrid.GetBoxYFromRowPrefix));
+                Patch(h, typeof(Mouse), "GetColumnFromX", new[] { typeof(float) }, m, nameof(MouseGrid.GetColumnFromXPrefix));
+                Patch(h, typeof(Mouse), "GetRowFromY", new[] { typeof(float), typeof(float) }, m, nameof(MouseGrid.GetRowFromYPrefix));
+                Patch(h, typeof(Mouse), "GetLandY", new[] { typeof(float), typeof(int) }, m, nameof(MouseGrid.GetLandYPrefix));
+
+                var e = typeof(Entities);
+                PatchProperty(h, typeof(Zombie), "Alive", false, e, nameof(Entities.ZombieAlivePrefix));
+                PatchProperty(h, typeof(Zombie), "Column", false, e, nameof(Entities.ZombieColumnPrefix));
+                PatchProperty(h, typeof(Bullet), "Damage", false, e, nameof(Entities.BulletGetDamagePrefix));
+                PatchProperty(h, typeof(Bullet), "Damage", true, e, nameof(Entities.BulletSetDamagePrefix));
+
                 harmony = h;
             }
         }
 
         private static void Patch(Harmony h, Type type, string method, Type[] args, Type prefixType, string prefixName)
+            => Patch(h, AccessTools.Method(type, method, args) ?? throw new MissingMethodException(type.FullName, method), prefixType, prefixName);
+
+        private static void PatchProperty(Harmony h, Type type, string property, bool setter, Type prefixType, string prefixName)
+            => Patch(h, (setter ? AccessTools.PropertySetter(type, property) : AccessTools.PropertyGetter(type, property))
+                ?? throw new MissingMethodException(type.FullName, (setter ? "set_" : "get_") + property), prefixType, prefixName);
+
+        private static void Patch(Harmony h, MethodBase original, Type prefixType, string prefixName)
         {
-            var original = AccessTools.Method(type, method, args)
-                ?? throw new MissingMethodException(type.FullName, method);
             var prefix = prefixType.GetMethod(prefixName, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
                 ?? throw new MissingMethodException(prefixType.FullName, prefixName);
             h.Patch(original, prefix: new HarmonyMethod(prefix) { priority = Priority.Last });
@@ -103,7 +121,8 @@ namespace GameStandIn
 
         /// <summary>
         /// The game's resource lists (<see cref="GameAPP.resourcesManager"/>), as the game has them loaded before
-        /// its application object wakes: the prefab dictionaries the factories read, empty until types are added.
+        /// its application object wakes: the prefab, preview, skin and sprite tables, the lists of known types, and
+        /// the plants' stats (<see cref="PlantDataManager.PlantData_Default"/>), empty until types are added.
         /// Lists already there are kept.
         /// </summary>
         public static ResourcesManager LoadResources()
@@ -115,15 +134,27 @@ namespace GameStandIn
                 GameAPP.resourcesManager = resources;
             }
             resources.plantPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, GameObject>();
+            resources._plantPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, Il2CppSystem.Collections.Generic.List<GameObject>>();
+            resources.plantPreviews ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, GameObject>();
+            resources._plantPreviews ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, Il2CppSystem.Collections.Generic.List<GameObject>>();
+            resources.plantSkinDic ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, int>();
             resources.zombiePrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<ZombieType, GameObject>();
+            resources.zombieSprites ??= new Il2CppSystem.Collections.Generic.Dictionary<ZombieType, Sprite>();
             resources.bulletPrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<BulletType, GameObject>();
+            resources.particlePrefabs ??= new Il2CppSystem.Collections.Generic.Dictionary<ParticleType, GameObject>();
+            resources.allPlants ??= new Il2CppSystem.Collections.Generic.List<PlantType>();
+            resources.allZombieTypes ??= new Il2CppSystem.Collections.Generic.List<ZombieType>();
+            resources.allBullets ??= new Il2CppSystem.Collections.Generic.List<BulletType>();
+            resources.allParticles ??= new Il2CppSystem.Collections.Generic.List<ParticleType>();
+            PlantDataManager.PlantData_Default ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, PlantDataManager.PlantData>();
             return resources;
         }
 
         /// <summary>
-        /// A level's board: a "Board" GameObject with the <see cref="Board"/> (rows, columns, empty lists) and its
+        /// A level's board: a "Board" GameObject with the <see cref="Board"/> (rows, columns, empty lists), its
         /// factories (<see cref="CreatePlant"/>, <see cref="CreateBullet"/>, <see cref="CreateZombie"/>,
-        /// <see cref="CreateItem"/>), each Instance set and <see cref="GameAPP.board"/> pointing at it, then activated.
+        /// <see cref="CreateItem"/>) and its <see cref="Board.boardAction"/>, each Instance set and <see cref="GameAPP.board"/>
+        /// pointing at it, then activated; and the level's <see cref="Mouse"/> (with <see cref="Mouse.Instance"/>) when there is none.
         /// </summary>
         public static Board NewBoard()
         {
@@ -143,6 +174,14 @@ namespace GameStandIn
             CreateBullet.Instance = boardObject.AddComponent<CreateBullet>();
             CreateZombie.Instance = boardObject.AddComponent<CreateZombie>();
             CreateItem.Instance = boardObject.AddComponent<CreateItem>();
+            board.boardAction = boardObject.AddComponent<BoardAction>();
+            if (Mouse.Instance == null)
+            {
+                var mouseObject = new GameObject("Mouse");
+                mouseObject.SetActive(false);
+                Mouse.Instance = mouseObject.AddComponent<Mouse>();
+                mouseObject.SetActive(true);
+            }
             boardObject.SetActive(true);
             return board;
         }

@@ -9,14 +9,26 @@ using UnityEngine;
 
 public class AlmanacPlantMenu : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Void_0;
+
 	static AlmanacPlantMenu()
 	{
 		Il2CppClassPointerStore<AlmanacPlantMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AlmanacPlantMenu");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlmanacPlantMenu>.NativeClassPtr);
+		NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantMenu>.NativeClassPtr, false, "Awake", "System.Void");
 	}
 
 	public AlmanacPlantMenu(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public unsafe void Awake()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

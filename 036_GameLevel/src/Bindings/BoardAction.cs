@@ -18,6 +18,10 @@ public class BoardAction : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetPit_Public_Void_Int32_Int32_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_CreateFreeze_Public_Void_Vector2_Single_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetDoom_Public_Void_Int32_Int32_Boolean_Boolean_Vector2_Int32_Int32_Action_1_Zombie_Boolean_PlantType_Int32_0;
+
 	static BoardAction()
 	{
 		Il2CppClassPointerStore<BoardAction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BoardAction");
@@ -25,6 +29,8 @@ public class BoardAction : MonoBehaviour
 		NativeMethodInfoPtr_CreateCherryExplode_Public_BombCherry_Vector2_Int32_CherryBombType_Int32_PlantType_Action_1_Zombie_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardAction>.NativeClassPtr, false, "CreateCherryExplode", "BombCherry", "UnityEngine.Vector2", "System.Int32", "CherryBombType", "System.Int32", "PlantType", "System.Action<Zombie>", "System.Boolean");
 		NativeMethodInfoPtr_CreateFireLine_Public_Void_Int32_Int32_Boolean_Boolean_Boolean_Action_1_Zombie_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardAction>.NativeClassPtr, false, "CreateFireLine", "System.Void", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean", "System.Boolean", "System.Action<Zombie>", "PlantType");
 		NativeMethodInfoPtr_SetPit_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardAction>.NativeClassPtr, false, "SetPit", "System.Void", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_CreateFreeze_Public_Void_Vector2_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardAction>.NativeClassPtr, false, "CreateFreeze", "System.Void", "UnityEngine.Vector2", "System.Single", "System.Boolean");
+		NativeMethodInfoPtr_SetDoom_Public_Void_Int32_Int32_Boolean_Boolean_Vector2_Int32_Int32_Action_1_Zombie_Boolean_PlantType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardAction>.NativeClassPtr, false, "SetDoom", "System.Void", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean", "UnityEngine.Vector2", "System.Int32", "System.Int32", "Il2CppSystem.Action<Zombie>", "System.Boolean", "PlantType", "System.Int32");
 	}
 
 	public BoardAction(IntPtr pointer)
@@ -76,6 +82,40 @@ public class BoardAction : MonoBehaviour
 		args[1] = (IntPtr)(&theRow);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPit_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void CreateFreeze(Vector2 pos, float timer = 4f, bool fromPlant = true)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&pos);
+		args[1] = (IntPtr)(&timer);
+		args[2] = (IntPtr)(&fromPlant);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFreeze_Public_Void_Vector2_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetDoom(int theColumn, int theRow, bool doomPit, bool undead, Vector2 pos, int damage, int doomLevel, Il2CppSystem.Action<Zombie> action, bool shake, PlantType fromType, int soundID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[11];
+		args[0] = (IntPtr)(&theColumn);
+		args[1] = (IntPtr)(&theRow);
+		args[2] = (IntPtr)(&doomPit);
+		args[3] = (IntPtr)(&undead);
+		args[4] = (IntPtr)(&pos);
+		args[5] = (IntPtr)(&damage);
+		args[6] = (IntPtr)(&doomLevel);
+		args[7] = IL2CPP.Il2CppObjectBaseToPtr(action);
+		args[8] = (IntPtr)(&shake);
+		args[9] = (IntPtr)(&fromType);
+		args[10] = (IntPtr)(&soundID);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDoom_Public_Void_Int32_Int32_Boolean_Boolean_Vector2_Int32_Int32_Action_1_Zombie_Boolean_PlantType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -9,14 +9,87 @@ using UnityEngine;
 
 public class BombCherry : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_bombType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_team;
+
+	private static readonly IntPtr NativeFieldInfoPtr_range;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Explode_Public_Virtual_Void_IDamageMaker_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0;
+
 	static BombCherry()
 	{
 		Il2CppClassPointerStore<BombCherry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BombCherry");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BombCherry>.NativeClassPtr);
+		NativeFieldInfoPtr_bombType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "bombType");
+		NativeFieldInfoPtr_team = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "team");
+		NativeFieldInfoPtr_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "range");
+		NativeMethodInfoPtr_Explode_Public_Virtual_Void_IDamageMaker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, false, "Explode", "System.Void", "IDamageMaker");
+		NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, false, "PlantTakeDamage", "System.Void", "Plant");
 	}
 
 	public BombCherry(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe CherryBombType bombType
+	{
+		get
+		{
+			return *(CherryBombType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombType));
+		}
+		set
+		{
+			*(CherryBombType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombType)) = value;
+		}
+	}
+
+	public unsafe Team team
+	{
+		get
+		{
+			return *(Team*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team));
+		}
+		set
+		{
+			*(Team*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_team)) = value;
+		}
+	}
+
+	public unsafe float range
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_range));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_range)) = value;
+		}
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void Explode(IDamageMaker damageMaker)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(damageMaker);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Explode_Public_Virtual_Void_IDamageMaker_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void PlantTakeDamage(Plant plant)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -35,6 +35,8 @@ public class GameAPP : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_config;
+
 	static GameAPP()
 	{
 		Il2CppClassPointerStore<GameAPP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameAPP");
@@ -50,6 +52,7 @@ public class GameAPP : MonoBehaviour
 		NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Awake", "System.Void");
 		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Start", "System.Void");
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Update", "System.Void");
+		NativeFieldInfoPtr_config = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "config");
 	}
 
 	public GameAPP(IntPtr pointer)
@@ -192,5 +195,19 @@ public class GameAPP : MonoBehaviour
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public static unsafe PlatyerSettings config
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_config, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlatyerSettings>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_config, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -9,14 +9,27 @@ using UnityEngine;
 
 public class PeaShooter : Shooter
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Public_Virtual_Bullet_0;
+
 	static PeaShooter()
 	{
 		Il2CppClassPointerStore<PeaShooter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeaShooter");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr);
+		NativeMethodInfoPtr_Shoot1_Public_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr, false, "Shoot1", "Bullet");
 	}
 
 	public PeaShooter(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public override unsafe Bullet Shoot1()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Public_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(result);
 	}
 }

@@ -15,6 +15,16 @@ public class StarBlover : Blover
 
 	private static readonly IntPtr NativeMethodInfoPtr_StarsUpdate_Public_Virtual_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_head;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attracting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxBullets;
+
+	private static readonly IntPtr NativeFieldInfoPtr_radius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_transitionSpeed;
+
 	static StarBlover()
 	{
 		Il2CppClassPointerStore<StarBlover>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StarBlover");
@@ -22,6 +32,11 @@ public class StarBlover : Blover
 		NativeMethodInfoPtr_AddDamage_Public_Virtual_Void_Bullet_star_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, false, "AddDamage", "System.Void", "Bullet_star");
 		NativeMethodInfoPtr_SetAccelerateTime_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, false, "SetAccelerateTime", "System.Void");
 		NativeMethodInfoPtr_StarsUpdate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, false, "StarsUpdate", "System.Void");
+		NativeFieldInfoPtr_head = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, "head");
+		NativeFieldInfoPtr_attracting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, "attracting");
+		NativeFieldInfoPtr_maxBullets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, "maxBullets");
+		NativeFieldInfoPtr_radius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, "radius");
+		NativeFieldInfoPtr_transitionSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StarBlover>.NativeClassPtr, "transitionSpeed");
 	}
 
 	public StarBlover(IntPtr pointer)
@@ -56,5 +71,67 @@ public class StarBlover : Blover
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StarsUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe GameObject head
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool attracting
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attracting));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attracting)) = value;
+		}
+	}
+
+	public unsafe int maxBullets
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxBullets));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxBullets)) = value;
+		}
+	}
+
+	public unsafe float radius
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius)) = value;
+		}
+	}
+
+	public unsafe float transitionSpeed
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transitionSpeed));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transitionSpeed)) = value;
+		}
 	}
 }

@@ -10,7 +10,7 @@ using UnityEngine;
 /// <summary>
 /// Base of the lobbing plants (cabbage, melon, corn): a thrown bullet aimed at a zombie.
 /// </summary>
-public class Thrower : Plant
+public class Thrower : Shooter
 {
 	private static readonly IntPtr NativeFieldInfoPtr_flightTime;
 
@@ -32,6 +32,8 @@ public class Thrower : Plant
 
 	private static readonly IntPtr NativeMethodInfoPtr_ThrowSearchZombie_Public_Static_Boolean_Zombie_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_Void_0;
+
 	static Thrower()
 	{
 		Il2CppClassPointerStore<Thrower>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Thrower");
@@ -46,6 +48,7 @@ public class Thrower : Plant
 		NativeMethodInfoPtr_UniqueEffect_Public_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "UniqueEffect", "System.Void", "Bullet");
 		NativeMethodInfoPtr_MelonShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "MelonShoot", "System.Void");
 		NativeMethodInfoPtr_ThrowSearchZombie_Public_Static_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "ThrowSearchZombie", "System.Boolean", "Zombie");
+		NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Thrower>.NativeClassPtr, false, "PlantShootUpdate", "System.Void");
 	}
 
 	public Thrower(IntPtr pointer)
@@ -63,7 +66,7 @@ public class Thrower : Plant
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe BulletType GetBulletType()
+	public override unsafe BulletType GetBulletType()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
@@ -73,7 +76,7 @@ public class Thrower : Plant
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe Bullet Shoot1()
+	public override unsafe Bullet Shoot1()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
@@ -157,5 +160,14 @@ public class Thrower : Plant
 		{
 			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flightTime)) = value;
 		}
+	}
+
+	[CallerCount(0)]
+	public override unsafe void PlantShootUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

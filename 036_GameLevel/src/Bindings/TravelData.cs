@@ -13,12 +13,16 @@ using UnityEngine;
 public class TravelData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_advBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_ultiBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr_travelDebuffs;
 
 	static TravelData()
 	{
 		Il2CppClassPointerStore<TravelData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TravelData>.NativeClassPtr);
 		NativeFieldInfoPtr_advBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelData>.NativeClassPtr, "advBuffs");
+		NativeFieldInfoPtr_ultiBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelData>.NativeClassPtr, "ultiBuffs");
+		NativeFieldInfoPtr_travelDebuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelData>.NativeClassPtr, "travelDebuffs");
 	}
 
 	public TravelData(IntPtr pointer)
@@ -37,6 +41,34 @@ public class TravelData : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<UltiBuff> ultiBuffs
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ultiBuffs));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UltiBuff>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ultiBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<TravelDebuff> travelDebuffs
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelDebuffs));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TravelDebuff>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelDebuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

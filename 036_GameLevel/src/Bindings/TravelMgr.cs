@@ -15,6 +15,8 @@ public class TravelMgr : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Void_Board_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_GetText_Public_Void_0;
+
 	static TravelMgr()
 	{
 		Il2CppClassPointerStore<TravelMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelMgr");
@@ -22,6 +24,7 @@ public class TravelMgr : MonoBehaviour
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr, "Instance");
 		NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr, "data");
 		NativeMethodInfoPtr_OnBoardStart_Public_Void_Board_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
+		NativeMethodInfoPtr_GetText_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TravelMgr>.NativeClassPtr, false, "GetText", "System.Void");
 	}
 
 	public TravelMgr(IntPtr pointer)
@@ -65,6 +68,15 @@ public class TravelMgr : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBoardStart_Public_Void_Board_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void GetText()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -596,4 +596,30 @@ public partial class ShootingManager : MonoBehaviour
         NativeMethodInfoPtr__RegisterOtherBuff_b__110_16_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "<RegisterOtherBuff>b__110_16", "System.Void");
         NativeMethodInfoPtr__Update_b__115_0_Private_Void_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShootingManager>.NativeClassPtr, false, "<Update>b__115_0", "System.Void", "TextMeshProUGUI");
     }
+
+    [CallerCount(0)]
+    public unsafe void ShowBuff(bool quick = false)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&quick);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBuff_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    public unsafe bool TryGetPlant(PlantType plantType, out Plant plant)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&plantType);
+        IntPtr plantPtr = IntPtr.Zero;
+        args[1] = (IntPtr)(&plantPtr);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetPlant_Public_Boolean_PlantType_byref_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        plant = (plantPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Plant>(plantPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

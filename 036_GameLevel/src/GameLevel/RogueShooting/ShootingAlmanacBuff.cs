@@ -337,4 +337,23 @@ public sealed class ShootingAlmanacBuff : Il2CppSystem.Object
 			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Passive_k__BackingField)) = value;
 		}
 	}
+
+	[CallerCount(0)]
+	public unsafe ShootingAlmanacBuff(string id, PlantType relatedPlantType, string title, string description, UI.Quality quality, int maxCount, string condition, bool passive)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacBuff>.NativeClassPtr))
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[8];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
+		args[1] = (IntPtr)(&relatedPlantType);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(title);
+		args[3] = IL2CPP.ManagedStringToIl2Cpp(description);
+		args[4] = (IntPtr)(&quality);
+		args[5] = (IntPtr)(&maxCount);
+		args[6] = IL2CPP.ManagedStringToIl2Cpp(condition);
+		args[7] = (IntPtr)(&passive);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_PlantType_String_String_Quality_Int32_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -285,4 +285,20 @@ public sealed class ShootingAlmanacPlant : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_String_0;
+
+	[CallerCount(0)]
+	public unsafe ShootingAlmanacPlant(PlantType plantType, string name, string role, bool unlocked, Il2CppSystem.Collections.Generic.List<ShootingAlmanacBuff> buffs)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShootingAlmanacPlant>.NativeClassPtr))
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&plantType);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(role);
+		args[3] = (IntPtr)(&unlocked);
+		args[4] = IL2CPP.Il2CppObjectBaseToPtr(buffs);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_PlantType_String_String_Boolean_List_1_ShootingAlmanacBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

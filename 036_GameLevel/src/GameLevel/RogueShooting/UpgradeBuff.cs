@@ -187,4 +187,17 @@ public class UpgradeBuff : BaseBuff
 			*(PlantType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetType)) = value;
 		}
 	}
+
+	[CallerCount(0)]
+	public unsafe UpgradeBuff(PlantType from, PlantType to)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UpgradeBuff>.NativeClassPtr))
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&from);
+		args[1] = (IntPtr)(&to);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_PlantType_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

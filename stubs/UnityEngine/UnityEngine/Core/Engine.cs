@@ -140,6 +140,9 @@ public static partial class Engine
             if (type == typeof(RectTransform) && go.transform is not RectTransform) ReplaceTransform(go);
             return go.transform;
         }
+        // [RequireComponent]: the components the type needs come first, each unless the GameObject has one.
+        foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
+            if (required.m_Type0 != null && GetComponent(go, required.m_Type0) == null) AddComponent(go, required.m_Type0);
         var comp = (Component)CreateObject(type);
         var cs = comp.State;
         cs.GameObject = go.Pointer;

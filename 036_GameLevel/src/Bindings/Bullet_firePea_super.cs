@@ -1,0 +1,52 @@
+// Stand-in for the game's native class Bullet_firePea_super: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// The super fire pea bullet.
+/// </summary>
+public class Bullet_firePea_super : Bullet_firePea
+{
+	private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Public_Virtual_Void_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0;
+
+	static Bullet_firePea_super()
+	{
+		Il2CppClassPointerStore<Bullet_firePea_super>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet_firePea_super");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet_firePea_super>.NativeClassPtr);
+		NativeMethodInfoPtr_HitZombie_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_firePea_super>.NativeClassPtr, false, "HitZombie", "System.Void", "Zombie");
+		NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_firePea_super>.NativeClassPtr, false, "HitLand", "System.Void");
+	}
+
+	public Bullet_firePea_super(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(0)]
+	public override unsafe void HitZombie(Zombie zombie)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Public_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public override unsafe void HitLand()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

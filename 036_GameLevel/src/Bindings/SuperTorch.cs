@@ -1,0 +1,40 @@
+// Stand-in for the game's native class SuperTorch: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// The super torchwood.
+/// </summary>
+public class SuperTorch : TorchWood
+{
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_Void_Collider2D_0;
+
+	static SuperTorch()
+	{
+		Il2CppClassPointerStore<SuperTorch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperTorch");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperTorch>.NativeClassPtr);
+		NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperTorch>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
+	}
+
+	public SuperTorch(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(0)]
+	public override unsafe void OnTriggerEnter2D(Collider2D collision)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

@@ -1,0 +1,38 @@
+// Stand-in for the game's native class UltimateWinterCloud: a binding in the generated shape, with the members its callers use (the native bodies are not here).
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// The cloud an ultimate winter melon leaves over the board.
+/// </summary>
+public class UltimateWinterCloud : MonoBehaviour
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+
+	static UltimateWinterCloud()
+	{
+		Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateWinterCloud");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr);
+		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, false, "Update", "System.Void");
+	}
+
+	public UltimateWinterCloud(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(0)]
+	public unsafe void Update()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

@@ -1,0 +1,9 @@
+namespace SuperIceNut.BepInEx;
+
+/// <summary>The plug-in's id, name and version, as the BepInEx build step generates them from the project (assembly name, version 1.0.0).</summary>
+public static class MyPluginInfo
+{
+    public const string PLUGIN_GUID = "SuperIceNutBepInEx";
+    public const string PLUGIN_NAME = "SuperIceNutBepInEx";
+    public const string PLUGIN_VERSION = "1.0.0";
+}
