@@ -194,7 +194,7 @@ public class Core : BasePlugin {
         // Non-IL2CPP values (the UltiBuff constants or plain numbers) are turned into an integer
         // and parsed back into a boxed IL2CPP UltiBuff, so the dictionary tuple can hold them.
         int val = buff is UltiBuff ub ? (int)ub : Convert.ToInt32(buff);
-        return Il2CppSystem.Enum.Parse(Il2CppType.From(typeof(UltiBuff)), val.ToString());
+        return Il2CppSystem.Enum.Parse(Il2CppInterop.Runtime.Il2CppType.From(typeof(UltiBuff)), val.ToString());
     }
 
     /// <summary>

@@ -353,4 +353,19 @@ public class Entity : MonoBehaviour
 		effect = IL2CPP.PointerToValueGeneric<T>(effectPtr, false, true);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	[CallerCount(0)]
+	public virtual unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&damage);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(damageFrom);
+		args[2] = (IntPtr)(&damageType);
+		args[3] = (IntPtr)(&reportType);
+		args[4] = (IntPtr)(&fix);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_New_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -370,4 +370,17 @@ public class Money : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_IsGoldPlant_Public_Static_Boolean_PlantType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(0)]
+	public unsafe void UsedEvent(int theColumn, int theRow, int theLevel)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&theColumn);
+		args[1] = (IntPtr)(&theRow);
+		args[2] = (IntPtr)(&theLevel);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UsedEvent_Private_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

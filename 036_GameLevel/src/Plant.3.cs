@@ -1,6 +1,8 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 #pragma warning disable CS0169
 #pragma warning disable CS0108
 #pragma warning disable CS0114
@@ -214,6 +216,7 @@ public partial class Plant : Entity
 	private static readonly IntPtr NativeMethodInfoPtr_get_WithGoldPot_Public_get_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_PotType_Public_get_PlantType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Pumpkin_Public_get_Plant_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DisableDisMix_Public_Virtual_Void_0;
 
 	/// <summary>
 	/// The static constructor runs once per process, before the first use of Plant from managed
@@ -497,10 +500,11 @@ public partial class Plant : Entity
 		// calls through this pointer after allocating the native object, and it uses the same
 		// class pointer set at the top.
 		Plant.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plant>.NativeClassPtr, 100667008);
+		NativeMethodInfoPtr_DisableDisMix_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "DisableDisMix", "System.Void");
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
+	public override unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[5];
@@ -515,14 +519,14 @@ public partial class Plant : Entity
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void Recover(float health, DamageType damageType = DamageType.Normal, bool particle = true, bool fix = false)
+	public virtual unsafe void Recover(float health, DamageType damageType = DamageType.Normal, bool particle = true, bool isLowerHealth = false)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[4];
 		args[0] = (IntPtr)(&health);
 		args[1] = (IntPtr)(&damageType);
 		args[2] = (IntPtr)(&particle);
-		args[3] = (IntPtr)(&fix);
+		args[3] = (IntPtr)(&isLowerHealth);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Recover_Public_Virtual_New_Void_Single_DamageType_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -665,6 +669,59 @@ public partial class Plant : Entity
 		args[0] = (IntPtr)(&reason);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DieEventMustExecute_Protected_Virtual_New_Void_DieReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Il2CppStructArray<float> Timers
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timers_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(result);
+		}
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void GetShield(float shield)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&shield);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetShield_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void StarUp()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StarUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void RealTakeDamage(int damage)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&damage);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RealTakeDamage_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void DisableDisMix()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DisableDisMix_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -209,13 +209,24 @@ public partial class PlantDataManager : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public static unsafe bool IsUnlocked(PlantType thePlantType)
+	public static unsafe bool IsUnlocked(PlantType plantType)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&thePlantType);
+		args[0] = (IntPtr)(&plantType);
 		IntPtr exc;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsUnlocked_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public static unsafe PlantDataManager.PlantData GetPlantData(PlantType thePlantType)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&thePlantType);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlantData_Public_Static_PlantData_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlantDataManager.PlantData>(result);
 	}
 }

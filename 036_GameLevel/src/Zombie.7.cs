@@ -326,12 +326,15 @@ public partial class Zombie : Entity
 
     	private static readonly IntPtr NativeFieldInfoPtr_isEmbered;
 
+    	private static readonly IntPtr NativeFieldInfoPtr_freezeTimer;
+
     	static AttrTimers()
     	{
     		Il2CppClassPointerStore<AttrTimers>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "AttrTimers");
     		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr);
     		NativeFieldInfoPtr_isJalaed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isJalaed");
     		NativeFieldInfoPtr_isEmbered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isEmbered");
+    	    NativeFieldInfoPtr_freezeTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie.AttrTimers>.NativeClassPtr, "freezeTimer");
     	}
 
     	public AttrTimers(IntPtr pointer)
@@ -361,6 +364,18 @@ public partial class Zombie : Entity
     		{
     			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isEmbered)) = value;
     		}
+    	}
+
+    	public unsafe float freezeTimer
+    	{
+    	    get
+    	    {
+    	        return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezeTimer));
+    	    }
+    	    set
+    	    {
+    	        *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezeTimer)) = value;
+    	    }
     	}
     }
 }

@@ -209,6 +209,9 @@ public partial class Zombie : Entity
 	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentFirstHealth_Public_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetAttrTimers_Public_AttrTimers_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SetPortaled_Public_Virtual_Void_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TotalAllHealth_Public_Int64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CurrentAllHealth_Public_Int64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyDamage_Public_Void_DamageType_Int32_0;
 
 	[CallerCount(13953)]
 	[CachedScanResults(RefRangeStart = 2406, RefRangeEnd = 16359, XrefRangeStart = 2406, XrefRangeEnd = 16359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -823,10 +826,13 @@ public partial class Zombie : Entity
 		NativeMethodInfoPtr_get_CurrentFirstHealth_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_CurrentFirstHealth", "System.Int32");
 		NativeMethodInfoPtr_GetAttrTimers_Public_AttrTimers_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAttrTimers", "Zombie.AttrTimers");
 		NativeMethodInfoPtr_SetPortaled_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetPortaled", "System.Void", "System.Single");
+		NativeMethodInfoPtr_get_TotalAllHealth_Public_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_TotalAllHealth", "System.Int64");
+		NativeMethodInfoPtr_get_CurrentAllHealth_Public_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "get_CurrentAllHealth", "System.Int64");
+		NativeMethodInfoPtr_ApplyDamage_Public_Void_DamageType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ApplyDamage", "System.Void", "DamageType", "System.Int32");
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void TakeDamage(int theDamage, IDamageMaker damageFrom = null, DamageType theDamageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
+	public override unsafe void TakeDamage(int theDamage, IDamageMaker damageFrom = null, DamageType theDamageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[5];
@@ -878,7 +884,7 @@ public partial class Zombie : Entity
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void KnockBack(float x, Zombie.KnockBackReason reason = Zombie.KnockBackReason.Normal)
+	public virtual unsafe void KnockBack(float x = 1f, Zombie.KnockBackReason reason = Zombie.KnockBackReason.Normal)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
@@ -1099,6 +1105,44 @@ public partial class Zombie : Entity
 		args[0] = (IntPtr)(&time);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPortaled_Public_Virtual_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe long TotalAllHealth
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TotalAllHealth_Public_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(long*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe long CurrentAllHealth
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAllHealth_Public_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(long*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void ApplyDamage(DamageType damageType, int damage)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&damageType);
+		args[1] = (IntPtr)(&damage);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyDamage_Public_Void_DamageType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -103,7 +103,7 @@ namespace WinterMelonQueen.BepInEx
                 }
 
                 // 方法4: 尝试查找属性
-                var freezeProp = typeof(Zombie).GetProperty("FreezeValue", 
+                var freezeProp = typeof(Zombie).GetProperty("freezeLevel", 
                     System.Reflection.BindingFlags.NonPublic | 
                     System.Reflection.BindingFlags.Public | 
                     System.Reflection.BindingFlags.Instance);
@@ -151,7 +151,7 @@ namespace WinterMelonQueen.BepInEx
                         return intValue;
                 }
 
-                var freezeProp = typeof(Zombie).GetProperty("FreezeValue", 
+                var freezeProp = typeof(Zombie).GetProperty("freezeLevel", 
                     System.Reflection.BindingFlags.NonPublic | 
                     System.Reflection.BindingFlags.Public | 
                     System.Reflection.BindingFlags.Instance);

@@ -9,8 +9,8 @@ namespace UltimateFireMelon.BepInEx;
 [HarmonyPatch]
 public static class UltimateFireMelonPatches
 {
-    [HarmonyPatch(typeof(UltimateWinterMelon), nameof(UltimateWinterMelon.Shoot1)), HarmonyPrefix]
-    private static bool Shoot(UltimateWinterMelon __instance, ref Bullet __result)
+    [HarmonyPatch(typeof(Thrower), nameof(Thrower.Shoot1)), HarmonyPrefix]
+    private static bool Shoot(Thrower __instance, ref Bullet __result)
     {
         var comp = __instance.GetComponent<UltimateFireMelonComponent>();
         if (comp == null || __instance.thePlantType != (PlantType)5105) return true;

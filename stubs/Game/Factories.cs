@@ -60,12 +60,18 @@ namespace GameStandIn
         {
             var board = Board.Instance;
             if (board == null) return null;
-            var go = Spawn<Plant>(Prefab(GameAPP.resourcesManager?.plantPrefabs, type), "Plant " + (int)type, out var plant, p => p.thePlantType = type);
+            var position = puffV != Vector2.zero ? new Vector3(puffV.x, puffV.y, 0f) : Grid.BoxCentre(column, row);
+            var go = Spawn<Plant>(Prefab(GameAPP.resourcesManager?.plantPrefabs, type), "Plant " + (int)type, position, out var plant, p =>
+            {
+                p.thePlantType = type;
+                p.thePlantColumn = column;
+                p.thePlantRow = row;
+                p.board = board;
+            });
             plant.thePlantType = type;
             plant.thePlantColumn = column;
             plant.thePlantRow = row;
             plant.board = board;
-            go.transform.position = puffV != Vector2.zero ? new Vector3(puffV.x, puffV.y, 0f) : Grid.BoxCentre(column, row);
             (board.plantArray ??= new Il2CppSystem.Collections.Generic.List<Plant>()).Add(plant);
             return plant;
         }
@@ -75,13 +81,19 @@ namespace GameStandIn
         {
             var board = Board.Instance;
             if (board == null) return null;
-            var go = Spawn<Bullet>(Prefab(GameAPP.resourcesManager?.bulletPrefabs, type), "Bullet " + (int)type, out var bullet, b => b.theBulletType = type);
+            var go = Spawn<Bullet>(Prefab(GameAPP.resourcesManager?.bulletPrefabs, type), "Bullet " + (int)type, new Vector3(x, y, 0f), out var bullet, b =>
+            {
+                b.theBulletType = type;
+                b.theBulletRow = row;
+                b._moveWay = moveWay;
+                b.shootByZombie = fromEnemy;
+                b.board = board;
+            });
             bullet.theBulletType = type;
             bullet.theBulletRow = row;
             bullet._moveWay = moveWay;
             bullet.shootByZombie = fromEnemy;
             bullet.board = board;
-            go.transform.position = new Vector3(x, y, 0f);
             (board.bulletArray ??= new Il2CppSystem.Collections.Generic.List<Bullet>()).Add(bullet);
             return bullet;
         }
@@ -91,12 +103,18 @@ namespace GameStandIn
         {
             var board = Board.Instance;
             if (board == null) return null;
-            var go = Spawn<Zombie>(Prefab(GameAPP.resourcesManager?.zombiePrefabs, type), "Zombie " + (int)type, out var zombie, z => z.theZombieType = type);
+            var position = new Vector3(x, Grid.YFromRow(row, Grid.CurrentRows), 0f);
+            var go = Spawn<Zombie>(Prefab(GameAPP.resourcesManager?.zombiePrefabs, type), "Zombie " + (int)type, position, out var zombie, z =>
+            {
+                z.theZombieType = type;
+                z.theZombieRow = row;
+                z.isMindControlled = mindControlled;
+                z.board = board;
+            });
             zombie.theZombieType = type;
             zombie.theZombieRow = row;
             zombie.isMindControlled = mindControlled;
             zombie.board = board;
-            go.transform.position = new Vector3(x, Grid.YFromRow(row, Grid.CurrentRows), 0f);
             (board.zombieArray ??= new Il2CppSystem.Collections.Generic.List<Zombie>()).Add(zombie);
             return zombie;
         }
@@ -106,10 +124,14 @@ namespace GameStandIn
         {
             var board = Board.Instance;
             if (board == null) return null;
-            var go = Spawn<CoinSun>(ItemPrefab(itemType), "Coin " + itemType, out var coin, c => c.theCoinType = itemType);
+            var at = position != Vector3.zero ? position : Grid.BoxCentre(column, row);
+            var go = Spawn<CoinSun>(ItemPrefab(itemType), "Coin " + itemType, at, out var coin, c =>
+            {
+                c.theCoinType = itemType;
+                c.theMoveType = moveType;
+            });
             coin.theCoinType = itemType;
             coin.theMoveType = moveType;
-            go.transform.position = position != Vector3.zero ? position : Grid.BoxCentre(column, row);
             (board.coinArray ??= new Il2CppSystem.Collections.Generic.List<GameObject>()).Add(go);
             return go;
         }
@@ -126,16 +148,17 @@ namespace GameStandIn
         }
 
         /// <summary>
-        /// The prefab instantiated (its scripts wake with the prefab's fields, as in the game), with a
-        /// <typeparamref name="T"/> added when it has none; without a prefab, a blank GameObject named
-        /// <paramref name="name"/> whose new <typeparamref name="T"/> gets <paramref name="preset"/> before it wakes.
+        /// The prefab instantiated at <paramref name="position"/> (its scripts wake there, with the prefab's fields, as in
+        /// the game), with a <typeparamref name="T"/> added when it has none; without a prefab, a blank GameObject named
+        /// <paramref name="name"/> at <paramref name="position"/> whose new <typeparamref name="T"/> gets <paramref name="preset"/>
+        /// (the factory's fields) before it wakes.
         /// </summary>
-        private static GameObject Spawn<T>(GameObject prefab, string name, out T component, System.Action<T> preset) where T : Component
+        private static GameObject Spawn<T>(GameObject prefab, string name, Vector3 position, out T component, System.Action<T> preset) where T : Component
         {
             GameObject go;
             if (prefab != null)
             {
-                go = Object.Instantiate(prefab);
+                go = Object.Instantiate(prefab, position, Quaternion.identity);
                 component = go.GetComponent<T>();
                 if (component != null) return go;
                 go.SetActive(false);
@@ -144,6 +167,7 @@ namespace GameStandIn
             {
                 go = new GameObject(name);
                 go.SetActive(false);
+                go.transform.position = position;
             }
             component = go.AddComponent<T>();
             preset(component);

@@ -81,7 +81,35 @@ namespace Program.Tests
             return child;
         }
 
-        /// <summary>Records every call of <paramref name="target"/> until disposed (a postfix): its arguments (and its instance last, for an instance method), and whether the original ran.</summary>
+        /// <summary>Runs <paramref name="look"/> on the instance just before the body of <paramref name="target"/> (after the parts' prefixes) until disposed.</summary>
+        public static IDisposable Before(MethodBase target, Action<object> look) => new Look(target, look);
+
+        private sealed class Look : IDisposable
+        {
+            private static Action<object> current;
+            private readonly Harmony harmony = new Harmony("program.tests.batch3.look");
+            private readonly MethodBase target;
+
+            public Look(MethodBase target, Action<object> look)
+            {
+                this.target = target;
+                current = look;
+                harmony.Patch(target, prefix: new HarmonyMethod(typeof(Look).GetMethod(nameof(Prefix), BindingFlags.Static | BindingFlags.NonPublic)) { priority = Priority.Last });
+            }
+
+            private static void Prefix(object __instance) => current?.Invoke(__instance);
+
+            public void Dispose()
+            {
+                harmony.Unpatch(target, HarmonyPatchType.Prefix, harmony.Id);
+                current = null;
+            }
+        }
+
+        /// <summary>
+        /// Records every call of <paramref name="target"/> until disposed (a postfix): the arguments as the body got them,
+        /// after the parts' prefixes (and the instance last, for an instance method), and whether the body ran.
+        /// </summary>
         public static Calls Record(MethodBase target) => new Calls(target);
 
         public sealed class Calls : IDisposable
@@ -99,18 +127,25 @@ namespace Program.Tests
             {
                 this.target = target ?? throw new ArgumentNullException(nameof(target));
                 Active[target] = this;
-                var postfix = target.IsStatic ? nameof(RecordStatic) : nameof(RecordInstance);
-                harmony.Patch(target, postfix: new HarmonyMethod(typeof(Calls).GetMethod(postfix, BindingFlags.Static | BindingFlags.NonPublic)));
+                var types = Array.ConvertAll(target.GetParameters(), p => p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType);
+                var postfix = typeof(Calls).GetMethod("P" + types.Length, BindingFlags.Static | BindingFlags.NonPublic);
+                if (types.Length > 0) postfix = postfix.MakeGenericMethod(types);
+                harmony.Patch(target, postfix: new HarmonyMethod(postfix));
             }
 
-            private static void RecordStatic(MethodBase __originalMethod, object[] __args, bool __runOriginal) => Add(__originalMethod, (object[])__args.Clone(), __runOriginal);
+            private static void P0(MethodBase __originalMethod, object __instance, bool __runOriginal) => Add(__originalMethod, __instance, __runOriginal);
+            private static void P1<A>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0) => Add(__originalMethod, __instance, __runOriginal, __0);
+            private static void P2<A, B>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1) => Add(__originalMethod, __instance, __runOriginal, __0, __1);
+            private static void P3<A, B, C>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1, C __2) => Add(__originalMethod, __instance, __runOriginal, __0, __1, __2);
+            private static void P4<A, B, C, D>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1, C __2, D __3) => Add(__originalMethod, __instance, __runOriginal, __0, __1, __2, __3);
+            private static void P5<A, B, C, D, E>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1, C __2, D __3, E __4) => Add(__originalMethod, __instance, __runOriginal, __0, __1, __2, __3, __4);
+            private static void P6<A, B, C, D, E, F>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1, C __2, D __3, E __4, F __5) => Add(__originalMethod, __instance, __runOriginal, __0, __1, __2, __3, __4, __5);
+            private static void P7<A, B, C, D, E, F, G>(MethodBase __originalMethod, object __instance, bool __runOriginal, A __0, B __1, C __2, D __3, E __4, F __5, G __6) => Add(__originalMethod, __instance, __runOriginal, __0, __1, __2, __3, __4, __5, __6);
 
-            private static void RecordInstance(MethodBase __originalMethod, object __instance, object[] __args, bool __runOriginal) => Add(__originalMethod, [.. __args, __instance], __runOriginal);
-
-            private static void Add(MethodBase method, object[] call, bool ran)
+            private static void Add(MethodBase method, object instance, bool ran, params object[] args)
             {
                 if (!Active.TryGetValue(method, out var calls)) return;
-                calls.List.Add(call);
+                calls.List.Add(method.IsStatic ? args : [.. args, instance]);
                 calls.RanOriginal.Add(ran);
             }
 

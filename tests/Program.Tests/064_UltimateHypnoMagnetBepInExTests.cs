@@ -118,4 +118,33 @@ namespace Program.Tests
             Recorded.Remove(target);
         }
     }
+
+    /// <summary>
+    /// The travel buffs the player picked, as the game answers Lawnf.TravelAdvanced (native, false here): while it
+    /// lives, the listed buffs answer true (batch 4's tests use it).
+    /// </summary>
+    internal sealed class B4Travel : System.IDisposable
+    {
+        private static int[] picked = System.Array.Empty<int>();
+        private readonly HarmonyLib.Harmony harmony = new("Program.Tests.B4Travel");
+
+        public B4Travel(params int[] buffs)
+        {
+            picked = buffs;
+            harmony.Patch(HarmonyLib.AccessTools.DeclaredMethod(typeof(Lawnf), nameof(Lawnf.TravelAdvanced)),
+                prefix: new HarmonyLib.HarmonyMethod(typeof(B4Travel), nameof(Answer)) { priority = HarmonyLib.Priority.Last });
+        }
+
+        private static bool Answer(AdvBuff buff, ref bool __result)
+        {
+            __result = System.Array.IndexOf(picked, (int)buff) >= 0;
+            return false;
+        }
+
+        public void Dispose()
+        {
+            harmony.UnpatchAll(harmony.Id);
+            picked = System.Array.Empty<int>();
+        }
+    }
 }

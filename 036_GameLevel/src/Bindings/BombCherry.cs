@@ -19,6 +19,14 @@ public class BombCherry : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_bombRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_bombPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_maxRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fromType;
+
 	static BombCherry()
 	{
 		Il2CppClassPointerStore<BombCherry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BombCherry");
@@ -28,6 +36,10 @@ public class BombCherry : MonoBehaviour
 		NativeFieldInfoPtr_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "range");
 		NativeMethodInfoPtr_Explode_Public_Virtual_Void_IDamageMaker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, false, "Explode", "System.Void", "IDamageMaker");
 		NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, false, "PlantTakeDamage", "System.Void", "Plant");
+		NativeFieldInfoPtr_bombRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "bombRow");
+		NativeFieldInfoPtr_bombPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "bombPosition");
+		NativeFieldInfoPtr_maxRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "maxRow");
+		NativeFieldInfoPtr_fromType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "fromType");
 	}
 
 	public BombCherry(IntPtr pointer)
@@ -91,5 +103,53 @@ public class BombCherry : MonoBehaviour
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantTakeDamage_Public_Virtual_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe int bombRow
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombRow));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombRow)) = value;
+		}
+	}
+
+	public unsafe Vector2 bombPosition
+	{
+		get
+		{
+			return *(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombPosition));
+		}
+		set
+		{
+			*(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombPosition)) = value;
+		}
+	}
+
+	public unsafe int maxRow
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxRow));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxRow)) = value;
+		}
+	}
+
+	public unsafe PlantType fromType
+	{
+		get
+		{
+			return *(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromType));
+		}
+		set
+		{
+			*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromType)) = value;
+		}
 	}
 }

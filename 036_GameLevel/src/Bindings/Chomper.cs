@@ -14,6 +14,8 @@ public class Chomper : Plant
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_ChompRange_Public_Virtual_Single_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_set_ChompRange_Public_Virtual_Void_Single_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Chomp_Public_Virtual_Void_Zombie_0;
@@ -31,6 +33,7 @@ public class Chomper : Plant
 		Il2CppClassPointerStore<Chomper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Chomper");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Chomper>.NativeClassPtr);
 		NativeMethodInfoPtr_get_ChompRange_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "get_ChompRange", "System.Single");
+		NativeMethodInfoPtr_set_ChompRange_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "set_ChompRange", "System.Void", "System.Single");
 		NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "BiteEvent", "System.Void");
 		NativeMethodInfoPtr_Chomp_Public_Virtual_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "Chomp", "System.Void", "Zombie");
 		NativeMethodInfoPtr_ChompBack_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "ChompBack", "System.Void");
@@ -54,6 +57,16 @@ public class Chomper : Plant
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ChompRange_Public_Virtual_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
+		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_ChompRange_Public_Virtual_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

@@ -25,6 +25,8 @@ public class DroppedCard : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_plantAction;
+
 	static DroppedCard()
 	{
 		Il2CppClassPointerStore<DroppedCard>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DroppedCard");
@@ -35,6 +37,7 @@ public class DroppedCard : MonoBehaviour
 		NativeFieldInfoPtr_p_plant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DroppedCard>.NativeClassPtr, "p_plant");
 		NativeMethodInfoPtr_UseOnce_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DroppedCard>.NativeClassPtr, false, "UseOnce", "System.Void");
 		NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DroppedCard>.NativeClassPtr, false, "Update", "System.Void");
+		NativeFieldInfoPtr_plantAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DroppedCard>.NativeClassPtr, "plantAction");
 	}
 
 	public DroppedCard(IntPtr pointer)
@@ -108,5 +111,19 @@ public class DroppedCard : MonoBehaviour
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Il2CppSystem.Action<Plant> plantAction
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantAction));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Plant>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

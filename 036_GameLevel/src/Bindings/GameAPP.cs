@@ -37,6 +37,8 @@ public class GameAPP : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_config;
 
+	private static readonly IntPtr NativeFieldInfoPtr_UIManager;
+
 	static GameAPP()
 	{
 		Il2CppClassPointerStore<GameAPP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameAPP");
@@ -53,6 +55,7 @@ public class GameAPP : MonoBehaviour
 		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Start", "System.Void");
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Update", "System.Void");
 		NativeFieldInfoPtr_config = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "config");
+		NativeFieldInfoPtr_UIManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "UIManager");
 	}
 
 	public GameAPP(IntPtr pointer)
@@ -208,6 +211,20 @@ public class GameAPP : MonoBehaviour
 		set
 		{
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_config, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public static unsafe UIManager UIManager
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UIManager, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UIManager>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIManager, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -17,12 +17,18 @@ public class LaserUmbrella : Umbrellaleaf
 
 	private static readonly IntPtr NativeMethodInfoPtr_DieEventMustExecute_Public_Virtual_Void_DieReason_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_theLightPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ballPrefab;
+
 	static LaserUmbrella()
 	{
 		Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LaserUmbrella");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr);
 		NativeMethodInfoPtr_Connected_Public_Virtual_Void_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr, false, "Connected", "System.Void", "Plant");
 		NativeMethodInfoPtr_DieEventMustExecute_Public_Virtual_Void_DieReason_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr, false, "DieEventMustExecute", "System.Void", "Plant.DieReason");
+		NativeFieldInfoPtr_theLightPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr, "theLightPrefab");
+		NativeFieldInfoPtr_ballPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LaserUmbrella>.NativeClassPtr, "ballPrefab");
 	}
 
 	public LaserUmbrella(IntPtr pointer)
@@ -50,5 +56,33 @@ public class LaserUmbrella : Umbrellaleaf
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DieEventMustExecute_Public_Virtual_Void_DieReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe GameObject theLightPrefab
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLightPrefab));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theLightPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject ballPrefab
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ballPrefab));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ballPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

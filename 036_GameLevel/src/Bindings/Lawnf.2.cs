@@ -252,4 +252,39 @@ public abstract partial class Lawnf : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	[CallerCount(0)]
+	public static unsafe void ChangeSprite(float health, float maxHealth, GameObject obj)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&health);
+		args[1] = (IntPtr)(&maxHealth);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeSprite_Public_Static_Void_Single_Single_GameObject_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public static unsafe CrackStatus GetCrackStatus(float health, float maxHealth)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&health);
+		args[1] = (IntPtr)(&maxHealth);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCrackStatus_Public_Static_CrackStatus_Single_Single_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(CrackStatus*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public static unsafe bool IsBasicPlant(PlantType thePlantType)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&thePlantType);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBasicPlant_Public_Static_Boolean_PlantType_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

@@ -13,14 +13,59 @@ using UnityEngine;
 /// </summary>
 public class LittleSquash : Bullet
 {
+	private static readonly IntPtr NativeFieldInfoPtr_theRow;
+
+	private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_theDamage;
+
 	static LittleSquash()
 	{
 		Il2CppClassPointerStore<LittleSquash>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LittleSquash");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LittleSquash>.NativeClassPtr);
+		NativeFieldInfoPtr_theRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LittleSquash>.NativeClassPtr, "theRow");
+		NativeFieldInfoPtr_thePlantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LittleSquash>.NativeClassPtr, "thePlantType");
+		NativeFieldInfoPtr_theDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LittleSquash>.NativeClassPtr, "theDamage");
 	}
 
 	public LittleSquash(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe int theRow
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow)) = value;
+		}
+	}
+
+	public unsafe PlantType thePlantType
+	{
+		get
+		{
+			return *(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType));
+		}
+		set
+		{
+			*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType)) = value;
+		}
+	}
+
+	public unsafe int theDamage
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDamage));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theDamage)) = value;
+		}
 	}
 }

@@ -25,6 +25,8 @@ public class Solar : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_damage;
 
+	private static readonly IntPtr NativeFieldInfoPtr_solarBomb;
+
 	static Solar()
 	{
 		Il2CppClassPointerStore<Solar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Solar");
@@ -35,6 +37,7 @@ public class Solar : MonoBehaviour
 		NativeFieldInfoPtr_deathTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Solar>.NativeClassPtr, "deathTime");
 		NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Solar>.NativeClassPtr, "board");
 		NativeFieldInfoPtr_damage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Solar>.NativeClassPtr, "damage");
+		NativeFieldInfoPtr_solarBomb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Solar>.NativeClassPtr, "solarBomb");
 	}
 
 	public Solar(IntPtr pointer)
@@ -141,6 +144,20 @@ public class Solar : MonoBehaviour
 		set
 		{
 			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage)) = value;
+		}
+	}
+
+	public unsafe GameObject solarBomb
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBomb));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_solarBomb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -14,12 +14,14 @@ using UnityEngine;
 public class SuperCaltrop : Caltrop
 {
 	private static readonly IntPtr NativeMethodInfoPtr_AnimAttack_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_range;
 
 	static SuperCaltrop()
 	{
 		Il2CppClassPointerStore<SuperCaltrop>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperCaltrop");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperCaltrop>.NativeClassPtr);
 		NativeMethodInfoPtr_AnimAttack_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCaltrop>.NativeClassPtr, false, "AnimAttack", "System.Void");
+		NativeFieldInfoPtr_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperCaltrop>.NativeClassPtr, "range");
 	}
 
 	public SuperCaltrop(IntPtr pointer)
@@ -34,5 +36,17 @@ public class SuperCaltrop : Caltrop
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimAttack_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe float range
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_range));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_range)) = value;
+		}
 	}
 }

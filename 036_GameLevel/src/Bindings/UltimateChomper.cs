@@ -30,6 +30,14 @@ public class UltimateChomper : Chomper
 
 	private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_chomperUndead;
+
+	private static readonly IntPtr NativeFieldInfoPtr_undeadTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_undeadCD;
+
+	private static readonly IntPtr NativeFieldInfoPtr_eatRecover;
+
 	static UltimateChomper()
 	{
 		Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateChomper");
@@ -42,6 +50,10 @@ public class UltimateChomper : Chomper
 		NativeMethodInfoPtr_OnAfterInitText_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, false, "OnAfterInitText", "System.Void");
 		NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, false, "Recover", "System.Void", "System.Single", "DamageType", "System.Boolean", "System.Boolean");
 		NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "IDamageMaker", "DamageType", "PlantType", "System.Boolean");
+		NativeFieldInfoPtr_chomperUndead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, "chomperUndead");
+		NativeFieldInfoPtr_undeadTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, "undeadTimer");
+		NativeFieldInfoPtr_undeadCD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, "undeadCD");
+		NativeFieldInfoPtr_eatRecover = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateChomper>.NativeClassPtr, "eatRecover");
 	}
 
 	public UltimateChomper(IntPtr pointer)
@@ -115,14 +127,14 @@ public class UltimateChomper : Chomper
 	}
 
 	[CallerCount(0)]
-	public override unsafe void Recover(float health, DamageType damageType = DamageType.Normal, bool particle = true, bool fix = false)
+	public override unsafe void Recover(float health, DamageType damageType = DamageType.Normal, bool particle = true, bool isLowerHealth = false)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[4];
 		args[0] = (IntPtr)(&health);
 		args[1] = (IntPtr)(&damageType);
 		args[2] = (IntPtr)(&particle);
-		args[3] = (IntPtr)(&fix);
+		args[3] = (IntPtr)(&isLowerHealth);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Recover_Public_Virtual_Void_Single_DamageType_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -141,5 +153,53 @@ public class UltimateChomper : Chomper
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_IDamageMaker_DamageType_PlantType_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe bool chomperUndead
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomperUndead));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chomperUndead)) = value;
+		}
+	}
+
+	public unsafe float undeadTimer
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadTimer));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadTimer)) = value;
+		}
+	}
+
+	public unsafe float undeadCD
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadCD));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undeadCD)) = value;
+		}
+	}
+
+	public unsafe bool eatRecover
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eatRecover));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eatRecover)) = value;
+		}
 	}
 }

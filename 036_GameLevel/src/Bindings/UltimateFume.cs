@@ -69,7 +69,7 @@ public class UltimateFume : FumeShroom
 	}
 
 	[CallerCount(0)]
-	public unsafe void DisableDisMix()
+	public override unsafe void DisableDisMix()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class UltimateLittleFly : Plant
+public class UltimateLittleFly : LittleFly
 {
 	private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_Void_0;
 
@@ -30,7 +30,7 @@ public class UltimateLittleFly : Plant
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe void AnimShoot()
+	public override unsafe void AnimShoot()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

@@ -14,12 +14,14 @@ using UnityEngine;
 public class UltimateWinterCloud : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_board;
 
 	static UltimateWinterCloud()
 	{
 		Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateWinterCloud");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr);
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, false, "Update", "System.Void");
+		NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, "board");
 	}
 
 	public UltimateWinterCloud(IntPtr pointer)
@@ -34,5 +36,19 @@ public class UltimateWinterCloud : MonoBehaviour
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Board board
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace Il2CppType.Impl;
 
 /// <summary>
 /// Managed wrapper over the native HypnoBlover. Calls and field access go to the native object.

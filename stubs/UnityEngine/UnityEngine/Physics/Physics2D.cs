@@ -1,7 +1,8 @@
 // Stand-in for UnityEngine's 2D physics: bodies and colliders keep their settings; the world has no
-// physics simulation, so queries find nothing and no collision messages are sent.
+// physics simulation (nothing moves, no collision messages are sent); queries answer from the colliders' geometry.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -71,6 +72,16 @@ public struct RaycastHit2D
     private float m_Fraction;
     private int m_Collider;
 
+    internal RaycastHit2D(Collider2D collider, Vector2 point, Vector2 normal, float distance, float fraction, Vector2 centroid)
+    {
+        m_Collider = collider != null ? collider.GetInstanceID() : 0;
+        m_Point = point;
+        m_Normal = normal;
+        m_Distance = distance;
+        m_Fraction = fraction;
+        m_Centroid = centroid;
+    }
+
     public Vector2 centroid { get => m_Centroid; set => m_Centroid = value; }
     public Vector2 point { get => m_Point; set => m_Point = value; }
     public Vector2 normal { get => m_Normal; set => m_Normal = value; }
@@ -101,7 +112,7 @@ public struct ContactFilter2D
     }
 }
 
-public static class Physics2D
+public static partial class Physics2D
 {
     public const int DefaultRaycastLayers = -5;
     public const int AllLayers = -1;
@@ -111,37 +122,34 @@ public static class Physics2D
     public static bool autoSyncTransforms { get; set; }
     public static bool simulationMode2D => true;
 
-    private static Il2CppReferenceArray<Collider2D> None => new(Array.Empty<Collider2D>());
-    private static Il2CppStructArray<RaycastHit2D> NoHits => new(Array.Empty<RaycastHit2D>());
-
-    public static Collider2D OverlapCircle(Vector2 point, float radius) => null!;
-    public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask) => null!;
-    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius) => None;
-    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius, int layerMask) => None;
-    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius, int layerMask, float minDepth, float maxDepth) => None;
-    public static int OverlapCircleNonAlloc(Vector2 point, float radius, Il2CppReferenceArray<Collider2D> results) => 0;
-    public static int OverlapCircleNonAlloc(Vector2 point, float radius, Il2CppReferenceArray<Collider2D> results, int layerMask) => 0;
-    public static Collider2D OverlapBox(Vector2 point, Vector2 size, float angle) => null!;
-    public static Collider2D OverlapBox(Vector2 point, Vector2 size, float angle, int layerMask) => null!;
-    public static Il2CppReferenceArray<Collider2D> OverlapBoxAll(Vector2 point, Vector2 size, float angle) => None;
-    public static Il2CppReferenceArray<Collider2D> OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask) => None;
-    public static Collider2D OverlapArea(Vector2 pointA, Vector2 pointB) => null!;
-    public static Il2CppReferenceArray<Collider2D> OverlapAreaAll(Vector2 pointA, Vector2 pointB) => None;
-    public static Il2CppReferenceArray<Collider2D> OverlapAreaAll(Vector2 pointA, Vector2 pointB, int layerMask) => None;
-    public static Collider2D OverlapPoint(Vector2 point) => null!;
-    public static Collider2D OverlapPoint(Vector2 point, int layerMask) => null!;
-    public static Il2CppReferenceArray<Collider2D> OverlapPointAll(Vector2 point) => None;
-    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) => default;
-    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) => default;
-    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) => default;
-    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction) => NoHits;
-    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction, float distance) => NoHits;
-    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask) => NoHits;
-    public static RaycastHit2D Linecast(Vector2 start, Vector2 end) => default;
-    public static RaycastHit2D Linecast(Vector2 start, Vector2 end, int layerMask) => default;
-    public static RaycastHit2D CircleCast(Vector2 origin, float radius, Vector2 direction, float distance) => default;
-    public static Il2CppStructArray<RaycastHit2D> CircleCastAll(Vector2 origin, float radius, Vector2 direction, float distance) => NoHits;
-    public static Il2CppStructArray<RaycastHit2D> CircleCastAll(Vector2 origin, float radius, Vector2 direction, float distance, int layerMask) => NoHits;
+    public static Collider2D OverlapCircle(Vector2 point, float radius) => OverlapCircle(point, radius, DefaultRaycastLayers);
+    public static Collider2D OverlapCircle(Vector2 point, float radius, int layerMask) => InCircle(point, radius, layerMask).Select(s => s.Collider).FirstOrDefault()!;
+    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius) => OverlapCircleAll(point, radius, DefaultRaycastLayers);
+    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius, int layerMask) => Colliders(InCircle(point, radius, layerMask));
+    public static Il2CppReferenceArray<Collider2D> OverlapCircleAll(Vector2 point, float radius, int layerMask, float minDepth, float maxDepth) => Colliders(InCircle(point, radius, layerMask, minDepth, maxDepth));
+    public static int OverlapCircleNonAlloc(Vector2 point, float radius, Il2CppReferenceArray<Collider2D> results) => OverlapCircleNonAlloc(point, radius, results, DefaultRaycastLayers);
+    public static int OverlapCircleNonAlloc(Vector2 point, float radius, Il2CppReferenceArray<Collider2D> results, int layerMask) => Fill(InCircle(point, radius, layerMask), results);
+    public static Collider2D OverlapBox(Vector2 point, Vector2 size, float angle) => OverlapBox(point, size, angle, DefaultRaycastLayers);
+    public static Collider2D OverlapBox(Vector2 point, Vector2 size, float angle, int layerMask) => InBox(point, size, angle, layerMask).Select(s => s.Collider).FirstOrDefault()!;
+    public static Il2CppReferenceArray<Collider2D> OverlapBoxAll(Vector2 point, Vector2 size, float angle) => OverlapBoxAll(point, size, angle, DefaultRaycastLayers);
+    public static Il2CppReferenceArray<Collider2D> OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask) => Colliders(InBox(point, size, angle, layerMask));
+    public static Collider2D OverlapArea(Vector2 pointA, Vector2 pointB) => InArea(pointA, pointB, DefaultRaycastLayers).Select(s => s.Collider).FirstOrDefault()!;
+    public static Il2CppReferenceArray<Collider2D> OverlapAreaAll(Vector2 pointA, Vector2 pointB) => OverlapAreaAll(pointA, pointB, DefaultRaycastLayers);
+    public static Il2CppReferenceArray<Collider2D> OverlapAreaAll(Vector2 pointA, Vector2 pointB, int layerMask) => Colliders(InArea(pointA, pointB, layerMask));
+    public static Collider2D OverlapPoint(Vector2 point) => OverlapPoint(point, DefaultRaycastLayers);
+    public static Collider2D OverlapPoint(Vector2 point, int layerMask) => Physics2DWorld.Shapes(layerMask).Where(s => s.Contains(point)).Select(s => s.Collider).FirstOrDefault()!;
+    public static Il2CppReferenceArray<Collider2D> OverlapPointAll(Vector2 point) => Colliders(Physics2DWorld.Shapes(DefaultRaycastLayers).Where(s => s.Contains(point)));
+    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction) => Raycast(origin, direction, float.PositiveInfinity, DefaultRaycastLayers);
+    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance) => Raycast(origin, direction, distance, DefaultRaycastLayers);
+    public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask) => Physics2DWorld.Cast(origin, 0f, direction, distance, layerMask).FirstOrDefault();
+    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction) => RaycastAll(origin, direction, float.PositiveInfinity, DefaultRaycastLayers);
+    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction, float distance) => RaycastAll(origin, direction, distance, DefaultRaycastLayers);
+    public static Il2CppStructArray<RaycastHit2D> RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask) => Hits(Physics2DWorld.Cast(origin, 0f, direction, distance, layerMask));
+    public static RaycastHit2D Linecast(Vector2 start, Vector2 end) => Linecast(start, end, DefaultRaycastLayers);
+    public static RaycastHit2D Linecast(Vector2 start, Vector2 end, int layerMask) => Raycast(start, end - start, (end - start).magnitude, layerMask);
+    public static RaycastHit2D CircleCast(Vector2 origin, float radius, Vector2 direction, float distance) => Physics2DWorld.Cast(origin, radius, direction, distance, DefaultRaycastLayers).FirstOrDefault();
+    public static Il2CppStructArray<RaycastHit2D> CircleCastAll(Vector2 origin, float radius, Vector2 direction, float distance) => CircleCastAll(origin, radius, direction, distance, DefaultRaycastLayers);
+    public static Il2CppStructArray<RaycastHit2D> CircleCastAll(Vector2 origin, float radius, Vector2 direction, float distance, int layerMask) => Hits(Physics2DWorld.Cast(origin, radius, direction, distance, layerMask));
     public static void IgnoreCollision(Collider2D collider1, Collider2D collider2) { }
     public static void IgnoreCollision(Collider2D collider1, Collider2D collider2, bool ignore) { }
     public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore) { }

@@ -1,0 +1,117 @@
+// Part 040 HamburgerKing (plant 5172): big suns, the six-round scatter burst, star-glimmer piercing, the damage cap and the star roll.
+using System.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P040HamburgerKingTests : System.IDisposable
+    {
+        private const int King = 5172;
+        private readonly ProgramFixture fixture;
+
+        public P040HamburgerKingTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("hamburgerking.bepinex");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        private static HamburgerKing.BepInEx.HamburgerKingBehaviour Behaviour(Plant plant) => plant.GetComponent<HamburgerKing.BepInEx.HamburgerKingBehaviour>();
+
+        private static Bullet[] Bullets() => Board.Instance.bulletArray.Where(b => b != null).ToArray();
+
+        [Fact]
+        public void EveryFiveSecondsItDropsABigSun()
+        {
+            B2.Plant(King, 2, 1);
+            B2.Step(290);
+            Assert.Empty(Board.Instance.coinArray);
+            B2.Step(20);
+            var coin = Assert.Single(Board.Instance.coinArray);
+            Assert.Equal(1, coin.GetComponent<CoinSun>().theCoinType);
+        }
+
+        [Fact]
+        public void AnAttackFiresSixRoundsOfNineRandomBullets()
+        {
+            var king = B2.Plant(King, 2, 1);
+            Behaviour(king).AnimShoot();
+            Assert.Equal(9, Bullets().Length);
+            B2.Step(40);
+            var bullets = Bullets();
+            Assert.Equal(54, bullets.Length);
+            Assert.All(bullets, b =>
+            {
+                Assert.Contains(b.theBulletType, HamburgerKing.BepInEx.Core.RandomBulletTypes);
+                Assert.Equal((PlantType)King, b.fromType);
+                Assert.Equal(king.Pointer, b.from.Pointer);
+            });
+            Assert.Equal(8, bullets.Take(9).Count(b => b._moveWay == BulletMoveWay.Line));
+        }
+
+        [Fact]
+        public void TwoShotEventsInOneMomentStartOneBurst()
+        {
+            var king = B2.Plant(King, 2, 1);
+            Behaviour(king).AnimShoot();
+            Behaviour(king).AnimShoot();
+            B2.Step(40);
+            Assert.Equal(54, Bullets().Length);
+        }
+
+        [Fact]
+        public void UnderStarGlimmerItsBulletsPierceAndButter()
+        {
+            var king = B2.Plant(King, 2, 1);
+            king.starUp = true;
+            var zombie = B2.Zombie(1, B2.X(5));
+            Behaviour(king).AnimShoot();
+            var bullet = Bullets()[0];
+            Assert.Equal(int.MaxValue, bullet.maxHitCount);
+            bullet.theBulletType = BulletType.Bullet_special;
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var butter = B2.Record(typeof(Zombie), nameof(Zombie.Buttered));
+            using var original = B2.Record(typeof(Bullet), nameof(Bullet.HitZombie));
+            bullet.HitZombie(zombie);
+            Assert.Equal(888, hits.Arg<int>(0));
+            Assert.Single(butter.List);
+            Assert.False(original.RanOriginal[0]);
+        }
+
+        [Fact]
+        public void WithoutStarGlimmerItsBulletsHitAsUsual()
+        {
+            var king = B2.Plant(King, 2, 1);
+            king.starUp = false;
+            var zombie = B2.Zombie(1, B2.X(5));
+            Behaviour(king).AnimShoot();
+            var bullet = Bullets()[0];
+            using var original = B2.Record(typeof(Bullet), nameof(Bullet.HitZombie));
+            bullet.HitZombie(zombie);
+            Assert.True(original.RanOriginal[0]);
+        }
+
+        [Fact]
+        public void NoHitTakesMoreThan1000()
+        {
+            var king = B2.Plant(King, 2, 1);
+            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            king.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
+            king.TakeDamage(700, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(new[] { 1000, 700 }, calls.List.Select(c => (int)c[0]));
+        }
+
+        [Fact]
+        public void AboutOneInTenPlantedKingsGetsStarGlimmer()
+        {
+            int stars = 0;
+            for (int i = 0; i < 200; i++)
+            {
+                if (CreatePlant.Instance.SetPlant(i % 9, i % 5, (PlantType)King).starUp) stars++;
+            }
+            Assert.InRange(stars, 1, 60);
+        }
+    }
+}
