@@ -228,7 +228,7 @@ namespace SuperIceMachineNut.BepInEx
 
             // 参数名称必须与目标方法一致
             [HarmonyPrefix]
-            private static bool Prefix(object __instance, Plant p)
+            private static bool Prefix(object __instance, [HarmonyArgument("plant")] Plant p)
             {
                 try
                 {

@@ -61,7 +61,7 @@ namespace GameStandIn
             var board = Board.Instance;
             if (board == null) return null;
             var position = puffV != Vector2.zero ? new Vector3(puffV.x, puffV.y, 0f) : Grid.BoxCentre(column, row);
-            var go = Spawn<Plant>(Prefab(GameAPP.resourcesManager?.plantPrefabs, type), "Plant " + (int)type, position, out var plant, p =>
+            var go = Spawn<Plant>(Prefab(GameAPP.resourcesManager?.plantPrefabs, type), "Plant " + (int)type, position, board, out var plant, p =>
             {
                 p.thePlantType = type;
                 p.thePlantColumn = column;
@@ -81,7 +81,7 @@ namespace GameStandIn
         {
             var board = Board.Instance;
             if (board == null) return null;
-            var go = Spawn<Bullet>(Prefab(GameAPP.resourcesManager?.bulletPrefabs, type), "Bullet " + (int)type, new Vector3(x, y, 0f), out var bullet, b =>
+            var go = Spawn<Bullet>(Prefab(GameAPP.resourcesManager?.bulletPrefabs, type), "Bullet " + (int)type, new Vector3(x, y, 0f), board, out var bullet, b =>
             {
                 b.theBulletType = type;
                 b.theBulletRow = row;
@@ -104,7 +104,7 @@ namespace GameStandIn
             var board = Board.Instance;
             if (board == null) return null;
             var position = new Vector3(x, Grid.YFromRow(row, Grid.CurrentRows), 0f);
-            var go = Spawn<Zombie>(Prefab(GameAPP.resourcesManager?.zombiePrefabs, type), "Zombie " + (int)type, position, out var zombie, z =>
+            var go = Spawn<Zombie>(Prefab(GameAPP.resourcesManager?.zombiePrefabs, type), "Zombie " + (int)type, position, board, out var zombie, z =>
             {
                 z.theZombieType = type;
                 z.theZombieRow = row;
@@ -125,7 +125,7 @@ namespace GameStandIn
             var board = Board.Instance;
             if (board == null) return null;
             var at = position != Vector3.zero ? position : Grid.BoxCentre(column, row);
-            var go = Spawn<CoinSun>(ItemPrefab(itemType), "Coin " + itemType, at, out var coin, c =>
+            var go = Spawn<CoinSun>(ItemPrefab(itemType), "Coin " + itemType, at, board, out var coin, c =>
             {
                 c.theCoinType = itemType;
                 c.theMoveType = moveType;
@@ -151,14 +151,16 @@ namespace GameStandIn
         /// The prefab instantiated at <paramref name="position"/> (its scripts wake there, with the prefab's fields, as in
         /// the game), with a <typeparamref name="T"/> added when it has none; without a prefab, a blank GameObject named
         /// <paramref name="name"/> at <paramref name="position"/> whose new <typeparamref name="T"/> gets <paramref name="preset"/>
-        /// (the factory's fields) before it wakes.
+        /// (the factory's fields) before it wakes. Either way the object is a child of the board's transform (world position kept),
+        /// as the game's factories put what they make under the board.
         /// </summary>
-        private static GameObject Spawn<T>(GameObject prefab, string name, Vector3 position, out T component, System.Action<T> preset) where T : Component
+        private static GameObject Spawn<T>(GameObject prefab, string name, Vector3 position, Board board, out T component, System.Action<T> preset) where T : Component
         {
             GameObject go;
+            var parent = board != null ? board.transform : null;
             if (prefab != null)
             {
-                go = Object.Instantiate(prefab, position, Quaternion.identity);
+                go = Object.Instantiate(prefab, position, Quaternion.identity, parent);
                 component = go.GetComponent<T>();
                 if (component != null) return go;
                 go.SetActive(false);
@@ -167,6 +169,7 @@ namespace GameStandIn
             {
                 go = new GameObject(name);
                 go.SetActive(false);
+                if (parent != null) go.transform.SetParent(parent, false);
                 go.transform.position = position;
             }
             component = go.AddComponent<T>();

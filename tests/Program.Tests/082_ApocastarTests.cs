@@ -140,11 +140,12 @@ namespace Program.Tests
             return child;
         }
 
-        /// <summary>A zombie of the board in <paramref name="row"/> at <paramref name="position"/>, with a collider there (its <c>col</c>).</summary>
+        /// <summary>A zombie of the board in <paramref name="row"/> at <paramref name="position"/>, with 1000 health and a collider there (its <c>col</c>).</summary>
         public static Zombie ZombieAt(int row, Vector3 position)
         {
             var zombie = CreateZombie.Instance.SetZombie(row, (ZombieType)0, position.x, false).GetComponent<Zombie>();
             zombie.transform.position = position;
+            zombie.theMaxHealth = zombie.theHealth = 1000;
             zombie.col = zombie.gameObject.AddComponent<BoxCollider2D>();
             return zombie;
         }
