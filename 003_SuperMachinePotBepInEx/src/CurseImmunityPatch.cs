@@ -179,6 +179,7 @@ namespace SuperMachinePot.BepInEx
         /// 超级红蹦梯僵尸区域诅咒免疫 Patch
         /// 当场上有超级机械坚果盆时，红蹦梯僵尸的 GetDamage 返回 0 不造成梯子额外伤害
         /// </summary>
+        [HarmonyPatch]
         public static class SuperLadderZombieGetDamagePatch
         {
             /// <summary>

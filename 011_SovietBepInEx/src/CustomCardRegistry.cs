@@ -8,9 +8,9 @@ namespace Soviet.BepInEx
     /// Maps a plant type to a list of functions, each returning the Transform that the colorful
     /// card should be placed under.
     /// </summary>
-    internal static class CustomCardRegistry
+    public static class CustomCardRegistry
     {
-        internal static readonly Dictionary<PlantType, List<Func<Transform>>> CustomCards = new();
+        public static readonly Dictionary<PlantType, List<Func<Transform>>> CustomCards = new();
 
         public static void RegisterToColorfulCards(PlantType plantType)
         {
@@ -31,7 +31,7 @@ namespace Soviet.BepInEx
         /// search. If that finds nothing, the plant library is searched the same way. Returns null
         /// when nothing is found or when any step throws.
         /// </summary>
-        internal static Transform GetColorfulCardParent()
+        public static Transform GetColorfulCardParent()
         {
             try
             {
@@ -87,7 +87,7 @@ namespace Soviet.BepInEx
         /// first, then the first child of the colorful page that contains a CardUI. The seed-bank
         /// hierarchy is searched before the plant library. Returns null if nothing is found.
         /// </summary>
-        internal static GameObject GetColorfulCardGameObject()
+        public static GameObject GetColorfulCardGameObject()
         {
             try
             {

@@ -118,7 +118,7 @@ namespace GiantFlameBambooLoong.BepInEx
             var board = p.board ?? Board.Instance;
             var list = board?.zombieArray;
             if (list == null) return;
-            int damage = (int)(p.attackDamage * sharpenMultiplier);
+            int damage = Mathf.RoundToInt(p.attackDamage * sharpenMultiplier);
             int hits = 0;
             for (int i = list.Count - 1; i >= 0; i--)
             {

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
+using UltimateStarNebula.BepInEx;
 
 namespace UltimateTitanScorchSunMirageCabbage.BepInEx
 {

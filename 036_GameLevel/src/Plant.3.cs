@@ -603,12 +603,12 @@ public partial class Plant : Entity
 	}
 
 	[CallerCount(0)]
-	public unsafe void ModifySpeed(PlantSpeedAdder adder, float speed)
+	public unsafe void ModifySpeed(PlantSpeedAdder index, float value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&adder);
-		args[1] = (IntPtr)(&speed);
+		args[0] = (IntPtr)(&index);
+		args[1] = (IntPtr)(&value);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModifySpeed_Public_Void_PlantSpeedAdder_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

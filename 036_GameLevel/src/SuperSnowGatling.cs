@@ -189,6 +189,8 @@ public class SuperSnowGatling : Shooter
     [CallerCount(0)]
     public override unsafe void Crashed(int level, int soundID, Zombie zombie)
     {
+        // The native override runs the base method, so the patches on the base run for this class too.
+        base.Crashed(level, soundID, zombie);
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[3];
         args[0] = (IntPtr)(&level);

@@ -1061,7 +1061,7 @@ public class Core : BasePlugin
                 var zombies = Physics2D.OverlapCircleAll(new Vector2(x, y), 2, mask);
                 foreach (var zombie in zombies)
                     if (zombie.gameObject.TryGetComponent<Zombie>(out var component))
-                        component.TakeDamage(DamageType.Ignore, damage);
+                        component.TakeDamage(damage, null, DamageType.Ignore);
                 if (HasArtificialSunBuff())
                 {
                     // The coin column is the sweep column divided by 1.5, e.g. column 14 becomes

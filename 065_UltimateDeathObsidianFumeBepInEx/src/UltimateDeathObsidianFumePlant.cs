@@ -1140,8 +1140,8 @@ namespace UltimateDeathObsidianFume.BepInEx
 
         private static void SpawnDoomAndJalapeno(Vector3 position, int row)
         {
-            // 简化后的实现：仅检查棋盘状态，不生成额外效果
-            // 魅惑僵尸的替代僵尸生成已经在 SpawnReplacementZombie 中处理
+            // A doom-shroom effect and a jalapeno effect at the position, as the almanac's ② says (the replacement
+            // zombies are spawned by SpawnReplacementZombie).
             var board = Board.Instance;
             var boardGo = board == null ? null : board.gameObject;
             if (board == null || boardGo == null || !boardGo.activeInHierarchy)
@@ -1150,6 +1150,13 @@ namespace UltimateDeathObsidianFume.BepInEx
             }
 
             var gameStatus = GameAPP.theGameStatus;
+            if (gameStatus != GameStatus.InGame || board.boardAction == null)
+            {
+                return;
+            }
+
+            board.boardAction.SetDoom(Lawnf.GetColumnFromX(position.x), row, false, false, position, 1800, 0, null, true, (PlantType)PlantTypeId, 25);
+            board.boardAction.CreateFireLine(row, 1800, false, false, true, null, (PlantType)PlantTypeId);
         }
 
         // 供外部调用以触发末日效果

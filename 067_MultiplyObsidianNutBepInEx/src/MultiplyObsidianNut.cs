@@ -274,7 +274,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 			if (Plant.thePlantHealth < Plant.thePlantMaxHealth)
 			{
 				// 使用植物的Recover方法进行回血
-				Plant.Recover(amount, DamageType.Normal, instant: true, isLowerHealth: false);
+				Plant.Recover(amount, DamageType.Normal, true, isLowerHealth: false);
 			}
 		}
 		catch (Exception ex)

@@ -9,9 +9,9 @@ namespace UltimateBeautifulMelon.BepInEx
     [HarmonyPatch]
     internal static class Patches
     {
-        [HarmonyPatch(typeof(Plant), nameof(Plant.PlantShootUpdate))]
+        [HarmonyPatch(typeof(Thrower), nameof(Thrower.PlantShootUpdate))]
         [HarmonyPrefix]
-        private static bool PlantShootUpdate_Prefix(Plant __instance)
+        private static bool PlantShootUpdate_Prefix(Thrower __instance)
         {
             var comp = __instance.GetComponent<BeautifulMelonComponent>();
             if (comp == null) return true;

@@ -1,4 +1,5 @@
-// Stand-in for the CustomizeLib mod library: CustomCore, the plug-in every part registers through, and its hand-over to the game.
+// Stand-in for the CustomizeLib mod library: CustomCore, the plug-in every part registers through, and its hand-over to the game
+// (prefabs and stats to the game's lists, the TypeMgrExtra categories to the game's TypeMgr queries).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,7 +47,55 @@ namespace CustomizeLib.BepInEx
                 }
                 harmony.Patch(target, postfix: new HarmonyMethod(typeof(CustomCore), nameof(GameAppPostfix)));
             }
+            PatchTypeMgr(harmony);
             Log.LogInfo("CustomizeLib loaded: the registries are open");
+        }
+
+        // ---- the plant categories: TypeMgrExtra -> the game's TypeMgr queries ----
+
+        /// <summary>The TypeMgrExtra list each of the game's TypeMgr plant queries also answers from (by the query's name).</summary>
+        private static readonly Dictionary<string, List<PlantType>> TypeMgrQueries = new()
+        {
+            [nameof(TypeMgr.IsNut)] = TypeMgrExtra.IsNut,
+            [nameof(TypeMgr.IsTallNut)] = TypeMgrExtra.IsTallNut,
+            [nameof(TypeMgr.BigNut)] = TypeMgrExtra.BigNut,
+            [nameof(TypeMgr.IsPumpkin)] = TypeMgrExtra.IsPumpkin,
+            [nameof(TypeMgr.IsPot)] = TypeMgrExtra.IsPot,
+            [nameof(TypeMgr.IsFirePlant)] = TypeMgrExtra.IsFirePlant,
+            [nameof(TypeMgr.IsMagnetPlants)] = TypeMgrExtra.IsMagnetPlants,
+            [nameof(TypeMgr.DoubleBoxPlants)] = TypeMgrExtra.DoubleBoxPlants,
+            [nameof(TypeMgr.FlyingPlants)] = TypeMgrExtra.FlyingPlants,
+        };
+
+        /// <summary>
+        /// A plant type put in a TypeMgrExtra category counts as one for the game: each TypeMgr plant query of
+        /// <see cref="TypeMgrQueries"/> answers true for the types of its list, and TypeMgr.UncrashablePlant for
+        /// a plant whose type is in <see cref="TypeMgrExtra.UncrashablePlants"/>; the game's own answer stands otherwise.
+        /// </summary>
+        private void PatchTypeMgr(HarmonyLib.Harmony harmony)
+        {
+            foreach (var name in TypeMgrQueries.Keys)
+            {
+                var target = AccessTools.Method(typeof(TypeMgr), name, new[] { typeof(PlantType) });
+                if (target == null || target.ReturnType != typeof(bool))
+                {
+                    Log.LogWarning($"TypeMgr.{name}(PlantType) not found: TypeMgrExtra.{name} is kept but not handed to the game");
+                    continue;
+                }
+                harmony.Patch(target, postfix: new HarmonyMethod(typeof(CustomCore), nameof(TypeMgrQueryPostfix)));
+            }
+            var uncrashable = AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.UncrashablePlant), new[] { typeof(Plant) });
+            if (uncrashable != null) harmony.Patch(uncrashable, postfix: new HarmonyMethod(typeof(CustomCore), nameof(UncrashablePlantPostfix)));
+        }
+
+        private static void TypeMgrQueryPostfix(PlantType __0, ref bool __result, MethodBase __originalMethod)
+        {
+            if (!__result && TypeMgrQueries.TryGetValue(__originalMethod.Name, out var list) && list.Contains(__0)) __result = true;
+        }
+
+        private static void UncrashablePlantPostfix(Plant __0, ref bool __result)
+        {
+            if (!__result && __0 != null && TypeMgrExtra.UncrashablePlants.Contains(__0.thePlantType)) __result = true;
         }
 
         /// <summary>After GameAPP.Awake and GameAPP.Start: the game's lists exist from here on, so hand everything over.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries, grid conversions, entity properties) and builds the game's first scene.
 using System;
+using System.Linq;
 using System.Reflection;
 using HarmonyLib;
 using UnityEngine;
@@ -31,6 +32,7 @@ namespace GameStandIn
             lock (Gate)
             {
                 if (harmony != null) return;
+                GameResources.Declare();
                 var h = new Harmony("program.game-stand-in");
 
                 Patch(h, typeof(CreatePlant), "SetPlant", null, typeof(Factories), nameof(Factories.SetPlantPrefix));
@@ -65,6 +67,8 @@ namespace GameStandIn
                 PatchProperty(h, typeof(Zombie), "Column", false, e, nameof(Entities.ZombieColumnPrefix));
                 PatchProperty(h, typeof(Bullet), "Damage", false, e, nameof(Entities.BulletGetDamagePrefix));
                 PatchProperty(h, typeof(Bullet), "Damage", true, e, nameof(Entities.BulletSetDamagePrefix));
+                Patch(h, typeof(Thrower), "ThrowSearchZombie", new[] { typeof(Zombie) }, e, nameof(Entities.ThrowSearchZombiePrefix));
+                unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
 
                 harmony = h;
             }
@@ -72,6 +76,20 @@ namespace GameStandIn
 
         private static void Patch(Harmony h, Type type, string method, Type[] args, Type prefixType, string prefixName)
             => Patch(h, AccessTools.Method(type, method, args) ?? throw new MissingMethodException(type.FullName, method), prefixType, prefixName);
+
+        /// <summary>
+        /// Gives the native method of <paramref name="type"/> named <paramref name="method"/> (the binding's
+        /// NativeMethodInfoPtr_&lt;method&gt;_… handle; a generic one for all its instantiations) the body <paramref name="body"/>.
+        /// </summary>
+        private static void RegisterNativeBody(Type type, string method, Il2CppInterop.Runtime.NativeBody body)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            var handles = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                .Where(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_" + method + "_", StringComparison.Ordinal))
+                .ToList();
+            if (handles.Count != 1) throw new MissingMethodException(type.FullName, method + $" (native handles found: {handles.Count})");
+            Il2CppInterop.Runtime.NativeBodies.Register((IntPtr)handles[0].GetValue(null), body);
+        }
 
         private static void PatchProperty(Harmony h, Type type, string property, bool setter, Type prefixType, string prefixName)
             => Patch(h, (setter ? AccessTools.PropertySetter(type, property) : AccessTools.PropertyGetter(type, property))

@@ -8,8 +8,9 @@ using BepInEx.Unity.IL2CPP;
 namespace GameStandIn
 {
     /// <summary>
-    /// The program's start, once per process: the chainloader over the plug-in folder (each plug-in's Load, its
-    /// Harmony patches, its registrations); then the game: the stand-in installed and its first scene built and
+    /// The program's start, once per process: the game's native static tables (<see cref="NativeStatics"/>) and its
+    /// Resources folder (<see cref="GameResources"/>); the
+    /// chainloader over the plug-in folder (each plug-in's Load, its Harmony patches, its registrations); then the game: the stand-in installed and its first scene built and
     /// stepped (<see cref="Game.StartFirstScene"/>).
     /// </summary>
     public sealed class Startup
@@ -40,6 +41,8 @@ namespace GameStandIn
             lock (Gate)
             {
                 if (Current != null) return Current;
+                NativeStatics.Initialize();
+                GameResources.Declare();
                 var chainloader = IL2CPPChainloader.Run(pluginsDirectory);
                 Game.Install();
                 var board = Game.StartFirstScene();

@@ -7,11 +7,13 @@ using Xunit;
 namespace Program.Tests
 {
     [Collection(ProgramCollection.Name)]
-    public sealed class BigPortalGatlingTests
+    public sealed class BigPortalGatlingTests : System.IDisposable
     {
         private readonly ProgramFixture fixture;
 
         public BigPortalGatlingTests(ProgramFixture fixture) => this.fixture = fixture;
+
+        public void Dispose() => Batch0.Clean(fixture);
 
         [Fact]
         public void AClusterBucketOnABigGatlingMakesItAndItTakesTwoBoxes()
@@ -40,7 +42,6 @@ namespace Program.Tests
             Assert.Equal("c3", plant.shoot.name);
             Assert.True(plant.plantTag.doubleBoxPlant);
             Assert.True(plant.isConnected);
-            Batch0.Clean(fixture, holder);
         }
 
         [Fact]
@@ -62,7 +63,6 @@ namespace Program.Tests
             Assert.All(bullets, b => Assert.Equal(BulletType.Bullet_portal, b.theBulletType));
             Assert.All(bullets, b => Assert.Equal(80, b.Damage));
             Assert.Equal(new[] { 0.7f, 1f, 1.3f }, bullets.Select(b => (float)System.Math.Round(b.transform.position.y, 3)).OrderBy(y => y));
-            Batch0.Clean(fixture, holder);
         }
     }
 }

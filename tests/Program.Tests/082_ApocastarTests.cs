@@ -162,6 +162,9 @@ namespace Program.Tests
         /// <summary>Lawnf.TravelAdvanced answers true for buff <paramref name="id"/> until disposed (the player has chosen that buff).</summary>
         public static IDisposable TravelAdvanced(int id) => new Answer(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.TravelAdvanced)), nameof(Answer.Advanced), id);
 
+        /// <summary>Lawnf.InLandStatus answers true (every zombie walks on land) until disposed.</summary>
+        public static IDisposable OnLand() => new Answer(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.InLandStatus)), nameof(Answer.Land), 0);
+
         /// <summary>Lawnf.TravelUltimate answers true for buff <paramref name="id"/> until disposed.</summary>
         public static IDisposable TravelUltimate(int id) => new Answer(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.TravelUltimate)), nameof(Answer.Ultimate), id);
 
@@ -260,12 +263,14 @@ namespace Program.Tests
             public Answer(MethodBase target, string prefix, int id)
             {
                 this.id = id;
-                set = prefix == nameof(Advanced) ? Advanceds : Ultimates;
+                set = prefix == nameof(Advanced) ? Advanceds : prefix == nameof(Ultimate) ? Ultimates : new HashSet<int>();
                 set.Add(id);
                 harmony.Patch(target, prefix: new HarmonyMethod(typeof(Answer).GetMethod(prefix, BindingFlags.Static | BindingFlags.NonPublic)) { priority = Priority.First });
             }
 
             internal static bool Advanced(object[] __args, ref bool __result) => !(__result = Advanceds.Contains((int)(AdvBuff)__args[0]));
+
+            internal static bool Land(ref bool __result) => !(__result = true);
 
             internal static bool Ultimate(object[] __args, ref bool __result) => !(__result = Ultimates.Contains((int)(UltiBuff)__args[0]));
 

@@ -32,9 +32,14 @@ namespace Program.Tests
             return plant;
         }
 
-        /// <summary>A zombie in <paramref name="row"/> at <paramref name="x"/>.</summary>
+        /// <summary>A zombie in <paramref name="row"/> at <paramref name="x"/>, with a normal zombie's 270 health and its axis (its own transform).</summary>
         public static Zombie Zombie(int row, float x, ZombieType type = (ZombieType)0)
-            => CreateZombie.Instance.SetZombie(row, type, x).GetComponent<Zombie>();
+        {
+            var zombie = CreateZombie.Instance.SetZombie(row, type, x).GetComponent<Zombie>();
+            zombie.theHealth = 270;
+            zombie.axis = zombie.transform;
+            return zombie;
+        }
 
         /// <summary>The x of column <paramref name="column"/>'s boxes.</summary>
         public static float X(int column) => Lawnf.GetBoxXFromColumn(column);

@@ -24,7 +24,7 @@ public enum BulletType
 	Bullet_special = 155,
 	Bullet_speed = 156,
 	Bullet_sun = 157,
-	Bullet_ultimateStar = 158,
+	Bullet_ultimateStar = 49,
 	P = 159,
 	Type_big_storage = 161,
 	Type_mushroom = 162,

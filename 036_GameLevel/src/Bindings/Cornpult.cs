@@ -43,7 +43,7 @@ public class Cornpult : Thrower
 	}
 
 	[CallerCount(0)]
-	public virtual unsafe Bullet Shoot2()
+	public override unsafe Bullet Shoot2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

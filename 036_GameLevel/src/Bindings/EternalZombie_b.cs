@@ -11,7 +11,7 @@ using UnityEngine;
 /// <summary>
 /// An eternal zombie variant.
 /// </summary>
-public class EternalZombie_b : Zombie
+public class EternalZombie_b : EternalZombie_a
 {
 	private static readonly IntPtr NativeMethodInfoPtr_QuickDamage_Public_Virtual_Void_Collider2D_0;
 

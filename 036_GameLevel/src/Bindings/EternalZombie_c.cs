@@ -11,7 +11,7 @@ using UnityEngine;
 /// <summary>
 /// An eternal zombie variant.
 /// </summary>
-public class EternalZombie_c : Zombie
+public class EternalZombie_c : EternalZombie_a
 {
 	private static readonly IntPtr NativeMethodInfoPtr_MoveUpdate_Public_Virtual_Void_0;
 

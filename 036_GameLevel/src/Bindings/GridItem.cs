@@ -22,7 +22,7 @@ public class GridItem : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_GraveType_0;
 
 	static GridItem()
 	{
@@ -33,7 +33,7 @@ public class GridItem : MonoBehaviour
 		NativeFieldInfoPtr_theItemType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GridItem>.NativeClassPtr, "theItemType");
 		NativeMethodInfoPtr_DieEvent_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridItem>.NativeClassPtr, false, "DieEvent", "System.Void");
 		NativeMethodInfoPtr_Die_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridItem>.NativeClassPtr, false, "Die", "System.Void");
-		NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridItem>.NativeClassPtr, false, "SetGridItem", "GridItem", "System.Int32", "System.Int32", "GridItemType");
+		NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_GraveType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GridItem>.NativeClassPtr, false, "SetGridItem", "GridItem", "System.Int32", "System.Int32", "GridItemType", "GraveType");
 	}
 
 	public GridItem(IntPtr pointer)
@@ -96,14 +96,15 @@ public class GridItem : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public static unsafe GridItem SetGridItem(int theColumn, int theRow, GridItemType theType)
+	public static unsafe GridItem SetGridItem(int theColumn, int theRow, GridItemType theType, GraveType graveType = default)
 	{
-		IntPtr* args = stackalloc IntPtr[3];
+		IntPtr* args = stackalloc IntPtr[4];
 		args[0] = (IntPtr)(&theColumn);
 		args[1] = (IntPtr)(&theRow);
 		args[2] = (IntPtr)(&theType);
+		args[3] = (IntPtr)(&graveType);
 		IntPtr exc;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_0, IntPtr.Zero, (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGridItem_Public_Static_GridItem_Int32_Int32_GridItemType_GraveType_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GridItem>(result);
 	}

@@ -37,6 +37,8 @@ public class SuperSunNut : Plant
 	[CallerCount(0)]
 	public override unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
 	{
+		// The native override runs the base method, so the patches on the base run for this class too.
+		base.TakeDamage(damage, damageFrom, damageType, reportType, fix);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[5];
 		args[0] = (IntPtr)(&damage);

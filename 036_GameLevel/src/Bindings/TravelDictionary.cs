@@ -23,6 +23,8 @@ public class TravelDictionary : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_debuffData;
 
+	private static readonly IntPtr NativeFieldInfoPtr_AdvBuffPlantPairs;
+
 	static TravelDictionary()
 	{
 		Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TravelDictionary");
@@ -32,6 +34,7 @@ public class TravelDictionary : Il2CppSystem.Object
 		NativeFieldInfoPtr_advancedBuffsText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr, "advancedBuffsText");
 		NativeFieldInfoPtr_ultimateBuffsText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr, "ultimateBuffsText");
 		NativeFieldInfoPtr_debuffData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr, "debuffData");
+		NativeFieldInfoPtr_AdvBuffPlantPairs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TravelDictionary>.NativeClassPtr, "AdvBuffPlantPairs");
 	}
 
 	public TravelDictionary(IntPtr pointer)
@@ -106,6 +109,20 @@ public class TravelDictionary : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_debuffData, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public static unsafe Il2CppSystem.Collections.Generic.Dictionary<AdvBuff, PlantType> AdvBuffPlantPairs
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AdvBuffPlantPairs, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<AdvBuff, PlantType>>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AdvBuffPlantPairs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -129,6 +129,8 @@ public class UltimateChomper : Chomper
 	[CallerCount(0)]
 	public override unsafe void Recover(float health, DamageType damageType = DamageType.Normal, bool particle = true, bool isLowerHealth = false)
 	{
+		// The native override runs the base method, so the patches on the base run for this class too.
+		base.Recover(health, damageType, particle, isLowerHealth);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[4];
 		args[0] = (IntPtr)(&health);
@@ -143,6 +145,8 @@ public class UltimateChomper : Chomper
 	[CallerCount(0)]
 	public override unsafe void TakeDamage(int damage, IDamageMaker damageFrom = null, DamageType damageType = DamageType.Normal, PlantType reportType = PlantType.Nothing, bool fix = false)
 	{
+		// The native override runs the base method, so the patches on the base run for this class too.
+		base.TakeDamage(damage, damageFrom, damageType, reportType, fix);
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[5];
 		args[0] = (IntPtr)(&damage);

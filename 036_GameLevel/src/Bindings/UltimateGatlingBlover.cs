@@ -13,8 +13,6 @@ using UnityEngine;
 /// </summary>
 public class UltimateGatlingBlover : Blover
 {
-	private static readonly IntPtr NativeFieldInfoPtr_anim;
-
 	private static readonly IntPtr NativeMethodInfoPtr_AttributeEvent_Public_Virtual_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_Void_0;
@@ -25,7 +23,6 @@ public class UltimateGatlingBlover : Blover
 	{
 		Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateGatlingBlover");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr);
-		NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr, "anim");
 		NativeMethodInfoPtr_AttributeEvent_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr, false, "AttributeEvent", "System.Void");
 		NativeMethodInfoPtr_Start_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr, false, "Start", "System.Void");
 		NativeMethodInfoPtr_UpdateInterval_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateGatlingBlover>.NativeClassPtr, false, "UpdateInterval", "System.Void");
@@ -34,20 +31,6 @@ public class UltimateGatlingBlover : Blover
 	public UltimateGatlingBlover(IntPtr pointer)
 		: base(pointer)
 	{
-	}
-
-	public unsafe Animator anim
-	{
-		get
-		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Animator>(intPtr);
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
 	}
 
 	[CallerCount(0)]

@@ -19,8 +19,6 @@ public class UltimateHypno : Plant
 
 	private static readonly IntPtr NativeFieldInfoPtr_mag3;
 
-	private static readonly IntPtr NativeFieldInfoPtr_magnetCount;
-
 	static UltimateHypno()
 	{
 		Il2CppClassPointerStore<UltimateHypno>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateHypno");
@@ -28,7 +26,6 @@ public class UltimateHypno : Plant
 		NativeFieldInfoPtr_mag1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateHypno>.NativeClassPtr, "mag1");
 		NativeFieldInfoPtr_mag2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateHypno>.NativeClassPtr, "mag2");
 		NativeFieldInfoPtr_mag3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateHypno>.NativeClassPtr, "mag3");
-		NativeFieldInfoPtr_magnetCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateHypno>.NativeClassPtr, "magnetCount");
 	}
 
 	public UltimateHypno(IntPtr pointer)
@@ -75,18 +72,6 @@ public class UltimateHypno : Plant
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mag3)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	public unsafe int magnetCount
-	{
-		get
-		{
-			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_magnetCount));
-		}
-		set
-		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_magnetCount)) = value;
 		}
 	}
 }

@@ -100,7 +100,7 @@ public static unsafe class DelegateSupport
     }
 
     /// <summary>A managed result as the native runtime returns it: values boxed, strings and objects by pointer.</summary>
-    private static IntPtr ToNativeResult(object? ret) => ret switch
+    internal static IntPtr ToNativeResult(object? ret) => ret switch
     {
         null => IntPtr.Zero,
         Il2CppObjectBase o => o.Pointer,

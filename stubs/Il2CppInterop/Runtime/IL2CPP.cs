@@ -273,12 +273,14 @@ public static unsafe class IL2CPP
     /// <summary>The game's native method bodies are not here: nothing runs, no exception, a null result.</summary>
     /// <remarks>
     /// One native body is the runtime's own: Invoke on a delegate made from managed code
-    /// (<see cref="DelegateSupport.ConvertDelegate{TIl2Cpp}"/>) calls its managed delegates.
+    /// (<see cref="DelegateSupport.ConvertDelegate{TIl2Cpp}"/>) calls its managed delegates. The others are those a
+    /// stand-in registered (<see cref="NativeBodies"/>).
     /// </remarks>
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
     {
         exc = IntPtr.Zero;
         if (DelegateSupport.TryInvokeNative(method, obj, param, out var result)) return result;
+        if (NativeBodies.TryInvoke(method, obj, param, out result)) return result;
         return IntPtr.Zero;
     }
 

@@ -113,7 +113,10 @@ public class MethodInfo : MethodBase
         lock (Gate)
         {
             if (!GenericHandles.TryGetValue((Pointer, key), out handle))
+            {
                 GenericHandles[(Pointer, key)] = handle = IL2CPP.NewHandle();
+                NativeBodies.RecordInstantiation(handle, Pointer, args.Select(a => a.ManagedType ?? typeof(object)).ToArray());
+            }
         }
         return Il2CppObjectPool.Get<MethodInfo>(handle)!;
     }

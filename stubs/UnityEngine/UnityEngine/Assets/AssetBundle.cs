@@ -240,13 +240,61 @@ public sealed class TextAsset : Object
 }
 
 /// <summary>Stand-in for UnityEngine.Resources: the game's built-in resources are not here, so loads find nothing.</summary>
+/// <summary>
+/// Stand-in for UnityEngine.Resources: the game's Resources folder holds what the game stand-in declares
+/// (<see cref="Engine.AddResource"/>: a path and the components its prefab carries); a declared path loads as a blank
+/// asset of the asked type (for a prefab a GameObject named after the path's last part, with those components), the
+/// same object each time; any other path loads as null. Paths are matched ignoring case and extension.
+/// </summary>
 public static class Resources
 {
-    public static Object Load(string path) => null!;
+    private static readonly Dictionary<string, Type[]> Declared = new();
+    private static readonly Dictionary<(string, Type), Object> LoadedAssets = new();
 
-    public static Object Load(string path, Il2CppSystem.Type systemTypeInstance) => null!;
+    private static string Key(string path)
+    {
+        var p = (path ?? "").Replace('\\', '/').Trim('/');
+        var ext = Path.GetExtension(p);
+        if (ext.Length > 0) p = p.Substring(0, p.Length - ext.Length);
+        return p.ToLowerInvariant();
+    }
 
-    public static T Load<T>(string path) where T : Object => null!;
+    internal static void Declare(string path, Type[] components)
+    {
+        lock (Declared) Declared[Key(path)] = components ?? Type.EmptyTypes;
+    }
+
+    private static Object LoadDeclared(string path, Type type)
+    {
+        var key = Key(path);
+        Type[] components;
+        lock (Declared)
+            if (!Declared.TryGetValue(key, out components!)) return null!;
+        if (type == typeof(Object)) type = typeof(GameObject);
+        if (typeof(Component).IsAssignableFrom(type))
+        {
+            var prefab = (GameObject)LoadDeclared(path, typeof(GameObject));
+            return prefab != null ? (Object)Engine.GetComponent(prefab, type)! : null!;
+        }
+        lock (LoadedAssets)
+            if (LoadedAssets.TryGetValue((key, type), out var known) && known) return known;
+        var name = key.Substring(key.LastIndexOf('/') + 1);
+        var original = path.Replace('\\', '/');
+        var shown = Path.GetFileNameWithoutExtension(original.Substring(original.LastIndexOf('/') + 1));
+        var asset = Placeholders.Create(shown.Length > 0 ? shown : name, type);
+        if (asset is GameObject go)
+            foreach (var component in components)
+                if (Engine.GetComponent(go, component) == null) Engine.AddComponent(go, component);
+        if (asset != null)
+            lock (LoadedAssets) LoadedAssets[(key, type)] = asset;
+        return asset!;
+    }
+
+    public static Object Load(string path) => LoadDeclared(path, typeof(Object));
+
+    public static Object Load(string path, Il2CppSystem.Type systemTypeInstance) => LoadDeclared(path, Object.ManagedTypeOf(systemTypeInstance));
+
+    public static T Load<T>(string path) where T : Object => (T)LoadDeclared(path, typeof(T));
 
     public static Il2CppReferenceArray<Object> LoadAll(string path) => new(Array.Empty<Object>());
 

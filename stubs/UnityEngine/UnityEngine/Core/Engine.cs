@@ -425,6 +425,18 @@ public static partial class Engine
         }
     }
 
+    /// <summary>
+    /// Declares an asset of the game's Resources folder (as the game's build ships it): <see cref="Resources.Load(string)"/>
+    /// of <paramref name="path"/> then gives a blank asset, for a prefab one carrying <paramref name="components"/>.
+    /// </summary>
+    public static void AddResource(string path, params Type[] components)
+    {
+        if (string.IsNullOrWhiteSpace(path)) throw new ArgumentException("no path", nameof(path));
+        foreach (var c in components ?? Type.EmptyTypes)
+            if (!typeof(Component).IsAssignableFrom(c)) throw new ArgumentException($"{c.FullName} is not a Component", nameof(components));
+        Resources.Declare(path, components ?? Type.EmptyTypes);
+    }
+
     /// <summary>The root GameObjects of the scene (creation order).</summary>
     public static GameObject[] RootGameObjects() => SceneRoots().Select(p => Il2CppObjectPool.Get<GameObject>(p)!).ToArray();
 

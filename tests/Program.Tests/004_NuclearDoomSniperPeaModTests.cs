@@ -1,0 +1,117 @@
+// Part 004 NuclearDoomSniperPea: the nuclear doom sniper pea (plant 1780, on DoomSniper).
+using System.Linq;
+using CustomizeLib.BepInEx;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class NuclearDoomSniperPeaTests : System.IDisposable
+    {
+        private readonly ProgramFixture fixture;
+
+        public NuclearDoomSniperPeaTests(ProgramFixture fixture) => this.fixture = fixture;
+
+        public void Dispose() => Batch0.Clean(fixture);
+
+        private static Batch0.Calls Explosions() => Batch0.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
+
+        private static Batch0.Calls BodyDamage() => Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+
+        [Fact]
+        public void ItIsADoomSniperWithTwoBuffs()
+        {
+            fixture.Plugin("NuclearDoomSniperPea");
+            Assert.Equal(typeof(DoomSniper), CustomCore.CustomPlants[(PlantType)1780].BaseType);
+            Assert.StartsWith("蓄势樱绽", CustomCore.CustomAdvancedBuffs[761001].Text);
+            Assert.Equal((PlantType)1780, CustomCore.CustomAdvancedBuffs[761002].Plant);
+        }
+
+        [Fact]
+        public void ItTargetsTheNearestZombieRightOfItsMuzzle()
+        {
+            var plant = (DoomSniper)Batch0.Place(1780, 3, 2);
+            Batch0.Zombie(2, plant.transform.position.x - 1f);
+            Batch0.Zombie(2, plant.transform.position.x + 5f);
+            var near = Batch0.Zombie(1, plant.transform.position.x + 2f);
+
+            Assert.Same(near.gameObject, plant.SearchZombie());
+            Assert.Same(near, plant.targetZombie);
+        }
+
+        [Fact]
+        public void EveryThreeSecondsItsLaserBlastsTheZombiesOnItsLineFor1800()
+        {
+            var plant = Batch0.Place(1780, 1, 2);
+            Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            using var blasts = Explosions();
+            using var sounds = Batch0.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+
+            Engine.Step(0.1f);
+            Engine.Step(1f, 2);
+            Assert.Empty(blasts.List);
+            Engine.Step(1f);
+            Assert.Single(blasts.List);
+            Engine.Step(1f, 3);
+
+            Assert.Equal(2, blasts.List.Count);
+            Assert.All(blasts.List, b => Assert.Equal(1800, b[3]));
+            Assert.All(blasts.List, b => Assert.Equal((PlantType)1780, b[4]));
+            Assert.Equal(2, sounds.List.Count(s => (int)s[0] == 140));
+        }
+
+        [Fact]
+        public void ItsHitLeavesRadiationThatBurnsNearbyZombiesEachSecond()
+        {
+            var plant = Batch0.Place(1780, 1, 2);
+            var zombie = Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            Engine.Step(0.1f);
+            Engine.Step(3f);
+            zombie.col.enabled = false;
+            using var burns = BodyDamage();
+
+            Engine.Step(0.25f, 4);
+
+            Assert.NotEmpty(burns.List);
+            Assert.InRange((int)burns.List[0][0], 1800 * 8, 1800 * 10);
+            Assert.All(burns.List, b => Assert.Same(zombie, b[^1]));
+        }
+
+        [Fact]
+        public void AHundredHitsStartAFrenzyThatFiresEverySecond()
+        {
+            var plant = Batch0.Place(1780, 1, 2);
+            for (int i = 0; i < 25; i++) Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            using var blasts = Explosions();
+            Engine.Step(0.1f);
+            Engine.Step(3f, 4);
+            Assert.Equal(100, blasts.List.Count);
+            Engine.Step(3f);
+            Assert.Equal(125, blasts.List.Count);
+
+            Engine.Step(1.05f);
+
+            Assert.Equal(150, blasts.List.Count);
+        }
+
+        [Fact]
+        public void WithItsBuffsTheToughestZombieBurnsFor7200AndAllDamageTriples()
+        {
+            using var owned = Batch0.Own(761001, 761002);
+            var plant = Batch0.Place(1780, 1, 2);
+            Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            var tough = Batch0.Zombie(4, plant.transform.position.x + 6f);
+            tough.theHealth = 5000;
+            using var blasts = Explosions();
+            using var burns = BodyDamage();
+
+            Engine.Step(0.1f);
+            Engine.Step(0.25f, 13);
+
+            Assert.Equal(5400, Assert.Single(blasts.List)[3]);
+            Assert.Contains(burns.List, b => (int)b[0] == 21600 && b[^1] == (object)tough);
+        }
+    }
+}

@@ -1,0 +1,134 @@
+// Part 008 UltimateCherryGatlingBlover: the rapid-fire floating cherry gatling (plant 1722, on UltimateGatlingBlover).
+using System.Linq;
+using CustomizeLib.BepInEx;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class UltimateCherryGatlingBloverTests : System.IDisposable
+    {
+        private readonly ProgramFixture fixture;
+
+        public UltimateCherryGatlingBloverTests(ProgramFixture fixture) => this.fixture = fixture;
+
+        public void Dispose() => Batch0.Clean(fixture);
+
+        /// <summary>The gun at (1, 2) with its shoot point, a zombie ahead in its row.</summary>
+        private static UltimateGatlingBlover Gun()
+        {
+            var gun = (UltimateGatlingBlover)Batch0.Place(1722, 1, 2);
+            gun.shoot = new GameObject("Shoot").transform;
+            gun.shoot.SetParent(gun.transform, false);
+            gun.zombieLayer = LayerMask.GetMask("Zombie");
+            Batch0.SolidZombie(2, gun.transform.position.x + 5f);
+            return gun;
+        }
+
+        [Fact]
+        public void ItIsAFloatingPlantWithItsOwnCherryBullet()
+        {
+            fixture.Plugin("torrizo.ultimatecherrygatlingblover");
+            Assert.Equal(typeof(UltimateGatlingBlover), CustomCore.CustomPlants[(PlantType)1722].BaseType);
+            Assert.Contains((PlantType)1722, CustomCore.TypeMgrExtra.FlyingPlants);
+            Assert.NotNull(CustomCore.CustomBullets[(BulletType)2000].GetComponent<Bullet_superCherry>());
+        }
+
+        [Fact]
+        public void ItShootsOnlyAfterChargingOneAndAHalfSecondsOnAZombieAhead()
+        {
+            var gun = Gun();
+            using var game = Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.Shootable)), typeof(AlwaysShootable));
+            Engine.Step(0.1f, 10);
+            Assert.False(gun.Shootable());
+            Engine.Step(0.1f, 8);
+            Assert.True(gun.Shootable());
+        }
+
+        private static class AlwaysShootable
+        {
+            public static bool Prefix(ref bool __result)
+            {
+                __result = true;
+                return false;
+            }
+        }
+
+        [Fact]
+        public void EachAttackEventFiresADoubleSpeedCherryFor450()
+        {
+            var gun = Gun();
+            Engine.Step(0.1f);
+            using var events = Batch0.Record(AccessTools.Method(typeof(UltimateGatlingBlover), nameof(UltimateGatlingBlover.AttributeEvent)));
+
+            gun.AttributeEvent();
+
+            Assert.Equal(new[] { false }, events.RanOriginal);
+            var bullet = Assert.Single(Batch0.Bullets());
+            Assert.Equal((BulletType)2000, bullet.theBulletType);
+            Assert.Equal(450, bullet.Damage);
+            Assert.Equal(2, bullet.theBulletRow);
+        }
+
+        [Fact]
+        public void OnceChargedItSpeedsUpThePlantBelowItFor20Seconds()
+        {
+            var below = Batch0.Place(0, 1, 2);
+            below.thePlantAttackInterval = 1.5f;
+            Gun();
+            Engine.Step(0.1f, 20);
+            Assert.Equal(0.5f, below.thePlantAttackInterval, 3);
+            Engine.Step(1f, 20);
+            Assert.Equal(1.5f, below.thePlantAttackInterval, 3);
+        }
+
+        [Fact]
+        public void TwoPerRowIsTheCapForItAndTheGatlingBloverTogether()
+        {
+            Random.InitState(3);
+            for (int i = 0; i < 2 * Board.Instance.rowNum; i++) Batch0.Place(939, 0, i % Board.Instance.rowNum);
+            using var cards = Batch0.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            var extra = Batch0.Place(1722, 5, 1);
+            Engine.Step(0.1f);
+
+            Assert.True(extra == null);
+            Assert.Equal((PlantType)939, Assert.Single(cards.List)[1]);
+            Assert.Equal(2 * Board.Instance.rowNum + 0, Lawnf.GetPlantCount((PlantType)1722, Board.Instance));
+        }
+
+        [Fact]
+        public void HitsPlayTheExplosionSoundAndATorchTurnsItsBulletIntoAFireballOfTripleDamage()
+        {
+            var gun = Gun();
+            Engine.Step(0.1f);
+            var bullet = gun.GetComponent<UltimateCherryGatlingBlover.BepInEx.UltimateCherryGatlingBloverComponent>().AnimShoot();
+            using var sounds = Batch0.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            bullet.GetComponent<Bullet_superCherry>().HitZombie(Board.Instance.zombieArray[0]);
+            Assert.Contains(sounds.List, s => (int)s[0] == 40);
+
+            var torch = Batch0.Place(0, 3, 2).gameObject.AddComponent<UltimateTorch>();
+            torch.board = Board.Instance;
+            torch.OnTriggerEnter2D(bullet.gameObject.AddComponent<BoxCollider2D>());
+
+            var fireball = Assert.Single(Batch0.Bullets(), b => b.theBulletType == (BulletType)36);
+            Assert.Equal(3 * 450, fireball.Damage);
+        }
+
+        [Fact]
+        public void NowAndThenAPlacedGatlingBloverMutatesIntoIt()
+        {
+            Random.InitState(8);
+            bool mutated = false;
+            for (int i = 0; i < 400 && !mutated; i++)
+            {
+                Batch0.Place(939, 4, 3);
+                Engine.Step(0.02f);
+                mutated = Board.Instance.plantArray.ToArray().Any(p => p != null && p.thePlantType == (PlantType)1722);
+                fixture.ClearBoard();
+            }
+            Assert.True(mutated);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+// Part 032 BonkChoy2 (plant 5189, values chosen for it): the melee swing, its facing, and the super-skill 3x3 swing.
+using CustomizeLib.BepInEx;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P032BonkChoy2Tests : System.IDisposable
+    {
+        private const int Choy = 5189;
+        private readonly ProgramFixture fixture;
+
+        public P032BonkChoy2Tests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("bonkchoy2.bepinex");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        [Fact]
+        public void ItSwingsAtAZombieNextToItFor15()
+        {
+            var choy = B2.Plant(Choy, 2, 2);
+            var zombie = B2.Zombie(2, B2.X(3));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            B2.Step(10);
+            Assert.Equal(15, hits.Arg<int>(0));
+            Assert.Equal(zombie.Pointer, hits.Instance<Zombie>(0).Pointer);
+            Assert.True(choy.transform.localScale.x > 0f);
+        }
+
+        [Fact]
+        public void ItTurnsToAZombieOnItsLeft()
+        {
+            var choy = B2.Plant(Choy, 4, 2);
+            B2.Zombie(2, B2.X(3));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            B2.Step(10);
+            Assert.Single(hits.List);
+            Assert.True(choy.transform.localScale.x < 0f);
+        }
+
+        [Fact]
+        public void AZombieThreeColumnsAwayIsOutOfReach()
+        {
+            B2.Plant(Choy, 2, 2);
+            B2.Zombie(2, B2.X(6));
+            B2.Zombie(3, B2.X(3));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            B2.Step(60);
+            Assert.Empty(hits.List);
+        }
+
+        [Fact]
+        public void AClickStartsTheSuperSkillWhoseSwingHits3x3For60()
+        {
+            var choy = B2.Plant(Choy, 2, 2);
+            var body = new GameObject("anim");
+            body.transform.SetParent(choy.transform, false);
+            var animator = body.AddComponent<Animator>();
+            animator.runtimeAnimatorController = new RuntimeAnimatorController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeAnimatorController>.NativeClassPtr));
+            B2.Step(130);
+            var a = B2.Zombie(3, B2.X(3));
+            var b = B2.Zombie(1, B2.X(2));
+            B2.Zombie(2, B2.X(5));
+            CustomCore.CustomPlantClicks[(PlantType)Choy](choy);
+            Assert.True(animator.GetBool("superskill"));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            body.GetComponent<BonkChoy2.BepInEx.BonkChoyAnimBridge>().AnimShoot();
+            Assert.Equal(2, hits.List.Count);
+            Assert.All(hits.List, c => Assert.Equal(60, (int)c[0]));
+        }
+    }
+}

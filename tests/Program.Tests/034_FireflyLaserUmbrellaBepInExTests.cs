@@ -1,0 +1,95 @@
+// Part 034 FireflyLaserUmbrella (plant 573): red-line volleys, heals, no zombie healing, crush immunity, the super skill's knock-back.
+using System.Linq;
+using CustomizeLib.BepInEx;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P034FireflyLaserUmbrellaTests : System.IDisposable
+    {
+        private const int Umbrella = 573;
+        private readonly ProgramFixture fixture;
+
+        public P034FireflyLaserUmbrellaTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.fireflyumbrella");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        /// <summary>The frames of the game: each frame the game's update of the plant runs.</summary>
+        private static void Run(Plant plant, int frames)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                B2.Step();
+                plant.PlantUpdate();
+            }
+        }
+
+        [Fact]
+        public void EverySecondRedLinesDeal1800ToUpToFourZombiesAtTenHealthACost()
+        {
+            var umbrella = B2.Plant(Umbrella, 1, 2);
+            var zombies = Enumerable.Range(0, 5).Select(r => B2.Zombie(r, B2.X(6))).ToArray();
+            foreach (var z in zombies) z.theHealth = 10000;
+            int health = umbrella.thePlantHealth;
+            Run(umbrella, 30);
+            int struck = zombies.Count(z => z.theHealth < 10000);
+            Assert.True(struck >= 4, $"{struck} zombies struck");
+            Assert.All(zombies, z => Assert.Contains(z.theHealth, new long[] { 10000, 8200, 6400 }));
+            Assert.Equal(health - 10, umbrella.thePlantHealth);
+        }
+
+        [Fact]
+        public void ItHealsAnInjuredPlant2000ASecond()
+        {
+            var umbrella = B2.Plant(Umbrella, 1, 2);
+            var hurt = B2.Plain(4, 4, 5000);
+            hurt.thePlantHealth = 1000;
+            Run(umbrella, 2);
+            Assert.Equal(3000, hurt.thePlantHealth);
+            Run(umbrella, 30);
+            Assert.Equal(3000, hurt.thePlantHealth);
+        }
+
+        [Fact]
+        public void WhileItStandsNoZombieHeals()
+        {
+            var zombie = B2.Zombie(2, B2.X(6));
+            using var recover = B2.Record(typeof(Zombie), nameof(Zombie.Recover));
+            zombie.Recover(100f);
+            B2.Plant(Umbrella, 1, 2);
+            zombie.Recover(100f);
+            Assert.Equal(new[] { true, false }, recover.RanOriginal);
+        }
+
+        [Fact]
+        public void ItCannotBeCrushed()
+        {
+            var umbrella = B2.Plant(Umbrella, 1, 2);
+            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            umbrella.Crashed(1, 0, B2.Zombie(2, B2.X(1)));
+            Assert.False(crash.RanOriginal[0]);
+        }
+
+        [Fact]
+        public void ItsSuperSkillKnocksBackTheZombiesAroundIt()
+        {
+            var umbrella = B2.Plant(Umbrella, 2, 2);
+            umbrella.axis = umbrella.transform;
+            var near = B2.Zombie(3, B2.X(3));
+            var far = B2.Zombie(2, B2.X(8));
+            var hypno = B2.Zombie(2, B2.X(3));
+            hypno.isMindControlled = true;
+            foreach (var z in new[] { near, far, hypno }) z.gameObject.AddComponent<BoxCollider2D>();
+            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            CustomCore.SuperSkills[(PlantType)Umbrella].Skill(umbrella);
+            var call = Assert.Single(knock.List);
+            Assert.Equal((1.5f, Zombie.KnockBackReason.ByPlant, near.Pointer), ((float)call[0], (Zombie.KnockBackReason)call[1], ((Zombie)call[^1]).Pointer));
+        }
+    }
+}

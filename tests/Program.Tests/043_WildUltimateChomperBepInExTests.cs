@@ -1,0 +1,70 @@
+// Part 043 WildUltimateChomper (plant 5187): the damage cap and the undying hit, and the heals from cherry bombs.
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P043WildUltimateChomperTests : System.IDisposable
+    {
+        private const int Chomper = 5187;
+        private readonly ProgramFixture fixture;
+
+        public P043WildUltimateChomperTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.giantcherrychomper");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        [Fact]
+        public void ItTakesAtMost1000AHit()
+        {
+            var chomper = B2.Plant(Chomper, 2, 2);
+            using var damage = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
+            chomper.TakeDamage(9000, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(1000, damage.Arg<int>(0));
+            Assert.True(damage.RanOriginal[0]);
+        }
+
+        [Fact]
+        public void AFatalHitLeavesItAtOneHealthAndInvincible()
+        {
+            var chomper = B2.Plant(Chomper, 2, 2);
+            chomper.thePlantHealth = 500;
+            using var damage = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
+            chomper.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(1, chomper.thePlantHealth);
+            chomper.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(1, chomper.thePlantHealth);
+            Assert.Equal(new[] { false, false }, damage.RanOriginal);
+        }
+
+        [Fact]
+        public void ACherryBombInItsRowHealsIt4000()
+        {
+            var chomper = B2.Plant(Chomper, 2, 2);
+            var other = B2.Plant(Chomper, 2, 4);
+            chomper.thePlantHealth = other.thePlantHealth = 10000;
+            var bomb = new GameObject("bomb").AddComponent<BombCherry>();
+            bomb.bombRow = 2;
+            bomb.Explode(null);
+            Assert.Equal((14000, 10000), (chomper.thePlantHealth, other.thePlantHealth));
+            Object.DestroyImmediate(bomb.gameObject);
+        }
+
+        [Fact]
+        public void ACherryBombHealsItInsteadOfHurting()
+        {
+            var chomper = B2.Plant(Chomper, 2, 2);
+            var bomb = new GameObject("bomb").AddComponent<BombCherry>();
+            using var heal = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.Recover));
+            using var hurt = B2.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
+            bomb.PlantTakeDamage(chomper);
+            Assert.Equal(300f, heal.Arg<float>(0));
+            Assert.False(hurt.RanOriginal[0]);
+            Object.DestroyImmediate(bomb.gameObject);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+// Part 044 WildSuperCaltrop (plant 5109): crush immunity (a knock-back and 10 damage instead) and the corn squash's butter.
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P044WildSuperCaltropTests : System.IDisposable
+    {
+        private const int Caltrop = 5109;
+        private readonly ProgramFixture fixture;
+
+        public P044WildSuperCaltropTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.wildsupercaltrop");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        [Fact]
+        public void ACrushingZombieIsKnockedBackAndItLosesOnlyTen()
+        {
+            var caltrop = B2.Plant(Caltrop, 2, 2);
+            var zombie = B2.Zombie(2, B2.X(2));
+            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var damage = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            caltrop.Crashed(1, 0, zombie);
+            Assert.Equal((2f, Zombie.KnockBackReason.Weak), (knock.Arg<float>(0), knock.Arg<Zombie.KnockBackReason>(1)));
+            Assert.Equal(10, damage.Arg<int>(0));
+            Assert.False(crash.RanOriginal[0]);
+            Assert.True(TypeMgr.UncrashablePlant(caltrop));
+            Assert.True(caltrop.isShort);
+        }
+
+        [Fact]
+        public void ItsCornSquashButtersEachZombieItReachesOnce()
+        {
+            var corn = new GameObject("corn");
+            corn.SetActive(false);
+            corn.AddComponent<LittleSquash>().theRow = 2;
+            corn.AddComponent<WildSuperCaltrop.BepInEx.WildSuperCaltropCornSquashButter>();
+            corn.transform.position = new Vector3(B2.X(4), 0f, 0f);
+            corn.SetActive(true);
+            var reached = B2.Zombie(2, B2.X(4) + 0.2f);
+            B2.Zombie(2, B2.X(6));
+            B2.Zombie(1, B2.X(4));
+            using var butter = B2.Record(typeof(Zombie), nameof(Zombie.Buttered));
+            B2.Step(5);
+            var call = Assert.Single(butter.List);
+            Assert.Equal(reached.Pointer, ((Zombie)call[^1]).Pointer);
+            Object.DestroyImmediate(corn);
+        }
+    }
+}

@@ -1,0 +1,122 @@
+// 067 终极黑曜石高坚果 (5184): its heal (and 生生不息's), the blow on zombies in its own box, its damage stages and its buff ids.
+using System.Linq;
+using MultiplyObsidianNut.BepInEx;
+using UnityEngine;
+using Xunit;
+using Nut = MultiplyObsidianNut.BepInEx.MultiplyObsidianNut;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class MultiplyObsidianNutTests
+    {
+        private readonly ProgramFixture fixture;
+
+        public MultiplyObsidianNutTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.multiplyobsidiannut");
+        }
+
+        private static Plant Place(int health)
+        {
+            var plant = CreatePlant.Instance.SetPlant(2, 1, (PlantType)5184);
+            plant.thePlantHealth = health;
+            return plant;
+        }
+
+        [Fact]
+        public void ItHeals10ASecondAnd500MoreWithTheFirstBuff()
+        {
+            try
+            {
+                using var heal = B4Spy.On(typeof(Plant), nameof(Plant.Recover));
+                using (new B4Travel(Nut.Buff2))
+                {
+                    var plant = Place(50000);
+                    Assert.Equal(0.35f, plant.transform.localScale.x, 3);
+                    Engine.Step(1.05f);
+                    Assert.Equal(new[] { 10f }, heal.Calls.Select(c => (float)c[1]));
+                }
+                fixture.ClearBoard();
+                heal.Calls.Clear();
+                using (new B4Travel(Nut.Buff1))
+                {
+                    Place(50000);
+                    Engine.Step(1.05f);
+                    Assert.Equal(new[] { 10f, 500f }, heal.Calls.Select(c => (float)c[1]).OrderBy(v => v));
+                }
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        private static Zombie ZombieAt(int row, float x)
+        {
+            var zombie = CreateZombie.Instance.SetZombie(row, (ZombieType)0, x).GetComponent<Zombie>();
+            zombie.axis = zombie.transform;
+            return zombie;
+        }
+
+        [Fact]
+        public void EverySecondItStrikesTheZombiesInItsOwnBox()
+        {
+            var plant = Place(96000);
+            float boxX = Mouse.Instance.GetBoxXFromColumn(2);
+            var inBox = ZombieAt(1, boxX + 0.3f);
+            ZombieAt(1, boxX + 1.2f);
+            ZombieAt(2, boxX);
+            try
+            {
+                using var blow = B4Spy.On(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+                using var sound = B4Spy.On(typeof(GameAPP), nameof(GameAPP.PlaySound));
+                Engine.Step(0.5f);
+                Assert.Empty(blow.Calls);
+                Engine.Step(0.55f);
+                var call = Assert.Single(blow.Calls);
+                Assert.Equal(inBox.Pointer, ((Zombie)call[0]).Pointer);
+                Assert.Equal(1000000, (int)call[1]);
+                Assert.Equal(58, (int)Assert.Single(sound.Calls)[1]);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItShowsTheDamageStageOfItsHealthThird()
+        {
+            var prefab = CustomizeLib.BepInEx.CustomCore.CustomPlants[(PlantType)5184].Prefab;
+            var stages = new[] { "tnf1", "tnf2", "tnf3" }.Select(n => { var c = new GameObject(n); c.transform.SetParent(prefab.transform, false); return c; }).ToArray();
+            Plant plant;
+            try { plant = Place(96000); }
+            finally { foreach (var s in stages) Object.DestroyImmediate(s); }
+            try
+            {
+                bool[] Shown() => new[] { "tnf1", "tnf2", "tnf3" }.Select(n => plant.transform.Find(n).gameObject.activeSelf).ToArray();
+                plant.thePlantHealth = 70000;
+                Engine.Step(0.02f);
+                Assert.Equal(new[] { true, false, false }, Shown());
+                plant.thePlantHealth = 50000;
+                Engine.Step(0.02f);
+                Assert.Equal(new[] { false, true, false }, Shown());
+                plant.thePlantHealth = 30000;
+                Engine.Step(0.02f);
+                Assert.Equal(new[] { false, false, true }, Shown());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AnUnsetBuffIdIsFoundAgainByItsName()
+        {
+            int buff1 = Nut.Buff1;
+            Assert.NotEqual(-1, buff1);
+            Nut.Buff1 = -1;
+            try
+            {
+                TravelMgrPatch.EnsureBuffIdsResolved();
+                Assert.Equal(buff1, Nut.Buff1);
+                Assert.StartsWith("生生不息", CustomizeLib.BepInEx.CustomCore.CustomAdvancedBuffs[buff1].Text);
+            }
+            finally { Nut.Buff1 = buff1; }
+        }
+    }
+}
