@@ -825,7 +825,7 @@ public class AngelBloverComponent : MonoBehaviour
             if (zombie.beforeDying)
                 continue;
 
-            int totalHealth = zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
+            int totalHealth = (int)zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
             if (totalHealth > highestHealth)
             {
                 highestHealth = totalHealth;

@@ -140,7 +140,7 @@ public partial class SaintEntranceEffect : MonoBehaviour
             StartCoroutine(ScaleInRoutine());
 
             // 进场音效
-            try { GameAPP.PlaySound(SoundType.Boom, 0.7f, 0.9f); } catch { }
+            try { GameAPP.PlaySound((int)SoundType.Boom, 0.7f, 0.9f); } catch { }
 
             Core.LogV("[圣樱战神] ★ 出场特效已播放（圣樱降临）");
         }

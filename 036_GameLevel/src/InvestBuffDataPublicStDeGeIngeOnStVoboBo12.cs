@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -5,6 +7,23 @@ using UnityEngine;
 /// </summary>
 public class Invest_精准暴击 : InvestBuffData
 {
+    // Binding shape, like the other invest cards: the native class, the (IntPtr) constructor for the interop pool, and a
+    // new object of its own class.
+    static Invest_精准暴击()
+    {
+        Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Invest_精准暴击");
+    }
+
+    public Invest_精准暴击(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public Invest_精准暴击()
+        : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Invest_精准暴击>.NativeClassPtr))
+    {
+    }
+
     public override InvestBuff GetBuffType()
     {
         Debug.LogError("精准暴击");

@@ -1,15 +1,12 @@
 using System;
-using GB;
-using GB.EnumT;
-using GB.Scene;
-using GB.Service;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
+// Joined with the binding piece Bindings/Melonpult.cs (class pointer, (IntPtr) constructor): one class Melonpult.
 /// <summary>
 /// Base of MelonFume, which overrides its update, shooting and range check.
 /// </summary>
-public class Melonpult : Thrower
+public partial class Melonpult : Thrower
 {
 	public override BulletType GetBulletType()
 	{

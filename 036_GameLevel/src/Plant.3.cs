@@ -603,6 +603,20 @@ public partial class Plant : Entity
 	}
 
 	[CallerCount(0)]
+	public unsafe void ModifyDamage(PlantDamageAdder index, float value, bool multiply, Il2CppSystem.Nullable<float> maxValue)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&index);
+		args[1] = (IntPtr)(&value);
+		args[2] = (IntPtr)(&multiply);
+		args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxValue));
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ModifyDamage_Public_Void_PlantDamageAdder_Single_Boolean_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	public unsafe void ModifySpeed(PlantSpeedAdder index, float value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

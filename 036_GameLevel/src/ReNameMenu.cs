@@ -1,13 +1,11 @@
 using TMPro;
 using UnityEngine;
 
+// The rest of ReNameMenu (its native fields title, activeButton, input) is the binding piece in Bindings/ReNameMenu.cs.
 /// <summary>
 /// Only sets the title and the input text; the confirm button is exposed for callers to wire up.
 /// </summary>
-public class ReNameMenu : BaseMenu {
-    public TextMeshProUGUI title;
-    public UIButton activeButton;
-    public TMP_InputField input;
+public partial class ReNameMenu : BaseMenu {
 
     public void SetTitle(string text) {
         this.title.text = text;

@@ -328,6 +328,8 @@ public partial class Zombie : Entity
 
     	private static readonly IntPtr NativeFieldInfoPtr_freezeTimer;
 
+    	private static readonly IntPtr NativeFieldInfoPtr_coldTimer;
+
     	static AttrTimers()
     	{
     		Il2CppClassPointerStore<AttrTimers>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "AttrTimers");
@@ -335,6 +337,7 @@ public partial class Zombie : Entity
     		NativeFieldInfoPtr_isJalaed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isJalaed");
     		NativeFieldInfoPtr_isEmbered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "isEmbered");
     	    NativeFieldInfoPtr_freezeTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie.AttrTimers>.NativeClassPtr, "freezeTimer");
+    		NativeFieldInfoPtr_coldTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttrTimers>.NativeClassPtr, "coldTimer");
     	}
 
     	public AttrTimers(IntPtr pointer)
@@ -376,6 +379,18 @@ public partial class Zombie : Entity
     	    {
     	        *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_freezeTimer)) = value;
     	    }
+    	}
+
+    	public unsafe float coldTimer
+    	{
+    		get
+    		{
+    			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coldTimer));
+    		}
+    		set
+    		{
+    			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coldTimer)) = value;
+    		}
     	}
     }
 }

@@ -76,7 +76,7 @@ namespace UltimateDoomBigGatling.BepInEx
                 // 对本宿主植物设置 shootingLevel
                 Plant plant = null!;
                 if (GameLevel.RogueShooting.ShootingManager.Instance != null &&
-                    GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, ref plant) && plant != null)
+                    GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, out plant) && plant != null)
                 {
                     var lv = plant.shootingLevel + 1;
                     // Clamped at 6 to match MaxCount, so repeated OnGet calls cannot exceed it.
@@ -146,7 +146,7 @@ namespace UltimateDoomBigGatling.BepInEx
                     // Applies to the shooting-mode host first, then to every board plant of type
                     // 5199; the host may be hit twice, which only sets the same state again.
                     if (GameLevel.RogueShooting.ShootingManager.Instance != null &&
-                        GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, ref plant) && plant != null)
+                        GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, out plant) && plant != null)
                     {
                         ApplyStarState(plant);
                     }

@@ -332,7 +332,7 @@ namespace GoldZombieImitater.BepInEx
                     // Copies only component types the skin lacks; a type that cannot be added is
                     // skipped silently, so the skin may end up with fewer components than the base
                     // prefab.
-                    if (comp != null && !prefab.TryGetComponent(comp.GetIl2CppType(), ref existingComp))
+                    if (comp != null && !prefab.TryGetComponent(comp.GetIl2CppType(), out existingComp))
                     {
                         try { prefab.AddComponent(comp.GetIl2CppType()); } catch { }
                     }
@@ -379,7 +379,7 @@ namespace GoldZombieImitater.BepInEx
                 var pvComps = landPreview.GetComponents<Component>();
                 foreach (var comp in pvComps)
                 {
-                    if (comp != null && !preview.TryGetComponent(comp.GetIl2CppType(), ref existingComp))
+                    if (comp != null && !preview.TryGetComponent(comp.GetIl2CppType(), out existingComp))
                     {
                         try { preview.AddComponent(comp.GetIl2CppType()); } catch { }
                     }
@@ -503,7 +503,7 @@ namespace GoldZombieImitater.BepInEx
                 var components = landPrefab.GetComponents<Component>();
                 foreach (var comp in components)
                 {
-                    if (comp != null && !prefab.TryGetComponent(comp.GetIl2CppType(), ref existingComp))
+                    if (comp != null && !prefab.TryGetComponent(comp.GetIl2CppType(), out existingComp))
                     {
                         try { prefab.AddComponent(comp.GetIl2CppType()); } catch { }
                     }
@@ -554,7 +554,7 @@ namespace GoldZombieImitater.BepInEx
                 var pvComps = landPreview.GetComponents<Component>();
                 foreach (var comp in pvComps)
                 {
-                    if (comp != null && !preview.TryGetComponent(comp.GetIl2CppType(), ref existingComp))
+                    if (comp != null && !preview.TryGetComponent(comp.GetIl2CppType(), out existingComp))
                     {
                         try { preview.AddComponent(comp.GetIl2CppType()); } catch { }
                     }

@@ -121,7 +121,7 @@ namespace GoldZombieImitater.BepInEx
                             // 修改卡片本体的精灵
                             if (Mouse.Instance != null)
                             {
-                                Mouse.Instance.ChangeCardSprite(cardType, seedUI);
+                                Mouse.Instance.ChangeCardSprite(cardType, seedUI.gameObject);
                             }
 
                             // 启用碰撞器以支持鼠标悬停显示提示

@@ -144,6 +144,7 @@ namespace MowerPumpkin.BepInEx
             // skipped so a second load adds no duplicate handler.
             TrySetup("注册铁器回血事件失败", delegate { foreach (BucketType item in (BucketType[])System.Enum.GetValues(typeof(BucketType))) { if (!CustomCore.CustomUseItems.ContainsKey(((PlantType)PlantId, item))) { CustomCore.RegisterCustomUseItemOnPlantEvent((PlantType)PlantId, item, delegate(Plant plant) { MowerPumpkinUtil.HealFromIron(plant); }); } } });
             TrySetup("添加图鉴文本失败", delegate { CustomCore.AddPlantAlmanacStrings(PlantId, "小推车保护壳", AlmanacText); });
+            TrySetup("MowerPumpkinManager", MowerPumpkinUtil.StartManager);
 
             Log.LogInfo($"[小推车保护壳] 注册完成，PlantID={PlantId}。");
         }

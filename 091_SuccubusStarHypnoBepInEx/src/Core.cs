@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using CustomizeLib.BepInEx;
-using UnityEngine.Serialization;
 
 namespace SuccubusStarHypno.BepInEx;
 

@@ -119,7 +119,7 @@ public static class Patches
     Zombie target = null;
     float best = float.MaxValue;
 
-    var allZombies = Lawnf.GetAllZombies(noPaper: false);
+    var allZombies = Lawnf.GetAllZombies();
     foreach (var z in allZombies)
     {
      if (z == null || z.beforeDying) continue;
@@ -141,7 +141,7 @@ public static class Patches
     _reentryGuard = true;
     // The target takes the same damage, type and report type; the original damage to this zombie
     // still follows.
-    target.TakeDamage(theDamageType, theDamage, reportType, fix);
+    target.TakeDamage(theDamage, null, theDamageType, reportType, fix);
    }
    catch {}
    finally

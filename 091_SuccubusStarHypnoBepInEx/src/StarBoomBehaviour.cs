@@ -69,7 +69,10 @@ public class StarBoomBehaviour : MonoBehaviour
  {
   if (Board.Instance != null)
   {
-   _ = GameAPP.theGameStatus;
+   if (GameAPP.theGameStatus != GameStatus.InGame || crashed) return;
+   timer += Time.deltaTime;
+   this.gameObject.transform.position = Vector2.Lerp(start, target, timer / maxTime);
+   if (timer >= maxTime) { crashed = true; Crash(); }
   }
  }
 
@@ -122,7 +125,7 @@ public class StarBoomBehaviour : MonoBehaviour
       var z = zobj;
       if (z == null || z.beforeDying) continue;
       if (z.isMindControlled) continue;
-      z.TakeDamage(DamageType.Normal, scaledDamage);
+      z.TakeDamage(scaledDamage, null, DamageType.Normal);
      }
     }
    }
@@ -179,7 +182,7 @@ public class StarBoomBehaviour : MonoBehaviour
   // Health is read before and after so a kill credits 5 s of demon-king time only when this hit
   // brought health to zero.
   int hpBefore = SuccubusStarHypnoHelper.GetZombieTotalHealth(z);
-  z.TakeDamage(DamageType.Normal, scaledDamage);
+  z.TakeDamage(scaledDamage, null, DamageType.Normal);
   int hpAfter = SuccubusStarHypnoHelper.GetZombieTotalHealth(z);
 
   if (isDemonKing && (hpAfter <= 0) && (hpBefore > 0))

@@ -65,7 +65,12 @@ public class SuccubusMinionShooter : MonoBehaviour
 			return;
 		}
 
-    _ = GameAPP.theGameStatus;
+    if (GameAPP.theGameStatus != GameStatus.InGame) return;
+		if (this.requireSuccubusPresence && SuccubusStarHypnoHelper.GetSuccubusPlantCount() == 0) { UnityEngine.Object.Destroy(this); return; }
+		if (!this.permanent && (this.remainingTime -= Time.deltaTime) <= 0f) { UnityEngine.Object.Destroy(this); return; }
+		if ((this._timer += Time.deltaTime) < this.fireInterval) return;
+		this._timer = 0f;
+		FireBurst();
 	}
 
 	private void FireBurst()

@@ -4,7 +4,6 @@ using CustomizeLib.BepInEx;
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Reflection;

@@ -151,11 +151,11 @@ public class UltimateCherryBigFlyGatlingComponent : UltimateCherryBigGatlingComp
     }
 
     // 浮空炮被压扁时掉落地面版的卡牌
-    public override void OnPlantDie(Plant.DieReason reason)
+    public override void OnPlantDie(global::Plant.DieReason reason)
     {
         // Only squishing drops a ground-version card carrying the level and star state; other
         // deaths go straight to the base handling.
-        if (reason == Plant.DieReason.Squished)
+        if (reason == global::Plant.DieReason.Squished)
         {
             try
             {

@@ -5,7 +5,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using UnityEngine.U2D;
 using CustomizeLib.BepInEx;
 using System.Reflection;
 

@@ -9,7 +9,6 @@ using HarmonyLib;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime;
 using BepInEx.Logging;
-using CustomizeLib.CLPlant;
 using Il2CppInterop.Runtime.Injection;
 using CustomizeLib.BepInEx;
 

@@ -2,7 +2,6 @@ using BepInEx;
 using System;
 using UnityEngine;
 using HarmonyLib;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using CustomizeLib.BepInEx;
 

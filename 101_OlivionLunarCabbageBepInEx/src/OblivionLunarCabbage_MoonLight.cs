@@ -18,6 +18,32 @@ namespace OlivionLunarCabbage.BepInEx
 
         public static bool NeedsCleanup => added != 0;
 
+        /// <summary>
+        /// Brings the light this mod has added to the current board to <paramref name="target"/>,
+        /// adding only the difference.
+        /// </summary>
+        public static void Sync(int target)
+        {
+            Board board = Board.Instance;
+            if (board == null)
+            {
+                return;
+            }
+
+            if (boardPtr != IntPtr.Zero && board.Pointer != boardPtr)
+            {
+                added = 0;
+            }
+
+            if (target != added)
+            {
+                board.AddLightLevel(target - added);
+            }
+
+            added = target;
+            boardPtr = board.Pointer;
+        }
+
         public static void Reset(bool refund)
         {
             try

@@ -123,7 +123,7 @@ internal static class GoldShowPeaShooterCombat
         {
             // Falls back to int.MaxValue body damage if Die throws; the inner retry repeats the
             // same call once.
-            zombie.Die(ZombieDieReason.AttacekdByBullet);
+            zombie.Die((int)ZombieDieReason.AttacekdByBullet);
         }
         catch
         {

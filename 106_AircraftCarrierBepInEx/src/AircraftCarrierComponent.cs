@@ -116,7 +116,7 @@ namespace AircraftCarrier.BepInEx
             {
                 // Everything, including the cooldown, pauses while the game is not in the Playing
                 // state.
-                if (GameAPP.theGameStatus != GameStatus.Playing) return;
+                if (GameAPP.theGameStatus != GameStatus.InGame) return;
 
                 var plant = Plant;
                 if (plant == null || plant.isCrashed) return;

@@ -283,7 +283,7 @@ public class CarrierLaserController : MonoBehaviour
 		int m_Mask = ((Entity)plant).zombieLayer.m_Mask;
 		// Every zombie collider along the ray takes 500 damage on every frame of the burst, not
 		// just the current target.
-		TalreZoructArray<RaycastHit2D> hits = Physics2D.RaycastAll((Vector2)start, dir, 2.1474836E+09f, m_Mask);
+		Il2CppStructArray<RaycastHit2D> hits = Physics2D.RaycastAll((Vector2)start, dir, 2.1474836E+09f, m_Mask);
 		if (hits == null || ((Il2CppArrayBase<RaycastHit2D>)(object)hits).Length == 0)
 		{
 			return;

@@ -1,9 +1,6 @@
 using BepInEx;
 using BepInEx.Unity.IL2CPP;
-using CustomizeLib.BepInEx.Core;
-using CustomizeLib.BepInEx.Core.Loaders;
 using HarmonyLib;
-using Il2CppCustomizeLib.ResourceManager;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using AircraftCarrier;

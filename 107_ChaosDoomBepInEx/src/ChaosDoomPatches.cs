@@ -120,7 +120,7 @@ public static class ChaosDoomPatches
                     int damageToCharDoom = damage > DAMAGE_LIMIT ? DAMAGE_LIMIT : damage;
                     // This call re-enters the prefix with the flag set, so it runs through the
                     // original method without the own-type cap or a second recording.
-                    chaosDoomPlant.TakeDamage(damageToCharDoom, damageType);
+                    chaosDoomPlant.TakeDamage(damageToCharDoom, damageType: (DamageType)damageType);
 
                     // 阻止其他植物受伤
                     return false;

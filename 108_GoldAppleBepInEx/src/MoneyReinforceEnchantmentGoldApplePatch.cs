@@ -24,7 +24,7 @@ namespace GoldApple.BepInEx
         public static bool Prefix(Plant plant)
         {
             // 安全检查：确保植物有效
-            if (plant == null || plant.thePlantType != Plant.PlantType.GoldApple)
+            if (plant == null || plant.thePlantType != (PlantType)Core.PlantID)
             {
                 return true; // 不是金苹果，执行原方法
             }

@@ -19,7 +19,7 @@ namespace GoldApple.BepInEx
         public static bool Prefix(Plant plant)
         {
             // 安全检查：确保植物有效
-            if (plant == null || plant.thePlantType != Plant.PlantType.GoldApple)
+            if (plant == null || plant.thePlantType != (PlantType)Core.PlantID)
             {
                 // Anything other than a gold apple gets the game's own reinforce behaviour.
                 return true; // 不是金苹果，执行原方法

@@ -54,7 +54,7 @@ namespace GoldApple.BepInEx
                     // take the damage.
                     if (plant.isCrashed || plant.thePlantHealth <= 0) continue;
                     
-                    if (plant.thePlantType == Plant.PlantType.GoldApple)
+                    if (plant.thePlantType == (PlantType)Core.PlantID)
                     {
                         int plantCol = plant.thePlantColumn;
                         int plantRow = plant.thePlantRow;
@@ -111,7 +111,7 @@ namespace GoldApple.BepInEx
                     if (plant.isCrashed || plant.thePlantHealth <= 0) continue;
                     
                     // 必须是金苹果且有星辉属性
-                    if (plant.thePlantType == Plant.PlantType.GoldApple && StarUpHelper.HasStarUp(plant))
+                    if (plant.thePlantType == (PlantType)Core.PlantID && StarUpHelper.HasStarUp(plant))
                     {
                         int plantCol = plant.thePlantColumn;
                         int plantRow = plant.thePlantRow;

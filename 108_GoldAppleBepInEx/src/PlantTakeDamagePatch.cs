@@ -336,7 +336,7 @@ namespace GoldApple.BepInEx
             try
             {
                 // 金苹果：应用单时最大伤害限制（每秒最多减少10000能量）
-                if (__instance.thePlantType == Plant.PlantType.GoldApple && !StarUpHelper.HasStarUp(__instance))
+                if (__instance.thePlantType == (PlantType)Core.PlantID && !StarUpHelper.HasStarUp(__instance))
                 {
                     // 应用单时最大伤害限制
                     if (!ApplyDamageCapPerSecond(__instance, ref damage) || damage <= 0)
@@ -353,7 +353,7 @@ namespace GoldApple.BepInEx
                     }
                 }
                 // 星辉金苹果：应用单时最大伤害限制（每秒最多减少10000能量）
-                else if (__instance.thePlantType == Plant.PlantType.GoldApple && StarUpHelper.HasStarUp(__instance))
+                else if (__instance.thePlantType == (PlantType)Core.PlantID && StarUpHelper.HasStarUp(__instance))
                 {
                     // 应用单时最大伤害限制
                     if (!ApplyDamageCapPerSecond(__instance, ref damage) || damage <= 0)

@@ -1,5 +1,4 @@
 using BepInEx;
-using BepInEx.Bootstrap;
 using BepInEx.Unity.IL2CPP;
 using BepInEx.Unity.IL2CPP.Utils;
 using CustomizeLib.BepInEx;

@@ -10,7 +10,7 @@ using UnityEngine;
 /// <summary>
 /// The melon thrower: base of the melon fusions.
 /// </summary>
-public class Melonpult : Thrower
+public partial class Melonpult : Thrower
 {
 	static Melonpult()
 	{

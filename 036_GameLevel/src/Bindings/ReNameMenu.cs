@@ -11,17 +11,13 @@ using TMPro;
 /// <summary>
 /// The menu that asks for a name.
 /// </summary>
-public class ReNameMenu : BaseMenu
+public partial class ReNameMenu : BaseMenu
 {
 	private static readonly IntPtr NativeFieldInfoPtr_title;
 
 	private static readonly IntPtr NativeFieldInfoPtr_activeButton;
 
 	private static readonly IntPtr NativeFieldInfoPtr_input;
-
-	private static readonly IntPtr NativeMethodInfoPtr_SetTitle_Public_Void_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_SetInputText_Public_Void_String_0;
 
 	static ReNameMenu()
 	{
@@ -30,8 +26,6 @@ public class ReNameMenu : BaseMenu
 		NativeFieldInfoPtr_title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReNameMenu>.NativeClassPtr, "title");
 		NativeFieldInfoPtr_activeButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReNameMenu>.NativeClassPtr, "activeButton");
 		NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReNameMenu>.NativeClassPtr, "input");
-		NativeMethodInfoPtr_SetTitle_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReNameMenu>.NativeClassPtr, false, "SetTitle", "System.Void", "System.String");
-		NativeMethodInfoPtr_SetInputText_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReNameMenu>.NativeClassPtr, false, "SetInputText", "System.Void", "System.String");
 	}
 
 	public ReNameMenu(IntPtr pointer)
@@ -79,27 +73,5 @@ public class ReNameMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_input)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
-	}
-
-	[CallerCount(0)]
-	public unsafe void SetTitle(string text)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTitle_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
-	public unsafe void SetInputText(string text)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInputText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -13,14 +13,30 @@ using UnityEngine;
 /// </summary>
 public class RedEmeraldUmbrella : EmeraldUmbrella
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0;
+
 	static RedEmeraldUmbrella()
 	{
 		Il2CppClassPointerStore<RedEmeraldUmbrella>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RedEmeraldUmbrella");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RedEmeraldUmbrella>.NativeClassPtr);
+		NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RedEmeraldUmbrella>.NativeClassPtr, false, "Block", "System.Void", "Bullet");
 	}
 
 	public RedEmeraldUmbrella(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public override unsafe void Block(Bullet bullet)
+	{
+		// The native override runs the base method, so the patches on the base run for this class too.
+		base.Block(bullet);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bullet);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

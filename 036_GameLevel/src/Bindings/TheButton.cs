@@ -12,16 +12,33 @@ public class TheButton : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Void_PointerEventData_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_OnClick0;
+
 	static TheButton()
 	{
 		Il2CppClassPointerStore<TheButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TheButton");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TheButton>.NativeClassPtr);
 		NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TheButton>.NativeClassPtr, false, "OnPointerClick", "System.Void", "PointerEventData");
+		NativeFieldInfoPtr_OnClick0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheButton>.NativeClassPtr, "OnClick0");
 	}
 
 	public TheButton(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe UnityEngine.Events.UnityEvent OnClick0
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnClick0));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnClick0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 
 	[CallerCount(0)]

@@ -1,18 +1,5 @@
-using System.Collections.Generic;
-using AS.Code.Base;
-using AS.Code.Common;
-using AS.Code.Common.Event;
-using AS.Code.FormationPuzzle;
-using AS.Code.FormationPuzzle.Plant;
-using AS.Code.FormationPuzzle.Zombie;
-using AS.Code.FormationPuzzle.Zombie.Hero;
-using AS.Code.SeedBank;
-using AS.Code.SeedBank.Choosing;
-using AS.Code.SeedBank.Choosing.ChosenArea;
-using AS.Code.TempObject;
-using AS.Code.TempObject.Debut;
-using AS.Code.UI;
-using AS.Framework;
+using System;
+using Il2CppInterop.Runtime;
 using Spine.Unity;
 using UnityEngine;
 using UnityEngine.UI;
@@ -25,6 +12,23 @@ namespace GameLevel
     /// </summary>
     public class NightSnow6 : NightSnowLevelData
     {
+        // Binding shape, like its siblings NightSnow1-5: the native class, the (IntPtr) constructor for the interop pool,
+        // and a new object of its own class.
+        static NightSnow6()
+        {
+            Il2CppClassPointerStore<NightSnow6>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "NightSnow6");
+        }
+
+        public NightSnow6(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public NightSnow6()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NightSnow6>.NativeClassPtr))
+        {
+        }
+
         public override int LevelNumber
         {
             get
@@ -67,7 +71,9 @@ namespace GameLevel
         /// One RedeyeCone leads, followed only by RuleAlpha entries. Duplicates are intentional,
         /// since each entry appears to stand for one more of that type in the roster.
         /// </summary>
-        public override List<ZombieType> SpawnZombies { get; } = new List<ZombieType>
+        public override Il2CppSystem.Collections.Generic.List<ZombieType> SpawnZombies => spawnZombies;
+
+        private readonly Il2CppSystem.Collections.Generic.List<ZombieType> spawnZombies = new Il2CppSystem.Collections.Generic.List<ZombieType>
         {
             ZombieType.RedeyeCone,
             ZombieType.RuleAlpha,
@@ -102,7 +108,9 @@ namespace GameLevel
         /// Nine cards in three families, each listed with its two mutation variants. Reordering
         /// changes which card lands in which preselected slot.
         /// </summary>
-        public override List<PlantType> PreselectCards { get; } = new List<PlantType>
+        public override Il2CppSystem.Collections.Generic.List<PlantType> PreselectCards => preselectCards;
+
+        private readonly Il2CppSystem.Collections.Generic.List<PlantType> preselectCards = new Il2CppSystem.Collections.Generic.List<PlantType>
         {
             PlantType.AmethystGatlingPea_Mutation_2,
             PlantType.AmethystGatlingPea_Mutation_1,

@@ -1,18 +1,5 @@
-using System.Collections.Generic;
-using AS.Code.Base;
-using AS.Code.Common;
-using AS.Code.Common.Event;
-using AS.Code.FormationPuzzle;
-using AS.Code.FormationPuzzle.Plant;
-using AS.Code.FormationPuzzle.Zombie;
-using AS.Code.FormationPuzzle.Zombie.Hero;
-using AS.Code.SeedBank;
-using AS.Code.SeedBank.Choosing;
-using AS.Code.SeedBank.Choosing.ChosenArea;
-using AS.Code.TempObject;
-using AS.Code.TempObject.Debut;
-using AS.Code.UI;
-using AS.Framework;
+using System;
+using Il2CppInterop.Runtime;
 using Spine.Unity;
 using UnityEngine;
 using UnityEngine.UI;
@@ -25,6 +12,23 @@ namespace GameLevel
     /// </summary>
     public class NightSnow7 : NightSnowLevelData
     {
+        // Binding shape, like its siblings NightSnow1-5: the native class, the (IntPtr) constructor for the interop pool,
+        // and a new object of its own class.
+        static NightSnow7()
+        {
+            Il2CppClassPointerStore<NightSnow7>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "NightSnow7");
+        }
+
+        public NightSnow7(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public NightSnow7()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NightSnow7>.NativeClassPtr))
+        {
+        }
+
         public override int LevelNumber
         {
             get
@@ -73,7 +77,9 @@ namespace GameLevel
         /// The crab and special types come first, with a second RedeyeCone in the middle, and the
         /// RuleAlpha entries fill the rest. Duplicate TimeCrab entries are deliberate.
         /// </summary>
-        public override List<ZombieType> SpawnZombies { get; } = new List<ZombieType>
+        public override Il2CppSystem.Collections.Generic.List<ZombieType> SpawnZombies => spawnZombies;
+
+        private readonly Il2CppSystem.Collections.Generic.List<ZombieType> spawnZombies = new Il2CppSystem.Collections.Generic.List<ZombieType>
         {
             ZombieType.RedeyeCone,
             ZombieType.StalkingChanarang,

@@ -36,6 +36,8 @@ namespace GameLevel
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnHero_Public_Void_Board_Int32_0;
+
 		public unsafe override bool Passed
 		{
 			[CallerCount(0)]
@@ -169,6 +171,18 @@ namespace GameLevel
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 
+		[CallerCount(0)]
+		public unsafe void SpawnHero(Board board, int count)
+		{
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2;
+			IntPtr* ptr2 = stackalloc IntPtr[2];
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
+			ptr2[1] = (IntPtr)(&count);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnHero_Public_Void_Board_Int32_0, ptr, (void**)ptr2, out intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		}
+
 		/// <summary>
 		/// The this(...) chain first allocates a native object of this class with default fields.
 		/// The body then runs the native constructor on it, so the object is never handed out
@@ -206,6 +220,7 @@ namespace GameLevel
 			NightSnowLevelData.NativeMethodInfoPtr_Update_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NightSnowLevelData>.NativeClassPtr, 100679358);
 			NightSnowLevelData.NativeMethodInfoPtr_SingleUpdate_Private_Void_Board_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NightSnowLevelData>.NativeClassPtr, 100679359);
 			NightSnowLevelData.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NightSnowLevelData>.NativeClassPtr, 100679360);
+			NightSnowLevelData.NativeMethodInfoPtr_SpawnHero_Public_Void_Board_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NightSnowLevelData>.NativeClassPtr, false, "SpawnHero", "System.Void", "Board", "System.Int32");
 		}
 
 		/// <summary>

@@ -1,12 +1,25 @@
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 namespace ZenGarden
 {
     public class GardenBackground : MonoBehaviour
     {
+		// The binding GardenUI.background reads this component through the interop pool: the class
+		// pointer of the native class and the (IntPtr) constructor let it fill that slot.
+		static GardenBackground()
+		{
+			Il2CppClassPointerStore<GardenBackground>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ZenGarden", "GardenBackground");
+		}
+
+		public GardenBackground(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public SpriteRenderer main;
 		public SpriteRenderer morning;
 		public SpriteRenderer night;
@@ -30,6 +43,9 @@ namespace ZenGarden
 			main.gameObject.SetActive(false);
 			morning.gameObject.SetActive(false);
 			night.gameObject.SetActive(false);
+			// The game's enum starts at None (the version this was written for started at main): the starting scene is main.
+			if (CurrentSceneType == GardenSceneType.None)
+				CurrentSceneType = GardenSceneType.Main;
 			
 			switch (CurrentSceneType)
 			{

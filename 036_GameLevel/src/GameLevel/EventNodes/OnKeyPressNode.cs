@@ -2,6 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Cysharp.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -11,15 +13,32 @@ namespace GameLevel.EventNodes
     [Serializable]
     public class OnKeyPressNode : EventNodeBase
     {
+        // Binding shape, like the other nodes: the native class, the (IntPtr) constructor for the interop pool, and a
+        // new object of its own class.
+        static OnKeyPressNode()
+        {
+            Il2CppClassPointerStore<OnKeyPressNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "OnKeyPressNode");
+        }
+
+        public OnKeyPressNode(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public OnKeyPressNode()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnKeyPressNode>.NativeClassPtr))
+        {
+        }
+
         public KeyCode targetKey;
         public string trigger_PortName;
 
-        public override PortDefinition[] GetInputPorts()
+        public override Il2CppReferenceArray<PortDefinition> GetInputPorts()
         {
             return Array.Empty<PortDefinition>();
         }
 
-        public override PortDefinition[] GetOutputPorts()
+        public override Il2CppReferenceArray<PortDefinition> GetOutputPorts()
         {
             return new[] { new PortDefinition(trigger_PortName) };
         }

@@ -103,6 +103,17 @@ public class DamageBuff : GeneralBuff
 	{
 	}
 
+	[CallerCount(0)]
+	public unsafe DamageBuff(PlantType plantType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DamageBuff>.NativeClassPtr))
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&plantType);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(DamageBuff.NativeMethodInfoPtr__ctor_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// This value is static, so every damage buff shares it. It is read fresh on each access, so a
 	/// change in the game shows at once.

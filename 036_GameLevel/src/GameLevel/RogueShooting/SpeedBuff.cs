@@ -119,6 +119,17 @@ public class SpeedBuff : GeneralBuff
 	{
 	}
 
+	[CallerCount(0)]
+	public unsafe SpeedBuff(PlantType plantType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpeedBuff>.NativeClassPtr))
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&plantType);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(SpeedBuff.NativeMethodInfoPtr__ctor_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// One value serves all speed buffs. It is copied out of the native static field on every get
 	/// rather than cached.

@@ -239,7 +239,6 @@ public sealed class TextAsset : Object
     public Il2CppStructArray<byte> bytes => Encoding.UTF8.GetBytes(text);
 }
 
-/// <summary>Stand-in for UnityEngine.Resources: the game's built-in resources are not here, so loads find nothing.</summary>
 /// <summary>
 /// Stand-in for UnityEngine.Resources: the game's Resources folder holds what the game stand-in declares
 /// (<see cref="Engine.AddResource"/>: a path and the components its prefab carries); a declared path loads as a blank

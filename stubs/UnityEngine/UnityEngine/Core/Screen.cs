@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Screen, Input, Cursor and KeyCode: a fixed-size window with no input device.
+// Stand-in for UnityEngine.Screen, Input, Cursor and KeyCode: a fixed-size window and a keyboard that the host or a test presses (Input.PressKey/ReleaseKey).
 using System;
 
 namespace UnityEngine;
@@ -48,21 +48,58 @@ public struct Resolution
 /// <summary>No keyboard, mouse or touch here: nothing is ever pressed, the mouse rests at the screen's centre.</summary>
 public static class Input
 {
+    /// <summary>Per key: the frame its last press shows in (the frame after the press), the frame its last release shows in, and whether it is held.</summary>
+    private static readonly System.Collections.Generic.Dictionary<KeyCode, (int Down, int Up, bool Held)> Keys = new();
+
+    /// <summary>
+    /// Presses <paramref name="key"/> (as a player would): the next engine frame (<see cref="Engine.Step(float)"/>) reports it
+    /// in GetKeyDown and anyKeyDown; it is held (GetKey, anyKey) from that frame until <see cref="ReleaseKey"/>.
+    /// Pressing a held key does nothing.
+    /// </summary>
+    public static void PressKey(KeyCode key)
+    {
+        lock (Keys)
+        {
+            Keys.TryGetValue(key, out var k);
+            if (k.Held) return;
+            Keys[key] = (Time.frameCount + 1, k.Up, true);
+        }
+    }
+
+    /// <summary>Releases a held <paramref name="key"/>: the next engine frame reports it in GetKeyUp. Releasing a key not held does nothing.</summary>
+    public static void ReleaseKey(KeyCode key)
+    {
+        lock (Keys)
+        {
+            if (!Keys.TryGetValue(key, out var k) || !k.Held) return;
+            Keys[key] = (k.Down, Time.frameCount + 1, false);
+        }
+    }
+
+    private static bool Down((int Down, int Up, bool Held) k) => k.Down == Time.frameCount;
+
+    private static bool Held((int Down, int Up, bool Held) k) => k.Held ? Time.frameCount >= k.Down : Time.frameCount < k.Up && k.Down <= Time.frameCount && k.Down > 0;
+
+    private static (int Down, int Up, bool Held) State(KeyCode key)
+    {
+        lock (Keys) return Keys.TryGetValue(key, out var k) ? k : default;
+    }
+
     public static Vector3 mousePosition => new(Screen.width / 2f, Screen.height / 2f, 0f);
     public static Vector2 mouseScrollDelta => Vector2.zero;
-    public static bool anyKey => false;
-    public static bool anyKeyDown => false;
+    public static bool anyKey { get { lock (Keys) foreach (var k in Keys.Values) if (Held(k)) return true; return false; } }
+    public static bool anyKeyDown { get { lock (Keys) foreach (var k in Keys.Values) if (Down(k)) return true; return false; } }
     public static bool mousePresent => false;
     public static int touchCount => 0;
     public static bool touchSupported => false;
     public static string inputString => "";
     public static bool multiTouchEnabled { get; set; }
 
-    public static bool GetKey(KeyCode key) => false;
+    public static bool GetKey(KeyCode key) => Held(State(key));
     public static bool GetKey(string name) => false;
-    public static bool GetKeyDown(KeyCode key) => false;
+    public static bool GetKeyDown(KeyCode key) => Down(State(key));
     public static bool GetKeyDown(string name) => false;
-    public static bool GetKeyUp(KeyCode key) => false;
+    public static bool GetKeyUp(KeyCode key) => State(key) is var k && k.Up == Time.frameCount && k.Up > 0;
     public static bool GetKeyUp(string name) => false;
     public static bool GetMouseButton(int button) => false;
     public static bool GetMouseButtonDown(int button) => false;

@@ -1,0 +1,81 @@
+// Part 010 IFVPotatoPumpkin (plant 1791 on IFVPumpkin): its blasts at 2/3, 1/3 and no health, jackbox immunity, the magnet damage reduction, the metal-item heal.
+using CustomizeLib.BepInEx;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P010IFVPotatoPumpkinTests : System.IDisposable
+    {
+        private const int Pumpkin = 1791;
+        private readonly ProgramFixture fixture;
+
+        public P010IFVPotatoPumpkinTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.ifvpotatopumpkin");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        private static Plant Place()
+        {
+            var plant = B2.Plant(Pumpkin, 2, 2);
+            B2.Step();
+            return plant;
+        }
+
+        [Fact]
+        public void ItBlastsOnceBelowTwoThirdsOnceBelowOneThirdAndOnceWhenItDies()
+        {
+            var plant = Place();
+            Assert.Equal(8000, plant.thePlantHealth);
+            using var blasts = B2.Record(typeof(AoeDamage), nameof(AoeDamage.SmallBombPotato));
+            plant.thePlantHealth = 5000;
+            B2.Step(2);
+            Assert.Single(blasts.List);
+            Assert.Equal(1800, (int)blasts.List[0][4]);
+            Assert.Equal(2, (int)blasts.List[0][3]);
+            plant.thePlantHealth = 2000;
+            B2.Step(2);
+            Assert.Equal(2, blasts.List.Count);
+            plant.thePlantHealth = 0;
+            B2.Step(2);
+            Assert.Equal(3, blasts.List.Count);
+        }
+
+        [Fact]
+        public void JackboxExplosionsDoNothingToIt()
+        {
+            var plant = Place();
+            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            plant.TakeDamage(500, null, DamageType.Jackbox, PlantType.Nothing, false);
+            plant.TakeDamage(500, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(new[] { false, true }, calls.RanOriginal);
+        }
+
+        [Fact]
+        public void EachMagnetItHoldsTakesTenPercentOffAHit()
+        {
+            var plant = Place();
+            plant.magnetCount = 3;
+            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            plant.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
+            plant.magnetCount = 12;
+            plant.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(70, (int)calls.List[0][0]);
+            Assert.Equal(10, (int)calls.List[1][0]);
+        }
+
+        [Fact]
+        public void AMetalItemHealsIt8000()
+        {
+            var plant = Place();
+            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            foreach (var entry in CustomCore.CustomUseItems)
+                if (entry.Key.Item1 == (PlantType)Pumpkin) entry.Value(plant);
+            Assert.NotEmpty(heals.List);
+            Assert.All(heals.List, c => Assert.Equal(8000f, (float)c[0]));
+        }
+    }
+}

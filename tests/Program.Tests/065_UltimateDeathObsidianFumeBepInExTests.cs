@@ -1,0 +1,95 @@
+// Part 065 UltimateDeathObsidianFume (plant 1665 on UltimateFume): its attack and decay stacks, the charm and the execution, the ominous buff, its locked stats.
+using System.Linq;
+using CustomizeLib.BepInEx;
+using UltimateDeathObsidianFume;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P065UltimateDeathObsidianFumeTests : System.IDisposable
+    {
+        private const int Fume = 1665;
+        private readonly ProgramFixture fixture;
+
+        public P065UltimateDeathObsidianFumeTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("udeath.obsidian.fume");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        private static void Seconds(float seconds)
+        {
+            for (float t = 0f; t < seconds; t += 0.05f) Engine.Step(0.05f);
+        }
+
+        [Fact]
+        public void EveryHalfSecondItHitsZombiesAheadInItsRowFor600AndAddsADecayStack()
+        {
+            var fume = B2.Plant(Fume, 1, 2);
+            var ahead = B2.Zombie(2, B2.X(4));
+            var other = B2.Zombie(3, B2.X(4));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Seconds(0.52f);
+            Assert.Single(hits.List);
+            Assert.Equal(600, (int)hits.List[0][0]);
+            Assert.Equal(ahead.Pointer, ((Zombie)hits.List[0][^1]).Pointer);
+            Assert.Equal(1, ZombieDecayStatus.From(ahead).Stacks);
+            Assert.Null(other.GetComponent<ZombieDecayStatus>());
+        }
+
+        [Fact]
+        public void AtHalfHealthAZombieIsCharmed()
+        {
+            B2.Plant(Fume, 1, 2);
+            var zombie = B2.Zombie(2, B2.X(4));
+            zombie.theMaxHealth = 1000;
+            zombie.theHealth = 400;
+            using var charms = B2.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
+            Seconds(0.52f);
+            Assert.Single(charms.List);
+        }
+
+        [Fact]
+        public void AnUncharmableZombieWithAHundredStacksDies()
+        {
+            B2.Plant(Fume, 1, 2);
+            var zombie = B2.Zombie(2, B2.X(4));
+            ZombieDecayStatus.From(zombie).AddStacks(98);
+            using var deaths = B2.Record(typeof(Zombie), nameof(Zombie.Die));
+            Seconds(0.52f);
+            Assert.Empty(deaths.List);
+            Seconds(0.5f);
+            Assert.Single(deaths.List);
+            Assert.Equal(2, (int)deaths.List[0][0]);
+        }
+
+        [Fact]
+        public void WithTheOminousBuffItAttacksThreeTimesAsOften()
+        {
+            int ominous = CustomCore.CustomAdvancedBuffs.First(b => b.Value.Text.StartsWith("不祥之兆")).Key;
+            using var owned = B1.Buffs(ominous);
+            B2.Plant(Fume, 1, 2);
+            B2.Zombie(2, B2.X(4));
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Seconds(1.02f);
+            Assert.Equal(5, hits.List.Count); // every 1/6 s, in frames of 0.05 s: every 4th frame (2 without the buff)
+        }
+
+        [Fact]
+        public void ItsDamageAndToughnessStayLocked()
+        {
+            var fume = B2.Plant(Fume, 1, 2);
+            fume.attackDamage = 1;
+            fume.thePlantMaxHealth = 100;
+            fume.thePlantHealth = 0;
+            B2.Step();
+            Assert.Equal(600, fume.attackDamage);
+            Assert.Equal(8000, fume.thePlantMaxHealth);
+            Assert.Equal(1, fume.thePlantHealth);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+// Part 070 GoldZombieImitater: the gold imitater (1761) and the zombie imitater (1762, red-eyed 1763), registered straight into the game's tables.
+using GoldZombieImitater.BepInEx;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P070GoldZombieImitaterTests : System.IDisposable
+    {
+        private const int Gold = 1761, Zomb = 1762, Red = 1763;
+        private readonly ProgramFixture fixture;
+
+        public P070GoldZombieImitaterTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("modder.goldzombieimitater");
+        }
+
+        public void Dispose()
+        {
+            GameAPP.resourcesManager.plantSkinDic[(PlantType)Zomb] = 0;
+            fixture.ClearBoard();
+        }
+
+        [Fact]
+        public void GameAppAwakeRegistersThreePlantsTheirSkinsAndTheTravelBuff()
+        {
+            var rm = GameAPP.resourcesManager;
+            Assert.Equal("GoldImitaterPrefab", rm.plantPrefabs[(PlantType)Gold].name);
+            Assert.Equal("ZombieimitaterPrefab", rm.plantPrefabs[(PlantType)Zomb].name);
+            Assert.True(rm.plantPrefabs.ContainsKey((PlantType)Red));
+            Assert.Equal(2, rm._plantPrefabs[(PlantType)Gold].Count);
+            Assert.True(GoldImitater.buff >= 17500);
+            Assert.True(TravelDictionary.advancedBuffsText.ContainsKey((AdvBuff)GoldImitater.buff));
+        }
+
+        [Fact]
+        public void ItsPlantsAreAlwaysUnlockedOthersAskTheGame()
+        {
+            Assert.True(PlantDataManager.IsUnlocked((PlantType)Gold));
+            Assert.True(PlantDataManager.IsUnlocked((PlantType)Red));
+            Assert.False(PlantDataManager.IsUnlocked((PlantType)3));
+        }
+
+        [Fact]
+        public void ItsImitatersDoNotExplodeOthersDo()
+        {
+            var gold = (Imitater)CreatePlant.Instance.SetPlant(1, 1, (PlantType)Gold);
+            using var calls = B2.Record(typeof(Imitater), nameof(Imitater.AnimExplode));
+            gold.AnimExplode();
+            gold.thePlantType = (PlantType)3;
+            gold.AnimExplode();
+            Assert.Equal(new[] { false, true }, calls.RanOriginal);
+        }
+
+        [Fact]
+        public void AZombieImitaterWithSkinOneIsPlantedRedEyed()
+        {
+            GameAPP.resourcesManager.plantSkinDic[(PlantType)Zomb] = 1;
+            var plant = CreatePlant.Instance.SetPlant(2, 2, (PlantType)Zomb);
+            Assert.Equal((PlantType)Red, plant.thePlantType);
+        }
+
+        [Fact]
+        public void ADroppedZombieImitaterCardPlantsItselfAt15SecondsInTheFirstFreeBoxFromColumn4()
+        {
+            var particles = new GameObject("particles").AddComponent<ParticleManager>();
+            ParticleManager.Instance = particles;
+            try
+            {
+                GameAPP.resourcesManager.plantSkinDic[(PlantType)Zomb] = 0;
+                B2.Plain(4, 0, 300);
+                var card = new GameObject("card").AddComponent<DroppedCard>();
+                card.thePlantType = (PlantType)Zomb;
+                card.existTime = 10f;
+                card.Update();
+                Assert.Empty(Lawnf.Get1x1Plants(4, 1));
+                card.existTime = 15f;
+                card.Update();
+                var planted = Lawnf.Get1x1Plants(4, 1);
+                Assert.Equal(1, planted.Count);
+                Assert.Contains((int)planted[0].thePlantType, new[] { Zomb, Red });
+            }
+            finally
+            {
+                ParticleManager.Instance = null;
+                Object.DestroyImmediate(particles.gameObject);
+            }
+        }
+    }
+}

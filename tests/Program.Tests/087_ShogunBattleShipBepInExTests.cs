@@ -1,0 +1,97 @@
+// Part 087 ShogunBattleShip (plant 5174): the shield, the gunboats' volleys, the rapid strike on click, the damage cap, the vanilla flies.
+using System.Linq;
+using CustomizeLib.BepInEx;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P087ShogunBattleShipTests : System.IDisposable
+    {
+        private const int Ship = 5174;
+        private readonly ProgramFixture fixture;
+
+        public P087ShogunBattleShipTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("shogunbattleship.bepinex");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        private static int Hits(B2.Calls calls, int damage) => calls.List.Count(c => (int)c[0] == damage);
+
+        [Fact]
+        public void EveryTwoSecondsItGains2000Shield()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            int shield = ship.theShieldHealth;
+            B2.Step(115);
+            Assert.Equal(shield, ship.theShieldHealth);
+            B2.Step(10);
+            Assert.Equal(shield + 2000, ship.theShieldHealth);
+        }
+
+        [Fact]
+        public void EveryOneAndAHalfSecondsFiveGunboatsFireThreeRoundsAheadAndBehind()
+        {
+            B2.Plant(Ship, 3, 2);
+            var ahead = B2.Zombie(2, B2.X(7));
+            var behind = B2.Zombie(0, B2.X(1));
+            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            B2.Step(80);
+            Assert.Empty(damage.List);
+            B2.Step(60);
+            Assert.Equal(9, damage.List.Count(c => (int)c[0] == 18000 && ((Zombie)c[^1]).Pointer == ahead.Pointer));
+            Assert.Equal(6, damage.List.Count(c => (int)c[0] == 18000 && ((Zombie)c[^1]).Pointer == behind.Pointer));
+        }
+
+        [Fact]
+        public void AClickFires15RoundsOf36000ThenItRestsTwentySeconds()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            B2.Zombie(2, B2.X(7));
+            B2.Step();
+            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
+            B2.Step(120);
+            Assert.Equal(45, Hits(damage, 36000));
+            B2.Step(600);
+            Assert.Equal(0, Hits(damage, 18000));
+        }
+
+        [Fact]
+        public void ASecondClickDuringTheCooldownDoesNothing()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            B2.Zombie(2, B2.X(7));
+            B2.Step();
+            CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
+            B2.Step(120);
+            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
+            B2.Step(60);
+            Assert.Equal(0, Hits(damage, 36000));
+        }
+
+        [Fact]
+        public void ItTakesAtMost500AHitAndCannotBeCrushed()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            ship.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.True(TypeMgr.UncrashablePlant(ship));
+        }
+
+        [Fact]
+        public void ItsPumpkinBaseMakesNoFly()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            using var calls = B2.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
+            ship.GetComponent<UltimatePumpkin>().CreateFly();
+            Assert.False(calls.RanOriginal.Single());
+        }
+    }
+}

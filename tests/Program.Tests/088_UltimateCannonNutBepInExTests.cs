@@ -1,0 +1,91 @@
+// Part 088 UltimateCannonNut (plant 5192): charge on damage, the ice doom at 10, the meteor rain at 200, the freeze heal, crush knock-back.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class P088UltimateCannonNutTests : System.IDisposable
+    {
+        private const int Nut = 5192;
+        private readonly ProgramFixture fixture;
+
+        public P088UltimateCannonNutTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("UltimateCannonNut.BepInEx");
+        }
+
+        public void Dispose() => fixture.ClearBoard();
+
+        private static UltimateCannonNut.BepInEx.UltimateCannonNutComponent Comp(Plant nut) => nut.GetComponent<UltimateCannonNut.BepInEx.UltimateCannonNutComponent>();
+
+        private static void Hit(Plant nut, int damage) => nut.TakeDamage(damage, null, DamageType.Normal, PlantType.Nothing, false);
+
+        private static Bullet[] Shells() => Board.Instance.bulletArray.ToArray().Where(b => b != null && (int)b.theBulletType == 187).ToArray();
+
+        [Fact]
+        public void AHitIsCappedAt500AndGivesOneCharge()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            Hit(nut, 3000);
+            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.Equal(1, Comp(nut).charge);
+        }
+
+        [Fact]
+        public void TenChargesIceDoomThe3x3FireAShellAndHeal30PercentOfTheDamage()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            nut.thePlantHealth = 10000;
+            var near = B2.Zombie(3, B2.X(3));
+            var far = B2.Zombie(2, B2.X(7));
+            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            for (int i = 0; i < 9; i++) Hit(nut, 500);
+            Assert.Empty(damage.List);
+            Hit(nut, 500);
+            Assert.Contains(damage.List, c => (int)c[0] == 1800 && ((Zombie)c[^1]).Pointer == near.Pointer);
+            Assert.DoesNotContain(damage.List, c => ((Zombie)c[^1]).Pointer == far.Pointer);
+            Assert.Single(Shells());
+            Assert.Equal(11500, nut.thePlantHealth);
+        }
+
+        [Fact]
+        public void AHitAt200ChargesSpendsThemOnAMeteorRainThatFreezesEveryZombie()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            Comp(nut).charge = 200;
+            B2.Zombie(0, B2.X(8));
+            B2.Zombie(4, B2.X(6));
+            using var freeze = B2.Record(typeof(Zombie), nameof(Zombie.SetFreeze));
+            Hit(nut, 500);
+            Assert.Equal(0, Comp(nut).charge);
+            Assert.Equal(2, freeze.List.Count(c => (float)c[0] == 8f));
+            Assert.True(Shells().Length >= 2 + Board.Instance.rowNum);
+        }
+
+        [Fact]
+        public void AFreezeOnTheBoardHealsIt1500()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            nut.thePlantHealth = 10000;
+            Board.Instance.boardAction.CreateFreeze(Vector2.zero);
+            Assert.Equal(11500, nut.thePlantHealth);
+        }
+
+        [Fact]
+        public void ACrusherIsKnockedBackAndTheNutStays()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            var zombie = B2.Zombie(2, B2.X(3));
+            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            nut.Crashed(0, 0, zombie);
+            Assert.Equal(Zombie.KnockBackReason.kbMower, knock.Arg<Zombie.KnockBackReason>(1));
+            Assert.False(crash.RanOriginal.Single());
+            Assert.True(TypeMgr.UncrashablePlant(nut));
+        }
+    }
+}

@@ -1,0 +1,75 @@
+// 096 Shrine (820): its 10 s life, the attack frenzy it gives the other plants, and the snow lotus that boosts the
+// plants where it lands.
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+using Object = UnityEngine.Object;
+using Shrine = Shrine_BepInEx.ForceContinuousAttackPatches;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class ShrineTests
+    {
+        private const PlantType Id = (PlantType)820;
+        private readonly ProgramFixture fixture;
+
+        public ShrineTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("com.shrine.bepinex");
+        }
+
+        [Fact]
+        public void ItPlaysItsSoundOnArrivalAndDiesWithinTenSeconds()
+        {
+            using var sounds = Batch5.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var deaths = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            try
+            {
+                var shrine = CreatePlant.Instance.SetPlant(1, 1, Id);
+                Engine.Step(0.02f);
+                Assert.Equal(120, Assert.Single(sounds.List)[0]);
+                Engine.Step(1f, 3);
+                Assert.Empty(deaths.List);
+                Engine.Step(1f, 7);
+                Assert.Contains(deaths.List, d => ((Plant)d[^1]).Pointer == shrine.Pointer);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void WhileItIsOnTheBoardOtherPlantsAttackAtOnce()
+        {
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                var other = CreatePlant.Instance.SetPlant(3, 2, (PlantType)3);
+                Engine.Step(0.02f);
+                other.thePlantAttackCountDown = 5f;
+                other.UpdateAttackCountDown();
+                Assert.True(other.thePlantAttackCountDown <= 0f);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsSnowLotusLandsAndBoostsThePlantsNearby()
+        {
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                var near = CreatePlant.Instance.SetPlant(2, 1, (PlantType)3);
+                var far = CreatePlant.Instance.SetPlant(8, 4, (PlantType)3);
+                for (int i = 0; i < 120 && near.GetComponent<Shrine.TemporaryAttackSpeedBoost>() == null; i++) Engine.Step(0.1f);
+                Assert.NotNull(near.GetComponent<Shrine.TemporaryAttackSpeedBoost>());
+                Assert.Null(far.GetComponent<Shrine.TemporaryAttackSpeedBoost>());
+            }
+            finally
+            {
+                fixture.ClearBoard();
+                for (var e = GameObject.Find("SnowLotusEssence"); e != null; e = GameObject.Find("SnowLotusEssence")) Object.DestroyImmediate(e);
+            }
+        }
+    }
+}

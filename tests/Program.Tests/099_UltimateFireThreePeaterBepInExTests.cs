@@ -1,0 +1,82 @@
+// 099 UltimateFireThreePeater (5203/5204): the three-row shot, the exploding bullet's hit (splash, sun stored on the
+// plant), and the super skill that switches it to charging and releases its sun.
+using System.Linq;
+using CustomizeLib.BepInEx;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+using Component = UltimateFireThreePeater.BepInEx.UltimateFireThreePeaterComponent;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class UltimateFireThreePeaterTests
+    {
+        private const PlantType Id = (PlantType)5203;
+        private const BulletType Bullet = (BulletType)85203;
+        private readonly ProgramFixture fixture;
+
+        public UltimateFireThreePeaterTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("ralrinix.ultimatefirethreepeater");
+        }
+
+        private static System.Collections.Generic.List<Bullet> Bullets()
+            => Board.Instance.bulletArray.ToArray().Where(b => b != null).ToList();
+
+        [Fact]
+        public void ItShootsAnExplodingBulletInItsRowAndInEachRowBeside()
+        {
+            try
+            {
+                var shooter = CreatePlant.Instance.SetPlant(1, 2, Id).GetComponent<Shooter>();
+                shooter.attackDamage = 150;
+                shooter.AnimShoot();
+                Assert.Equal(new[] { 1, 2, 3 }, Bullets().Select(b => b.theBulletRow).OrderBy(r => r));
+                Assert.All(Bullets(), b => { Assert.Equal(Bullet, b.theBulletType); Assert.Equal(150, b.Damage); });
+                CreatePlant.Instance.SetPlant(1, 0, Id).GetComponent<Shooter>().AnimShoot();
+                Assert.Equal(5, Bullets().Count);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsBulletSplashesHalfItsDamageHitsTheZombieAndStoresSunOnThePlant()
+        {
+            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            try
+            {
+                var plant = CreatePlant.Instance.SetPlant(1, 1, Id);
+                var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
+                bullet.Damage = 100;
+                bullet.from = plant;
+                var zombie = Batch5.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
+                Batch5.ZombieAt(1, new Vector3(9f, 0f, 0f));
+                bullet.HitZombie(zombie);
+                Assert.Equal(new[] { 50, 100 }, hits.List.Select(h => (int)h[0]));
+                Assert.Equal(15, plant.GetComponent<Component>().Sun);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void TheSuperSkillReleasesTheStoredSunAndSwitchesToCharging()
+        {
+            using var suns = Batch5.Record(AccessTools.Method(typeof(Board), nameof(Board.GetSun)));
+            try
+            {
+                var plant = CreatePlant.Instance.SetPlant(1, 1, Id);
+                var comp = plant.GetComponent<Component>();
+                comp.Sun = 100;
+                Assert.Equal(2000, CustomCore.SuperSkills[Id].Cost(plant));
+                CustomCore.SuperSkills[Id].Skill(plant);
+                Assert.Equal(100f, Assert.Single(suns.List)[0]);
+                Assert.Equal(0, comp.Sun);
+                plant.GetComponent<Shooter>().AnimShoot();
+                Assert.Empty(Bullets());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+    }
+}

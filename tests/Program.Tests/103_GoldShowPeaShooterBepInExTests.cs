@@ -1,0 +1,75 @@
+// 103 神水滴射手 (5159): one a board, its own timed god bullet instead of the vanilla shots, and the god bullet's kill.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class GoldShowPeaShooterTests
+    {
+        private const PlantType Id = (PlantType)5159;
+        private const BulletType God = (BulletType)51591;
+        private readonly ProgramFixture fixture;
+
+        public GoldShowPeaShooterTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("goldshowpeashooter.bepinex");
+        }
+
+        [Fact]
+        public void OnlyOneCanStandOnTheBoard()
+        {
+            try
+            {
+                Assert.NotNull(CreatePlant.Instance.SetPlant(2, 1, Id));
+                Assert.Null(CreatePlant.Instance.SetPlant(3, 1, Id));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void Every999SecondsItFiresOneGodBulletThatPiercesForeverAndItsVanillaShotsAreOff()
+        {
+            try
+            {
+                var shooter = B2.Plant(5159, 2, 1).GetComponent<SnowPeaShooter>();
+                shooter.starUp = false;
+                shooter.thePlantAttackCountDown = 9.99f;
+                Assert.Equal(God, shooter.GetBulletType());
+                Engine.Step(9f);
+                Assert.Empty(Batch0.Bullets());
+                Engine.Step(1f);
+                var bullet = Assert.Single(Batch0.Bullets());
+                Assert.Equal(God, bullet.theBulletType);
+                Assert.Equal(2_100_000_000, bullet.Damage);
+                Assert.Equal(int.MaxValue, bullet.maxHitCount);
+
+                using var shots = B2.Record(typeof(Plant), nameof(Plant.PlantShootUpdate));
+                shooter.PlantShootUpdate();
+                Assert.False(shots.RanOriginal.Single());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void TheGodBulletKillsALiveZombieOutrightAndSparesCharmedOnes()
+        {
+            using var deaths = B2.Record(typeof(Zombie), nameof(Zombie.Die));
+            try
+            {
+                var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 1, God, BulletMoveWay.PLANT_shoot, false);
+                var zombie = B2.Zombie(1, 3f);
+                var charmed = B2.Zombie(1, 4f);
+                charmed.isMindControlled = true;
+                bullet.HitZombie(zombie);
+                bullet.HitZombie(charmed);
+                Assert.Equal((int)ZombieDieReason.AttacekdByBullet, deaths.Arg<int>(0));
+                Assert.Equal(zombie.Pointer, deaths.Instance<Zombie>(0).Pointer);
+                Assert.Single(deaths.List);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+    }
+}

@@ -1,0 +1,102 @@
+// Part 109 VolcanicRockFume (plant 5104): the fume's shot particle counted as an attack (red-hot state and lava spores on the
+// zombies in reach), the overdrive after twenty attacks, and the lava spore's ticks.
+using System.Linq;
+using HarmonyLib;
+using UnityEngine;
+using VolcanicRockFume.BepInEx;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class VolcanicRockFumeTests
+    {
+        private readonly ProgramFixture fixture;
+
+        public VolcanicRockFumeTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("salmon.volcanicrockfume");
+        }
+
+        private static FireFume Fume()
+        {
+            var fume = (FireFume)CreatePlant.Instance.SetPlant(1, 2, (PlantType)5104);
+            fume.axis = fume.transform;
+            return fume;
+        }
+
+        // The game's side of a shot: Shoot1's native body makes the flame particle (101), and SetParticle hands back an object.
+        private static void NativeShot(FireFume __instance) => CreateParticle.SetParticle(101, __instance.transform.position, __instance.thePlantRow);
+
+        private static bool NativeParticle(ref GameObject __result)
+        {
+            __result = new GameObject("particle 101");
+            return false;
+        }
+
+        [Fact]
+        public void AShotsFlameParticleBurnsAndSporesTheZombiesInReach()
+        {
+            var fume = Fume();
+            float x = fume.axis.position.x;
+            var near = B1.Zombie(2, x + 3f);
+            var far = B1.Zombie(2, x + 9f);
+            var otherRow = B1.Zombie(1, x + 3f);
+            var harmony = new Harmony("program.tests.109");
+            harmony.Patch(AccessTools.Method(typeof(FireFume), nameof(FireFume.Shoot1)), prefix: new HarmonyMethod(typeof(VolcanicRockFumeTests), nameof(NativeShot)) { priority = Priority.Last });
+            harmony.Patch(AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) }), prefix: new HarmonyMethod(typeof(VolcanicRockFumeTests), nameof(NativeParticle)) { priority = Priority.Last });
+            using var jala = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetJalaed)));
+            try
+            {
+                fume.Shoot1();
+                Assert.Single(jala.On(near));
+                Assert.Empty(jala.On(far));
+                Assert.Empty(jala.On(otherRow));
+                Assert.NotNull(near.GetComponent<LavaSporeDebuff>());
+                Assert.Null(far.GetComponent<LavaSporeDebuff>());
+                CreateParticle.SetParticle(101, Vector3.zero, 2);
+                Assert.Single(jala.On(near));
+            }
+            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void TwentyAttacksStartTheOverdriveThatBurnsTheRowEachFrame()
+        {
+            var fume = Fume();
+            var zombie = B1.Zombie(2, fume.axis.position.x + 2f);
+            var rock = fume.GetComponent<VolcanicRockFume.BepInEx.VolcanicRockFume>();
+            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            try
+            {
+                for (int i = 0; i < 19; i++) rock.OnAfterAttack();
+                Assert.False(fume.fastShoot);
+                rock.OnAfterAttack();
+                Assert.True(fume.fastShoot);
+                Assert.Equal(10f, fume.fastShootTimer);
+                Engine.Step(1f / 60f);
+                Assert.Contains(hits.On(zombie), h => (int)h[0] == 300);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ALavaSporeDealsOneHundredFiftyASecondAndWearsOffWithinSixSeconds()
+        {
+            var fume = Fume();
+            var zombie = B1.Zombie(2, fume.axis.position.x + 2f);
+            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            try
+            {
+                fume.GetComponent<VolcanicRockFume.BepInEx.VolcanicRockFume>().OnAfterAttack();
+                Engine.Step(0.5f, 14);
+                var ticks = hits.On(zombie);
+                Assert.InRange(ticks.Count, 5, 6);
+                Assert.All(ticks, h => Assert.Equal(150, h[0]));
+                Assert.Null(zombie.GetComponent<LavaSporeDebuff>());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+    }
+}

@@ -1,0 +1,110 @@
+// Part 113 UltimateGlimmerCactus: the ultimate glimmer cactus (plant 1701): its entry blast, its death freeze, the anti-air
+// sweep, the light aura on Board.Update, and the guards on its animation.
+using System.Linq;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class UltimateGlimmerCactusTests
+    {
+        private const PlantType Id = (PlantType)1701;
+        private readonly ProgramFixture fixture;
+
+        public UltimateGlimmerCactusTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.ultimateglimmercactus");
+        }
+
+        private static UltimateCactus Cactus(int column, int row) => (UltimateCactus)CreatePlant.Instance.SetPlant(column, row, Id);
+
+        [Fact]
+        public void ItsEntryBlastHitsEveryZombieSevenTimes()
+        {
+            var cactus = Cactus(2, 2);
+            var zombie = B1.Zombie(4, 6f);
+            zombie.freezeLevel = 1;
+            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            try
+            {
+                Engine.Step(0.1f, 23);
+                Assert.Empty(hits.On(zombie));
+                Engine.Step(0.1f, 12);
+                var blast = hits.On(zombie);
+                Assert.Equal(7, blast.Count);
+                Assert.All(blast, h => Assert.Equal(4 * 300 * (cactus.currentLightLevel + 3), h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsDeathFreezesEveryZombieAndLightsTheBoard()
+        {
+            var cactus = Cactus(2, 2);
+            var zombie = B1.Zombie(1, 6f);
+            using var freezes = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var light = B1.Record(AccessTools.Method(typeof(Board), nameof(Board.AddLightLevel)));
+            try
+            {
+                cactus.Die(Plant.DieReason.Default);
+                Assert.Equal(1000, freezes.On(zombie).Single()[0]);
+                Assert.Equal(20, light.List.Single()[0]);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItKillsAirZombiesEveryFrameAndLeavesTheOthers()
+        {
+            Cactus(2, 2);
+            var air = B1.Zombie(1, 6f, ZombieType.ZomboniAir);
+            var ground = B1.Zombie(3, 6f);
+            using var deaths = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
+            try
+            {
+                Engine.Step(1f / 60f);
+                Assert.NotEmpty(deaths.On(air));
+                Assert.Empty(deaths.On(ground));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void EachBoardUpdateLightsThePlantsNextToACactusButNotTheCactusAlone()
+        {
+            var cactus = Cactus(2, 2);
+            var near = CreatePlant.Instance.SetPlant(3, 3, (PlantType)0);
+            var far = CreatePlant.Instance.SetPlant(5, 2, (PlantType)0);
+            try
+            {
+                near.currentLightLevel = far.currentLightLevel = cactus.currentLightLevel = 0;
+                Board.Instance.Update();
+                Assert.Equal(2, near.currentLightLevel);
+                Assert.Equal(0, far.currentLightLevel);
+                Assert.Equal(0, cactus.currentLightLevel);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsAnimationGuardsDropTheSuperStateAndBlockAStraySuperskillTrigger()
+        {
+            var cactus = Cactus(2, 2);
+            var animator = cactus.gameObject.AddComponent<Animator>();
+            using var triggers = B1.Record(AccessTools.Method(typeof(Animator), nameof(Animator.SetTrigger), new[] { typeof(string) }), last: true);
+            try
+            {
+                cactus.theStatus = (PlantStatus)13;
+                cactus.OnFixedUpdate();
+                Assert.Equal(PlantStatus.None, cactus.theStatus);
+                animator.SetTrigger("superskill");
+                animator.SetTrigger("shoot1");
+                Assert.Equal(new[] { false, true }, triggers.RanOriginal);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+    }
+}
