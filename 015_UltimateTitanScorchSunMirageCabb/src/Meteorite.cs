@@ -82,8 +82,8 @@ public class Meteorite : MonoBehaviour
 
     public void Update()
     {
-        // A non-zero game status pauses the fall, so time does not advance.
-        try { if (GameAPP.theGameStatus > 0) return; } catch { }
+        // Any status but InGame (the game's status 0) pauses the fall, so time does not advance.
+        try { if (GameAPP.theGameStatus != GameStatus.InGame) return; } catch { }
         if (Board.Instance == null) { UnityEngine.Object.Destroy(gameObject); return; }
         time += Time.deltaTime;
         // The 0.01 floor prevents division by zero when maxtime was never set.

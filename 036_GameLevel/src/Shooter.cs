@@ -31,6 +31,25 @@ public class Shooter : Attacker
         }
     }
     
+    public BulletType bulletType
+    {
+        get
+        {
+            unsafe
+            {
+                nint __field_pointer = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
+                return *(BulletType*)__field_pointer;
+            }
+        }
+        set
+        {
+            unsafe
+            {
+                *(BulletType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType)) = value;
+            }
+        }
+    }
+    
     public int onShootTimes
     {
         get
@@ -269,6 +288,8 @@ public class Shooter : Attacker
     
     private static System.IntPtr NativeFieldInfoPtr_fastShoot;
     
+    private static System.IntPtr NativeFieldInfoPtr_bulletType;
+    
     private static System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
     
     private static System.IntPtr NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0;
@@ -318,6 +339,7 @@ public class Shooter : Attacker
         NativeFieldInfoPtr_onShootTimes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooter>.NativeClassPtr, "onShootTimes");
         NativeFieldInfoPtr_fastShootTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooter>.NativeClassPtr, "fastShootTimer");
         NativeFieldInfoPtr_fastShoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooter>.NativeClassPtr, "fastShoot");
+        NativeFieldInfoPtr_bulletType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooter>.NativeClassPtr, "bulletType");
         // Methods are located by metadata token, which must match this build of
         // Assembly-CSharp.dll. A rebuilt assembly can shift the tokens.
         NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100669646);

@@ -1,8 +1,22 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 public class SuperMelon : Thrower
 {
-    protected override void Start()
+    // Binding shape (the overrides are public, as the bindings declare them): the native class and the (IntPtr) constructor,
+    // so the engine and the interop pool can make it.
+    static SuperMelon()
+    {
+        Il2CppClassPointerStore<SuperMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperMelon");
+    }
+
+    public SuperMelon(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public override void Start()
     {
         base.Start();
     }
@@ -11,7 +25,7 @@ public class SuperMelon : Thrower
     /// Returns the bulletType field rather than a fixed type, so the thrown projectile follows
     /// whatever that field holds.
     /// </summary>
-    protected override BulletType GetBulletType()
+    public override BulletType GetBulletType()
     {
         return this.bulletType;
     }
@@ -24,7 +38,7 @@ public class SuperMelon : Thrower
     {
     }
 
-    protected override void UniqueEffect(Bullet bullet)
+    public override void UniqueEffect(Bullet bullet)
     {
     }
 }

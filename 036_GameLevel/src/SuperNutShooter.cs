@@ -1,18 +1,32 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 public class SuperNutShooter : SuperSnowGatling
 {
-    protected override BulletType GetBulletType()
+    // Binding shape (the overrides are public, as the bindings declare them): the native class and the (IntPtr) constructor,
+    // so the engine and the interop pool can make it.
+    static SuperNutShooter()
+    {
+        Il2CppClassPointerStore<SuperNutShooter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperNutShooter");
+    }
+
+    public SuperNutShooter(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public override BulletType GetBulletType()
     {
         return this.bulletType;
     }
 
-    protected override Bullet Shoot2()
+    public override Bullet Shoot2()
     {
         return null;
     }
 
-    protected override Bullet Shoot1()
+    public override Bullet Shoot1()
     {
         return null;
     }

@@ -4,10 +4,15 @@ using UnityEngine;
 
 namespace UltimateCannonStar.BepInEx;
 
-/// <summary>究极星星炮杨桃本体组件：五个发射点 Shoot1..Shoot5 各发一颗落星子弹，每颗 2% 概率召唤 3 颗坠星。</summary>
+/// <summary>
+/// 究极星星炮杨桃本体组件：五个发射点 Shoot1..Shoot5 各发一颗落星子弹，每颗 2% 概率召唤 3 颗坠星；
+/// 累计发射 300 颗后狂暴：攻击间隔 0.5 秒，每次攻击必定召唤 1 颗坠星。
+/// </summary>
 public class UltimateCannonStarComponent : MonoBehaviour
 {
     private readonly List<Transform> _shoots = new List<Transform>();
+    private int _bulletsFired;
+    private bool _raged;
 
     public UltimateCannonStarComponent() : base(ClassInjector.DerivedConstructorPointer<UltimateCannonStarComponent>()) =>
         ClassInjector.DerivedConstructorBody(this);
@@ -39,8 +44,22 @@ public class UltimateCannonStarComponent : MonoBehaviour
         {
             Bullet? bullet = UltimateCannonStarCombat.FireBullet(star, shoot, damage);
             first ??= bullet;
-            if (bullet != null && Random.value < Core.MeteorProcChance)
+            if (bullet == null)
+                continue;
+            _bulletsFired++;
+            if (Random.value < Core.MeteorProcChance)
                 UltimateCannonStarCombat.SpawnMeteors(Core.MeteorProcCount);
+        }
+
+        if (!_raged && _bulletsFired >= Core.RageBulletThreshold)
+        {
+            _raged = true;
+            star.thePlantAttackInterval = Core.RageAttackInterval;
+            global::Core.InGameText.Instance?.ShowText("300颗够吗？", 3f, false, -400f);
+        }
+        else if (_raged)
+        {
+            UltimateCannonStarCombat.SpawnMeteor();
         }
         return first;
     }

@@ -1,4 +1,4 @@
-// Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries, grid conversions, entity properties) and builds the game's first scene.
+// Stand-in for the game's native side at start: installs the stand-in native bodies (factories, board queries, grid conversions, entity properties, the base calls of message overrides) and builds the game's first scene.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -69,6 +69,7 @@ namespace GameStandIn
                 PatchProperty(h, typeof(Bullet), "Damage", true, e, nameof(Entities.BulletSetDamagePrefix));
                 Patch(h, typeof(Thrower), "ThrowSearchZombie", new[] { typeof(Zombie) }, e, nameof(Entities.ThrowSearchZombiePrefix));
                 unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
+                BaseMessages.Install(h, typeof(Plant).Assembly);
 
                 harmony = h;
             }

@@ -56,6 +56,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsLabelsShowTheStageAndTheSecondsToTheNextBlow()
+        {
+            var angel = B2.Plant(Angel, 1, 2);
+            new GameObject("TextHead").transform.SetParent(angel.transform, false);
+            Seconds(10.5f);
+            var head = angel.transform.Find("TextHead");
+            Assert.Equal("1", head.Find("AngelBloverStage").GetComponent<TMPro.TextMeshPro>().text);
+            Assert.Equal("50", head.Find("AngelBloverCooldown").GetComponent<TMPro.TextMeshPro>().text);
+        }
+
+        [Fact]
         public void MetalArmourNearbyBecomesABigSunOneFrameAfterItIsPlaced()
         {
             var zombie = ArmouredZombie(B2.X(5));

@@ -112,6 +112,41 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HealthAboveMaxDrainsATenthOfMaxASecondAndDebuffsAreShedEveryFifthOfASecond()
+        {
+            var plant = Place(out _);
+            plant.thePlantMaxHealth = 4000;
+            plant.thePlantHealth = 8000;
+            plant.disableCount = 3;
+            for (int i = 0; i < 20; i++) Engine.Step(0.05f);
+            Assert.InRange(plant.thePlantHealth, 7560, 7640);
+            Assert.Equal(0, plant.disableCount);
+        }
+
+        private static bool BossPrefix(ref bool __result) { __result = true; return false; }
+
+        [Fact]
+        public void ABossStompCostsThreeStacksOnceASecondInsteadOfCrushingIt()
+        {
+            var plant = Place(out var comp);
+            var boss = B2.Zombie(2, B2.X(2));
+            var harmony = new HarmonyLib.Harmony("program.tests.bx.002.boss");
+            harmony.Patch(HarmonyLib.AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.IsBossZombie)), prefix: new HarmonyLib.HarmonyMethod(typeof(P002UltimateSunChomperTests), nameof(BossPrefix)));
+            try
+            {
+                using var crushes = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+                using var knocks = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+                plant.Crashed(1, 0, boss);
+                plant.Crashed(1, 0, boss);
+                Assert.Equal(new[] { false, false }, crushes.RanOriginal);
+                Assert.Equal(12, comp.SacredDevour);
+                Assert.Single(knocks.List);
+                Assert.Equal(2f, (float)knocks.List[0][0]);
+            }
+            finally { harmony.UnpatchAll(harmony.Id); }
+        }
+
+        [Fact]
         public void WithoutFinalWillASecondCopyLeavesTheBoard()
         {
             B2.Plant(Saint, 1, 2);

@@ -93,5 +93,22 @@ namespace Program.Tests
             ship.GetComponent<UltimatePumpkin>().CreateFly();
             Assert.False(calls.RanOriginal.Single());
         }
+
+        [Fact]
+        public void AboveItsHealthTheLabelShowsTheStrikeThenTheSecondsLeft()
+        {
+            var ship = B2.Plant(Ship, 3, 2);
+            var head = new GameObject("textHead").transform;
+            head.SetParent(ship.transform, false);
+            B2.Zombie(2, B2.X(7));
+            B2.Step(35);
+            CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
+            B2.Step(2);
+            var label = head.Find("ShogunBattleShipSkillCD").GetComponent<TMPro.TextMeshPro>();
+            Assert.Equal("\u901F\u5C04\u91CD\u51FB", label.text);
+            Assert.Equal(label.text, head.Find("ShogunBattleShipSkillCDShadow").GetComponent<TMPro.TextMeshPro>().text);
+            B2.Step(120);
+            Assert.Equal("20", label.text);
+        }
     }
 }

@@ -1,5 +1,6 @@
 // Part 088 UltimateCannonNut (plant 5192): charge on damage, the ice doom at 10, the meteor rain at 200, the freeze heal, crush knock-back.
 using System.Linq;
+using HarmonyLib;
 using UnityEngine;
 using Xunit;
 
@@ -10,6 +11,7 @@ namespace Program.Tests
     {
         private const int Nut = 5192;
         private readonly ProgramFixture fixture;
+        private readonly Harmony harmony = new("program.tests.p088.buffs");
 
         public P088UltimateCannonNutTests(ProgramFixture fixture)
         {
@@ -17,7 +19,17 @@ namespace Program.Tests
             fixture.Plugin("UltimateCannonNut.BepInEx");
         }
 
-        public void Dispose() => fixture.ClearBoard();
+        public void Dispose()
+        {
+            harmony.UnpatchAll(harmony.Id);
+            fixture.ClearBoard();
+        }
+
+        private static bool OwnAll(ref bool __result) => !(__result = true);
+
+        /// <summary>Every travel buff counts as owned for the rest of the test.</summary>
+        private void OwnEveryBuff() =>
+            harmony.Patch(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.TravelAdvanced)), prefix: new HarmonyMethod(typeof(P088UltimateCannonNutTests), nameof(OwnAll)) { priority = Priority.First });
 
         private static UltimateCannonNut.BepInEx.UltimateCannonNutComponent Comp(Plant nut) => nut.GetComponent<UltimateCannonNut.BepInEx.UltimateCannonNutComponent>();
 
@@ -86,6 +98,34 @@ namespace Program.Tests
             Assert.Equal(Zombie.KnockBackReason.kbMower, knock.Arg<Zombie.KnockBackReason>(1));
             Assert.False(crash.RanOriginal.Single());
             Assert.True(TypeMgr.UncrashablePlant(nut));
+        }
+
+        [Fact]
+        public void ATrackedChargeShellExplodesFlatInsteadOfLanding()
+        {
+            var nut = B2.Plant(Nut, 2, 2);
+            for (int i = 0; i < 10; i++) Hit(nut, 500);
+            var landed = new Bullet_cannon(Shells().Single().Pointer);
+            using var land = B2.Record(typeof(Bullet_cannon), nameof(Bullet_cannon.HitLand));
+            landed.HitLand();
+            landed.HitLand();
+            Assert.Equal(new[] { false, true }, land.RanOriginal);
+        }
+
+        [Fact]
+        public void WithTheSynergyAndTheWinterMelonTheCloudRainsShellsAndZombiesFreeze()
+        {
+            OwnEveryBuff();
+            B2.Plant(Nut, 2, 2);
+            CreatePlant.Instance.SetPlant(5, 1, (PlantType)957);
+            var zombie = B2.Zombie(3, B2.X(7));
+            var cloud = new GameObject("cloud").AddComponent<UltimateWinterCloud>();
+            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            cloud.Update();
+            Assert.Equal(2, Shells().Length);
+            B2.Step(62);
+            Assert.Contains(damage.List, c => (int)c[0] == 500 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
+            Object.DestroyImmediate(cloud.gameObject);
         }
     }
 }

@@ -61,6 +61,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OnLandingItSplashesHalfItsDamageOnTheZombiesAround()
+        {
+            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            try
+            {
+                var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
+                bullet.Damage = 100;
+                Batch5.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
+                Batch5.ZombieAt(1, new Vector3(4.5f, 0f, 0f));
+                Batch5.ZombieAt(1, new Vector3(8f, 0f, 0f));
+                bullet.HitLand();
+                Assert.Equal(new[] { 50, 50 }, hits.List.Select(h => (int)h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void TheSuperSkillReleasesTheStoredSunAndSwitchesToCharging()
         {
             using var suns = Batch5.Record(AccessTools.Method(typeof(Board), nameof(Board.GetSun)));

@@ -3,6 +3,7 @@
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 namespace Program.Tests
 {
@@ -59,6 +60,25 @@ namespace Program.Tests
                 Assert.Equal(4, hits.List.Count);
             }
             finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsSprayShowsTheBundlesEffectAndIsNotTurnedOff()
+        {
+            using var off = Batch5.RecordAfter(AccessTools.Method(typeof(UltimateFume), nameof(UltimateFume.DisableParticle)));
+            var fume = new GameObject("fume").AddComponent<UltimateFume>();
+            try
+            {
+                fume.thePlantType = Id;
+                fume.gameObject.AddComponent<UltimateBigFume.BepInEx.UltimateBigFumeComponent>();
+                fume.EnableParticle();
+                var effect = fume.transform.GetChild(0).gameObject;
+                Assert.StartsWith("UltimateBigFumeEffect", effect.name);
+                Assert.True(effect.activeSelf);
+                fume.DisableParticle();
+                Assert.False((bool)Assert.Single(off.List)[0]);
+            }
+            finally { Object.DestroyImmediate(fume.gameObject); }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
-// 103 神水滴射手 (5159): one a board, its own timed god bullet instead of the vanilla shots, and the god bullet's kill.
+// 103 神水滴射手 (5159): one a board, its own timed god bullet instead of the vanilla shots, star glimmer's faster interval,
+// and the god bullet's kill.
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -49,6 +50,25 @@ namespace Program.Tests
                 using var shots = B2.Record(typeof(Plant), nameof(Plant.PlantShootUpdate));
                 shooter.PlantShootUpdate();
                 Assert.False(shots.RanOriginal.Single());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsAnimationShotFiresTheGodBulletAndStarGlimmerShortensTheIntervalTo15Seconds()
+        {
+            using var shots = B2.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
+            try
+            {
+                var shooter = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<SnowPeaShooter>();
+                shooter.AnimShoot();
+                Assert.Equal(God, Assert.Single(Batch0.Bullets()).theBulletType);
+                Assert.False(shots.RanOriginal.Single());
+                shooter.starUp = true;
+                shooter.thePlantAttackCountDown = 0f;
+                shooter.Start();
+                Assert.Equal(1.5f, shooter.thePlantAttackInterval);
+                Assert.Equal(300, shooter.thePlantMaxHealth);
             }
             finally { fixture.ClearBoard(); }
         }

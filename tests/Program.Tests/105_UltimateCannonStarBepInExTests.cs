@@ -1,4 +1,4 @@
-// 105 究极星星炮杨桃 (5160): the five-point volley of spinning piercing stars, their hits (raised by the boss buff), the cost
+// 105 究极星星炮杨桃 (5160): the five-point volley of spinning piercing stars, the rage after 300, their hits (raised by the boss buff), the cost
 // and the armour damage of its death, and the meteors of the ez blessing.
 using System.Linq;
 using CustomizeLib.BepInEx;
@@ -43,6 +43,30 @@ namespace Program.Tests
                 Assert.All(bullets, b => Assert.NotNull(b.GetComponent<UltimateCannonStar.BepInEx.CannonStarBulletDriver>()));
             }
             finally { points.ForEach(Object.DestroyImmediate); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void After300StarsItShootsEveryHalfSecondAndEachShotDropsAMeteor()
+        {
+            int Meteors() => Board.Instance.GetComponentsInChildren<Transform>().Count(t => t.name == CannonStarCore.MeteorObjectName);
+            try
+            {
+                var plant = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<UltimateStar>();
+                float interval = plant.thePlantAttackInterval;
+                for (int i = 0; i < 299; i++) plant.Shoot1();
+                Assert.Equal(interval, plant.thePlantAttackInterval);
+                plant.Shoot1();
+                Assert.Equal(0.5f, plant.thePlantAttackInterval);
+                int before = Meteors();
+                plant.Shoot1();
+                Assert.True(Meteors() > before);
+            }
+            finally
+            {
+                foreach (var meteor in Board.Instance.GetComponentsInChildren<Transform>().Where(t => t.name == CannonStarCore.MeteorObjectName).ToList())
+                    Object.DestroyImmediate(meteor.gameObject);
+                fixture.ClearBoard();
+            }
         }
 
         [Fact]

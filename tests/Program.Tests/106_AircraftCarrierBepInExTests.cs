@@ -1,5 +1,5 @@
-// 106 大型航母 (5170): the carrier's body (hits capped at 500, crush immunity, no pumpkin flies), its air wing each second,
-// its bombs' 12000 and the anti-air bonus, and the tactical strike's bombers and their 3×3 impact.
+// 106 大型航母 (5170): the carrier's body (hits capped at 500, crush immunity, no pumpkin flies), its three boxes, its air wing
+// each second (its bomber, freezer and healer at work), its laser, its bombs' 12000 and the anti-air bonus, and the tactical strike's bombers and their 3×3 impact.
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HarmonyLib;
@@ -40,14 +40,69 @@ namespace Program.Tests
             finally { fixture.ClearBoard(); }
         }
 
+        /// <summary>The carrier prefab's deck: the aircraft's start and end points.</summary>
+        private static GameObject Deck()
+        {
+            var deck = new GameObject("pumpkin_damage0");
+            deck.transform.SetParent(CustomCore.CustomPlants[Id].Prefab.transform);
+            foreach (var name in new[] { "start", "start2", "start3", "start4", "end", "end2" })
+                new GameObject(name).transform.SetParent(deck.transform);
+            return deck;
+        }
+
+        /// <summary>The aircraft left under the board, destroyed.</summary>
+        private static void ClearAircraft()
+        {
+            var flies = Board.Instance.GetComponentsInChildren<Carrier.CarrierFlyController>().Select(f => f.gameObject)
+                .Concat(Board.Instance.GetComponentsInChildren<Carrier.CarrierAntiAirFlyController>().Select(f => f.gameObject))
+                .Concat(Board.Instance.GetComponentsInChildren<Carrier.CarrierHealFlyController>().Select(f => f.gameObject))
+                .Concat(Board.Instance.GetComponentsInChildren<Carrier.CarrierFreezeFlyController>().Select(f => f.gameObject))
+                .Concat(Board.Instance.GetComponentsInChildren<Carrier.CarrierTacticalBomberController>().Select(f => f.gameObject));
+            foreach (var fly in flies.ToList()) Object.DestroyImmediate(fly);
+        }
+
+        [Fact]
+        public void ItStandsOnThreeBoxesOfItsRow()
+        {
+            try
+            {
+                var carrier = CreatePlant.Instance.SetPlant(2, 1, Id);
+                Assert.True(TypeMgr.DoubleBoxPlants(Id));
+                Assert.True(carrier.plantTag.doubleBoxPlant && carrier.isConnected);
+                Assert.Contains(Lawnf.Get1x1Plants(4, 1).ToArray(), p => p.Pointer == carrier.Pointer);
+                Assert.DoesNotContain(Lawnf.Get1x1Plants(5, 1).ToArray(), p => p.Pointer == carrier.Pointer);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsHealerHealsTheMostHurtPlant1000ASecond()
+        {
+            var deck = Deck();
+            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            try
+            {
+                CreatePlant.Instance.SetPlant(0, 2, Id);
+                var hurt = B2.Plain(3, 1, 1000);
+                hurt.thePlantHealth = 100;
+                B2.Plain(4, 2, 1000).thePlantHealth = 900;
+                for (int i = 0; i < 40; i++) Engine.Step(0.1f);
+                Assert.NotEmpty(heals.List);
+                Assert.All(heals.List, c => Assert.Equal(1000f, c[0]));
+                Assert.All(heals.List, c => Assert.Equal(hurt.Pointer, ((Plant)c[^1]).Pointer));
+            }
+            finally
+            {
+                Object.DestroyImmediate(deck);
+                ClearAircraft();
+                fixture.ClearBoard();
+            }
+        }
+
         [Fact]
         public void EachSecondItLaunchesOneAircraftOfEachKind()
         {
-            var prefab = CustomCore.CustomPlants[Id].Prefab;
-            var deck = new GameObject("pumpkin_damage0");
-            deck.transform.SetParent(prefab.transform);
-            foreach (var name in new[] { "start", "start2", "start3", "start4", "end", "end2" })
-                new GameObject(name).transform.SetParent(deck.transform);
+            var deck = Deck();
             try
             {
                 CreatePlant.Instance.SetPlant(2, 1, Id);
@@ -62,10 +117,56 @@ namespace Program.Tests
             finally
             {
                 Object.DestroyImmediate(deck);
-                foreach (var fly in Board.Instance.GetComponentsInChildren<Carrier.CarrierFlyController>()) Object.DestroyImmediate(fly.gameObject);
-                foreach (var fly in Board.Instance.GetComponentsInChildren<Carrier.CarrierAntiAirFlyController>()) Object.DestroyImmediate(fly.gameObject);
-                foreach (var fly in Board.Instance.GetComponentsInChildren<Carrier.CarrierHealFlyController>()) Object.DestroyImmediate(fly.gameObject);
-                foreach (var fly in Board.Instance.GetComponentsInChildren<Carrier.CarrierFreezeFlyController>()) Object.DestroyImmediate(fly.gameObject);
+                ClearAircraft();
+                fixture.ClearBoard();
+            }
+        }
+
+        [Fact]
+        public void ItsBomberBombsAndItsFreezerFreezesAGroundZombie()
+        {
+            var deck = Deck();
+            using var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
+            using var freezes = B2.Record(typeof(Zombie), nameof(Zombie.AddfreezeLevel));
+            try
+            {
+                CreatePlant.Instance.SetPlant(0, 2, Id);
+                var zombie = B2.Zombie(2, B2.X(6));
+                for (int i = 0; i < 300; i++) Engine.Step(0.1f);
+                Assert.Contains(shots.List, c => Carrier.Core.BulletTypeId.Equals(c[3]));
+                Assert.Contains(freezes.List, c => 100.Equals(c[0]) && ((Zombie)c[^1]).Pointer == zombie.Pointer);
+            }
+            finally
+            {
+                Object.DestroyImmediate(deck);
+                ClearAircraft();
+                fixture.ClearBoard();
+            }
+        }
+
+        [Fact]
+        public void EveryFiveSecondsItsLaserBurnsTheZombiesOnTheBeam500AFrame()
+        {
+            var deck = Deck();
+            new GameObject("shoot").transform.SetParent(deck.transform);
+            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            try
+            {
+                var carrier = CreatePlant.Instance.SetPlant(0, 2, Id);
+                carrier.zombieLayer = ~0;
+                var zombie = B2.Zombie(2, B2.X(6));
+                zombie.transform.position = new Vector3(zombie.transform.position.x, carrier.transform.position.y, 0f);
+                zombie.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(2f, 2f);
+                for (int i = 0; i < 9; i++) Engine.Step(0.5f);
+                Assert.Empty(hits.List);
+                for (int i = 0; i < 4; i++) Engine.Step(0.5f);
+                Assert.NotEmpty(hits.List);
+                Assert.All(hits.List, c => Assert.Equal(500, c[0]));
+            }
+            finally
+            {
+                Object.DestroyImmediate(deck);
+                ClearAircraft();
                 fixture.ClearBoard();
             }
         }
@@ -107,7 +208,7 @@ namespace Program.Tests
             }
             finally
             {
-                foreach (var bomber in Board.Instance.GetComponentsInChildren<Carrier.CarrierTacticalBomberController>()) Object.DestroyImmediate(bomber.gameObject);
+                ClearAircraft();
                 fixture.ClearBoard();
             }
         }

@@ -1,5 +1,6 @@
-// Part 108 GoldApple (plant 4035): energy bought with money, the 3×3 damage shield paid from its energy, the star-up
-// purchase that stars its neighbours, and the starred apple's move rule.
+// Part 108 GoldApple (plant 4035): energy bought with money, its 10000-a-second damage cap, the 3×3 damage shield paid from
+// its energy, the star-up purchase that stars its neighbours, the energy tick, the starred apple's attack aura and its
+// move rule.
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
@@ -17,6 +18,20 @@ namespace Program.Tests
         {
             this.fixture = fixture;
             fixture.Plugin("GoldApple.BepInEx");
+        }
+
+        // The game's side: a plant placed on the board is Active (a native getter, false here without this).
+        private static bool IsActive(ref bool __result)
+        {
+            __result = true;
+            return false;
+        }
+
+        private static Harmony Activate()
+        {
+            var harmony = new Harmony("program.tests.108");
+            harmony.Patch(AccessTools.PropertyGetter(typeof(Plant), nameof(Plant.Active)), prefix: new HarmonyMethod(typeof(GoldAppleTests), nameof(IsActive)));
+            return harmony;
         }
 
         private static void Reinforce(Plant plant)
@@ -85,6 +100,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnAppleTakesAtMostTenThousandDamageASecond()
+        {
+            var apple = CreatePlant.Instance.SetPlant(2, 2, Id);
+            using var hits = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), last: true);
+            try
+            {
+                apple.thePlantHealth = 300;
+                apple.TakeDamage(8000);
+                apple.TakeDamage(5000);
+                Assert.Equal(10000, GoldApple.BepInEx.PlantTakeDamagePatch.plantDamagePerSecond[apple.Pointer].damage);
+                apple.TakeDamage(3000);
+                Engine.Step(1f);
+                apple.TakeDamage(3000);
+                Assert.Equal(new[] { true, true, false, true }, hits.RanOriginal);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void AStarredAppleCannotBeMovedLeftUnlessTheMoveIsFree()
         {
             var apple = CreatePlant.Instance.SetPlant(4, 2, Id);
@@ -96,6 +130,50 @@ namespace Program.Tests
                 Assert.NotNull(CreatePlant.Instance.SetPlant(3, 2, Id, apple, isFreeSet: true));
             }
             finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AStarredAppleGainsOneEnergyEachTickAndAPlainOneNone()
+        {
+            var starred = (Apple)CreatePlant.Instance.SetPlant(2, 2, Id);
+            var plain = (Apple)CreatePlant.Instance.SetPlant(4, 2, Id);
+            var harmony = Activate();
+            using var ticks = B1.Record(AccessTools.Method(typeof(Apple), nameof(Apple.FixedUpdate)), last: true);
+            try
+            {
+                starred.starUp = true;
+                starred.attributeCount = plain.attributeCount = 100;
+                starred.attributeCountdown = plain.attributeCountdown = 0f;
+                for (int i = 0; i < 3; i++) { starred.FixedUpdate(); plain.FixedUpdate(); }
+                Assert.Equal(103, starred.attributeCount);
+                Assert.Equal(100, plain.attributeCount);
+                Assert.DoesNotContain(true, ticks.RanOriginal);
+            }
+            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void EveryThirtySecondsAStarredAppleRaisesItsThreeByThreesAttackByFortyPercentForThirtySeconds()
+        {
+            var apple = CreatePlant.Instance.SetPlant(2, 2, Id);
+            var near = CreatePlant.Instance.SetPlant(1, 3, (PlantType)0);
+            var far = CreatePlant.Instance.SetPlant(5, 2, (PlantType)0);
+            var harmony = Activate();
+            try
+            {
+                apple.starUp = true;
+                near.thePlantHealth = far.thePlantHealth = 300;
+                near.attackDamage = far.attackDamage = 100;
+                Engine.Step(1f, 29);
+                Assert.Equal(100, near.attackDamage);
+                Engine.Step(1f, 2);
+                Assert.Equal(140, near.attackDamage);
+                Assert.Equal(100, far.attackDamage);
+                Object.DestroyImmediate(apple.gameObject);
+                Engine.Step(1f, 31);
+                Assert.Equal(100, near.attackDamage);
+            }
+            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
         }
     }
 }

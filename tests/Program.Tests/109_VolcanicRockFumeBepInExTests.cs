@@ -1,10 +1,11 @@
 // Part 109 VolcanicRockFume (plant 5104): the fume's shot particle counted as an attack (red-hot state and lava spores on the
-// zombies in reach), the overdrive after twenty attacks, and the lava spore's ticks.
+// zombies in reach), the overdrive after twenty attacks, the lava spore's ticks, and Hot Volcano's fire rate.
 using System.Linq;
 using HarmonyLib;
 using UnityEngine;
 using VolcanicRockFume.BepInEx;
 using Xunit;
+using Object = UnityEngine.Object;
 
 namespace Program.Tests
 {
@@ -62,7 +63,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TwentyAttacksStartTheOverdriveThatBurnsTheRowEachFrame()
+        public void TwentyAttacksStartTheOverdriveThatBurnsTheRowEachFrameUntilTheRowIsEmpty()
         {
             var fume = Fume();
             var zombie = B1.Zombie(2, fume.axis.position.x + 2f);
@@ -77,6 +78,9 @@ namespace Program.Tests
                 Assert.Equal(10f, fume.fastShootTimer);
                 Engine.Step(1f / 60f);
                 Assert.Contains(hits.On(zombie), h => (int)h[0] == 300);
+                Object.DestroyImmediate(zombie.gameObject);
+                Engine.Step(1f / 60f);
+                Assert.False(fume.fastShoot);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -95,6 +99,25 @@ namespace Program.Tests
                 Assert.InRange(ticks.Count, 5, 6);
                 Assert.All(ticks, h => Assert.Equal(150, h[0]));
                 Assert.Null(zombie.GetComponent<LavaSporeDebuff>());
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void HotVolcanoTriplesTheFireRateWhileItIsOwned()
+        {
+            var fume = Fume();
+            var tower = fume.gameObject.AddComponent<TowerPlant>();
+            tower.attackInterval = 1.5f;
+            try
+            {
+                using (B1.Buffs((int)VolcanicRockFume.BepInEx.VolcanicRockFume.BuffHotVolcano))
+                {
+                    Engine.Step(1f / 60f, 2);
+                    Assert.Equal(0.5f, tower.attackInterval, 3);
+                }
+                Engine.Step(1f / 60f);
+                Assert.Equal(1.5f, tower.attackInterval, 3);
             }
             finally { fixture.ClearBoard(); }
         }

@@ -1,5 +1,5 @@
-// Part 113 UltimateGlimmerCactus: the ultimate glimmer cactus (plant 1701): its entry blast, its death freeze, the anti-air
-// sweep, the light aura on Board.Update, and the guards on its animation.
+// Part 113 UltimateGlimmerCactus: the ultimate glimmer cactus (plant 1701): its entry blast, its beam, its death freeze, the
+// anti-air sweep, the super chance a kill adds, the light aura on Board.Update, and the guards on its animation.
 using System.Linq;
 using HarmonyLib;
 using UnityEngine;
@@ -103,6 +103,53 @@ namespace Program.Tests
                 animator.SetTrigger("superskill");
                 animator.SetTrigger("shoot1");
                 Assert.Equal(new[] { false, true }, triggers.RanOriginal);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsShotIsAPiercingBeamAlongItsRowThatHitsFrozenZombiesFourfoldAndChillsThem()
+        {
+            var cactus = Cactus(2, 2);
+            cactus.zombieLayer = -1;
+            var start = cactus.shoot.position;
+            var first = B1.Zombie(2, start.x + 2f);
+            var second = B1.Zombie(2, start.x + 4f);
+            var otherRow = B1.Zombie(3, start.x + 2f);
+            foreach (var z in new[] { first, second, otherRow })
+            {
+                z.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(0.5f, 1f);
+                z.transform.position = new Vector3(z.transform.position.x, start.y, 0f);
+                z.theMaxHealth = 1000;
+                z.freezeLevel = 1;
+            }
+            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var chills = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            try
+            {
+                cactus.GetComponent<UltimateGlimmerCactus.BepInEx.UltimateGlimmerCactusComponent>().AnimShoot();
+                int damage = 4 * 300 * (cactus.currentLightLevel + 2);
+                Assert.Equal(damage, hits.On(first).Single()[0]);
+                Assert.Equal(damage, hits.On(second).Single()[0]);
+                Assert.Empty(hits.On(otherRow));
+                Assert.Equal(50, chills.On(first).Single()[0]);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AKillAddsAFifthOfAPercentToTheSuperChanceOncePerAttack()
+        {
+            var cactus = Cactus(2, 2);
+            var zombie = B1.Zombie(2, 6f);
+            try
+            {
+                var label = cactus.transform.Find("开大概率").GetComponent<TMPro.TextMeshPro>();
+                Assert.Equal("2.0%", label.text);
+                cactus.KillZombie(zombie);
+                cactus.KillZombie(zombie);
+                Engine.Step(1f / 60f);
+                Assert.Equal("2.2%", label.text);
             }
             finally { fixture.ClearBoard(); }
         }

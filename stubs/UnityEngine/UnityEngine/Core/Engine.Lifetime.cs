@@ -228,7 +228,9 @@ public static partial class Engine
 
     /// <summary>
     /// A copy of one object: a binding or stand-in class gets a copy of the native memory; an injected
-    /// type gets a new instance whose native memory and managed fields are copied from the original.
+    /// type gets a new instance whose native memory is copied from the original. Its managed side is fresh, as
+    /// the runtime makes it for a clone (its field initializers run; managed fields are not serialized, so none
+    /// is shared with or copied from the original).
     /// </summary>
     private static unsafe IntPtr CloneObject(IntPtr src, Dictionary<IntPtr, IntPtr> map, List<(IntPtr, IntPtr)> fresh)
     {
@@ -241,36 +243,11 @@ public static partial class Engine
             dst = obj.Pointer;
             int used = IL2CPP.UsedObjectBytes;
             Buffer.MemoryCopy((byte*)src + 16, (byte*)dst + 16, IL2CPP.ObjectSize - 16, used - 16);
-            var source = Il2CppObjectPool.Get(type, src);
-            CopyManagedFields(source!, obj);
         }
         else dst = IL2CPP.CloneObject(src);
         map[src] = dst;
         fresh.Add((dst, src));
         return dst;
-    }
-
-    private static readonly Dictionary<Type, FieldInfo[]> ManagedFields = new();
-
-    private static FieldInfo[] ManagedFieldsOf(Type type)
-    {
-        lock (ManagedFields)
-        {
-            if (ManagedFields.TryGetValue(type, out var f)) return f;
-            var list = new List<FieldInfo>();
-            for (var t = type; t != null && t != typeof(object); t = t.BaseType)
-            {
-                if (t.Assembly == typeof(Engine).Assembly || t.Assembly == typeof(Il2CppObjectBase).Assembly) break;
-                list.AddRange(t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
-            }
-            return ManagedFields[type] = list.ToArray();
-        }
-    }
-
-    private static void CopyManagedFields(object source, object target)
-    {
-        foreach (var f in ManagedFieldsOf(source.GetType()))
-            f.SetValue(target, f.GetValue(source));
     }
 
     /// <summary>Points references inside the clones that lead into the cloned tree at the matching clones.</summary>
@@ -315,19 +292,6 @@ public static partial class Engine
                 long v = *(long*)(p + off);
                 if (v < lo || v > hi) continue;
                 if (map.TryGetValue((IntPtr)v, out var n)) *(IntPtr*)(p + off) = n;
-            }
-            // Managed fields of injected scripts.
-            foreach (var w in Il2CppObjectPool.WrappersOf(clone))
-            {
-                if (w.GetType().Assembly == typeof(Engine).Assembly) continue;
-                foreach (var f in ManagedFieldsOf(w.GetType()))
-                {
-                    if (f.FieldType.IsValueType) continue;
-                    var v = f.GetValue(w);
-                    var r = RemapValue(v);
-                    if (!ReferenceEquals(v, r)) f.SetValue(w, r);
-                }
-                break;
             }
         }
     }

@@ -1,0 +1,90 @@
+// 098 LaserIceUmbrella (816): the board-wide tick (heals, and the leftmost zombies portaled, chilled and hit by the
+// umbrellas' count) and the laser chain and death logic it turns off.
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public sealed class LaserIceUmbrellaTests
+    {
+        private const PlantType Id = (PlantType)816;
+        private readonly ProgramFixture fixture;
+
+        public LaserIceUmbrellaTests(ProgramFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.Plugin("torrizo.lasericeumbrella");
+        }
+
+        [Fact]
+        public void EverySecondItHealsThePlantsAndPortalsChillsAndHitsTheZombies()
+        {
+            using var heals = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
+            using var portals = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetPortaled)));
+            using var chills = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var land = Batch5.OnLand();
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                CreatePlant.Instance.SetPlant(2, 2, (PlantType)3).thePlantHealth = 300;
+                Batch5.ZombieAt(1, new Vector3(5f, 0f, 0f));
+                Batch5.ZombieAt(3, new Vector3(6f, 0f, 0f));
+                Engine.Step(1.1f);
+                Assert.Equal(2, heals.List.Count);
+                Assert.All(heals.List, h => Assert.Equal(1200f, h[0]));
+                Assert.Equal(2, portals.List.Count);
+                Assert.All(chills.List, c => Assert.Equal(100, c[0]));
+                Assert.Equal(2, hits.List.Count);
+                Assert.All(hits.List, h => Assert.Equal(300, h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AZombieOffTheLandTakesThreeTimesTheDamageForEachUmbrella()
+        {
+            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                CreatePlant.Instance.SetPlant(1, 2, Id);
+                Batch5.ZombieAt(1, new Vector3(5f, 0f, 0f));
+                Engine.Step(1.1f);
+                Assert.Equal(1800, Assert.Single(hits.List)[0]);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AtStartItTakesTheBundlesLightBallAndLight()
+        {
+            try
+            {
+                var umbrella = CreatePlant.Instance.SetPlant(1, 1, Id).GetComponent<LaserUmbrella>();
+                Engine.Step(0.02f);
+                Assert.Equal("IceLightBall", umbrella.ballPrefab.name);
+                Assert.Equal("theIceLight", umbrella.theLightPrefab.name);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsLaserChainAndDeathLogicAreSkipped()
+        {
+            using var connected = Batch5.RecordAfter(AccessTools.Method(typeof(LaserUmbrella), nameof(LaserUmbrella.Connected)));
+            try
+            {
+                var umbrella = CreatePlant.Instance.SetPlant(1, 1, Id).GetComponent<LaserUmbrella>();
+                umbrella.thePlantHealth = 500;
+                umbrella.Connected(umbrella);
+                Assert.False((bool)Assert.Single(connected.List)[1]);
+                umbrella.DieEventMustExecute(Plant.DieReason.Default);
+                Assert.Equal(0, umbrella.thePlantHealth);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+    }
+}
