@@ -27,7 +27,7 @@ namespace Program.Tests
         /// <summary>A zombie in row 2 with a collider on the Zombie layer, wearing a metal box (first armour).</summary>
         private static Zombie ArmouredZombie(float x)
         {
-            var zombie = B2.Zombie(2, x);
+            var zombie = Helpers.ZombieWithAxis(2, x);
             zombie.gameObject.layer = LayerMask.NameToLayer("Zombie");
             zombie.gameObject.AddComponent<BoxCollider2D>();
             zombie.theFirstArmor = new GameObject("box");
@@ -39,9 +39,9 @@ namespace Program.Tests
         [Fact]
         public void ItGrowsAStageEvery30SecondsUpToThreeAndBlowsFirstAfter60()
         {
-            B2.Plant(Angel, 1, 2);
-            using var flashes = B2.Record(typeof(Plant), nameof(Plant.FlashOnce));
-            using var blows = B2.Record(typeof(SeaBlover), nameof(SeaBlover.BlowZombie));
+            Helpers.PlaceAndStep(Angel, 1, 2);
+            using var flashes = Helpers.Record(typeof(Plant), nameof(Plant.FlashOnce));
+            using var blows = Helpers.Record(typeof(SeaBlover), nameof(SeaBlover.BlowZombie));
             Seconds(29.5f);
             Assert.Empty(flashes.List);
             Seconds(1f);
@@ -58,7 +58,7 @@ namespace Program.Tests
         [Fact]
         public void ItsLabelsShowTheStageAndTheSecondsToTheNextBlow()
         {
-            var angel = B2.Plant(Angel, 1, 2);
+            var angel = Helpers.PlaceAndStep(Angel, 1, 2);
             new GameObject("TextHead").transform.SetParent(angel.transform, false);
             Seconds(10.5f);
             var head = angel.transform.Find("TextHead");
@@ -69,10 +69,10 @@ namespace Program.Tests
         [Fact]
         public void MetalArmourNearbyBecomesABigSunOneFrameAfterItIsPlaced()
         {
-            var zombie = ArmouredZombie(B2.X(5));
-            using var coins = B2.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
-            B2.Plant(Angel, 1, 2);
-            B2.Step(2);
+            var zombie = ArmouredZombie(Helpers.ColumnX(5));
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            Helpers.PlaceAndStep(Angel, 1, 2);
+            Helpers.Step(2);
             Assert.Single(coins.List);
             Assert.Equal(1, (int)coins.List[0][2]);
             Assert.Equal(Zombie.FirstArmorType.Normal, zombie.theFirstArmorType);
@@ -82,10 +82,10 @@ namespace Program.Tests
         [Fact]
         public void WithHolyFlashTheBlowHitsTheToughestZombie2000APieceConverted()
         {
-            using var owned = B1.Buffs(AngelBlover.Core.TravelBuffHolyFlashId);
-            var zombie = ArmouredZombie(B2.X(5));
-            B2.Plant(Angel, 1, 2);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var owned = Helpers.Own(AngelBlover.Core.TravelBuffHolyFlashId);
+            var zombie = ArmouredZombie(Helpers.ColumnX(5));
+            Helpers.PlaceAndStep(Angel, 1, 2);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Seconds(60.5f);
             Assert.Contains(damage.List, c => (int)c[0] == 2000 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
         }
@@ -93,12 +93,12 @@ namespace Program.Tests
         [Fact]
         public void WithAngelJudgementAbove15000SunTheBlowBurnsATenthAndHitsAFifthOfMaxHealth()
         {
-            using var owned = B1.Buffs(AngelBlover.Core.TravelBuffAngelJudgementId);
-            var zombie = ArmouredZombie(B2.X(5));
+            using var owned = Helpers.Own(AngelBlover.Core.TravelBuffAngelJudgementId);
+            var zombie = ArmouredZombie(Helpers.ColumnX(5));
             zombie.theMaxHealth = 1000;
             Board.Instance.theSun = 20000;
-            B2.Plant(Angel, 1, 2);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.PlaceAndStep(Angel, 1, 2);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Seconds(60.5f);
             Assert.Equal(18000, Board.Instance.theSun);
             Assert.Contains(damage.List, c => (int)c[0] == 200);
@@ -108,10 +108,10 @@ namespace Program.Tests
         [Fact]
         public void TheBlowSkipsTheAnimationsBlowAndTheDeathAfterItOnce()
         {
-            var angel = B2.Plant(Angel, 1, 2);
+            var angel = Helpers.PlaceAndStep(Angel, 1, 2);
             angel.GetComponent<AngelBloverComponent>().PrepareBlowImmortality();
-            using var anim = B2.Record(typeof(Blover), nameof(Blover.AnimBlow));
-            using var die = B2.Record(typeof(Plant), nameof(Plant.Die));
+            using var anim = Helpers.Record(typeof(Blover), nameof(Blover.AnimBlow));
+            using var die = Helpers.Record(typeof(Plant), nameof(Plant.Die));
             ((Blover)angel).AnimBlow();
             ((Blover)angel).AnimBlow();
             angel.Die();

@@ -23,7 +23,7 @@ namespace Program.Tests
 
         private static Plant Place(out UltimateSunChomperComponent comp)
         {
-            var plant = B2.Plant(Saint, 1, 2);
+            var plant = Helpers.PlaceAndStep(Saint, 1, 2);
             comp = plant.GetComponent<UltimateSunChomperComponent>();
             return plant;
         }
@@ -33,7 +33,7 @@ namespace Program.Tests
         {
             var plant = Place(out var comp);
             Assert.Equal(15, comp.SacredDevour);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(200, null, DamageType.Normal, PlantType.Nothing, false);
             plant.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(155, (int)calls.List[0][0]);
@@ -45,7 +45,7 @@ namespace Program.Tests
         {
             var plant = Place(out var comp);
             plant.thePlantHealth = 100;
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(1000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(1, plant.thePlantHealth);
             Assert.Equal(14, comp.SacredDevour);
@@ -61,7 +61,7 @@ namespace Program.Tests
         {
             var plant = Place(out var comp);
             plant.thePlantHealth = 1000;
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(500, null, DamageType.CherryExplode, PlantType.Nothing, false);
             Assert.Equal(new[] { false }, calls.RanOriginal);
             Assert.Equal(1000 + 2000 * 10, plant.thePlantHealth);
@@ -71,12 +71,12 @@ namespace Program.Tests
         public void ItsBiteFiresAScatterVolleySwallowsTheZombieInFrontThenDigests()
         {
             var plant = Place(out var comp);
-            var zombie = B2.Zombie(2, plant.transform.position.x + 1f);
-            using var bites = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            var zombie = Helpers.ZombieWithAxis(2, plant.transform.position.x + 1f);
+            using var bites = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             ((UltimateChomper)plant).BiteEvent();
             Assert.Contains(bites.List, c => (int)c[0] == 271 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
             Assert.Equal(16, comp.SacredDevour);
-            B2.Step(8);
+            Helpers.Step(8);
             Assert.Equal(25, Board.Instance.bulletArray.Count(b => b != null && (int)b.theBulletType == 5247));
             bites.List.Clear();
             ((UltimateChomper)plant).BiteEvent();
@@ -87,15 +87,15 @@ namespace Program.Tests
         public void ItsClickCosts400SunHealsAndRollsABigNutDownItsRow()
         {
             var plant = Place(out var comp);
-            var zombie = B2.Zombie(2, plant.transform.position.x + 3f);
+            var zombie = Helpers.ZombieWithAxis(2, plant.transform.position.x + 3f);
             Board.Instance.theSun = 1000;
             int health = plant.thePlantHealth;
-            using var sun = B2.Record(typeof(Board), nameof(Board.UseSun));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var sun = Helpers.Record(typeof(Board), nameof(Board.UseSun));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             CustomCore.CustomPlantClicks[(PlantType)Saint](plant);
-            Assert.Equal(400f, sun.Arg<float>(0));
+            Assert.Equal(400f, sun.Argument<float>(0));
             Assert.Equal(health + 96000 * 10, plant.thePlantHealth);
-            B2.Step(60);
+            Helpers.Step(60);
             Assert.Contains(damage.List, c => (int)c[0] == Mathf.RoundToInt(plant.attackDamage * comp.AttackMultiplier) && ((Zombie)c[^1]).Pointer == zombie.Pointer);
             Board.Instance.theSun = 0;
         }
@@ -129,13 +129,13 @@ namespace Program.Tests
         public void ABossStompCostsThreeStacksOnceASecondInsteadOfCrushingIt()
         {
             var plant = Place(out var comp);
-            var boss = B2.Zombie(2, B2.X(2));
+            var boss = Helpers.ZombieWithAxis(2, Helpers.ColumnX(2));
             var harmony = new HarmonyLib.Harmony("program.tests.bx.002.boss");
             harmony.Patch(HarmonyLib.AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.IsBossZombie)), prefix: new HarmonyLib.HarmonyMethod(typeof(P002UltimateSunChomperTests), nameof(BossPrefix)));
             try
             {
-                using var crushes = B2.Record(typeof(Plant), nameof(Plant.Crashed));
-                using var knocks = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+                using var crushes = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
+                using var knocks = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
                 plant.Crashed(1, 0, boss);
                 plant.Crashed(1, 0, boss);
                 Assert.Equal(new[] { false, false }, crushes.RanOriginal);
@@ -149,10 +149,10 @@ namespace Program.Tests
         [Fact]
         public void WithoutFinalWillASecondCopyLeavesTheBoard()
         {
-            B2.Plant(Saint, 1, 2);
-            using var deaths = B2.Record(typeof(Plant), nameof(Plant.Die));
-            var second = B2.Plant(Saint, 1, 4);
-            B2.Step();
+            Helpers.PlaceAndStep(Saint, 1, 2);
+            using var deaths = Helpers.Record(typeof(Plant), nameof(Plant.Die));
+            var second = Helpers.PlaceAndStep(Saint, 1, 4);
+            Helpers.Step();
             Assert.Contains(deaths.List, c => (Plant.DieReason)c[0] == Plant.DieReason.ByRemove && ((Plant)c[^1]).Pointer == second.Pointer);
         }
     }

@@ -15,18 +15,18 @@ namespace Program.Tests
 
         public SuperMachinePotTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
         /// <summary>A pot at (2, 2) with 100000 health, a plant beside it at (3, 2) and one out of its range at (6, 2).</summary>
         private static (Plant Pot, Plant Neighbour, Plant Far) Board3()
         {
-            var pot = Batch0.Place(1669, 2, 2);
+            var pot = Helpers.Place(1669, 2, 2);
             pot.thePlantHealth = 100000;
             pot.transform.SetParent(Board.Instance.transform);
-            return (pot, Batch0.Place(0, 3, 2), Batch0.Place(0, 6, 2));
+            return (pot, Helpers.Place(0, 3, 2), Helpers.Place(0, 6, 2));
         }
 
-        private static Batch0.Calls Record(string method) => Batch0.Record(AccessTools.Method(typeof(Plant), method));
+        private static Helpers.Calls Record(string method) => Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), method), exit: Priority.Last);
 
         [Fact]
         public void ItIsAPotNutFusedFromPotAndSuperMachineNut()
@@ -62,7 +62,7 @@ namespace Program.Tests
             var (pot, _, _) = Board3();
             using var hits = Record(nameof(Plant.TakeDamage));
             Seen.Values.Clear();
-            using var probe = Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), typeof(DamageProbe));
+            using var probe = Helpers.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), typeof(DamageProbe));
 
             pot.TakeDamage(20000);
             pot.TakeDamage(20000);
@@ -75,9 +75,9 @@ namespace Program.Tests
         public void CrushesInItsRangeHitThePotInsteadAndKnockTheZombieBack()
         {
             var (pot, neighbour, _) = Board3();
-            var zombie = Batch0.Zombie(2, 4f);
+            var zombie = Helpers.Zombie(2, 4f);
             using var crushes = Record(nameof(Plant.Crashed));
-            using var knocks = Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var knocks = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), exit: Priority.Last);
 
             neighbour.Crashed(40, 0, zombie);
 
@@ -90,7 +90,7 @@ namespace Program.Tests
         public void CursesOnPlantsInItsRangeAreBlocked()
         {
             var (_, neighbour, far) = Board3();
-            using var effects = Batch0.Record(AccessTools.Method(typeof(EffectManager), nameof(EffectManager.SetEffect), new[] { typeof(Plant), typeof(EffectType), typeof(float), typeof(float) }));
+            using var effects = Helpers.RecordOnEntry(AccessTools.Method(typeof(EffectManager), nameof(EffectManager.SetEffect), new[] { typeof(Plant), typeof(EffectType), typeof(float), typeof(float) }), exit: Priority.Last);
 
             Assert.False(EffectManager.SetEffect(neighbour, EffectType.Cursed, 10f, 0f));
             EffectManager.SetEffect(far, EffectType.Cursed, 10f, 0f);
@@ -104,7 +104,7 @@ namespace Program.Tests
         {
             var (pot, _, _) = Board3();
             Seen.Values.Clear();
-            using var probe = Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)), typeof(HealProbe));
+            using var probe = Helpers.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)), typeof(HealProbe));
 
             pot.Recover(pot.thePlantMaxHealth);
             pot.Recover(500000f);
@@ -120,7 +120,7 @@ namespace Program.Tests
         {
             var (pot, _, _) = Board3();
             Seen.Values.Clear();
-            using (Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.UpdateText)), typeof(MaxHealthProbe)))
+            using (Helpers.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.UpdateText)), typeof(MaxHealthProbe)))
                 pot.UpdateText();
 
             Assert.Equal(new object[] { 8000 }, Seen.Values);
@@ -151,7 +151,7 @@ namespace Program.Tests
         public void EachIronPieceThatVanishesHealsEveryPot()
         {
             var (pot, _, _) = Board3();
-            var zombie = Batch0.Zombie(1, 8f);
+            var zombie = Helpers.Zombie(1, 8f);
             zombie.theFirstArmorType = (Zombie.FirstArmorType)2;
             zombie.theFirstArmorHealth = 1100;
             zombie.theFirstArmor = new GameObject("bucket");
@@ -175,7 +175,7 @@ namespace Program.Tests
             var zombie = new GameObject("SuperLadderZombie").AddComponent<SuperLadderZombie>();
             zombie.theZombieType = ZombieType.SuperLadderZombie;
             zombie.ladder = ladder;
-            using var damage = Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.GetDamage)));
+            using var damage = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.GetDamage)), exit: Priority.Last);
 
             zombie.GetDamage(1000, DamageType.Normal);
 

@@ -14,11 +14,11 @@ namespace Program.Tests
 
         public NuclearDoomSniperPeaTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
-        private static Batch0.Calls Explosions() => Batch0.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
+        private static Helpers.Calls Explosions() => Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), exit: Priority.Last);
 
-        private static Batch0.Calls BodyDamage() => Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+        private static Helpers.Calls BodyDamage() => Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), exit: Priority.Last);
 
         [Fact]
         public void ItIsADoomSniperWithTwoBuffs()
@@ -32,10 +32,10 @@ namespace Program.Tests
         [Fact]
         public void ItTargetsTheNearestZombieRightOfItsMuzzle()
         {
-            var plant = (DoomSniper)Batch0.Place(1780, 3, 2);
-            Batch0.Zombie(2, plant.transform.position.x - 1f);
-            Batch0.Zombie(2, plant.transform.position.x + 5f);
-            var near = Batch0.Zombie(1, plant.transform.position.x + 2f);
+            var plant = (DoomSniper)Helpers.Place(1780, 3, 2);
+            Helpers.Zombie(2, plant.transform.position.x - 1f);
+            Helpers.Zombie(2, plant.transform.position.x + 5f);
+            var near = Helpers.Zombie(1, plant.transform.position.x + 2f);
 
             Assert.Same(near.gameObject, plant.SearchZombie());
             Assert.Same(near, plant.targetZombie);
@@ -44,10 +44,10 @@ namespace Program.Tests
         [Fact]
         public void EveryThreeSecondsItsLaserBlastsTheZombiesOnItsLineFor1800()
         {
-            var plant = Batch0.Place(1780, 1, 2);
-            Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            var plant = Helpers.Place(1780, 1, 2);
+            Helpers.SolidZombie(2, plant.transform.position.x + 4f);
             using var blasts = Explosions();
-            using var sounds = Batch0.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var sounds = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)), exit: Priority.Last);
 
             Engine.Step(0.1f);
             Engine.Step(1f, 2);
@@ -65,8 +65,8 @@ namespace Program.Tests
         [Fact]
         public void ItsHitLeavesRadiationThatBurnsNearbyZombiesEachSecond()
         {
-            var plant = Batch0.Place(1780, 1, 2);
-            var zombie = Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            var plant = Helpers.Place(1780, 1, 2);
+            var zombie = Helpers.SolidZombie(2, plant.transform.position.x + 4f);
             Engine.Step(0.1f);
             Engine.Step(3f);
             zombie.col.enabled = false;
@@ -82,8 +82,8 @@ namespace Program.Tests
         [Fact]
         public void AHundredHitsStartAFrenzyThatFiresEverySecond()
         {
-            var plant = Batch0.Place(1780, 1, 2);
-            for (int i = 0; i < 25; i++) Batch0.SolidZombie(2, plant.transform.position.x + 4f);
+            var plant = Helpers.Place(1780, 1, 2);
+            for (int i = 0; i < 25; i++) Helpers.SolidZombie(2, plant.transform.position.x + 4f);
             using var blasts = Explosions();
             Engine.Step(0.1f);
             Engine.Step(3f, 4);
@@ -99,10 +99,10 @@ namespace Program.Tests
         [Fact]
         public void WithItsBuffsTheToughestZombieBurnsFor7200AndAllDamageTriples()
         {
-            using var owned = Batch0.Own(761001, 761002);
-            var plant = Batch0.Place(1780, 1, 2);
-            Batch0.SolidZombie(2, plant.transform.position.x + 4f);
-            var tough = Batch0.Zombie(4, plant.transform.position.x + 6f);
+            using var owned = Helpers.Own(761001, 761002);
+            var plant = Helpers.Place(1780, 1, 2);
+            Helpers.SolidZombie(2, plant.transform.position.x + 4f);
+            var tough = Helpers.Zombie(4, plant.transform.position.x + 6f);
             tough.theHealth = 5000;
             using var blasts = Explosions();
             using var burns = BodyDamage();

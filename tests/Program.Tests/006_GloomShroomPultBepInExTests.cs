@@ -15,9 +15,9 @@ namespace Program.Tests
 
         public GloomShroomPultTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
-        private static GloomShroom Pult() => (GloomShroom)Batch0.Place(5155, 1, 2);
+        private static GloomShroom Pult() => (GloomShroom)Helpers.Place(5155, 1, 2);
 
         [Fact]
         public void GloomShroomAndMelonPultFuseIntoItAndItThrowsItsOwnShell()
@@ -35,10 +35,10 @@ namespace Program.Tests
             var pult = Pult();
             Engine.Step(0.02f);
             var behaviour = pult.GetComponent<GloomShroomPultBehaviour>();
-            Batch0.Zombie(2, pult.transform.position.x + 6f);
+            Helpers.Zombie(2, pult.transform.position.x + 6f);
             behaviour.RefreshAttackMode();
             Assert.Equal(2, behaviour.CurrentMode);
-            Batch0.Zombie(3, pult.transform.position.x + 1f);
+            Helpers.Zombie(3, pult.transform.position.x + 1f);
             behaviour.RefreshAttackMode();
             Assert.Equal(1, behaviour.CurrentMode);
         }
@@ -48,14 +48,14 @@ namespace Program.Tests
         {
             var pult = Pult();
             Engine.Step(0.02f);
-            var far = Batch0.Zombie(2, pult.transform.position.x + 6f);
+            var far = Helpers.Zombie(2, pult.transform.position.x + 6f);
             Random.InitState(1);
-            using var shots = Batch0.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot2)));
+            using var shots = Helpers.RecordOnEntry(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot2)), exit: Priority.Last);
 
             pult.AnimShoot2();
 
             Assert.Equal(new[] { false }, shots.RanOriginal);
-            var shell = Batch0.Bullets().First();
+            var shell = Helpers.Bullets().First();
             Assert.Equal((BulletType)51551, shell.theBulletType);
             Assert.Equal(200, shell.Damage);
             Assert.Same(far, shell.targetZombie);
@@ -67,8 +67,8 @@ namespace Program.Tests
         {
             var pult = Pult();
             Engine.Step(0.02f);
-            Batch0.Zombie(2, pult.transform.position.x + 1f);
-            using var sprays = Batch0.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)));
+            Helpers.Zombie(2, pult.transform.position.x + 1f);
+            using var sprays = Helpers.RecordOnEntry(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)), exit: Priority.Last);
             pult.thePlantAttackCountDown = 0.01f;
 
             pult.PlantShootUpdate();
@@ -76,7 +76,7 @@ namespace Program.Tests
 
             Assert.Equal(new[] { true }, sprays.RanOriginal);
             Assert.Equal(pult.thePlantAttackInterval, pult.thePlantAttackCountDown);
-            Assert.Empty(Batch0.Bullets());
+            Assert.Empty(Helpers.Bullets());
         }
 
         [Fact]
@@ -84,13 +84,13 @@ namespace Program.Tests
         {
             var pult = Pult();
             Engine.Step(0.02f);
-            var target = Batch0.Zombie(2, 5f);
-            var beside = Batch0.Zombie(3, 5.5f);
-            var away = Batch0.Zombie(0, 5f);
+            var target = Helpers.Zombie(2, 5f);
+            var beside = Helpers.Zombie(3, 5.5f);
+            var away = Helpers.Zombie(0, 5f);
             var shell = CreateBullet.Instance.SetBullet(4f, 0f, 2, (BulletType)51551, BulletMoveWay.Forward, false);
             shell.Damage = 200;
             shell.fromType = (PlantType)5155;
-            using var damage = Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var damage = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), exit: Priority.Last);
 
             shell.GetComponent<Bullet_cabbage>().HitZombie(target);
             Engine.Step(0.1f, 8);

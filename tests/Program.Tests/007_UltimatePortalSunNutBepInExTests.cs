@@ -14,11 +14,11 @@ namespace Program.Tests
 
         public UltimatePortalSunNutTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
-        private static UltimatePortalNut Nut() => (UltimatePortalNut)Batch0.Place(5087, 2, 2);
+        private static UltimatePortalNut Nut() => (UltimatePortalNut)Helpers.Place(5087, 2, 2);
 
-        private static Batch0.Calls Record(System.Type type, string method) => Batch0.Record(AccessTools.Method(type, method));
+        private static Helpers.Calls Record(System.Type type, string method) => Helpers.RecordOnEntry(AccessTools.Method(type, method), exit: Priority.Last);
 
         [Fact]
         public void SunNutAndPortalNutFuseIntoItAMagneticNutWithABigBowlingNut()
@@ -51,7 +51,7 @@ namespace Program.Tests
         public void ItCannotBeCrushedAndKnocksTheCrusherBack()
         {
             var nut = Nut();
-            var zombie = Batch0.Zombie(2, 3f);
+            var zombie = Helpers.Zombie(2, 3f);
             using var crushes = Record(typeof(Plant), nameof(Plant.Crashed));
             using var knocks = Record(typeof(Zombie), nameof(Zombie.KnockBack));
 
@@ -66,14 +66,14 @@ namespace Program.Tests
         public void ZombiesBitingItArePortaledAndFootballStompsSpareItsBowlingNut()
         {
             var nut = Nut();
-            var zombie = Batch0.Zombie(2, 3f);
+            var zombie = Helpers.Zombie(2, 3f);
             zombie.theAttackTarget = new IDamageable(nut.Pointer);
             using var portals = Record(typeof(Zombie), nameof(Zombie.SetPortaled));
             using var stomps = Record(typeof(BlackFootballZombie), nameof(BlackFootballZombie.AttackEffect));
 
             zombie.PlayEatSound();
             var football = new GameObject("football").AddComponent<BlackFootballZombie>();
-            var bowling = Batch0.Place(5088, 4, 2);
+            var bowling = Helpers.Place(5088, 4, 2);
             football.AttackEffect(bowling);
             football.AttackEffect(nut);
 
@@ -90,7 +90,7 @@ namespace Program.Tests
             using var hits = Record(typeof(Plant), nameof(Plant.TakeDamage));
             using var coins = Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
             Seen.Damage.Clear();
-            using var probe = Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), typeof(Seen));
+            using var probe = Helpers.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), typeof(Seen));
 
             for (int i = 0; i < 60; i++) nut.TakeDamage(5000);
 

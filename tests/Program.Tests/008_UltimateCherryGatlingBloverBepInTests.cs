@@ -14,16 +14,16 @@ namespace Program.Tests
 
         public UltimateCherryGatlingBloverTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
         /// <summary>The gun at (1, 2) with its shoot point, a zombie ahead in its row.</summary>
         private static UltimateGatlingBlover Gun()
         {
-            var gun = (UltimateGatlingBlover)Batch0.Place(1722, 1, 2);
+            var gun = (UltimateGatlingBlover)Helpers.Place(1722, 1, 2);
             gun.shoot = new GameObject("Shoot").transform;
             gun.shoot.SetParent(gun.transform, false);
             gun.zombieLayer = LayerMask.GetMask("Zombie");
-            Batch0.SolidZombie(2, gun.transform.position.x + 5f);
+            Helpers.SolidZombie(2, gun.transform.position.x + 5f);
             return gun;
         }
 
@@ -40,7 +40,7 @@ namespace Program.Tests
         public void ItShootsOnlyAfterChargingOneAndAHalfSecondsOnAZombieAhead()
         {
             var gun = Gun();
-            using var game = Batch0.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.Shootable)), typeof(AlwaysShootable));
+            using var game = Helpers.Probe(AccessTools.Method(typeof(Plant), nameof(Plant.Shootable)), typeof(AlwaysShootable));
             Engine.Step(0.1f, 10);
             Assert.False(gun.Shootable());
             Engine.Step(0.1f, 8);
@@ -61,12 +61,12 @@ namespace Program.Tests
         {
             var gun = Gun();
             Engine.Step(0.1f);
-            using var events = Batch0.Record(AccessTools.Method(typeof(UltimateGatlingBlover), nameof(UltimateGatlingBlover.AttributeEvent)));
+            using var events = Helpers.RecordOnEntry(AccessTools.Method(typeof(UltimateGatlingBlover), nameof(UltimateGatlingBlover.AttributeEvent)), exit: Priority.Last);
 
             gun.AttributeEvent();
 
             Assert.Equal(new[] { false }, events.RanOriginal);
-            var bullet = Assert.Single(Batch0.Bullets());
+            var bullet = Assert.Single(Helpers.Bullets());
             Assert.Equal((BulletType)2000, bullet.theBulletType);
             Assert.Equal(450, bullet.Damage);
             Assert.Equal(2, bullet.theBulletRow);
@@ -75,7 +75,7 @@ namespace Program.Tests
         [Fact]
         public void OnceChargedItSpeedsUpThePlantBelowItFor20Seconds()
         {
-            var below = Batch0.Place(0, 1, 2);
+            var below = Helpers.Place(0, 1, 2);
             below.thePlantAttackInterval = 1.5f;
             Gun();
             Engine.Step(0.1f, 20);
@@ -88,9 +88,9 @@ namespace Program.Tests
         public void TwoPerRowIsTheCapForItAndTheGatlingBloverTogether()
         {
             Random.InitState(3);
-            for (int i = 0; i < 2 * Board.Instance.rowNum; i++) Batch0.Place(939, 0, i % Board.Instance.rowNum);
-            using var cards = Batch0.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            var extra = Batch0.Place(1722, 5, 1);
+            for (int i = 0; i < 2 * Board.Instance.rowNum; i++) Helpers.Place(939, 0, i % Board.Instance.rowNum);
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), exit: Priority.Last);
+            var extra = Helpers.Place(1722, 5, 1);
             Engine.Step(0.1f);
 
             Assert.True(extra == null);
@@ -104,15 +104,15 @@ namespace Program.Tests
             var gun = Gun();
             Engine.Step(0.1f);
             var bullet = gun.GetComponent<UltimateCherryGatlingBlover.BepInEx.UltimateCherryGatlingBloverComponent>().AnimShoot();
-            using var sounds = Batch0.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var sounds = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)), exit: Priority.Last);
             bullet.GetComponent<Bullet_superCherry>().HitZombie(Board.Instance.zombieArray[0]);
             Assert.Contains(sounds.List, s => (int)s[0] == 40);
 
-            var torch = Batch0.Place(0, 3, 2).gameObject.AddComponent<UltimateTorch>();
+            var torch = Helpers.Place(0, 3, 2).gameObject.AddComponent<UltimateTorch>();
             torch.board = Board.Instance;
             torch.OnTriggerEnter2D(bullet.gameObject.AddComponent<BoxCollider2D>());
 
-            var fireball = Assert.Single(Batch0.Bullets(), b => b.theBulletType == (BulletType)36);
+            var fireball = Assert.Single(Helpers.Bullets(), b => b.theBulletType == (BulletType)36);
             Assert.Equal(3 * 450, fireball.Damage);
         }
 
@@ -123,7 +123,7 @@ namespace Program.Tests
             bool mutated = false;
             for (int i = 0; i < 400 && !mutated; i++)
             {
-                Batch0.Place(939, 4, 3);
+                Helpers.Place(939, 4, 3);
                 Engine.Step(0.02f);
                 mutated = Board.Instance.plantArray.ToArray().Any(p => p != null && p.thePlantType == (PlantType)1722);
                 fixture.ClearBoard();

@@ -24,7 +24,7 @@ namespace Program.Tests
         /// <summary>The submarine in box (1, 2) with its turrets shoot, shoot2, shoot3 and the skill's shoot4 under pumpkin_damage0.</summary>
         private static Plant SubWithTurrets()
         {
-            var sub = B2.Plant(Sub, 1, 2);
+            var sub = Helpers.PlaceAndStep(Sub, 1, 2);
             var hull = new GameObject("pumpkin_damage0").transform;
             hull.SetParent(sub.transform, false);
             foreach (var name in new[] { "shoot", "shoot2", "shoot3", "shoot4" })
@@ -38,11 +38,11 @@ namespace Program.Tests
         public void EverySecondEachOfTheThreeTurretsFiresAShell()
         {
             SubWithTurrets();
-            B2.Zombie(0, B2.X(7));
-            B2.Zombie(4, B2.X(8));
-            B2.Step(50);
+            Helpers.ZombieWithAxis(0, Helpers.ColumnX(7));
+            Helpers.ZombieWithAxis(4, Helpers.ColumnX(8));
+            Helpers.Step(50);
             Assert.Empty(Bullets(51751));
-            B2.Step(15);
+            Helpers.Step(15);
             var shells = Bullets(51751);
             Assert.Equal(3, shells.Length);
             Assert.All(shells, s => Assert.NotNull(s.GetComponent<XuanwuSubmarineBulletMover>()));
@@ -53,7 +53,7 @@ namespace Program.Tests
         public void WithNoZombieThereIsNoSalvo()
         {
             SubWithTurrets();
-            B2.Step(130);
+            Helpers.Step(130);
             Assert.Empty(Bullets(51751));
         }
 
@@ -61,10 +61,10 @@ namespace Program.Tests
         public void AShellLandsOnItsTargetFor9000AndExplodes()
         {
             SubWithTurrets();
-            var zombie = B2.Zombie(3, B2.X(6));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
-            using var blast = B2.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
-            B2.Step(65 + 90);
+            var zombie = Helpers.ZombieWithAxis(3, Helpers.ColumnX(6));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var blast = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+            Helpers.Step(65 + 90);
             Assert.Contains(damage.List, c => (int)c[0] == 9000 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
             Assert.Contains(blast.List, c => (int)c[1] == 3 && (int)c[3] == 9000);
         }
@@ -73,17 +73,17 @@ namespace Program.Tests
         public void ItsClickFiresTheTideSunsetAtTheToughestZombieThenWaits60Seconds()
         {
             var sub = SubWithTurrets();
-            B2.Zombie(1, B2.X(6));
-            var tough = B2.Zombie(4, B2.X(8));
+            Helpers.ZombieWithAxis(1, Helpers.ColumnX(6));
+            var tough = Helpers.ZombieWithAxis(4, Helpers.ColumnX(8));
             tough.theHealth = 5000;
-            B2.Step(2);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.Step(2);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             CustomCore.CustomPlantClicks[(PlantType)Sub](sub);
             CustomCore.CustomPlantClicks[(PlantType)Sub](sub);
             var skill = Bullets(51752);
             Assert.Single(skill);
             Assert.NotNull(skill[0].GetComponent<XuanwuSubmarineTideSunsetBulletMover>());
-            B2.Step(240);
+            Helpers.Step(240);
             Assert.Contains(damage.List, c => (int)c[0] == 180000 && ((Zombie)c[^1]).Pointer == tough.Pointer);
             Assert.DoesNotContain(damage.List, c => (int)c[0] == 180000 && ((Zombie)c[^1]).Pointer != tough.Pointer);
         }
@@ -92,7 +92,7 @@ namespace Program.Tests
         public void WithoutAZombieTheClickSpendsNoCooldown()
         {
             var sub = SubWithTurrets();
-            B2.Step(2);
+            Helpers.Step(2);
             CustomCore.CustomPlantClicks[(PlantType)Sub](sub);
             Assert.Empty(Bullets(51752));
             Assert.True(sub.GetComponent<XuanwuSubmarineComponent>().IsSkillReady);
@@ -101,23 +101,23 @@ namespace Program.Tests
         [Fact]
         public void ItTakesAtMost500AHitCannotBeCrushedAndZombiesDoNotAttackIt()
         {
-            var sub = B2.Plant(Sub, 3, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var sub = Helpers.PlaceAndStep(Sub, 3, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             sub.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.Equal(500, calls.Argument<int>(0));
             Assert.True(TypeMgr.UncrashablePlant(sub));
-            var zombie = B2.Zombie(2, B2.X(4));
-            using var attacks = B2.Record(typeof(Zombie), nameof(Zombie.AttackPlant));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
+            using var attacks = Helpers.Record(typeof(Zombie), nameof(Zombie.AttackPlant));
             zombie.AttackPlant(sub);
-            zombie.AttackPlant(B2.Plain(5, 2, 300));
+            zombie.AttackPlant(Helpers.PlainPlant(5, 2, 300));
             Assert.Equal(new[] { false, true }, attacks.RanOriginal);
         }
 
         [Fact]
         public void ThePumpkinBaseMakesNoFliesForIt()
         {
-            var sub = (UltimatePumpkin)B2.Plant(Sub, 3, 2);
-            using var calls = B2.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
+            var sub = (UltimatePumpkin)Helpers.PlaceAndStep(Sub, 3, 2);
+            using var calls = Helpers.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
             sub.CreateFly();
             Assert.Equal(new[] { false }, calls.RanOriginal);
         }

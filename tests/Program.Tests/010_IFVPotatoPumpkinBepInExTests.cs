@@ -20,8 +20,8 @@ namespace Program.Tests
 
         private static Plant Place()
         {
-            var plant = B2.Plant(Pumpkin, 2, 2);
-            B2.Step();
+            var plant = Helpers.PlaceAndStep(Pumpkin, 2, 2);
+            Helpers.Step();
             return plant;
         }
 
@@ -30,17 +30,17 @@ namespace Program.Tests
         {
             var plant = Place();
             Assert.Equal(8000, plant.thePlantHealth);
-            using var blasts = B2.Record(typeof(AoeDamage), nameof(AoeDamage.SmallBombPotato));
+            using var blasts = Helpers.Record(typeof(AoeDamage), nameof(AoeDamage.SmallBombPotato));
             plant.thePlantHealth = 5000;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Single(blasts.List);
             Assert.Equal(1800, (int)blasts.List[0][4]);
             Assert.Equal(2, (int)blasts.List[0][3]);
             plant.thePlantHealth = 2000;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(2, blasts.List.Count);
             plant.thePlantHealth = 0;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(3, blasts.List.Count);
         }
 
@@ -48,7 +48,7 @@ namespace Program.Tests
         public void JackboxExplosionsDoNothingToIt()
         {
             var plant = Place();
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(500, null, DamageType.Jackbox, PlantType.Nothing, false);
             plant.TakeDamage(500, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(new[] { false, true }, calls.RanOriginal);
@@ -59,7 +59,7 @@ namespace Program.Tests
         {
             var plant = Place();
             plant.magnetCount = 3;
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
             plant.magnetCount = 12;
             plant.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
@@ -71,7 +71,7 @@ namespace Program.Tests
         public void AMetalItemHealsIt8000()
         {
             var plant = Place();
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             foreach (var entry in CustomCore.CustomUseItems)
                 if (entry.Key.Item1 == (PlantType)Pumpkin) entry.Value(plant);
             Assert.NotEmpty(heals.List);

@@ -16,7 +16,7 @@ namespace Program.Tests
 
         public SovietTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
         [Fact]
         public void WhenTheGameWakesItsPlantIsInTheGamesTablesAndItsColorfulCards()
@@ -38,7 +38,7 @@ namespace Program.Tests
         {
             var core = typeof(Soviet.BepInEx.CustomCardRegistry).Assembly.GetType("Soviet.BepInEx.Core");
             var buffed = (Dictionary<Plant, float>)core.GetField("BuffedPlants", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            buffed[Batch0.Place(0, 1, 1)] = 20f;
+            buffed[Helpers.Place(0, 1, 1)] = 20f;
             var changed = (Action<Scene, Scene>)typeof(SceneManager).GetField("activeSceneChanged", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
             foreach (var handler in changed.GetInvocationList().Where(h => h.Method.DeclaringType.Assembly == core.Assembly))

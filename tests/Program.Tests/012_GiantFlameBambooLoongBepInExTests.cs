@@ -16,9 +16,9 @@ namespace Program.Tests
 
         public GiantFlameBambooLoongTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
-        private static Batch0.Calls Damage() => Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+        private static Helpers.Calls Damage() => Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), exit: Priority.Last);
 
         [Fact]
         public void ThreeFlameBambooDragonsMixIntoItAnUltimateFirePlantWithTwoBuffs()
@@ -34,9 +34,9 @@ namespace Program.Tests
         [Fact]
         public void EveryFourSecondsItBreathesFireOnItsThreeByEightForAboutFortyThreeTicksThenSummonsAFlyingBamboo()
         {
-            var plant = Batch0.Place(5197, 1, 2);
-            var inRange = Batch0.Zombie(3, plant.transform.position.x + 4f);
-            var outOfRow = Batch0.Zombie(0, plant.transform.position.x + 4f);
+            var plant = Helpers.Place(5197, 1, 2);
+            var inRange = Helpers.Zombie(3, plant.transform.position.x + 4f);
+            var outOfRow = Helpers.Zombie(0, plant.transform.position.x + 4f);
             using var damage = Damage();
 
             Engine.Step(0.5f, 7);
@@ -55,12 +55,12 @@ namespace Program.Tests
         /// <summary>One breath of the plant at (1, 2) on a zombie 3 units ahead: the damage of each fire tick and the explosions.</summary>
         private static (int[] Ticks, int Explosions) Breath()
         {
-            var plant = Batch0.Place(5197, 1, 2);
+            var plant = Helpers.Place(5197, 1, 2);
             plant.attackDamage = 100;
-            Batch0.Zombie(2, plant.transform.position.x + 3f);
+            Helpers.Zombie(2, plant.transform.position.x + 3f);
             plant.GetComponent<GiantFlameBambooLoongComponent>().starlight = false;
             using var damage = Damage();
-            using var explosions = Batch0.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
+            using var explosions = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), exit: Priority.Last);
             Engine.Step(0.5f, 8);
             Engine.Step(0.02f, 50);
             return (damage.List.Select(d => (int)d[0]).ToArray(), explosions.List.Count);
@@ -70,8 +70,8 @@ namespace Program.Tests
         public void ItsBreathExplodesEveryFifthOfASecondAndThriceAsOftenWithBurst()
         {
             Assert.Equal(4, Breath().Explosions);
-            Batch0.Clean(fixture);
-            using var owned = Batch0.Own(7519701);
+            Helpers.Clean(fixture);
+            using var owned = Helpers.Own(7519701);
             Assert.Equal(12, Breath().Explosions);
         }
 
@@ -79,8 +79,8 @@ namespace Program.Tests
         public void WithSharpenEachHitRaisesTheBreathsNextDamageByFivePercent()
         {
             Assert.All(Breath().Ticks, t => Assert.Equal(100, t));
-            Batch0.Clean(fixture);
-            using var owned = Batch0.Own(7519702);
+            Helpers.Clean(fixture);
+            using var owned = Helpers.Own(7519702);
             var ticks = Breath().Ticks;
             Assert.Equal(new[] { 100, 105, 110, 115 }, ticks.Take(4));
         }
@@ -88,16 +88,16 @@ namespace Program.Tests
         [Fact]
         public void ItsFlyingBambooKnocksBackBlastsAndBurnsTheZombiesOfItsThreeRowsAsItPasses()
         {
-            var plant = Batch0.Place(5197, 1, 2);
+            var plant = Helpers.Place(5197, 1, 2);
             plant.attackDamage = 500;
             var flying = Object.Instantiate(Loong.FlyingPrefab).GetComponent<FlyingLoong>();
             flying.Row = 2;
             flying.board = Board.Instance;
             flying._plant = plant;
-            var near = Batch0.Zombie(1, 2f);
-            var far = Batch0.Zombie(4, 2f);
+            var near = Helpers.Zombie(1, 2f);
+            var far = Helpers.Zombie(4, 2f);
             using var damage = Damage();
-            using var knocks = Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var knocks = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), exit: Priority.Last);
 
             for (int i = 0; i < 200 && flying != null; i++) Engine.Step(0.02f);
 
@@ -110,9 +110,9 @@ namespace Program.Tests
         [Fact]
         public void OnDeathItBurstsIntoFirecrackers()
         {
-            var plant = Batch0.Place(5197, 1, 2);
+            var plant = Helpers.Place(5197, 1, 2);
             plant.Die();
-            var firecrackers = Batch0.Bullets().Where(b => b.theBulletType == (BulletType)167).ToList();
+            var firecrackers = Helpers.Bullets().Where(b => b.theBulletType == (BulletType)167).ToList();
             Assert.Equal(GiantFlameBambooLoongComponent.DeathFirecrackers, firecrackers.Count);
             Assert.All(firecrackers, b => Assert.Equal(plant.attackDamage, b.Damage));
         }

@@ -13,7 +13,7 @@ namespace Program.Tests
 
         public BigPortalGatlingTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
         [Fact]
         public void AClusterBucketOnABigGatlingMakesItAndItTakesTwoBoxes()
@@ -27,7 +27,7 @@ namespace Program.Tests
         /// <summary>Its prefab's muzzle: the fourth child of its first child.</summary>
         private static (GameObject Holder, BigGatling Plant, BigPortalGatling.BigPortalGatling Behaviour) Spawn()
         {
-            var (holder, go) = Batch0.Spawn(1999);
+            var (holder, go) = Helpers.Spawn(1999);
             var body = new GameObject("body").transform;
             body.SetParent(go.transform);
             for (int i = 0; i < 4; i++) new GameObject("c" + i).transform.SetParent(body);
@@ -53,12 +53,12 @@ namespace Program.Tests
             plant.attackDamage = 80;
 
             gatling.AnimShooting();
-            Assert.Empty(Batch0.Bullets());
+            Assert.Empty(Helpers.Bullets());
 
             gatling.AnimRaised();
             Assert.Equal(PlantStatus.Raised2, plant.theStatus);
             gatling.AnimShooting();
-            var bullets = Batch0.Bullets();
+            var bullets = Helpers.Bullets();
             Assert.Equal(3, bullets.Count);
             Assert.All(bullets, b => Assert.Equal(BulletType.Bullet_portal, b.theBulletType));
             Assert.All(bullets, b => Assert.Equal(80, b.Damage));

@@ -14,7 +14,7 @@ namespace Program.Tests
 
         public MoonlightGrassTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        public void Dispose() => Batch0.Clean(fixture);
+        public void Dispose() => Helpers.Clean(fixture);
 
         [Fact]
         public void TheGrassIsAColorfulSunflowerAndItsMoonlightAFlyingIceBean()
@@ -29,9 +29,9 @@ namespace Program.Tests
         [Fact]
         public void EveryThirtySecondsTheGrassDropsAMoonlightCardAndNeverSun()
         {
-            var grass = (Producer)Batch0.Place(5177, 2, 1);
-            using var cards = Batch0.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            using var sun = Batch0.Record(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)));
+            var grass = (Producer)Helpers.Place(5177, 2, 1);
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), exit: Priority.Last);
+            using var sun = Helpers.RecordOnEntry(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)), exit: Priority.Last);
 
             Engine.Step(1f, 29);
             Assert.Empty(cards.List);
@@ -45,7 +45,7 @@ namespace Program.Tests
         [Fact]
         public void AMoonlightMayGoOnAnyBoxHoldingAPlantAndAlwaysCarriesItsBehaviour()
         {
-            Batch0.Place(0, 3, 3);
+            Helpers.Place(0, 3, 3);
             Assert.True(CreatePlant.Instance.CheckBox(3, 3, (PlantType)5178));
             Assert.False(CreatePlant.Instance.CheckBox(4, 3, (PlantType)5178));
 
@@ -62,11 +62,11 @@ namespace Program.Tests
         [Fact]
         public void TwoSecondsAfterLandingItSpeedsUpTheAttackerBelowForSixtySecondsAndVanishes()
         {
-            var shooter = Batch0.Place(0, 3, 3);
+            var shooter = Helpers.Place(0, 3, 3);
             shooter.attackDamage = 20;
             shooter.thePlantAttackInterval = 1.5f;
-            using var deaths = Batch0.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
-            var moon = Batch0.Place(5178, 3, 3);
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)), exit: Priority.Last);
+            var moon = Helpers.Place(5178, 3, 3);
 
             Engine.Step(0.5f, 5);
 
@@ -79,10 +79,10 @@ namespace Program.Tests
         [Fact]
         public void APlantWithASkillGetsHalfItsCooldownAndFasterRecoveryInstead()
         {
-            var cannon = Batch0.Place(0, 3, 3);
+            var cannon = Helpers.Place(0, 3, 3);
             cannon.thePlantProduceCountDown = 20f;
             cannon.thePlantAttackInterval = 1.5f;
-            Batch0.Place(5178, 3, 3);
+            Helpers.Place(5178, 3, 3);
 
             Engine.Step(0.5f, 5);
             Assert.InRange(cannon.thePlantProduceCountDown, 9f, 10f);

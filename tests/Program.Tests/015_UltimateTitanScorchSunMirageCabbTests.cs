@@ -20,12 +20,12 @@ namespace Program.Tests
         {
             if (Solar.Instance != null) Object.DestroyImmediate(Solar.Instance.gameObject);
             if (Lunar.Instance != null) Object.DestroyImmediate(Lunar.Instance.gameObject);
-            Batch0.Clean(fixture);
+            Helpers.Clean(fixture);
         }
 
-        private static Thrower Cabbage() => (Thrower)Batch0.Place(5206, 1, 2);
+        private static Thrower Cabbage() => (Thrower)Helpers.Place(5206, 1, 2);
 
-        private static Batch0.Calls Damage() => Batch0.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+        private static Helpers.Calls Damage() => Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), exit: Priority.Last);
 
         private static class SeenDamage
         {
@@ -50,13 +50,13 @@ namespace Program.Tests
         public void EveryAttackIntervalItLobsASunMoonOrSilverCabbageOfItsDamageAtTheNearestZombie()
         {
             var plant = Cabbage();
-            var zombie = Batch0.Zombie(3, plant.transform.position.x + 5f);
-            using var shots = Batch0.Record(AccessTools.Method(typeof(Thrower), nameof(Thrower.Shoot1)));
+            var zombie = Helpers.Zombie(3, plant.transform.position.x + 5f);
+            using var shots = Helpers.RecordOnEntry(AccessTools.Method(typeof(Thrower), nameof(Thrower.Shoot1)), exit: Priority.Last);
 
             Engine.Step(0.1f, 16);
 
             Assert.Equal(new[] { false }, shots.RanOriginal);
-            var shell = Assert.Single(Batch0.Bullets());
+            var shell = Assert.Single(Helpers.Bullets());
             Assert.Contains((int)shell.theBulletType, new[] { 85207, 85208, 85209 });
             Assert.Equal(500, shell.Damage);
             Assert.Equal(3, shell.theBulletRow);
@@ -68,10 +68,10 @@ namespace Program.Tests
         {
             var shell = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)85207, BulletMoveWay.Forward, false);
             shell.Damage = 500;
-            var zombie = Batch0.Zombie(2, 3f);
+            var zombie = Helpers.Zombie(2, 3f);
             using var damage = Damage();
-            using var coins = Batch0.Record(AccessTools.Method(typeof(CreateItem), nameof(CreateItem.SetCoin)));
-            using var deaths = Batch0.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var coins = Helpers.RecordOnEntry(AccessTools.Method(typeof(CreateItem), nameof(CreateItem.SetCoin)), exit: Priority.Last);
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)), exit: Priority.Last);
             var cabbage = shell.GetComponent<Bullet_cabbage>();
 
             for (int i = 0; i < 5; i++) cabbage.HitZombie(zombie);
@@ -88,11 +88,11 @@ namespace Program.Tests
         [Fact]
         public void ItsSuperSkillSummonsSunAndMoonUnderWhichSunMoonMultipliesAllDamageByFive()
         {
-            using var owned = Batch0.Own(Titan.BuffSunMoon);
+            using var owned = Helpers.Own(Titan.BuffSunMoon);
             var plant = Cabbage();
-            var zombie = Batch0.Zombie(2, 4f);
+            var zombie = Helpers.Zombie(2, 4f);
             SeenDamage.Values.Clear();
-            using var probe = Batch0.Probe(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), typeof(SeenDamage));
+            using var probe = Helpers.Probe(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), typeof(SeenDamage));
 
             zombie.TakeDamage(100);
             CustomCore.SuperSkills[(PlantType)5206].Skill(plant);
@@ -106,11 +106,11 @@ namespace Program.Tests
         [Fact]
         public void DysonMakesSunWorthFiveTimesAndEachPickupHurtsEveryZombie()
         {
-            using var owned = Batch0.Own(Titan.BuffDyson);
-            var zombie = Batch0.Zombie(2, 4f);
+            using var owned = Helpers.Own(Titan.BuffDyson);
+            var zombie = Helpers.Zombie(2, 4f);
             using var damage = Damage();
             Seen.Count = 0;
-            using var probe = Batch0.Probe(AccessTools.Method(typeof(Board), nameof(Board.GetSun)), typeof(Seen));
+            using var probe = Helpers.Probe(AccessTools.Method(typeof(Board), nameof(Board.GetSun)), typeof(Seen));
 
             Board.Instance.GetSun(25f);
 
@@ -128,14 +128,14 @@ namespace Program.Tests
         [Fact]
         public void LumenBurnsTheLightOfAllPlantsAndGloryShieldsEveryPlantWithAThirdOfIt()
         {
-            using var owned = Batch0.Own(Titan.BuffLumen, Titan.BuffGlory);
+            using var owned = Helpers.Own(Titan.BuffLumen, Titan.BuffGlory);
             var plant = Cabbage();
             plant.currentLightLevel = 3;
             new GameObject("Lunar").AddComponent<Lunar>();
             Lunar.Instance = Object.FindObjectOfType<Lunar>();
-            var zombie = Batch0.Zombie(2, 4f);
+            var zombie = Helpers.Zombie(2, 4f);
             zombie.theHealth = 1000;
-            using var shields = Batch0.Record(AccessTools.Method(typeof(Plant), nameof(Plant.GetShield)));
+            using var shields = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.GetShield)), exit: Priority.Last);
 
             zombie.TakeDamage(10, null, DamageType.Normal, (PlantType)5206);
 
@@ -154,10 +154,10 @@ namespace Program.Tests
         [Fact]
         public void WithVastStarsAndAStarAboveMeteoritesFallOnTheZombies()
         {
-            using var owned = Batch0.Own(Titan.BuffStars);
+            using var owned = Helpers.Own(Titan.BuffStars);
             var plant = Cabbage();
-            Batch0.Place(5207, 1, 1);
-            var zombie = Batch0.SolidZombie(2, plant.transform.position.x + 3f);
+            Helpers.Place(5207, 1, 1);
+            var zombie = Helpers.SolidZombie(2, plant.transform.position.x + 3f);
             using var damage = Damage();
 
             Engine.Step(0.1f, 80);

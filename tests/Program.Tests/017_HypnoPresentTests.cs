@@ -42,8 +42,8 @@ namespace Program.Tests
         public void OpeningTheBoxLeavesAnAnchoredAllyInItsRowAndTheBoxDies()
         {
             var box = Box();
-            using var particle = B1.Record(AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) }));
-            using var die = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var particle = Helpers.RecordOnEntry(AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) }));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 box.AnimEvent();
@@ -88,8 +88,8 @@ namespace Program.Tests
         {
             var box = Box();
             var ally = CreateZombie.Instance.SetZombieWithMindControl(1, (ZombieType)0, 2f, false);
-            var foe = B1.Zombie(1, 4f);
-            using var die = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
+            var foe = Helpers.Zombie(1, 4f, health: 1000, maxHealth: false);
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
             try
             {
                 Random.InitState(FirstDraw(d => d >= 1));
@@ -153,7 +153,7 @@ namespace Program.Tests
         [Fact]
         public void TheBoxTakesPartInNoFusion()
         {
-            using var mix = B1.Record(AccessTools.Method(typeof(CreatePlant), nameof(CreatePlant.CheckMix)), last: true);
+            using var mix = Helpers.Record(AccessTools.Method(typeof(CreatePlant), nameof(CreatePlant.CheckMix)));
             CreatePlant.Instance.CheckMix(1, 1, Id);
             CreatePlant.Instance.CheckMix(1, 1, (PlantType)1);
             Assert.Equal(new[] { false, true }, mix.RanOriginal);

@@ -54,8 +54,8 @@ namespace Program.Tests
         public void EveryThreeSecondsFourFireballsGoAtTheLeftmostFoe()
         {
             var queen = Place();
-            B1.Zombie(1, 6f);
-            var leftmost = B1.Zombie(4, 2f);
+            Helpers.Zombie(1, 6f, health: 1000, maxHealth: false);
+            var leftmost = Helpers.Zombie(4, 2f, health: 1000, maxHealth: false);
             CreateZombie.Instance.SetZombieWithMindControl(2, (ZombieType)0, 0f, false).theHealth = 100;
             try
             {
@@ -75,7 +75,7 @@ namespace Program.Tests
         public void StarredItFiresTrackingBathingBulletsEverySecond()
         {
             Place(star: true);
-            B1.Zombie(2, 4f);
+            Helpers.Zombie(2, 4f, health: 1000, maxHealth: false);
             try
             {
                 // The first volley's time depends on the star state the queen woke with; after it, one volley of 4 a second.
@@ -100,7 +100,7 @@ namespace Program.Tests
             var hit = pea.gameObject.AddComponent<CircleCollider2D>();
             var other = CreateBullet.Instance.SetBullet(1f, 0f, 2, (BulletType)1, BulletMoveWay.MoveRight, false);
             other.from = queen;
-            using var die = B1.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 torch.OnTriggerEnter2D(hit);
@@ -121,8 +121,8 @@ namespace Program.Tests
             var near = CreatePlant.Instance.SetPlant(4, 3, (PlantType)1);
             var far = CreatePlant.Instance.SetPlant(6, 2, (PlantType)1);
             foreach (var p in new[] { near, far }) { p.disableCount = 2; p.attackSpeedAdder = -0.5f; }
-            using var slow = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.ModifySpeed)), last: true);
-            using var die = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)), last: true);
+            using var slow = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.ModifySpeed)));
+            using var die = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 Engine.Step(1f / 60f);

@@ -53,13 +53,13 @@ namespace Program.Tests
         public void ItsTrackingLeafChillsAndFeedsTwoEnergy()
         {
             var (plant, comp) = Place();
-            var zombie = B1.Zombie(2, 4f);
+            var zombie = Helpers.Zombie(2, 4f, health: 1000, maxHealth: false);
             var leaf = Shot<Bullet_shulkLeaf_ultimate>(plant, 100);
             var stranger = Shot<Bullet_shulkLeaf_ultimate>(null, 100);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var cold = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
-            using var freeze = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
-            using var hit = B1.Record(AccessTools.Method(typeof(Bullet_shulkLeaf_ultimate), nameof(Bullet_shulkLeaf_ultimate.HitZombie)), last: true);
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var cold = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
+            using var freeze = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var hit = Helpers.Record(AccessTools.Method(typeof(Bullet_shulkLeaf_ultimate), nameof(Bullet_shulkLeaf_ultimate.HitZombie)));
             try
             {
                 leaf.HitZombie(zombie);
@@ -78,11 +78,11 @@ namespace Program.Tests
         public void ItsBoltBlowsUpAroundEachZombieItHitsAThirdOfASecondLaterOnce()
         {
             var (plant, _) = Place();
-            var zombie = B1.Zombie(2, 3f);
-            var beside = B1.Zombie(2, 3.5f);
-            var away = B1.Zombie(2, 5f);
+            var zombie = Helpers.Zombie(2, 3f, health: 1000, maxHealth: false);
+            var beside = Helpers.Zombie(2, 3.5f, health: 1000, maxHealth: false);
+            var away = Helpers.Zombie(2, 5f, health: 1000, maxHealth: false);
             var bolt = Shot<Bullet_spruce>(plant, 200);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 bolt.HitZombie(zombie);

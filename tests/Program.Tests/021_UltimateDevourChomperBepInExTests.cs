@@ -27,10 +27,10 @@ namespace Program.Tests
         [Fact]
         public void Every175SecondsItBitesTheZombieInFrontFor1500AndSendsItsSonicWave()
         {
-            var plant = B2.Plant(Devour, 1, 2);
-            var zombie = B2.Zombie(2, plant.transform.position.x + 1f);
-            B2.Zombie(3, plant.transform.position.x + 1f);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
+            var zombie = Helpers.ZombieWithAxis(2, plant.transform.position.x + 1f);
+            Helpers.ZombieWithAxis(3, plant.transform.position.x + 1f);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Seconds(1.6f);
             Assert.DoesNotContain(damage.List, c => (int)c[0] == 1500);
             Seconds(0.3f);
@@ -45,8 +45,8 @@ namespace Program.Tests
         [Fact]
         public void CherryAndJackboxHitsDoNothingOthersAreCappedAt1600()
         {
-            var plant = B2.Plant(Devour, 1, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(5000, null, (DamageType)15, PlantType.Nothing, false);
             plant.TakeDamage(5000, null, (DamageType)16, PlantType.Nothing, false);
             plant.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
@@ -57,18 +57,18 @@ namespace Program.Tests
         [Fact]
         public void AtNoHealthItRagesOnceTakingOneHitASecondAndBitingTenTimesAsHard()
         {
-            var plant = B2.Plant(Devour, 1, 2);
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
             var comp = plant.GetComponent<DevourChomperComponent>();
             plant.thePlantHealth = 0;
-            B2.Step();
+            Helpers.Step();
             Assert.True(comp.RageActive);
             Assert.Equal(1, plant.thePlantHealth);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(10, null, DamageType.Normal, PlantType.Nothing, false);
             plant.TakeDamage(10, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(new[] { true, false }, calls.RanOriginal);
-            B2.Zombie(2, plant.transform.position.x + 1f);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.ZombieWithAxis(2, plant.transform.position.x + 1f);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Seconds(0.3f);
             Assert.Contains(damage.List, c => (int)c[0] == 15000);
         }
@@ -76,13 +76,13 @@ namespace Program.Tests
         [Fact]
         public void FallingAgainInRageItDiesAndLeavesACrater()
         {
-            var plant = B2.Plant(Devour, 1, 2);
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
             plant.thePlantHealth = 0;
-            B2.Step();
-            using var deaths = B2.Record(typeof(Plant), nameof(Plant.Die));
-            using var graves = B2.Record(typeof(GridItem), nameof(GridItem.SetGridItem));
+            Helpers.Step();
+            using var deaths = Helpers.Record(typeof(Plant), nameof(Plant.Die));
+            using var graves = Helpers.Record(typeof(GridItem), nameof(GridItem.SetGridItem));
             plant.thePlantHealth = 0;
-            B2.Step();
+            Helpers.Step();
             Assert.Single(deaths.List);
             Assert.Single(graves.List);
             Assert.Equal(1, (int)graves.List[0][0]);
@@ -92,7 +92,7 @@ namespace Program.Tests
         [Fact]
         public void ItCannotBeFrozen()
         {
-            var plant = B2.Plant(Devour, 1, 2);
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
             Assert.False(FreezedPlant.CanFreeze(plant));
             Assert.Null(FreezedPlant.FreezePlant(plant, false));
         }

@@ -43,8 +43,8 @@ namespace Program.Tests
         [Fact]
         public void ItsAwakeTakesTheShootPointOfItsFirstChild()
         {
-            var (holder, go) = B1.Spawn(4079);
-            var shoot = B1.Child(B1.Child(go.transform, "body", Vector3.zero), "Shoot", Vector3.zero);
+            var (holder, go) = Helpers.Spawn(4079);
+            var shoot = Helpers.Child(Helpers.Child(go.transform, "body", Vector3.zero), "Shoot", Vector3.zero);
             holder.SetActive(true);
             try { Assert.Equal(shoot.Pointer, go.GetComponent<SuperSnowGatling>().shoot.Pointer); }
             finally { Object.DestroyImmediate(holder); }
@@ -54,11 +54,11 @@ namespace Program.Tests
         public void AHelmetPeaScaresAndHurtsAHelmetZombieThenDies()
         {
             var plant = Place(1, 2);
-            var zombie = B1.Zombie(2, 4f, (ZombieType)9);
+            var zombie = Helpers.Zombie(2, 4f, (ZombieType)9, health: 1000, maxHealth: false);
             var pea = HelmetPea(plant);
-            using var scared = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Scared)));
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var die = B1.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var scared = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.Scared)));
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 pea.HitZombie(zombie);
@@ -73,10 +73,10 @@ namespace Program.Tests
         public void AHelmetPeaOnAnotherZombieDiesWithoutDamage()
         {
             var plant = Place(1, 2);
-            var zombie = B1.Zombie(2, 4f);
+            var zombie = Helpers.Zombie(2, 4f, health: 1000, maxHealth: false);
             var pea = HelmetPea(plant);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var die = B1.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 pea.HitZombie(zombie);
@@ -89,9 +89,9 @@ namespace Program.Tests
         [Fact]
         public void AHelmetPeaWithNoGatlingAroundKeepsTheGamesHit()
         {
-            var zombie = B1.Zombie(2, 4f, (ZombieType)9);
+            var zombie = Helpers.Zombie(2, 4f, (ZombieType)9, health: 1000, maxHealth: false);
             var pea = HelmetPea(null);
-            using var die = B1.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 pea.HitZombie(zombie);
@@ -105,13 +105,13 @@ namespace Program.Tests
         {
             var plant = Place(1, 2);
             var comp = plant.GetComponent<SuperHelmetGatling.BepInEx.SuperHelmetGatlingComponent>();
-            using var shots = B1.Record(AccessTools.Method(typeof(SuperSnowGatling), nameof(SuperSnowGatling.Shoot1)));
+            using var shots = Helpers.RecordOnEntry(AccessTools.Method(typeof(SuperSnowGatling), nameof(SuperSnowGatling.Shoot1)));
             try
             {
                 comp.TriggerUltimate();
                 Engine.Step(0.05f);
                 Assert.Empty(shots.On(plant));
-                B1.Zombie(2, plant.transform.position.x + 2f);
+                Helpers.Zombie(2, plant.transform.position.x + 2f, health: 1000, maxHealth: false);
                 Engine.Step(0.05f);
                 Assert.Equal(3, shots.On(plant).Count);
                 Engine.Step(1f, 6);

@@ -37,7 +37,7 @@ namespace Program.Tests
         public void TheSeedGrowsIntoAMelonPultAfterNinetySeconds()
         {
             var seed = CreatePlant.Instance.SetPlant(3, 1, (PlantType)266);
-            using var die = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 Engine.Step(1f, 89);
@@ -64,7 +64,7 @@ namespace Program.Tests
                 Engine.Step(1f, 31);
                 Assert.Single(PlantsOf(266));
                 UnityEngine.Object.DestroyImmediate(seed.gameObject);
-                using (B1.Buffs(426001))
+                using (Helpers.Own(426001))
                 {
                     Engine.Step(1f, 11);
                     Assert.Single(PlantsOf(266));

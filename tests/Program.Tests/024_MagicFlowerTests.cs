@@ -33,9 +33,9 @@ namespace Program.Tests
         public void AClickSpendsTwentyManaOnAMagicStarAtTheNearestZombieInTheRow()
         {
             var (plant, flower) = Place();
-            B1.Zombie(2, plant.transform.position.x + 4f);
-            var near = B1.Zombie(2, plant.transform.position.x + 2f);
-            B1.Zombie(1, plant.transform.position.x + 1f);
+            Helpers.Zombie(2, plant.transform.position.x + 4f, health: 1000, maxHealth: false);
+            var near = Helpers.Zombie(2, plant.transform.position.x + 2f, health: 1000, maxHealth: false);
+            Helpers.Zombie(1, plant.transform.position.x + 1f, health: 1000, maxHealth: false);
             try
             {
                 Assert.Equal(40, flower.Mana);
@@ -53,7 +53,7 @@ namespace Program.Tests
         public void WithoutATargetAClickCostsNothing()
         {
             var (plant, flower) = Place();
-            B1.Zombie(2, plant.transform.position.x - 2f);
+            Helpers.Zombie(2, plant.transform.position.x - 2f, health: 1000, maxHealth: false);
             try
             {
                 Click(plant);
@@ -67,7 +67,7 @@ namespace Program.Tests
         public void BelowTwentyManaAClickRefillsButBringsFiveSecondsOfMagicSickness()
         {
             var (plant, flower) = Place();
-            B1.Zombie(2, plant.transform.position.x + 2f);
+            Helpers.Zombie(2, plant.transform.position.x + 2f, health: 1000, maxHealth: false);
             try
             {
                 Click(plant);
@@ -89,7 +89,7 @@ namespace Program.Tests
         public void ManaComesBackOneEveryOneAndAHalfSecondsAndIsShownOnTheLabel()
         {
             var (plant, flower) = Place();
-            B1.Zombie(2, plant.transform.position.x + 2f);
+            Helpers.Zombie(2, plant.transform.position.x + 2f, health: 1000, maxHealth: false);
             try
             {
                 Click(plant);

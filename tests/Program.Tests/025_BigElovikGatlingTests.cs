@@ -21,10 +21,10 @@ namespace Program.Tests
         /// <summary>The turret with the prefab's body: a first child whose fourth child is the muzzle; awake.</summary>
         private static (GameObject Holder, BigGatling Plant, Transform Muzzle) Spawn()
         {
-            var (holder, go) = B1.Spawn(2020);
-            var body = B1.Child(go.transform, "body", Vector3.zero);
+            var (holder, go) = Helpers.Spawn(2020);
+            var body = Helpers.Child(go.transform, "body", Vector3.zero);
             Transform muzzle = null;
-            for (int i = 0; i < 4; i++) muzzle = B1.Child(body, "part" + i, new Vector3(1f, 0.5f, 0f));
+            for (int i = 0; i < 4; i++) muzzle = Helpers.Child(body, "part" + i, new Vector3(1f, 0.5f, 0f));
             holder.SetActive(true);
             var plant = go.GetComponent<BigGatling>();
             plant.thePlantRow = 2;
@@ -86,7 +86,7 @@ namespace Program.Tests
         {
             var (holder, plant, _) = Spawn();
             var other = new GameObject("big gatling").AddComponent<BigGatling>();
-            using var shots = B1.Record(AccessTools.Method(typeof(BigGatling), nameof(BigGatling.Shoot1)), last: true);
+            using var shots = Helpers.Record(AccessTools.Method(typeof(BigGatling), nameof(BigGatling.Shoot1)));
             try
             {
                 plant.Shoot1();

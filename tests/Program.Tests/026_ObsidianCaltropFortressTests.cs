@@ -22,9 +22,9 @@ namespace Program.Tests
         /// <summary>The nut at the centre of box (column, row), with the game's jigsaw list and the prefab's stage children; awake and started.</summary>
         private static (GameObject Holder, Plant Plant) Place(int column, int row)
         {
-            var (holder, go) = B1.Spawn(1742);
+            var (holder, go) = Helpers.Spawn(1742);
             go.transform.position = Grid.BoxCentre(column, row);
-            foreach (var name in new[] { "tnf1", "tnf2", "tnf3" }) B1.Child(go.transform, name, Vector3.zero);
+            foreach (var name in new[] { "tnf1", "tnf2", "tnf3" }) Helpers.Child(go.transform, name, Vector3.zero);
             var plant = go.GetComponent<Plant>();
             plant.thePlantColumn = column;
             plant.thePlantRow = row;
@@ -34,36 +34,29 @@ namespace Program.Tests
             return (holder, plant);
         }
 
-        private static readonly System.Collections.Generic.List<int> Taken = new();
-
-        /// <summary>The damage the game's TakeDamage is left with once the prefixes ran.</summary>
-        private static void SeeDamage(int damage) => Taken.Add(damage);
-
         [Fact]
         public void AHitIsCappedAtAThousand()
         {
             var (holder, plant) = Place(3, 2);
-            var harmony = new Harmony("program.tests.026.damage");
-            harmony.Patch(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), postfix: new HarmonyMethod(typeof(ObsidianCaltropFortressTests), nameof(SeeDamage)));
-            Taken.Clear();
+            var taken = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
             try
             {
                 plant.TakeDamage(1800);
                 plant.TakeDamage(700);
-                Assert.Equal(new[] { 1000, 700 }, Taken);
+                Assert.Equal(new[] { 1000, 700 }, taken.List.Select(c => (int)c[0]));
             }
-            finally { harmony.UnpatchAll(harmony.Id); Object.DestroyImmediate(holder); }
+            finally { taken.Dispose(); Object.DestroyImmediate(holder); }
         }
 
         [Fact]
         public void ACrushOfFiveHundredPopsTheFirstVehicleInTheNextTwoColumns()
         {
             var (holder, plant) = Place(3, 2);
-            var walker = B1.Zombie(2, Grid.XFromColumn(4));
-            var car = B1.Zombie(2, Grid.XFromColumn(5), (ZombieType)16);
-            var farCar = B1.Zombie(2, Grid.XFromColumn(7), (ZombieType)16);
-            using var die = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
-            using var sound = B1.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            var walker = Helpers.Zombie(2, Grid.XFromColumn(4), health: 1000, maxHealth: false);
+            var car = Helpers.Zombie(2, Grid.XFromColumn(5), (ZombieType)16, health: 1000, maxHealth: false);
+            var farCar = Helpers.Zombie(2, Grid.XFromColumn(7), (ZombieType)16, health: 1000, maxHealth: false);
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
+            using var sound = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
             try
             {
                 plant.TakeDamage(400);
@@ -93,8 +86,8 @@ namespace Program.Tests
         [Fact]
         public void InTheRightmostColumnItDropsItsCardAndDies()
         {
-            using var card = B1.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            using var die = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var card = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             var (holder, plant) = Place(Grid.DefaultColumns - 1, 2);
             try
             {
@@ -108,7 +101,7 @@ namespace Program.Tests
         public void ItHealsEveryFifteenSecondsAndShowsItsDamageStage()
         {
             var (holder, plant) = Place(3, 2);
-            using var heal = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
+            using var heal = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
             try
             {
                 Assert.True(plant.transform.Find("tnf1").gameObject.activeSelf);

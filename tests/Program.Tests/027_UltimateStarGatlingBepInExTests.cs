@@ -42,7 +42,7 @@ namespace Program.Tests
         {
             harmony.Patch(AccessTools.Method(typeof(SuperSnowGatling), nameof(SuperSnowGatling.Shoot1)),
                 prefix: new HarmonyMethod(typeof(P027UltimateStarGatlingTests), nameof(Shoot1)) { priority = Priority.Last });
-            return (SuperSnowGatling)B2.Plant(Gatling, 1, 2);
+            return (SuperSnowGatling)Helpers.PlaceAndStep(Gatling, 1, 2);
         }
 
         /// <summary>A click on the plant with nothing held (the mouse holds no plant type).</summary>
@@ -80,7 +80,7 @@ namespace Program.Tests
         {
             var plant = Place();
             var star = (Bullet_ultimateStar)plant.Shoot1();
-            var zombie = B2.Zombie(2, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             Click(plant);
             Assert.False(TypeMgr.UncrashablePlant(plant));
             for (int i = 0; i < 30; i++) star.HitZombie(zombie);
@@ -96,7 +96,7 @@ namespace Program.Tests
         {
             var plant = Place();
             var star = (Bullet_ultimateStar)plant.Shoot1();
-            var zombie = B2.Zombie(2, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             for (int i = 0; i < 30; i++) star.HitZombie(zombie);
             Click(plant);
             Assert.True(TypeMgr.UncrashablePlant(plant));

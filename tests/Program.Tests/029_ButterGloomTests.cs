@@ -28,7 +28,7 @@ namespace Program.Tests
         /// <summary>A zombie at (column, row) with its axis, as the game's zombies have.</summary>
         private static Zombie ZombieAt(int column, int row)
         {
-            var zombie = B1.Zombie(row, GameStandIn.Grid.XFromColumn(column));
+            var zombie = Helpers.Zombie(row, GameStandIn.Grid.XFromColumn(column), health: 1000, maxHealth: false);
             zombie.axis = zombie.transform;
             return zombie;
         }
@@ -55,9 +55,9 @@ namespace Program.Tests
             var plant = Place();
             var near = ZombieAt(5, 4);
             var far = ZombieAt(6, 2);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var sound = B1.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
-            using var shot = B1.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)), last: true);
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var sound = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var shot = Helpers.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)));
             try
             {
                 Assert.Null(plant.AnimShoot());
@@ -80,8 +80,8 @@ namespace Program.Tests
         {
             var plant = Place();
             ZombieAt(8, 0);
-            using var shot = B1.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)), last: true);
-            using var single = B1.Record(AccessTools.Method(typeof(GloomShroom), nameof(GloomShroom.Shoot1)), last: true);
+            using var shot = Helpers.Record(AccessTools.Method(typeof(Shooter), nameof(Shooter.AnimShoot)));
+            using var single = Helpers.Record(AccessTools.Method(typeof(GloomShroom), nameof(GloomShroom.Shoot1)));
             try
             {
                 Assert.False(plant.Shootable());
@@ -114,8 +114,8 @@ namespace Program.Tests
         {
             var plant = Place(star: true);
             var edge = ZombieAt(6, 2);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var butter = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Buttered)));
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var butter = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.Buttered)));
             try
             {
                 plant.AnimShoot();

@@ -29,7 +29,7 @@ namespace Program.Tests
         public void ItsShotIsOneSplashBulletOfItsOwnType()
         {
             var (plant, _) = Place();
-            using var shot = B1.Record(AccessTools.Method(typeof(UltimateSpruce), nameof(UltimateSpruce.Shoot1)), last: true);
+            using var shot = Helpers.Record(AccessTools.Method(typeof(UltimateSpruce), nameof(UltimateSpruce.Shoot1)));
             try
             {
                 var bullet = plant.Shoot1();
@@ -53,11 +53,11 @@ namespace Program.Tests
             var (plant, comp) = Place();
             plant.thePlantHealth = 4000;
             plant.theShieldHealth = 500;
-            var hit = B1.Zombie(2, 3f);
-            var beside = B1.Zombie(2, 4f);
-            var away = B1.Zombie(2, 6f);
-            using var hurt = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var die = B1.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            var hit = Helpers.Zombie(2, 3f, health: 1000, maxHealth: false);
+            var beside = Helpers.Zombie(2, 4f, health: 1000, maxHealth: false);
+            var away = Helpers.Zombie(2, 6f, health: 1000, maxHealth: false);
+            using var hurt = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 var bullet = plant.Shoot1();
@@ -81,32 +81,23 @@ namespace Program.Tests
             CreatePlant.Instance.SetPlant(5, 2, (PlantType)39);
             CreatePlant.Instance.SetPlant(4, 1, (PlantType)39);
             CreatePlant.Instance.SetPlant(6, 2, (PlantType)39);
-            var harmony = new Harmony("program.tests.030.damage");
-            harmony.Patch(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), postfix: new HarmonyMethod(typeof(UltimateBambooSpruceTests), nameof(SeeDamage)));
-            Taken.Clear();
+            var taken = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
             try
             {
                 plant.TakeDamage(400);
-                Assert.Equal(100, Taken.Single());
+                Assert.Equal(100, (int)Assert.Single(taken.List, c => (int)((Plant)c[^1]).thePlantType == 5251)[0]);
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
-        }
-
-        private static readonly System.Collections.Generic.List<int> Taken = new();
-
-        private static void SeeDamage(Plant __instance, int damage)
-        {
-            if ((int)__instance.thePlantType == 5251) Taken.Add(damage);
+            finally { taken.Dispose(); fixture.ClearBoard(); }
         }
 
         [Fact]
         public void ItCannotBeCrushedAndKnocksTheCrusherBack()
         {
             var (plant, _) = Place();
-            var crusher = B1.Zombie(2, 2f);
+            var crusher = Helpers.Zombie(2, 2f, health: 1000, maxHealth: false);
             crusher.axis = crusher.transform;
-            using var knock = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
-            using var crash = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), last: true);
+            using var knock = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var crash = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
             try
             {
                 Assert.True(TypeMgr.UncrashablePlant(plant));

@@ -26,17 +26,17 @@ namespace Program.Tests
         [Fact]
         public void APoppedTireCostsItTwoHundredAndBlowsAHypnoDoomAhead()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            var zombie = B2.Zombie(2, B2.X(2));
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
-            using var damage = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
-            using var doom = B2.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
-            using var hypno = B2.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl));
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(2));
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
+            using var damage = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            using var hypno = Helpers.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl));
             nut.Crashed(1, 0, zombie);
             nut.Crashed(1, 0, zombie);
             Assert.False(crash.RanOriginal[0]);
-            Assert.Equal(200, damage.Arg<int>(0));
-            Assert.Equal((3, 2, true), ((int)doom.Arg<int>(0), doom.Arg<int>(1), doom.Arg<bool>(2)));
+            Assert.Equal(200, damage.Argument<int>(0));
+            Assert.Equal((3, 2, true), ((int)doom.Argument<int>(0), doom.Argument<int>(1), doom.Argument<bool>(2)));
             Assert.Single(doom.List);
             Assert.Equal(new[] { 2, 1, 3 }, hypno.List.Take(3).Select(c => (int)c[0]));
             Assert.All(hypno.List.Take(3), c => Assert.Equal((ZombieType)43, (ZombieType)c[1]));
@@ -46,15 +46,15 @@ namespace Program.Tests
         [Fact]
         public void ItTakesAtMost200AHitAndReflectsItOntoTheBiter()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            var biter = B2.Zombie(2, nut.transform.position.x + 0.5f);
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            var biter = Helpers.ZombieWithAxis(2, nut.transform.position.x + 0.5f);
             biter.gameObject.AddComponent<BoxCollider2D>();
-            var far = B2.Zombie(2, B2.X(8));
+            var far = Helpers.ZombieWithAxis(2, Helpers.ColumnX(8));
             far.gameObject.AddComponent<BoxCollider2D>();
-            using var damage = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
-            using var reflected = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var damage = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var reflected = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             nut.TakeDamage(900, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(200, damage.Arg<int>(0));
+            Assert.Equal(200, damage.Argument<int>(0));
             var hit = Assert.Single(reflected.List);
             Assert.Equal(200, (int)hit[0]);
             Assert.Equal(biter.Pointer, ((Zombie)hit[^1]).Pointer);
@@ -63,8 +63,8 @@ namespace Program.Tests
         [Fact]
         public void AClickSpendsTenEnergyOnADoomBlastAhead()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            using var doom = B2.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
             Component(nut).Energy = 15;
             CustomCore.CustomPlantClicks[(PlantType)Nut](nut);
             CustomCore.CustomPlantClicks[(PlantType)Nut](nut);
@@ -76,16 +76,16 @@ namespace Program.Tests
         [Fact]
         public void EachThirdOfItsHealthLostReleasesFourBlasts()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            using var doom = B2.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
             nut.thePlantHealth = nut.thePlantMaxHealth * 2 / 3 - 1;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(4, doom.List.Count);
             nut.thePlantHealth = nut.thePlantMaxHealth / 3 - 1;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(8, doom.List.Count);
             nut.thePlantHealth = 10;
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(8, doom.List.Count);
         }
     }

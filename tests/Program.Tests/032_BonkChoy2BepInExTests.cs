@@ -23,11 +23,11 @@ namespace Program.Tests
         [Fact]
         public void ItSwingsAtAZombieNextToItFor15()
         {
-            var choy = B2.Plant(Choy, 2, 2);
-            var zombie = B2.Zombie(2, B2.X(3));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            B2.Step(10);
-            Assert.Equal(15, hits.Arg<int>(0));
+            var choy = Helpers.PlaceAndStep(Choy, 2, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Helpers.Step(10);
+            Assert.Equal(15, hits.Argument<int>(0));
             Assert.Equal(zombie.Pointer, hits.Instance<Zombie>(0).Pointer);
             Assert.True(choy.transform.localScale.x > 0f);
         }
@@ -35,10 +35,10 @@ namespace Program.Tests
         [Fact]
         public void ItTurnsToAZombieOnItsLeft()
         {
-            var choy = B2.Plant(Choy, 4, 2);
-            B2.Zombie(2, B2.X(3));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            B2.Step(10);
+            var choy = Helpers.PlaceAndStep(Choy, 4, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Helpers.Step(10);
             Assert.Single(hits.List);
             Assert.True(choy.transform.localScale.x < 0f);
         }
@@ -46,29 +46,29 @@ namespace Program.Tests
         [Fact]
         public void AZombieThreeColumnsAwayIsOutOfReach()
         {
-            B2.Plant(Choy, 2, 2);
-            B2.Zombie(2, B2.X(6));
-            B2.Zombie(3, B2.X(3));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            B2.Step(60);
+            Helpers.PlaceAndStep(Choy, 2, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
+            Helpers.ZombieWithAxis(3, Helpers.ColumnX(3));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Helpers.Step(60);
             Assert.Empty(hits.List);
         }
 
         [Fact]
         public void AClickStartsTheSuperSkillWhoseSwingHits3x3For60()
         {
-            var choy = B2.Plant(Choy, 2, 2);
+            var choy = Helpers.PlaceAndStep(Choy, 2, 2);
             var body = new GameObject("anim");
             body.transform.SetParent(choy.transform, false);
             var animator = body.AddComponent<Animator>();
             animator.runtimeAnimatorController = new RuntimeAnimatorController(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeAnimatorController>.NativeClassPtr));
-            B2.Step(130);
-            var a = B2.Zombie(3, B2.X(3));
-            var b = B2.Zombie(1, B2.X(2));
-            B2.Zombie(2, B2.X(5));
+            Helpers.Step(130);
+            var a = Helpers.ZombieWithAxis(3, Helpers.ColumnX(3));
+            var b = Helpers.ZombieWithAxis(1, Helpers.ColumnX(2));
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             CustomCore.CustomPlantClicks[(PlantType)Choy](choy);
             Assert.True(animator.GetBool("superskill"));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             body.GetComponent<BonkChoy2.BepInEx.BonkChoyAnimBridge>().AnimShoot();
             Assert.Equal(2, hits.List.Count);
             Assert.All(hits.List, c => Assert.Equal(60, (int)c[0]));

@@ -27,11 +27,11 @@ namespace Program.Tests
         [Fact]
         public void ItsShotLobsOneShellAtTheNearestZombieOfItsThreeRows()
         {
-            var mortar = B2.Plant(Mortar, 1, 2);
+            var mortar = Helpers.PlaceAndStep(Mortar, 1, 2);
             mortar.shoot = mortar.transform;
-            B2.Zombie(3, B2.X(7));
-            var nearest = B2.Zombie(1, B2.X(4));
-            B2.Zombie(4, B2.X(3));
+            Helpers.ZombieWithAxis(3, Helpers.ColumnX(7));
+            var nearest = Helpers.ZombieWithAxis(1, Helpers.ColumnX(4));
+            Helpers.ZombieWithAxis(4, Helpers.ColumnX(3));
             var shell = mortar.GetComponent<Shooter>().AnimShoot();
             Assert.Equal((BulletType)51861, shell.theBulletType);
             Assert.Equal(BulletMoveWay.Parabola, shell._moveWay);
@@ -42,18 +42,18 @@ namespace Program.Tests
         [Fact]
         public void ItsShellsStunAZombieForHalfASecond()
         {
-            var zombie = B2.Zombie(2, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             zombie.theSpeed = 1.5f;
             Shell(zombie).HitZombie(zombie);
             Assert.Equal(0f, zombie.theSpeed);
-            B2.Step(40);
+            Helpers.Step(40);
             Assert.Equal(1.5f, zombie.theSpeed);
         }
 
         [Fact]
         public void OtherCabbagesDoNotStun()
         {
-            var zombie = B2.Zombie(2, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             zombie.theSpeed = 1.5f;
             var cabbage = new GameObject("cabbage").AddComponent<Bullet_cabbage>();
             cabbage.theBulletType = (BulletType)2;
@@ -65,7 +65,7 @@ namespace Program.Tests
         [Fact]
         public void AStunnedZombieThatDiesIsReleased()
         {
-            var zombie = B2.Zombie(2, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
             zombie.theSpeed = 1.5f;
             Shell(zombie).HitZombie(zombie);
             zombie.Die();
@@ -75,27 +75,27 @@ namespace Program.Tests
         [Fact]
         public void ExtraManaBringsFiveSecondsOfMagicSickness()
         {
-            var mortar = B2.Plant(Mortar, 1, 2);
+            var mortar = Helpers.PlaceAndStep(Mortar, 1, 2);
             var behaviour = Behaviour(mortar);
             behaviour.TryConsumeMana(60);
             behaviour.AddMana(20);
             behaviour.AddMagicSickness();
-            B2.Step();
+            Helpers.Step();
             Assert.Equal((80, 70), (behaviour.Mana, mortar.attackDamage));
             behaviour.AddMana(100);
             Assert.Equal(120, behaviour.Mana);
-            B2.Step(310);
+            Helpers.Step(310);
             Assert.Equal(80, mortar.attackDamage);
         }
 
         [Fact]
         public void AClickFiresTheLaserWhichDrainsTwentyManaASecond()
         {
-            var mortar = B2.Plant(Mortar, 1, 2);
+            var mortar = Helpers.PlaceAndStep(Mortar, 1, 2);
             new GameObject("Shoot2").transform.SetParent(mortar.transform, false);
             CustomCore.CustomPlantClicks[(PlantType)Mortar](mortar);
             Assert.True(Behaviour(mortar).IsLaserActive);
-            B2.Step(125);
+            Helpers.Step(125);
             Assert.Equal(80, Behaviour(mortar).Mana);
             Assert.Null(mortar.GetComponent<Shooter>().AnimShoot());
         }

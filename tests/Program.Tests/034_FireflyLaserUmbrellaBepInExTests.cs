@@ -25,7 +25,7 @@ namespace Program.Tests
         {
             for (int i = 0; i < frames; i++)
             {
-                B2.Step();
+                Helpers.Step();
                 plant.PlantUpdate();
             }
         }
@@ -33,8 +33,8 @@ namespace Program.Tests
         [Fact]
         public void EverySecondRedLinesDeal1800ToUpToFourZombiesAtTenHealthACost()
         {
-            var umbrella = B2.Plant(Umbrella, 1, 2);
-            var zombies = Enumerable.Range(0, 5).Select(r => B2.Zombie(r, B2.X(6))).ToArray();
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 1, 2);
+            var zombies = Enumerable.Range(0, 5).Select(r => Helpers.ZombieWithAxis(r, Helpers.ColumnX(6))).ToArray();
             foreach (var z in zombies) z.theHealth = 10000;
             int health = umbrella.thePlantHealth;
             Run(umbrella, 30);
@@ -47,8 +47,8 @@ namespace Program.Tests
         [Fact]
         public void ItHealsAnInjuredPlant2000ASecond()
         {
-            var umbrella = B2.Plant(Umbrella, 1, 2);
-            var hurt = B2.Plain(4, 4, 5000);
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 1, 2);
+            var hurt = Helpers.PlainPlant(4, 4, 5000);
             hurt.thePlantHealth = 1000;
             Run(umbrella, 2);
             Assert.Equal(3000, hurt.thePlantHealth);
@@ -59,10 +59,10 @@ namespace Program.Tests
         [Fact]
         public void WhileItStandsNoZombieHeals()
         {
-            var zombie = B2.Zombie(2, B2.X(6));
-            using var recover = B2.Record(typeof(Zombie), nameof(Zombie.Recover));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
+            using var recover = Helpers.Record(typeof(Zombie), nameof(Zombie.Recover));
             zombie.Recover(100f);
-            B2.Plant(Umbrella, 1, 2);
+            Helpers.PlaceAndStep(Umbrella, 1, 2);
             zombie.Recover(100f);
             Assert.Equal(new[] { true, false }, recover.RanOriginal);
         }
@@ -70,23 +70,23 @@ namespace Program.Tests
         [Fact]
         public void ItCannotBeCrushed()
         {
-            var umbrella = B2.Plant(Umbrella, 1, 2);
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
-            umbrella.Crashed(1, 0, B2.Zombie(2, B2.X(1)));
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 1, 2);
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
+            umbrella.Crashed(1, 0, Helpers.ZombieWithAxis(2, Helpers.ColumnX(1)));
             Assert.False(crash.RanOriginal[0]);
         }
 
         [Fact]
         public void ItsSuperSkillKnocksBackTheZombiesAroundIt()
         {
-            var umbrella = B2.Plant(Umbrella, 2, 2);
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 2, 2);
             umbrella.axis = umbrella.transform;
-            var near = B2.Zombie(3, B2.X(3));
-            var far = B2.Zombie(2, B2.X(8));
-            var hypno = B2.Zombie(2, B2.X(3));
+            var near = Helpers.ZombieWithAxis(3, Helpers.ColumnX(3));
+            var far = Helpers.ZombieWithAxis(2, Helpers.ColumnX(8));
+            var hypno = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
             hypno.isMindControlled = true;
             foreach (var z in new[] { near, far, hypno }) z.gameObject.AddComponent<BoxCollider2D>();
-            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var knock = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
             CustomCore.SuperSkills[(PlantType)Umbrella].Skill(umbrella);
             var call = Assert.Single(knock.List);
             Assert.Equal((1.5f, Zombie.KnockBackReason.ByPlant, near.Pointer), ((float)call[0], (Zombie.KnockBackReason)call[1], ((Zombie)call[^1]).Pointer));

@@ -29,49 +29,49 @@ namespace Program.Tests
         [Fact]
         public void WhileANutIsOnTheFieldEveryPlantTakesTenPercentLess()
         {
-            B2.Plant(Nut, 0, 0);
-            var other = B2.Plain(6, 4, 5000);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            Helpers.PlaceAndStep(Nut, 0, 0);
+            var other = Helpers.PlainPlant(6, 4, 5000);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             Hit(other, 1000);
-            Assert.Equal(900, calls.Arg<int>(0));
+            Assert.Equal(900, calls.Argument<int>(0));
             Assert.True(calls.RanOriginal[0]);
         }
 
         [Fact]
         public void TheNutTakesAtMost8000AHit()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             Hit(nut, 20000);
-            Assert.Equal(8000, calls.Arg<int>(0));
+            Assert.Equal(8000, calls.Argument<int>(0));
         }
 
         [Fact]
         public void ANutBesideAPlantTakesItsHitInstead()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            var other = B2.Plain(1, 0, 5000);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            var other = Helpers.PlainPlant(1, 0, 5000);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             Hit(other, 1000);
             Assert.Equal(2, calls.List.Count);
             Assert.Equal(nut.Pointer, calls.Instance<Plant>(0).Pointer);
-            Assert.Equal(900, calls.Arg<int>(0));
+            Assert.Equal(900, calls.Argument<int>(0));
             Assert.False(calls.RanOriginal[1]);
         }
 
         [Fact]
         public void AChargeSavesADyingPlantAndShelters()
         {
-            var nut = B2.Plant(Nut, 0, 0);
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
             var component = nut.GetComponent<UltimateJalapenoMachineNut.BepInEx.UltimateJalapenoMachineNutComponent>();
-            var other = B2.Plain(6, 4, 5000);
+            var other = Helpers.PlainPlant(6, 4, 5000);
             other.thePlantHealth = 100;
-            B2.Step();
+            Helpers.Step();
             nut.thePlantHealth -= 1000;
-            B2.Step();
+            Helpers.Step();
             Assert.Equal(1, component.GetEnergyCount());
 
-            using var fireLines = B2.Record(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
+            using var fireLines = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
             Hit(other, 500);
             Assert.Equal(5000, other.thePlantHealth);
             Assert.Equal(0, component.GetEnergyCount());
@@ -81,10 +81,10 @@ namespace Program.Tests
         [Fact]
         public void WithoutAChargeADyingPlantIsNotSaved()
         {
-            B2.Plant(Nut, 0, 0);
-            var other = B2.Plain(6, 4, 5000);
+            Helpers.PlaceAndStep(Nut, 0, 0);
+            var other = Helpers.PlainPlant(6, 4, 5000);
             other.thePlantHealth = 100;
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             Hit(other, 500);
             Assert.Equal(100, other.thePlantHealth);
             Assert.True(calls.RanOriginal[0]);
@@ -93,8 +93,8 @@ namespace Program.Tests
         [Fact]
         public void JalapenoFireAndIceHealTheNut()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             Board.Instance.boardAction.CreateFireLine(0, 1800, false, false, true, null, (PlantType)977);
             Board.Instance.boardAction.CreateFireLine(1, 1800, false, false, true, null, PlantType.Nothing);
             Board.Instance.boardAction.CreateFreeze(Vector2.zero, 4f, true);
@@ -105,8 +105,8 @@ namespace Program.Tests
         [Fact]
         public void AFullHealOfTheHugeMaximumCountsAsOneToughness()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             nut.Recover(nut.thePlantMaxHealth, DamageType.Normal, true, false);
             nut.Recover(5000, DamageType.Normal, true, false);
             Assert.Equal(new[] { 32000f, 5000f }, heals.List.Select(c => (float)c[0]));
@@ -115,9 +115,9 @@ namespace Program.Tests
         [Fact]
         public void TheHealthTextShowsToughness32000()
         {
-            var nut = B2.Plant(Nut, 0, 0);
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
             int shown = 0;
-            using var text = B2.Record(typeof(Plant), nameof(Plant.UpdateText), () => shown = nut.thePlantMaxHealth);
+            using var text = Helpers.Record(Helpers.Method(typeof(Plant), nameof(Plant.UpdateText)), onCall: _ => shown = nut.thePlantMaxHealth);
             nut.UpdateText();
             Assert.Equal(32000, shown);
             Assert.Equal(1000000000, nut.thePlantMaxHealth);
@@ -126,12 +126,12 @@ namespace Program.Tests
         [Fact]
         public void ACrushingZombieIsKnockedBackAndTheNutStands()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            var zombie = B2.Zombie(0, 3f);
-            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            var zombie = Helpers.ZombieWithAxis(0, 3f);
+            using var knock = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             nut.Crashed(1, 0, zombie);
-            Assert.Equal(Zombie.KnockBackReason.RunOverCar, knock.Arg<Zombie.KnockBackReason>(1));
+            Assert.Equal(Zombie.KnockBackReason.RunOverCar, knock.Argument<Zombie.KnockBackReason>(1));
             Assert.False(crash.RanOriginal[0]);
             Assert.True(TypeMgr.UncrashablePlant(nut));
         }
@@ -139,10 +139,10 @@ namespace Program.Tests
         [Fact]
         public void WhileANutStandsNoPlantIsCursed()
         {
-            var other = B2.Plain(6, 4, 5000);
-            using var curse = B2.Record(typeof(EffectManager), nameof(EffectManager.SetEffect), typeof(Plant), typeof(EffectType), typeof(float), typeof(float));
+            var other = Helpers.PlainPlant(6, 4, 5000);
+            using var curse = Helpers.Record(typeof(EffectManager), nameof(EffectManager.SetEffect), typeof(Plant), typeof(EffectType), typeof(float), typeof(float));
             EffectManager.SetEffect(other, EffectType.Curse, 1f, 0f);
-            B2.Plant(Nut, 0, 0);
+            Helpers.PlaceAndStep(Nut, 0, 0);
             EffectManager.SetEffect(other, EffectType.Curse, 1f, 0f);
             Assert.Equal(new[] { true, false }, curse.RanOriginal);
         }
@@ -150,10 +150,10 @@ namespace Program.Tests
         [Fact]
         public void AnIronItemHealsOneToughness()
         {
-            var nut = B2.Plant(Nut, 0, 0);
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            var nut = Helpers.PlaceAndStep(Nut, 0, 0);
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             CustomCore.CustomUseItems[((PlantType)Nut, BucketType.TimeRift)](nut);
-            Assert.Equal(32000f, heals.Arg<float>(0));
+            Assert.Equal(32000f, heals.Argument<float>(0));
         }
     }
 }

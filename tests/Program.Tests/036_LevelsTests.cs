@@ -1,6 +1,5 @@
 // Part 036, the game's levels in managed code: NightSnow6 and NightSnow7, stages 6 and 7 of the night-snow set (siblings of the
 // binding NightSnow1-5, 8 and 9): their data, and the hero each summons (stage 6 when the board wakes, stage 7 after the intro).
-using System.Collections.Generic;
 using System.Linq;
 using GameLevel;
 using HarmonyLib;
@@ -15,9 +14,8 @@ namespace Program.Tests
 
         public GameLevel036LevelsTests(ProgramFixture fixture) => this.fixture = fixture;
 
-        private static readonly List<(NightSnowLevelData level, int count)> Heroes = new();
-
-        private static void RecordHero(NightSnowLevelData __instance, int count) => Heroes.Add((__instance, count));
+        /// <summary>A recorded SpawnHero call: the level it was made on and the count.</summary>
+        private static (NightSnowLevelData level, int count) Hero(object[] call) => ((NightSnowLevelData)call[^1], (int)call[1]);
 
         [Fact]
         public void StagesSixAndSevenCarryTheirWavesRostersCardsAndUnlock()
@@ -43,26 +41,15 @@ namespace Program.Tests
         [Fact]
         public void StageSixSummonsItsHeroWhenTheBoardWakesAndStageSevenAfterTheIntro()
         {
-            var harmony = new Harmony("program.tests.036.levels");
-            harmony.Patch(AccessTools.Method(typeof(NightSnowLevelData), nameof(NightSnowLevelData.SpawnHero)),
-                postfix: new HarmonyMethod(typeof(GameLevel036LevelsTests), nameof(RecordHero)));
-            try
-            {
-                Heroes.Clear();
-                var six = new NightSnow6();
-                var seven = new NightSnow7();
-                seven.OnBoardAwake(Board.Instance);
-                Assert.Empty(Heroes);
-                six.OnBoardAwake(Board.Instance);
-                Assert.Equal((six, 3), Heroes.Single());
-                seven.OnAnimUIOver(Board.Instance);
-                Assert.Equal((seven, 3), Heroes[1]);
-            }
-            finally
-            {
-                harmony.UnpatchAll(harmony.Id);
-                Heroes.Clear();
-            }
+            using var heroes = Helpers.Record(AccessTools.Method(typeof(NightSnowLevelData), nameof(NightSnowLevelData.SpawnHero)), Priority.Normal);
+            var six = new NightSnow6();
+            var seven = new NightSnow7();
+            seven.OnBoardAwake(Board.Instance);
+            Assert.Empty(heroes.List);
+            six.OnBoardAwake(Board.Instance);
+            Assert.Equal((six, 3), Hero(heroes.List.Single()));
+            seven.OnAnimUIOver(Board.Instance);
+            Assert.Equal((seven, 3), Hero(heroes.List[1]));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Program.Tests
         [Fact]
         public void ItStandsWith4000AndAttacksEvery1Point5For200()
         {
-            var plant = B2.Plant(Pumpkin, 2, 2);
+            var plant = Helpers.PlaceAndStep(Pumpkin, 2, 2);
             Assert.Equal((4000, 4000), (plant.thePlantMaxHealth, plant.thePlantHealth));
             Assert.Equal((1.5f, 200), (plant.thePlantAttackInterval, plant.attackDamage));
             Assert.Equal(3f, plant.GetComponent<GloomShroom>().range);
@@ -30,13 +30,13 @@ namespace Program.Tests
         [Fact]
         public void EachShotEventSpraysTheZombiesOfItsThreeByThreeFor200()
         {
-            var plant = B2.Plant(Pumpkin, 2, 2);
-            var near = B2.Zombie(3, B2.X(3));
-            var beside = B2.Zombie(2, B2.X(1));
-            B2.Zombie(2, B2.X(5));
-            B2.Zombie(0, B2.X(2));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var shot = B2.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
+            var plant = Helpers.PlaceAndStep(Pumpkin, 2, 2);
+            var near = Helpers.ZombieWithAxis(3, Helpers.ColumnX(3));
+            var beside = Helpers.ZombieWithAxis(2, Helpers.ColumnX(1));
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
+            Helpers.ZombieWithAxis(0, Helpers.ColumnX(2));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var shot = Helpers.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
             plant.GetComponent<GloomShroom>().AnimShoot();
             Assert.Equal(2, hits.List.Count);
             Assert.All(hits.List, c => Assert.Equal(200, (int)c[0]));
@@ -46,9 +46,9 @@ namespace Program.Tests
         [Fact]
         public void AnOrdinaryGloomShroomShootsAsUsual()
         {
-            B2.Zombie(2, B2.X(3));
-            using var shot = B2.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            using var shot = Helpers.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             var shooter = new GameObject("gloom").AddComponent<GloomShroom>();
             shooter.thePlantType = (PlantType)207;
             shooter.AnimShoot();
@@ -60,13 +60,13 @@ namespace Program.Tests
         [Fact]
         public void ItsAttackPlaysTheShootAnimation()
         {
-            var plant = B2.Plant(Pumpkin, 2, 2);
+            var plant = Helpers.PlaceAndStep(Pumpkin, 2, 2);
             var body = new GameObject("GloomShroom_base");
             body.transform.SetParent(plant.transform, false);
             var animator = body.AddComponent<Animator>();
             animator.runtimeAnimatorController = new RuntimeAnimatorController(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RuntimeAnimatorController>.NativeClassPtr));
             plant.GetComponent<GloomPumpkin.BepInEx.GloomPumpkinBehaviour>().EnsureGloomFields();
-            using var attack = B2.Record(typeof(GloomShroom), nameof(GloomShroom.AttackZombie));
+            using var attack = Helpers.Record(typeof(GloomShroom), nameof(GloomShroom.AttackZombie));
             plant.GetComponent<GloomShroom>().AttackZombie();
             Assert.True(animator.GetBool("shoot"));
             Assert.False(attack.RanOriginal[0]);

@@ -23,9 +23,9 @@ namespace Program.Tests
         [Fact]
         public void WithAZombieAheadSheShootsWinterMelonsStraight()
         {
-            var queen = B2.Plant(Queen, 1, 2);
-            B2.Zombie(2, B2.X(6));
-            B2.Step(30);
+            var queen = Helpers.PlaceAndStep(Queen, 1, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
+            Helpers.Step(30);
             var bullets = Bullets();
             Assert.True(bullets.Length >= 2, $"{bullets.Length} bullets");
             Assert.All(bullets, b =>
@@ -40,18 +40,18 @@ namespace Program.Tests
         [Fact]
         public void WithoutAZombieAheadSheHoldsFire()
         {
-            B2.Plant(Queen, 4, 2);
-            B2.Zombie(2, B2.X(1));
-            B2.Zombie(3, B2.X(7));
-            B2.Step(30);
+            Helpers.PlaceAndStep(Queen, 4, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(1));
+            Helpers.ZombieWithAxis(3, Helpers.ColumnX(7));
+            Helpers.Step(30);
             Assert.Empty(Bullets());
         }
 
         [Fact]
         public void HerWinterMelonAddsTenFreezeOnAHit()
         {
-            var queen = B2.Plant(Queen, 1, 2);
-            var zombie = B2.Zombie(2, B2.X(3));
+            var queen = Helpers.PlaceAndStep(Queen, 1, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
             var bullet = queen.GetComponent<WinterMelonQueen.BepInEx.WinterMelonQueenComponent>().ShootStraight(queen);
             bullet.HitZombie(zombie);
             bullet.HitZombie(zombie);
@@ -61,8 +61,8 @@ namespace Program.Tests
         [Fact]
         public void AnotherPlantsWinterMelonAddsNoFreeze()
         {
-            var other = B2.Plain(1, 2, 300);
-            var zombie = B2.Zombie(2, B2.X(3));
+            var other = Helpers.PlainPlant(1, 2, 300);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
             var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 2, BulletType.Type_wintermelon);
             bullet.from = other;
             bullet.HitZombie(zombie);

@@ -23,17 +23,17 @@ namespace Program.Tests
         [Fact]
         public void ItTakesAtMost200AHit()
         {
-            var cat = B2.Plant(Cat, 2, 2);
-            using var damage = B2.Record(typeof(ObsidianPotatoNut), nameof(ObsidianPotatoNut.TakeDamage));
+            var cat = Helpers.PlaceAndStep(Cat, 2, 2);
+            using var damage = Helpers.Record(typeof(ObsidianPotatoNut), nameof(ObsidianPotatoNut.TakeDamage));
             cat.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(200, damage.Arg<int>(0));
+            Assert.Equal(200, damage.Argument<int>(0));
         }
 
         [Fact]
         public void EnteringEachBrokenStageDropsASquashCard()
         {
-            var cat = B2.Plant(Cat, 2, 2);
-            using var cards = B2.Record(typeof(Lawnf), nameof(Lawnf.SetDroppedCard));
+            var cat = Helpers.PlaceAndStep(Cat, 2, 2);
+            using var cards = Helpers.Record(typeof(Lawnf), nameof(Lawnf.SetDroppedCard));
             cat.thePlantHealth = cat.thePlantMaxHealth * 2 / 3 + 100;
             cat.TakeDamage(150, null, DamageType.Normal, PlantType.Nothing, false);
             cat.TakeDamage(150, null, DamageType.Normal, PlantType.Nothing, false);
@@ -46,9 +46,9 @@ namespace Program.Tests
         [Fact]
         public void IceAndFireHealTenPercentOfWhatItLost()
         {
-            var cat = B2.Plant(Cat, 2, 2);
+            var cat = Helpers.PlaceAndStep(Cat, 2, 2);
             cat.thePlantHealth = cat.thePlantMaxHealth - 3000;
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             Board.Instance.boardAction.CreateFreeze(Vector2.zero, 4f, true);
             Board.Instance.boardAction.CreateFireLine(0, 1800, false, false, true, null, PlantType.Nothing);
             Assert.Equal(new[] { 300f, 300f }, heals.List.Select(c => (float)c[0]));
@@ -57,7 +57,7 @@ namespace Program.Tests
         [Fact]
         public void ItCannotBeCrushedAndCountsAsATallNut()
         {
-            var cat = B2.Plant(Cat, 2, 2);
+            var cat = Helpers.PlaceAndStep(Cat, 2, 2);
             Assert.True(TypeMgr.UncrashablePlant(cat));
             Assert.Contains((PlantType)Cat, CustomCore.TypeMgrExtra.IsNut);
             Assert.Contains((PlantType)Cat, CustomCore.TypeMgrExtra.IsTallNut);

@@ -25,10 +25,10 @@ namespace Program.Tests
         [Fact]
         public void EveryFiveSecondsItDropsABigSun()
         {
-            B2.Plant(King, 2, 1);
-            B2.Step(290);
+            Helpers.PlaceAndStep(King, 2, 1);
+            Helpers.Step(290);
             Assert.Empty(Board.Instance.coinArray);
-            B2.Step(20);
+            Helpers.Step(20);
             var coin = Assert.Single(Board.Instance.coinArray);
             Assert.Equal(1, coin.GetComponent<CoinSun>().theCoinType);
         }
@@ -36,10 +36,10 @@ namespace Program.Tests
         [Fact]
         public void AnAttackFiresSixRoundsOfNineRandomBullets()
         {
-            var king = B2.Plant(King, 2, 1);
+            var king = Helpers.PlaceAndStep(King, 2, 1);
             Behaviour(king).AnimShoot();
             Assert.Equal(9, Bullets().Length);
-            B2.Step(40);
+            Helpers.Step(40);
             var bullets = Bullets();
             Assert.Equal(54, bullets.Length);
             Assert.All(bullets, b =>
@@ -54,28 +54,28 @@ namespace Program.Tests
         [Fact]
         public void TwoShotEventsInOneMomentStartOneBurst()
         {
-            var king = B2.Plant(King, 2, 1);
+            var king = Helpers.PlaceAndStep(King, 2, 1);
             Behaviour(king).AnimShoot();
             Behaviour(king).AnimShoot();
-            B2.Step(40);
+            Helpers.Step(40);
             Assert.Equal(54, Bullets().Length);
         }
 
         [Fact]
         public void UnderStarGlimmerItsBulletsPierceAndButter()
         {
-            var king = B2.Plant(King, 2, 1);
+            var king = Helpers.PlaceAndStep(King, 2, 1);
             king.starUp = true;
-            var zombie = B2.Zombie(1, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(1, Helpers.ColumnX(5));
             Behaviour(king).AnimShoot();
             var bullet = Bullets()[0];
             Assert.Equal(int.MaxValue, bullet.maxHitCount);
             bullet.theBulletType = BulletType.Bullet_special;
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var butter = B2.Record(typeof(Zombie), nameof(Zombie.Buttered));
-            using var original = B2.Record(typeof(Bullet), nameof(Bullet.HitZombie));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var butter = Helpers.Record(typeof(Zombie), nameof(Zombie.Buttered));
+            using var original = Helpers.Record(typeof(Bullet), nameof(Bullet.HitZombie));
             bullet.HitZombie(zombie);
-            Assert.Equal(888, hits.Arg<int>(0));
+            Assert.Equal(888, hits.Argument<int>(0));
             Assert.Single(butter.List);
             Assert.False(original.RanOriginal[0]);
         }
@@ -83,12 +83,12 @@ namespace Program.Tests
         [Fact]
         public void WithoutStarGlimmerItsBulletsHitAsUsual()
         {
-            var king = B2.Plant(King, 2, 1);
+            var king = Helpers.PlaceAndStep(King, 2, 1);
             king.starUp = false;
-            var zombie = B2.Zombie(1, B2.X(5));
+            var zombie = Helpers.ZombieWithAxis(1, Helpers.ColumnX(5));
             Behaviour(king).AnimShoot();
             var bullet = Bullets()[0];
-            using var original = B2.Record(typeof(Bullet), nameof(Bullet.HitZombie));
+            using var original = Helpers.Record(typeof(Bullet), nameof(Bullet.HitZombie));
             bullet.HitZombie(zombie);
             Assert.True(original.RanOriginal[0]);
         }
@@ -96,8 +96,8 @@ namespace Program.Tests
         [Fact]
         public void NoHitTakesMoreThan1000()
         {
-            var king = B2.Plant(King, 2, 1);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var king = Helpers.PlaceAndStep(King, 2, 1);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             king.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
             king.TakeDamage(700, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(new[] { 1000, 700 }, calls.List.Select(c => (int)c[0]));

@@ -23,7 +23,7 @@ namespace Program.Tests
         /// <summary>The ship in box (1, 2), with its two turrets (shoot, shoot2 under pumpkin_damage0).</summary>
         private static Plant ShipWithTurrets()
         {
-            var ship = B2.Plant(Ship, 1, 2);
+            var ship = Helpers.PlaceAndStep(Ship, 1, 2);
             var hull = new GameObject("pumpkin_damage0").transform;
             hull.SetParent(ship.transform, false);
             new GameObject("shoot").transform.SetParent(hull, false);
@@ -37,11 +37,11 @@ namespace Program.Tests
         public void EveryTwoSecondsBothTurretsFireAtDifferentZombies()
         {
             ShipWithTurrets();
-            B2.Zombie(0, B2.X(7));
-            B2.Zombie(4, B2.X(8));
-            B2.Step(110);
+            Helpers.ZombieWithAxis(0, Helpers.ColumnX(7));
+            Helpers.ZombieWithAxis(4, Helpers.ColumnX(8));
+            Helpers.Step(110);
             Assert.Empty(Shells());
-            B2.Step(20);
+            Helpers.Step(20);
             var shells = Shells();
             Assert.Equal(2, shells.Length);
             Assert.All(shells, s => Assert.NotNull(s.GetComponent<Dreadnought.BepInEx.DreadnoughtBulletMover>()));
@@ -52,7 +52,7 @@ namespace Program.Tests
         public void WithNoZombieThereIsNoSalvo()
         {
             ShipWithTurrets();
-            B2.Step(130);
+            Helpers.Step(130);
             Assert.Empty(Shells());
         }
 
@@ -60,10 +60,10 @@ namespace Program.Tests
         public void AShellLandsOnItsTargetFor15000AndExplodes()
         {
             ShipWithTurrets();
-            var zombie = B2.Zombie(3, B2.X(6));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
-            using var doom = B2.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
-            B2.Step(130 + 100);
+            var zombie = Helpers.ZombieWithAxis(3, Helpers.ColumnX(6));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            Helpers.Step(130 + 100);
             Assert.Contains(damage.List, c => (int)c[0] == 15000 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
             Assert.Contains(doom.List, c => (int)c[1] == 3 && (int)c[5] == 15000);
         }
@@ -72,16 +72,16 @@ namespace Program.Tests
         public void ItsClickTogglesSacrificeModeThatFiresFastForHealth()
         {
             var ship = ShipWithTurrets();
-            B2.Zombie(2, B2.X(7));
-            B2.Step();
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.Step();
             int health = ship.thePlantHealth;
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(health - 1000, ship.thePlantHealth);
-            B2.Step(18);
+            Helpers.Step(18);
             Assert.Equal(health - 2000, ship.thePlantHealth);
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(60);
+            Helpers.Step(60);
             Assert.Equal(health - 2000, ship.thePlantHealth);
         }
 
@@ -89,11 +89,11 @@ namespace Program.Tests
         public void BelowOneThousandSacrificeModeTurnsItselfOff()
         {
             var ship = ShipWithTurrets();
-            B2.Zombie(2, B2.X(7));
-            B2.Step();
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.Step();
             ship.thePlantHealth = 900;
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(30);
+            Helpers.Step(30);
             Assert.Equal(900, ship.thePlantHealth);
             Assert.Empty(Shells());
         }
@@ -101,7 +101,7 @@ namespace Program.Tests
         [Fact]
         public void NothingIsPlacedOnItLeftOfItsColumn()
         {
-            var ship = B2.Plant(Ship, 3, 2);
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
             Assert.Null(CreatePlant.Instance.SetPlant(2, 2, (PlantType)3, ship));
             Assert.NotNull(CreatePlant.Instance.SetPlant(4, 2, (PlantType)3, ship));
             Assert.NotNull(CreatePlant.Instance.SetPlant(2, 2, (PlantType)3, ship, default, true));
@@ -110,10 +110,10 @@ namespace Program.Tests
         [Fact]
         public void ItTakesAtMost500AHitAndCannotBeCrushed()
         {
-            var ship = B2.Plant(Ship, 3, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             ship.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.Equal(500, calls.Argument<int>(0));
             Assert.True(TypeMgr.UncrashablePlant(ship));
         }
     }

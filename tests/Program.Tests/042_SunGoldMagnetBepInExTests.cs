@@ -25,32 +25,32 @@ namespace Program.Tests
         [Fact]
         public void PullingItDrawsTheBulletsOfTheRowsBesideForMoney()
         {
-            var magnet = B2.Plant(Magnet, 4, 2);
-            var shooter = B2.Plain(0, 1, 300);
-            Bullet Shot(int row) { var b = CreateBullet.Instance.SetBullet(B2.X(1), 0f, row, (BulletType)0); b.from = shooter; return b; }
+            var magnet = Helpers.PlaceAndStep(Magnet, 4, 2);
+            var shooter = Helpers.PlainPlant(0, 1, 300);
+            Bullet Shot(int row) { var b = CreateBullet.Instance.SetBullet(Helpers.ColumnX(1), 0f, row, (BulletType)0); b.from = shooter; return b; }
             var above = Shot(1);
             var far = Shot(4);
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(1, above.theBulletRow);
             CustomCore.CustomPlantClicks[(PlantType)Magnet](magnet);
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal((2, 4), (above.theBulletRow, far.theBulletRow));
             Assert.Equal(magnet.transform.position.y, above.transform.position.y);
             Assert.Single(Board.Instance.coinArray);
             CustomCore.CustomPlantClicks[(PlantType)Magnet](magnet);
             var later = Shot(3);
-            B2.Step(2);
+            Helpers.Step(2);
             Assert.Equal(3, later.theBulletRow);
         }
 
         [Fact]
         public void ItMakesAtMost250MoneyASecond()
         {
-            var magnet = B2.Plant(Magnet, 4, 2);
-            var shooter = B2.Plain(0, 1, 300);
+            var magnet = Helpers.PlaceAndStep(Magnet, 4, 2);
+            var shooter = Helpers.PlainPlant(0, 1, 300);
             CustomCore.CustomPlantClicks[(PlantType)Magnet](magnet);
-            for (int i = 0; i < 14; i++) CreateBullet.Instance.SetBullet(B2.X(1), 0f, 3, (BulletType)0).from = shooter;
-            B2.Step(2);
+            for (int i = 0; i < 14; i++) CreateBullet.Instance.SetBullet(Helpers.ColumnX(1), 0f, 3, (BulletType)0).from = shooter;
+            Helpers.Step(2);
             Assert.Equal(250, magnet.GetComponent<SunGoldMagnet.BepInEx.SunGoldMagnetComponent>().MoneyProduced);
             Assert.Equal(10, Board.Instance.coinArray.Count);
         }
@@ -79,7 +79,7 @@ namespace Program.Tests
         public void AtWaveFortyFourBossesComeInEveryRow()
         {
             Level().PostInitBoard(null);
-            using var zombies = B2.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombie));
+            using var zombies = Helpers.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombie));
             Board.Instance.HugeWaveEvent(30);
             Assert.Empty(zombies.List);
             Board.Instance.HugeWaveEvent(40);

@@ -21,19 +21,19 @@ namespace Program.Tests
         [Fact]
         public void ItTakesAtMost1000AHit()
         {
-            var chomper = B2.Plant(Chomper, 2, 2);
-            using var damage = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
+            var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
+            using var damage = Helpers.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
             chomper.TakeDamage(9000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(1000, damage.Arg<int>(0));
+            Assert.Equal(1000, damage.Argument<int>(0));
             Assert.True(damage.RanOriginal[0]);
         }
 
         [Fact]
         public void AFatalHitLeavesItAtOneHealthAndInvincible()
         {
-            var chomper = B2.Plant(Chomper, 2, 2);
+            var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
             chomper.thePlantHealth = 500;
-            using var damage = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
+            using var damage = Helpers.Record(typeof(UltimateChomper), nameof(UltimateChomper.TakeDamage));
             chomper.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(1, chomper.thePlantHealth);
             chomper.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
@@ -44,8 +44,8 @@ namespace Program.Tests
         [Fact]
         public void ACherryBombInItsRowHealsIt4000()
         {
-            var chomper = B2.Plant(Chomper, 2, 2);
-            var other = B2.Plant(Chomper, 2, 4);
+            var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
+            var other = Helpers.PlaceAndStep(Chomper, 2, 4);
             chomper.thePlantHealth = other.thePlantHealth = 10000;
             var bomb = new GameObject("bomb").AddComponent<BombCherry>();
             bomb.bombRow = 2;
@@ -57,12 +57,12 @@ namespace Program.Tests
         [Fact]
         public void ACherryBombHealsItInsteadOfHurting()
         {
-            var chomper = B2.Plant(Chomper, 2, 2);
+            var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
             var bomb = new GameObject("bomb").AddComponent<BombCherry>();
-            using var heal = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.Recover));
-            using var hurt = B2.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
+            using var heal = Helpers.Record(typeof(UltimateChomper), nameof(UltimateChomper.Recover));
+            using var hurt = Helpers.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
             bomb.PlantTakeDamage(chomper);
-            Assert.Equal(300f, heal.Arg<float>(0));
+            Assert.Equal(300f, heal.Argument<float>(0));
             Assert.False(hurt.RanOriginal[0]);
             Object.DestroyImmediate(bomb.gameObject);
         }

@@ -21,14 +21,14 @@ namespace Program.Tests
         [Fact]
         public void ACrushingZombieIsKnockedBackAndItLosesOnlyTen()
         {
-            var caltrop = B2.Plant(Caltrop, 2, 2);
-            var zombie = B2.Zombie(2, B2.X(2));
-            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
-            using var damage = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            var caltrop = Helpers.PlaceAndStep(Caltrop, 2, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(2));
+            using var knock = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var damage = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             caltrop.Crashed(1, 0, zombie);
-            Assert.Equal((2f, Zombie.KnockBackReason.Weak), (knock.Arg<float>(0), knock.Arg<Zombie.KnockBackReason>(1)));
-            Assert.Equal(10, damage.Arg<int>(0));
+            Assert.Equal((2f, Zombie.KnockBackReason.Weak), (knock.Argument<float>(0), knock.Argument<Zombie.KnockBackReason>(1)));
+            Assert.Equal(10, damage.Argument<int>(0));
             Assert.False(crash.RanOriginal[0]);
             Assert.True(TypeMgr.UncrashablePlant(caltrop));
             Assert.True(caltrop.isShort);
@@ -41,13 +41,13 @@ namespace Program.Tests
             corn.SetActive(false);
             corn.AddComponent<LittleSquash>().theRow = 2;
             corn.AddComponent<WildSuperCaltrop.BepInEx.WildSuperCaltropCornSquashButter>();
-            corn.transform.position = new Vector3(B2.X(4), 0f, 0f);
+            corn.transform.position = new Vector3(Helpers.ColumnX(4), 0f, 0f);
             corn.SetActive(true);
-            var reached = B2.Zombie(2, B2.X(4) + 0.2f);
-            B2.Zombie(2, B2.X(6));
-            B2.Zombie(1, B2.X(4));
-            using var butter = B2.Record(typeof(Zombie), nameof(Zombie.Buttered));
-            B2.Step(5);
+            var reached = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4) + 0.2f);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
+            Helpers.ZombieWithAxis(1, Helpers.ColumnX(4));
+            using var butter = Helpers.Record(typeof(Zombie), nameof(Zombie.Buttered));
+            Helpers.Step(5);
             var call = Assert.Single(butter.List);
             Assert.Equal(reached.Pointer, ((Zombie)call[^1]).Pointer);
             Object.DestroyImmediate(corn);

@@ -27,8 +27,8 @@ namespace Program.Tests
         [Fact]
         public void ItShootsPeasAndButterFromItsShootPointWithItsDamage()
         {
-            var (holder, go) = Batch3.Spawn(2033);
-            var shoot = Batch3.Child(go.transform, "Shoot");
+            var (holder, go) = Helpers.Spawn(2033);
+            var shoot = Helpers.Child(go.transform, "Shoot");
             shoot.position = new Vector3(1f, 2f, 0f);
             holder.SetActive(true);
             var plant = go.GetComponent<Shooter>();

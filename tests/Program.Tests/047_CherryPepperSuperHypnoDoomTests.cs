@@ -18,8 +18,8 @@ namespace Program.Tests
 
         private static (GameObject Holder, Plant Plant, SpriteRenderer Sprite) Place()
         {
-            var (holder, go) = Batch3.Spawn(5188);
-            var sprite = Batch3.Child(go.transform, "body").gameObject.AddComponent<SpriteRenderer>();
+            var (holder, go) = Helpers.Spawn(5188);
+            var sprite = Helpers.Child(go.transform, "body").gameObject.AddComponent<SpriteRenderer>();
             holder.SetActive(true);
             var plant = go.GetComponent<Plant>();
             plant.thePlantColumn = 2;
@@ -34,7 +34,7 @@ namespace Program.Tests
             fixture.Plugin("torrizo.cherrypeppersuperhypnodoom");
             var (holder, plant, _) = Place();
             var zombie = Factories.NewZombie(3, ZombieType.CherryGunZomboss, Lawnf.GetBoxXFromColumn(6));
-            using var zombieDie = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die), new[] { typeof(int) }));
+            using var zombieDie = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die), new[] { typeof(int) }), Priority.Normal);
 
             plant.Die(Plant.DieReason.Default);
 

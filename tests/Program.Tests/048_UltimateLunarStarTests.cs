@@ -25,7 +25,7 @@ namespace Program.Tests
             UltimateLunarStar.BepInEx.Core.GlobalLunarStarBombCooldown = 10f;
             var plant = (UltimateStar)Factories.NewPlant(2, row, (PlantType)5083);
             plant.axis = plant.transform;
-            for (int i = 1; i <= 5; i++) Batch3.Child(plant.transform, "Shoot" + i);
+            for (int i = 1; i <= 5; i++) Helpers.Child(plant.transform, "Shoot" + i);
             return plant;
         }
 
@@ -53,7 +53,7 @@ namespace Program.Tests
         public void TheGamesOwnStarShotIsReplaced()
         {
             var plant = Star();
-            using var update = Batch3.Record(AccessTools.Method(typeof(UltimateStar), "PlantShootUpdate"));
+            using var update = Helpers.Record(AccessTools.Method(typeof(UltimateStar), "PlantShootUpdate"), Priority.Normal);
             AccessTools.Method(typeof(UltimateStar), "PlantShootUpdate").Invoke(plant, null);
             Assert.False(update.RanOriginal.Single());
             Assert.Equal((BulletType)507, AccessTools.Method(typeof(UltimateStar), "GetBulletType").Invoke(plant, null));
@@ -69,7 +69,7 @@ namespace Program.Tests
             var armoured = Factories.NewZombie(2, ZombieType.ZombieBobsled, 1f);
             armoured.theFirstArmorMaxHealth = 1100;
             var bare = Factories.NewZombie(2, ZombieType.ZombieBobsled, 2f);
-            using var body = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var body = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), Priority.Normal);
             star.HitZombie(armoured);
             star.HitZombie(bare);
             Assert.Equal(new[] { (600, armoured.Pointer), (300, bare.Pointer) }, body.List.Select(a => ((int)a[0], ((Zombie)a.Last()).Pointer)));
@@ -83,7 +83,7 @@ namespace Program.Tests
             Star(3);
             var zombies = new[] { Factories.NewZombie(0, ZombieType.ZombieBobsled, 3f), Factories.NewZombie(4, ZombieType.ZombieBobsled, 7f) };
             int before = Board.Instance.bulletArray.Count;
-            using var body = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var body = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), Priority.Normal);
             plant.GetComponent<UltimateLunarStarComponent>().SummonLunarStarBomb(3, true);
             for (int i = 0; i < 18; i++) Engine.Step(0.1f);
             Assert.Equal(zombies.Select(z => (10800, z.Pointer)), body.List.Where(a => (int)a[0] == 10800).Select(a => ((int)a[0], ((Zombie)a.Last()).Pointer)));

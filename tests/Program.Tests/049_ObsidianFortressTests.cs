@@ -40,8 +40,8 @@ namespace Program.Tests
         [Fact]
         public void InTheLastColumnItIsShovelledAndItsCardDropped()
         {
-            using var card = Batch3.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            using var die = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var card = Helpers.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), Priority.Normal);
+            using var die = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)), Priority.Normal);
             var fortress = Fortress(Board.Instance.columnNum - 1);
             Engine.Step(0.02f);
             Assert.Equal((PlantType)2029, card.List.Single()[1]);
@@ -53,7 +53,7 @@ namespace Program.Tests
         public void ItTakesATenthOfEachHitAndAtMost500()
         {
             var fortress = Fortress();
-            using var damage = Batch3.Record(TakeDamage);
+            using var damage = Helpers.Record(TakeDamage, Priority.Normal);
             fortress.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
             fortress.TakeDamage(100000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(new object[] { 300, 500 }, damage.List.Select(a => a[0]));
@@ -67,7 +67,7 @@ namespace Program.Tests
             var ahead = Factories.NewPlant(5, 2, (PlantType)0);
             var behind = Factories.NewPlant(2, 2, (PlantType)0);
             var beside = Factories.NewPlant(4, 2, (PlantType)0);
-            using var damage = Batch3.Record(TakeDamage);
+            using var damage = Helpers.Record(TakeDamage, Priority.Normal);
 
             ahead.TakeDamage(2000, null, DamageType.Normal, PlantType.Nothing, false);
             behind.TakeDamage(9000, null, DamageType.Normal, PlantType.Nothing, false);
@@ -85,7 +85,7 @@ namespace Program.Tests
             var ahead = Factories.NewPlant(5, 2, (PlantType)0);
             var beside = Factories.NewPlant(4, 2, (PlantType)0);
             var crusher = Factories.NewZombie(2, ZombieType.ZombieBobsled, 6f);
-            using var crash = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
+            using var crash = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Normal);
             fortress.Crashed(1, 0, crusher);
             ahead.Crashed(1, 0, crusher);
             beside.Crashed(1, 0, crusher);
@@ -97,12 +97,12 @@ namespace Program.Tests
         public void CursesPickaxesAndCursedColoursDoNotTakeHold()
         {
             var fortress = Fortress();
-            var sprite = Batch3.Child(fortress.transform, "body").gameObject.AddComponent<SpriteRenderer>();
+            var sprite = Helpers.Child(fortress.transform, "body").gameObject.AddComponent<SpriteRenderer>();
             sprite.material = new Material(Shader.Find("Sprites/Default"));
             sprite.color = Color.red;
             var other = Factories.NewPlant(6, 4, (PlantType)0);
             Assert.False(EffectManager.SetEffect(fortress, EffectType.ENT_Cursed, 5f, 1f));
-            using (var effect = Batch3.Record(AccessTools.Method(typeof(EffectManager), nameof(EffectManager.SetEffect), new[] { typeof(Plant), typeof(EffectType), typeof(float), typeof(float) })))
+            using (var effect = Helpers.Record(AccessTools.Method(typeof(EffectManager), nameof(EffectManager.SetEffect), new[] { typeof(Plant), typeof(EffectType), typeof(float), typeof(float) }), Priority.Normal))
             {
                 EffectManager.SetEffect(fortress, EffectType.ENT_Cursed, 5f, 1f);
                 EffectManager.SetEffect(other, EffectType.ENT_Cursed, 5f, 1f);
@@ -113,7 +113,7 @@ namespace Program.Tests
 
             var miner = new GameObject("miner").AddComponent<Pickaxe_a>();
             miner.theAttackTarget = new IDamageable(fortress.Pointer);
-            using var update = Batch3.Record(AccessTools.Method(typeof(Pickaxe_a), nameof(Pickaxe_a.ZombieUpdate)));
+            using var update = Helpers.Record(AccessTools.Method(typeof(Pickaxe_a), nameof(Pickaxe_a.ZombieUpdate)), Priority.Normal);
             miner.ZombieUpdate();
             miner.theAttackTarget = new IDamageable(other.Pointer);
             miner.ZombieUpdate();

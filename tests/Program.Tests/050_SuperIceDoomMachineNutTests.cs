@@ -30,7 +30,7 @@ namespace Program.Tests
         {
             var nut = PlaceNut();
             int shownMax = 0;
-            using (Batch3.Before(AccessTools.Method(typeof(Plant), nameof(Plant.UpdateText)), p => shownMax = ((Plant)p).thePlantMaxHealth))
+            using (Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.UpdateText)), Priority.Last, onCall: c => shownMax = ((Plant)c[^1]).thePlantMaxHealth))
                 nut.UpdateText();
             Assert.Equal(8000, shownMax);
             Assert.Equal(1000000000, nut.thePlantMaxHealth);
@@ -41,7 +41,7 @@ namespace Program.Tests
         public void AFullHealBecomesOneToughnessAndSmallHealsStay()
         {
             var nut = PlaceNut();
-            using var recover = Batch3.Record(Recover);
+            using var recover = Helpers.Record(Recover, Priority.Normal);
             nut.Recover(1000000000f, DamageType.Normal, true, false);
             nut.Recover(32000f, DamageType.Normal, true, false);
             Assert.Equal(new object[] { 8000f, 32000f }, recover.List.Select(a => a[0]));
@@ -55,9 +55,9 @@ namespace Program.Tests
             var biter = Factories.NewZombie(2, ZombieType.ZombieBobsled, nut.transform.position.x + 0.5f);
             biter.theAttackTarget = new IDamageable(nut.Pointer);
             var bystander = Factories.NewZombie(2, ZombieType.ZombieBobsled, 8f);
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
-            using var freeze = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
-            using var cold = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
+            using var freeze = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)), Priority.Normal);
+            using var cold = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)), Priority.Normal);
 
             nut.TakeDamage(20000, null, DamageType.Normal, PlantType.Nothing, false);
 
@@ -75,7 +75,7 @@ namespace Program.Tests
             var neighbour = Factories.NewPlant(4, 3, (PlantType)0);
             var faraway = Factories.NewPlant(6, 2, (PlantType)0);
             nut.thePlantHealth = 8000;
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
 
             neighbour.TakeDamage(20000, null, DamageType.Normal, PlantType.Nothing, false);
             faraway.TakeDamage(300, null, DamageType.Normal, PlantType.Nothing, false);
@@ -90,8 +90,8 @@ namespace Program.Tests
         {
             var nut = PlaceNut();
             var crusher = Factories.NewZombie(2, ZombieType.ZombieBobsled, 4f);
-            using var crash = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
-            using var knock = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var crash = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Normal);
+            using var knock = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), Priority.Normal);
             nut.Crashed(1, 0, crusher);
             Assert.False(crash.RanOriginal.Single());
             Assert.Equal(new object[] { 2f, Zombie.KnockBackReason.SelfExploded, crusher }, knock.List.Single());
@@ -103,10 +103,10 @@ namespace Program.Tests
         {
             var nut = PlaceNut();
             var other = PlaceNut();
-            using var recover = Batch3.Record(Recover);
+            using var recover = Helpers.Record(Recover, Priority.Normal);
             Board.Instance.boardAction.CreateFreeze(Vector2.zero, 4f, true);
             var ball = new GameObject("snowball").AddComponent<Bullet_snowBall>();
-            using (var hit = Batch3.Record(AccessTools.Method(typeof(Bullet_snowBall), nameof(Bullet_snowBall.HitPlant))))
+            using (var hit = Helpers.Record(AccessTools.Method(typeof(Bullet_snowBall), nameof(Bullet_snowBall.HitPlant)), Priority.Normal))
             {
                 ball.HitPlant(nut);
                 Assert.False(hit.RanOriginal.Single());

@@ -19,8 +19,8 @@ namespace Program.Tests
 
         private static (GameObject Holder, Shooter Plant) Place()
         {
-            var (holder, go) = Batch3.Spawn(1997);
-            Batch3.Child(go.transform, "Shoot").position = new Vector3(3f, 1f, 0f);
+            var (holder, go) = Helpers.Spawn(1997);
+            Helpers.Child(go.transform, "Shoot").position = new Vector3(3f, 1f, 0f);
             holder.SetActive(true);
             var plant = go.GetComponent<Shooter>();
             plant.thePlantRow = 2;
@@ -32,7 +32,7 @@ namespace Program.Tests
         {
             fixture.Plugin("com.overloadcherryshooter.bepinex");
             var (holder, plant) = Place();
-            using var damage = Batch3.Record(AccessTools.PropertySetter(typeof(Bullet), nameof(Bullet.Damage)));
+            using var damage = Helpers.Record(AccessTools.PropertySetter(typeof(Bullet), nameof(Bullet.Damage)), Priority.Normal);
             plant.GetComponent<OverloadCherryShooter_BepInEx.OverloadCherryShooter>().MyAnimShoot();
             var bullet = Board.Instance.bulletArray.ToArray().Last();
             Assert.Equal(BulletType.Bullet_OverloadCherry, bullet.theBulletType);
@@ -53,8 +53,8 @@ namespace Program.Tests
             var zombie = new GameObject("zombie");
             zombie.AddComponent<Zombie>();
             var collider = zombie.AddComponent<BoxCollider2D>();
-            using var explode = Batch3.Record(CherryExplode);
-            using var die = Batch3.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var explode = Helpers.Record(CherryExplode, Priority.Normal);
+            using var die = Helpers.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)), Priority.Normal);
             Engine.Step(0.02f);
 
             bullet.GetComponent<OverloadCherryBullet>().OnTriggerEnter2D(collider);
@@ -74,8 +74,8 @@ namespace Program.Tests
         public void ItDiesAfterThirtySecondsAndBlowsUp()
         {
             var (holder, plant) = Place();
-            using var die = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
-            using var explode = Batch3.Record(CherryExplode);
+            using var die = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)), Priority.Normal);
+            using var explode = Helpers.Record(CherryExplode, Priority.Normal);
             for (int i = 0; i < 29; i++) Engine.Step(1f);
             Assert.Empty(die.List);
             Engine.Step(1.5f);
@@ -88,7 +88,7 @@ namespace Program.Tests
         public void ItDoesNotBlowUpWhenSquashedOrUnfrozen()
         {
             var (holder, plant) = Place();
-            using var explode = Batch3.Record(CherryExplode);
+            using var explode = Helpers.Record(CherryExplode, Priority.Normal);
             plant.Die(Plant.DieReason.Squashed);
             plant.Die(Plant.DieReason.NotFrozen);
             Assert.Empty(explode.List);

@@ -32,8 +32,8 @@ namespace Program.Tests
         {
             var nut = Nut();
             var crusher = Factories.NewZombie(2, ZombieType.ZombieBobsled, 1f);
-            using var crash = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
-            using var knock = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var crash = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Normal);
+            using var knock = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), Priority.Normal);
             Assert.True(TypeMgr.UncrashablePlant(nut));
             nut.Crashed(1, 0, crusher);
             nut.Crashed(1, 0, crusher);
@@ -49,8 +49,8 @@ namespace Program.Tests
             var nut = Nut();
             var near = Factories.NewZombie(3, ZombieType.ZombieBobsled, Grid.XFromColumn(4));
             var far = Factories.NewZombie(2, ZombieType.ZombieBobsled, Grid.XFromColumn(7));
-            using var plantDamage = Batch3.Record(PlantDamage);
-            using var zombieDamage = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var plantDamage = Helpers.Record(PlantDamage, Priority.Normal);
+            using var zombieDamage = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.Normal);
             for (int i = 0; i < 5; i++) nut.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.All(plantDamage.List, a => Assert.Equal(100, a[0]));
             Assert.Equal(5, Charge(nut).Energy);
@@ -65,7 +65,7 @@ namespace Program.Tests
             var weak = Nut();
             var other = Nut(5, 4);
             weak.thePlantHealth = 2000;
-            using var damage = Batch3.Record(PlantDamage);
+            using var damage = Helpers.Record(PlantDamage, Priority.Normal);
             weak.TakeDamage(80, null, DamageType.Normal, PlantType.Nothing, false);
             var taken = damage.List.Select(a => (((Plant)a.Last()).Pointer, (int)a[0])).ToList();
             Assert.Contains((other.Pointer, 80), taken);
@@ -82,7 +82,7 @@ namespace Program.Tests
             dying.thePlantMaxHealth = 4000;
             dying.thePlantHealth = 100;
             var zombie = Factories.NewZombie(4, ZombieType.ZombieBobsled, 5f);
-            using var freeze = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetFreeze)));
+            using var freeze = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetFreeze)), Priority.Normal);
             dying.TakeDamage(500, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(4000, dying.thePlantHealth);
             Assert.Equal(30, Charge(nut).Energy);
@@ -94,17 +94,17 @@ namespace Program.Tests
         public void NeitherDoomCratersNorHolesNorPickaxesTakeIt()
         {
             var nut = Nut();
-            using var die = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var die = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)), Priority.Normal);
             Board.Instance.boardAction.SetDoom(3, 2, true, false, Vector2.zero, 1800, 0, null, true, PlantType.Nothing, 0);
             nut.Die(Plant.DieReason.Default);
             Assert.False(die.RanOriginal.Single());
-            using var hole = Batch3.Record(AccessTools.Method(typeof(GridItem), nameof(GridItem.SetGridItem)));
+            using var hole = Helpers.Record(AccessTools.Method(typeof(GridItem), nameof(GridItem.SetGridItem)), Priority.Normal);
             GridItem.SetGridItem(3, 2, (GridItemType)0);
             GridItem.SetGridItem(6, 2, (GridItemType)0);
             Assert.Equal(new[] { false, true }, hole.RanOriginal);
             var miner = new GameObject("miner").AddComponent<PickaxeZombie>();
             miner.theAttackTarget = new IDamageable(nut.Pointer);
-            using var update = Batch3.Record(AccessTools.Method(typeof(PickaxeZombie), nameof(PickaxeZombie.ZombieUpdate)));
+            using var update = Helpers.Record(AccessTools.Method(typeof(PickaxeZombie), nameof(PickaxeZombie.ZombieUpdate)), Priority.Normal);
             miner.ZombieUpdate();
             Assert.False(update.RanOriginal.Single());
             Object.DestroyImmediate(miner.gameObject);

@@ -18,10 +18,10 @@ namespace Program.Tests
         /// <summary>The plant with its muzzle at child(0).child(3), awake.</summary>
         private static (GameObject Holder, BigGatling Plant, Transform Muzzle) Place()
         {
-            var (holder, go) = Batch3.Spawn(5080);
-            var body = Batch3.Child(go.transform, "body");
-            for (int i = 0; i < 3; i++) Batch3.Child(body, "part" + i);
-            var muzzle = Batch3.Child(body, "muzzle");
+            var (holder, go) = Helpers.Spawn(5080);
+            var body = Helpers.Child(go.transform, "body");
+            for (int i = 0; i < 3; i++) Helpers.Child(body, "part" + i);
+            var muzzle = Helpers.Child(body, "muzzle");
             holder.SetActive(true);
             return (holder, go.GetComponent<BigGatling>(), muzzle);
         }
@@ -76,7 +76,7 @@ namespace Program.Tests
         {
             var (holder, plant, _) = Place();
             var other = new GameObject("other").AddComponent<BigGatling>();
-            using var shoot1 = Batch3.Record(AccessTools.Method(typeof(BigGatling), nameof(BigGatling.Shoot1)));
+            using var shoot1 = Helpers.Record(AccessTools.Method(typeof(BigGatling), nameof(BigGatling.Shoot1)), Priority.Normal);
             plant.Shoot1();
             other.Shoot1();
             Assert.Equal(new[] { false, true }, shoot1.RanOriginal);

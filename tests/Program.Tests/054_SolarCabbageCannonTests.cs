@@ -24,7 +24,7 @@ namespace Program.Tests
             fixture.Plugin("ralrinix.solarcabbagecannon");
             Board.Instance.solarCountDown = 100f;
             var plant = (CabbageCannon)Factories.NewPlant(2, 2, (PlantType)5195);
-            plant.shoot = Batch3.Child(plant.transform, "Shoot");
+            plant.shoot = Helpers.Child(plant.transform, "Shoot");
             return plant;
         }
 
@@ -88,7 +88,7 @@ namespace Program.Tests
         {
             var plant = Cannon();
             Board.Instance.solarCountDown = 0.01f;
-            using var create = Batch3.Record(AccessTools.Method(typeof(Board), nameof(Board.CreateSolar)));
+            using var create = Helpers.Record(AccessTools.Method(typeof(Board), nameof(Board.CreateSolar)), Priority.Normal);
             Engine.Step(0.05f);
             Assert.NotEmpty(create.List);
             Assert.Equal(1, Lawnf.GetPlantCount((PlantType)934, Board.Instance));

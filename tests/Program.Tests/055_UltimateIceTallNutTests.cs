@@ -23,9 +23,9 @@ namespace Program.Tests
         private (GameObject Holder, SuperSnowGatling Plant) Place()
         {
             fixture.Plugin("ultimateicetallnut.bepinex");
-            var (holder, go) = Batch3.Spawn(5150);
-            Batch3.Child(go.transform, "body").gameObject.AddComponent<Animator>();
-            foreach (var name in new[] { "tnf1", "tnf2", "tnf3" }) Batch3.Child(go.transform, name);
+            var (holder, go) = Helpers.Spawn(5150);
+            Helpers.Child(go.transform, "body").gameObject.AddComponent<Animator>();
+            foreach (var name in new[] { "tnf1", "tnf2", "tnf3" }) Helpers.Child(go.transform, name);
             go.transform.position = Grid.BoxCentre(2, 2);
             holder.SetActive(true);
             var plant = go.GetComponent<SuperSnowGatling>();
@@ -60,7 +60,7 @@ namespace Program.Tests
         {
             var (holder, plant) = Place();
             ZombieAt(7, 2);
-            using var trigger = Batch3.Record(AccessTools.Method(typeof(Animator), nameof(Animator.SetTrigger), new[] { typeof(string) }));
+            using var trigger = Helpers.Record(AccessTools.Method(typeof(Animator), nameof(Animator.SetTrigger), new[] { typeof(string) }), Priority.Normal);
             for (int i = 0; i < 21; i++) Engine.Step(0.1f);
             Assert.Equal("Shoot", trigger.List.Single()[0]);
 
@@ -92,8 +92,8 @@ namespace Program.Tests
             var (holder, plant) = Place();
             var near = ZombieAt(3, 1);
             ZombieAt(5, 2);
-            using var cold = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
-            using var recover = Batch3.Record(Recover);
+            using var cold = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)), Priority.Normal);
+            using var recover = Helpers.Record(Recover, Priority.Normal);
             for (int i = 0; i < 305; i++) Engine.Step(0.1f);
             Assert.All(cold.List, a => Assert.Equal((3f, 1, near.Pointer), ((float)a[0], (int)a[1], ((Zombie)a.Last()).Pointer)));
             Assert.NotEmpty(cold.List);
@@ -118,7 +118,7 @@ namespace Program.Tests
         {
             var (holder, plant) = Place();
             var crusher = ZombieAt(2, 2);
-            using var crash = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
+            using var crash = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Normal);
             plant.Crashed(1, 0, crusher);
             Assert.False(crash.RanOriginal.Single());
             fixture.ClearBoard();
@@ -131,8 +131,8 @@ namespace Program.Tests
             var (holder, plant) = Place();
             var nut = Factories.NewPlant(5, 4, (PlantType)5150);
             nut.thePlantHealth = 50000;
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
-            using var recover = Batch3.Record(Recover);
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
+            using var recover = Helpers.Record(Recover, Priority.Normal);
             plant.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
             Board.Instance.boardAction.CreateFreeze(Vector2.zero, 4f, true);
             Assert.Equal(200, damage.List.Single()[0]);

@@ -45,7 +45,7 @@ namespace Program.Tests
         {
             var (boss, stages) = Boss();
             Assert.Equal((1, 30000), (stages.CurrentStage, boss.theHealth));
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.Normal);
             boss.TakeDamage(40000, null, DamageType.Normal, PlantType.Nothing, false);
             boss.theHealth = 0;
             boss.Die(0);
@@ -64,9 +64,9 @@ namespace Program.Tests
         {
             var (boss, stages) = Boss();
             var other = Factories.NewZombie(3, ZombieType.ZombieBobsled, 7f);
-            using var freeze = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetFreeze)));
-            using var charm = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)));
-            using var knock = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var freeze = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetFreeze)), Priority.Normal);
+            using var charm = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), Priority.Normal);
+            using var knock = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), Priority.Normal);
             foreach (var z in new[] { boss, other })
             {
                 z.SetFreeze(4f);
@@ -87,7 +87,7 @@ namespace Program.Tests
             Boss();
             var king = Factories.NewZombie(1, ZombieType.ZombieKing1, 5f);
             var plant = Factories.NewPlant(3, 1, (PlantType)0);
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Normal);
             king.AttackEffect(plant);
             Assert.Equal((2000, plant.Pointer), ((int)damage.List.Single()[0], ((Plant)damage.List.Single().Last()).Pointer));
             fixture.ClearBoard();

@@ -23,9 +23,9 @@ namespace Program.Tests
         {
             fixture.Plugin("torrizo.ultimatefiremelon");
             var plant = Factories.NewPlant(2, 2, (PlantType)5105);
-            var head = Batch3.Child(plant.transform, "textHead");
-            Batch3.Child(head, "energy").gameObject.AddComponent<TextMeshPro>();
-            Batch3.Child(head, "energyShadow").gameObject.AddComponent<TextMeshPro>();
+            var head = Helpers.Child(plant.transform, "textHead");
+            Helpers.Child(head, "energy").gameObject.AddComponent<TextMeshPro>();
+            Helpers.Child(head, "energyShadow").gameObject.AddComponent<TextMeshPro>();
             Engine.Step(0.02f);
             return plant;
         }
@@ -83,9 +83,9 @@ namespace Program.Tests
             melon._damage = 300;
             var plain = new GameObject("plain melon").AddComponent<Bullet_fireMelon>();
             var zombie = Factories.NewZombie(2, ZombieType.ZombieBobsled, 1f);
-            using var alight = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetJalaed)));
-            using var damage = Batch3.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var hit = Batch3.Record(AccessTools.Method(typeof(Bullet_fireMelon), nameof(Bullet_fireMelon.HitZombie)));
+            using var alight = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetJalaed)), Priority.Normal);
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.Normal);
+            using var hit = Helpers.Record(AccessTools.Method(typeof(Bullet_fireMelon), nameof(Bullet_fireMelon.HitZombie)), Priority.Normal);
 
             melon.HitZombie(zombie);
             plain.HitZombie(zombie);

@@ -1,4 +1,5 @@
 // 059 魅皇菇 (1511): five bites charm the biters, the summoned doom paper zombie, its shots, its big doom and its death.
+using HarmonyLib;
 using System.Linq;
 using HypnoDoomEmperor.BepInEx;
 using UnityEngine;
@@ -34,13 +35,13 @@ namespace Program.Tests
             {
                 Assert.Equal(5, queen.restHealth);
                 var biter = Biter(queen);
-                using var charm = B4Spy.On(typeof(Zombie), nameof(Zombie.SetMindControl));
-                using var damage = B4Spy.On(typeof(Plant), nameof(Plant.TakeDamage));
+                using var charm = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), Priority.First + 1);
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.First + 1);
                 biter.PlayEatSound();
 
                 Assert.Equal(4, queen.restHealth);
-                Assert.Equal(biter.Pointer, ((Zombie)Assert.Single(charm.Calls)[0]).Pointer);
-                Assert.Equal(40, (int)damage.Calls[0][1]);
+                Assert.Equal(biter.Pointer, ((Zombie)Assert.Single(charm.List)[^1]).Pointer);
+                Assert.Equal(40, (int)damage.List[0][0]);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -59,10 +60,10 @@ namespace Program.Tests
             try
             {
                 ultimate = true;
-                using var charm = B4Spy.On(typeof(Zombie), nameof(Zombie.SetMindControl));
+                using var charm = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), Priority.First + 1);
                 Biter(queen).PlayEatSound();
                 Assert.Equal(5, queen.restHealth);
-                Assert.Empty(charm.Calls);
+                Assert.Empty(charm.List);
             }
             finally
             {
@@ -104,14 +105,14 @@ namespace Program.Tests
             GameAPP.resourcesManager.zombiePrefabs[(ZombieType)203] = paperCherry;
             try
             {
-                using var body = B4Spy.On(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+                using var body = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), Priority.First + 1);
                 var summoned = Summon(queen);
                 Assert.NotNull(summoned.GetComponent<PaperDoomZ95>());
                 var paper = summoned.GetComponent<PaperCherryZ95>();
                 Assert.True(summoned.isMindControlled);
                 Assert.Equal(1, summoned.theZombieRow);
                 Assert.Equal(1, paper.theSecondArmorHealth);
-                Assert.Equal(100, (int)Assert.Single(body.Calls)[1]);
+                Assert.Equal(100, (int)Assert.Single(body.List)[0]);
                 Assert.Equal("Shoot", paper.shoot.name);
                 Assert.Equal("Zombie_head", paper.butterHead.name);
                 Assert.Same(paperCherry, GameAPP.resourcesManager.zombiePrefabs[(ZombieType)203]);
@@ -132,7 +133,7 @@ namespace Program.Tests
             try
             {
                 var shooter = Summon(queen).GetComponent<PaperDoomZ95>();
-                using var damage = B4Spy.On(typeof(Bullet), "set_Damage");
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), "set_Damage"), Priority.First + 1);
                 Random.InitState(59);
                 for (int i = 0; i < 40; i++) shooter.MyAnimShoot();
                 var bullets = Board.Instance.bulletArray.ToArray();
@@ -141,8 +142,8 @@ namespace Program.Tests
                 Assert.Equal(40, pea.Length + big.Length);
                 Assert.InRange(big.Length, 1, 10);
                 Assert.All(big, b => Assert.NotNull(b.GetComponent<Bullet_PaperDoomZ95_BigDoom>()));
-                Assert.Equal(pea.Length, damage.Calls.Count(c => (int)c[1] == 300));
-                Assert.Equal(big.Length, damage.Calls.Count(c => (int)c[1] == 1));
+                Assert.Equal(pea.Length, damage.List.Count(c => (int)c[0] == 300));
+                Assert.Equal(big.Length, damage.List.Count(c => (int)c[0] == 1));
             }
             finally
             {
@@ -161,14 +162,14 @@ namespace Program.Tests
             zombie.AddComponent<PaperDoomZ95>();
             try
             {
-                using var smoke = B4Spy.On(typeof(CreateParticle), nameof(CreateParticle.SetParticle), typeof(int), typeof(Vector3), typeof(int), typeof(bool));
+                using var smoke = Helpers.RecordOnEntry(Helpers.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), typeof(int), typeof(Vector3), typeof(int), typeof(bool)), Priority.First + 1);
                 Engine.Step(0.02f);
                 Assert.True(bullet != null && doom != null);
                 bullet.hitCount = 1;
                 Engine.Step(0.02f);
                 Assert.True(bullet == null);
                 Assert.True(zombie == null);
-                Assert.Contains(smoke.Calls, c => (int)c[1] == 41);
+                Assert.Contains(smoke.List, c => (int)c[0] == 41);
             }
             finally { fixture.ClearBoard(); }
         }

@@ -1,4 +1,5 @@
 // 060 寒冰双发小喷菇 (5085) and 寒冰裂荚小喷菇 (5086): their snow peas, the second pea of the double puff, and their stacking.
+using HarmonyLib;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using UnityEngine;
@@ -34,7 +35,7 @@ namespace Program.Tests
             {
                 Assert.True(puff.isShort);
                 Assert.Equal("Shoot", puff.shoot.name);
-                using var damage = B4Spy.On(typeof(Bullet), "set_Damage");
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), "set_Damage"), Priority.First + 1);
                 var first = puff.Shoot1();
                 Assert.Equal(BulletType.Type_snow, first.theBulletType);
                 Assert.Equal(1, first.theBulletRow);
@@ -45,7 +46,7 @@ namespace Program.Tests
                 Engine.Step(0.1f);
                 Assert.Equal(2, Board.Instance.bulletArray.Count);
                 Assert.All(Board.Instance.bulletArray, b => Assert.Equal(BulletType.Type_snow, b.theBulletType));
-                Assert.Equal(new[] { 20, 20 }, damage.Calls.Select(c => (int)c[1]));
+                Assert.Equal(new[] { 20, 20 }, damage.List.Select(c => (int)c[0]));
             }
             finally { fixture.ClearBoard(); }
         }

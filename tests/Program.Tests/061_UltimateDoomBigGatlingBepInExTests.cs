@@ -23,7 +23,7 @@ namespace Program.Tests
         [Fact]
         public void TheDoomCannonFiresThreeDoomBulletsOf300InItsRow()
         {
-            var cannon = B2.Plant(5198, 3, 2);
+            var cannon = Helpers.PlaceAndStep(5198, 3, 2);
             cannon.GetComponent<UltimateDoomBigGatling.BepInEx.DoomBigGatlingComponent>().AnimShoot();
             var bullets = Bullets(23, 126);
             Assert.Equal(3, bullets.Length);
@@ -34,7 +34,7 @@ namespace Program.Tests
         [Fact]
         public void TheEmberCannonFiresEmberBulletsOf450()
         {
-            var cannon = B2.Plant(5199, 3, 2);
+            var cannon = Helpers.PlaceAndStep(5199, 3, 2);
             cannon.GetComponent<UltimateDoomBigGatling.BepInEx.EmberBigGatlingComponent>().AnimShoot();
             Assert.Equal(3, Bullets(194, 195).Length);
             Assert.Empty(Bullets(23, 126));
@@ -43,8 +43,8 @@ namespace Program.Tests
         [Fact]
         public void ACannonsDeathSetsOffTwoDoomsOfSixTimesItsDamage()
         {
-            var cannon = B2.Plant(5198, 3, 2);
-            using var dooms = B2.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            var cannon = Helpers.PlaceAndStep(5198, 3, 2);
+            using var dooms = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
             cannon.Die(Plant.DieReason.ByNormal);
             Assert.Equal(new[] { 3, 4 }, dooms.List.Select(c => (int)c[0]));
             Assert.All(dooms.List, c => Assert.Equal(1800, (int)c[5]));

@@ -25,7 +25,7 @@ namespace Program.Tests
 
         private static Producer Place(out Sunflower comp)
         {
-            var plant = (Producer)B2.Plant(Solar, 1, 2);
+            var plant = (Producer)Helpers.PlaceAndStep(Solar, 1, 2);
             plant.axis = plant.transform;
             comp = plant.GetComponent<Sunflower>();
             return plant;
@@ -36,8 +36,8 @@ namespace Program.Tests
         {
             var plant = Place(out var comp);
             int energy = comp.Monitor;
-            using var coins = B2.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
-            using var calls = B2.Record(typeof(Producer), nameof(Producer.ProduceSun));
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            using var calls = Helpers.Record(typeof(Producer), nameof(Producer.ProduceSun));
             plant.ProduceSun();
             Assert.Equal(new[] { false }, calls.RanOriginal);
             Assert.Equal(2, coins.List.Count);
@@ -52,7 +52,7 @@ namespace Program.Tests
             comp.State = Sunflower.StateType.Feather;
             Board.Instance.theSun = 1000;
             int energy = comp.Monitor;
-            using var coins = B2.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
             plant.ProduceSun();
             Assert.Equal(8, coins.List.Count);
             Assert.Equal(energy + 8, comp.Monitor);

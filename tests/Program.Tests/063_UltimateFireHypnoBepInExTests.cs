@@ -1,5 +1,6 @@
 // 063 欲火魅惑菇射手 (5190): its love bullets' splash and charm, its shot and summons, and the hooks the part joins:
 // the charge-driven shooting, iron items, its death, the biters and the 引火上身 buff.
+using HarmonyLib;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using Il2CppInterop.Runtime;
@@ -50,19 +51,19 @@ namespace Program.Tests
             Walker(1, 3f);
             try
             {
-                using var hit = B4Spy.On(typeof(Zombie), nameof(Zombie.TakeDamage));
-                using var burn = B4Spy.On(typeof(Zombie), nameof(Zombie.SetJalaed));
+                using var hit = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.First + 1);
+                using var burn = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.SetJalaed)), Priority.First + 1);
                 Random.InitState(1);
                 bullet.HitZombie(a);
                 bullet.HitZombie(b);
-                Assert.Equal(new[] { a.Pointer, b.Pointer }.OrderBy(p => p), hit.Calls.Select(c => ((Zombie)c[0]).Pointer).OrderBy(p => p));
-                Assert.All(hit.Calls, c => Assert.Equal(300, (int)c[1]));
-                Assert.Equal(2, burn.Calls.Count);
+                Assert.Equal(new[] { a.Pointer, b.Pointer }.OrderBy(p => p), hit.List.Select(c => ((Zombie)c[^1]).Pointer).OrderBy(p => p));
+                Assert.All(hit.List, c => Assert.Equal(300, (int)c[0]));
+                Assert.Equal(2, burn.List.Count);
                 Assert.Equal(int.MaxValue, bullet.maxHitCount);
 
                 bullet.Die();
                 bullet.HitLand();
-                Assert.Equal(4, hit.Calls.Count);
+                Assert.Equal(4, hit.List.Count);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -80,7 +81,7 @@ namespace Program.Tests
                 prefix: new HarmonyLib.HarmonyMethod(typeof(UltimateFireHypnoTests), nameof(AnswerBoss)));
             try
             {
-                using var die = B4Spy.On(typeof(Zombie), nameof(Zombie.Die));
+                using var die = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.Die)), Priority.First + 1);
                 boss = true;
                 UltimateFireHypnoComponent.CharmZombie(zombie);
                 Assert.Empty(Charmed());
@@ -88,7 +89,7 @@ namespace Program.Tests
                 UltimateFireHypnoComponent.CharmZombie(zombie);
                 var charmed = Assert.Single(Charmed());
                 Assert.Equal(3, charmed.theZombieRow);
-                Assert.Equal(zombie.Pointer, ((Zombie)Assert.Single(die.Calls)[0]).Pointer);
+                Assert.Equal(zombie.Pointer, ((Zombie)Assert.Single(die.List)[^1]).Pointer);
             }
             finally
             {
@@ -146,9 +147,9 @@ namespace Program.Tests
             var plant = Place(2, 2);
             try
             {
-                using var fire = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
+                using var fire = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)), Priority.First + 1);
                 CustomCore.CustomUseItems[(Id, (BucketType)0)](plant);
-                Assert.Equal(Enumerable.Range(0, Board.Instance.rowNum), fire.Calls.Select(c => (int)c[1]));
+                Assert.Equal(Enumerable.Range(0, Board.Instance.rowNum), fire.List.Select(c => (int)c[0]));
                 Assert.Equal(1, plant.GetComponent<UltimateFireHypnoComponent>().Charge);
                 Assert.Equal(1, plant.attributeCount);
                 Assert.True(plant.mag1.activeSelf);
@@ -167,12 +168,12 @@ namespace Program.Tests
             Walker(2, x + 4f);
             try
             {
-                using var fire = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
-                using var card = B4Spy.On(typeof(Lawnf), nameof(Lawnf.SetDroppedCard));
+                using var fire = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)), Priority.First + 1);
+                using var card = Helpers.RecordOnEntry(Helpers.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), Priority.First + 1);
                 plant.Die();
                 Assert.Equal(new[] { 1, 3 }, Charmed().Select(z => z.theZombieRow).OrderBy(r => r));
-                Assert.Equal(Board.Instance.rowNum, fire.Calls.Count);
-                Assert.Equal((PlantType)919, (PlantType)Assert.Single(card.Calls)[2]);
+                Assert.Equal(Board.Instance.rowNum, fire.List.Count);
+                Assert.Equal((PlantType)919, (PlantType)Assert.Single(card.List)[1]);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -199,11 +200,11 @@ namespace Program.Tests
             var zombies = Enumerable.Range(0, 10).Select(i => Walker(i % 5, 5f + i * 0.1f)).ToArray();
             try
             {
-                using var fire = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
+                using var fire = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)), Priority.First + 1);
                 foreach (var z in zombies.Take(9)) UltimateFireHypnoComponent.CharmZombie(z);
-                Assert.Empty(fire.Calls);
+                Assert.Empty(fire.List);
                 UltimateFireHypnoComponent.CharmZombie(zombies[9]);
-                Assert.Equal(Board.Instance.rowNum, fire.Calls.Count);
+                Assert.Equal(Board.Instance.rowNum, fire.List.Count);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -219,7 +220,7 @@ namespace Program.Tests
             try
             {
                 Random.InitState(63);
-                using (new B4Travel(FireHypnoCore.BuffYinHuoId))
+                using (Helpers.OwnAdvanced(FireHypnoCore.BuffYinHuoId))
                     for (int i = 0; i < 100; i++) CreateZombie.Instance.SetZombie(i % 5, (ZombieType)0, 9f);
                 var comeOver = Charmed();
                 Assert.InRange(comeOver.Length, 1, 15);

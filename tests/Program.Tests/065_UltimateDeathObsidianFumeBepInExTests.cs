@@ -29,10 +29,10 @@ namespace Program.Tests
         [Fact]
         public void EveryHalfSecondItHitsZombiesAheadInItsRowFor600AndAddsADecayStack()
         {
-            var fume = B2.Plant(Fume, 1, 2);
-            var ahead = B2.Zombie(2, B2.X(4));
-            var other = B2.Zombie(3, B2.X(4));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            var fume = Helpers.PlaceAndStep(Fume, 1, 2);
+            var ahead = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
+            var other = Helpers.ZombieWithAxis(3, Helpers.ColumnX(4));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             Seconds(0.52f);
             Assert.Single(hits.List);
             Assert.Equal(600, (int)hits.List[0][0]);
@@ -44,11 +44,11 @@ namespace Program.Tests
         [Fact]
         public void AtHalfHealthAZombieIsCharmed()
         {
-            B2.Plant(Fume, 1, 2);
-            var zombie = B2.Zombie(2, B2.X(4));
+            Helpers.PlaceAndStep(Fume, 1, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
             zombie.theMaxHealth = 1000;
             zombie.theHealth = 400;
-            using var charms = B2.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
+            using var charms = Helpers.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
             Seconds(0.52f);
             Assert.Single(charms.List);
         }
@@ -56,10 +56,10 @@ namespace Program.Tests
         [Fact]
         public void AnUncharmableZombieWithAHundredStacksDies()
         {
-            B2.Plant(Fume, 1, 2);
-            var zombie = B2.Zombie(2, B2.X(4));
+            Helpers.PlaceAndStep(Fume, 1, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
             ZombieDecayStatus.From(zombie).AddStacks(98);
-            using var deaths = B2.Record(typeof(Zombie), nameof(Zombie.Die));
+            using var deaths = Helpers.Record(typeof(Zombie), nameof(Zombie.Die));
             Seconds(0.52f);
             Assert.Empty(deaths.List);
             Seconds(0.5f);
@@ -71,10 +71,10 @@ namespace Program.Tests
         public void WithTheOminousBuffItAttacksThreeTimesAsOften()
         {
             int ominous = CustomCore.CustomAdvancedBuffs.First(b => b.Value.Text.StartsWith("不祥之兆")).Key;
-            using var owned = B1.Buffs(ominous);
-            B2.Plant(Fume, 1, 2);
-            B2.Zombie(2, B2.X(4));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var owned = Helpers.Own(ominous);
+            Helpers.PlaceAndStep(Fume, 1, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             Seconds(1.02f);
             Assert.Equal(5, hits.List.Count); // every 1/6 s, in frames of 0.05 s: every 4th frame (2 without the buff)
         }
@@ -82,11 +82,11 @@ namespace Program.Tests
         [Fact]
         public void ItsDamageAndToughnessStayLocked()
         {
-            var fume = B2.Plant(Fume, 1, 2);
+            var fume = Helpers.PlaceAndStep(Fume, 1, 2);
             fume.attackDamage = 1;
             fume.thePlantMaxHealth = 100;
             fume.thePlantHealth = 0;
-            B2.Step();
+            Helpers.Step();
             Assert.Equal(600, fume.attackDamage);
             Assert.Equal(8000, fume.thePlantMaxHealth);
             Assert.Equal(1, fume.thePlantHealth);

@@ -1,4 +1,5 @@
 // 066 超级樱桃坚果 (808): it halves the damage it takes and answers with a cherry explosion (normal damage) or a sour cherry.
+using HarmonyLib;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -41,14 +42,14 @@ namespace Program.Tests
             var nut = CreatePlant.Instance.SetPlant(3, 2, (PlantType)808).GetComponent<WallNut>();
             try
             {
-                using var explode = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+                using var explode = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
                 Assert.Equal(50, DamageTheGameTakes(nut, 101, DamageType.Normal));
 
-                var call = Assert.Single(explode.Calls);
-                Assert.Equal((Vector2)nut.transform.position, (Vector2)call[1]);
-                Assert.Equal(2, (int)call[2]);
-                Assert.Equal(1000, (int)call[4]);
-                Assert.Equal((PlantType)808, (PlantType)call[5]);
+                var call = Assert.Single(explode.List);
+                Assert.Equal((Vector2)nut.transform.position, (Vector2)call[0]);
+                Assert.Equal(2, (int)call[1]);
+                Assert.Equal(1000, (int)call[3]);
+                Assert.Equal((PlantType)808, (PlantType)call[4]);
                 Assert.Empty(Board.Instance.bulletArray);
             }
             finally { fixture.ClearBoard(); }
@@ -60,18 +61,18 @@ namespace Program.Tests
             var nut = CreatePlant.Instance.SetPlant(3, 2, (PlantType)808).GetComponent<WallNut>();
             try
             {
-                using var explode = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
-                using var damage = B4Spy.On(typeof(Bullet), "set_Damage");
+                using var explode = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), "set_Damage"), Priority.First + 1);
                 nut.TakeDamage(101, null, DamageType.Fire);
 
-                Assert.Empty(explode.Calls);
+                Assert.Empty(explode.List);
                 var cherry = Assert.Single(Board.Instance.bulletArray.ToArray());
                 Assert.Equal(BulletType.Type_sour_cherry, cherry.theBulletType);
                 Assert.Equal(2, cherry.theBulletRow);
                 Assert.Equal(nut.transform.position.x + 0.8f, cherry.transform.position.x, 3);
                 Assert.Equal(nut.transform.position.y + 1.1f, cherry.transform.position.y, 3);
                 Assert.Equal(nut.Pointer, cherry.from.Pointer);
-                Assert.Equal(50, (int)Assert.Single(damage.Calls)[1]);
+                Assert.Equal(50, (int)Assert.Single(damage.List)[0]);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -83,9 +84,9 @@ namespace Program.Tests
             nut.thePlantType = (PlantType)3;
             try
             {
-                using var explode = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+                using var explode = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
                 Assert.Equal(101, DamageTheGameTakes(nut, 101, DamageType.Normal));
-                Assert.Empty(explode.Calls);
+                Assert.Empty(explode.List);
             }
             finally { Object.Destroy(nut.gameObject); }
         }

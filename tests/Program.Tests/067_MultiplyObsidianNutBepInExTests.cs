@@ -1,4 +1,5 @@
 // 067 终极黑曜石高坚果 (5184): its heal (and 生生不息's), the blow on zombies in its own box, its damage stages and its buff ids.
+using HarmonyLib;
 using System.Linq;
 using MultiplyObsidianNut.BepInEx;
 using UnityEngine;
@@ -30,21 +31,21 @@ namespace Program.Tests
         {
             try
             {
-                using var heal = B4Spy.On(typeof(Plant), nameof(Plant.Recover));
-                using (new B4Travel(Nut.Buff2))
+                using var heal = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.Recover)), Priority.First + 1);
+                using (Helpers.OwnAdvanced(Nut.Buff2))
                 {
                     var plant = Place(50000);
                     Assert.Equal(0.35f, plant.transform.localScale.x, 3);
                     Engine.Step(1.05f);
-                    Assert.Equal(new[] { 10f }, heal.Calls.Select(c => (float)c[1]));
+                    Assert.Equal(new[] { 10f }, heal.List.Select(c => (float)c[0]));
                 }
                 fixture.ClearBoard();
-                heal.Calls.Clear();
-                using (new B4Travel(Nut.Buff1))
+                heal.List.Clear();
+                using (Helpers.OwnAdvanced(Nut.Buff1))
                 {
                     Place(50000);
                     Engine.Step(1.05f);
-                    Assert.Equal(new[] { 10f, 500f }, heal.Calls.Select(c => (float)c[1]).OrderBy(v => v));
+                    Assert.Equal(new[] { 10f, 500f }, heal.List.Select(c => (float)c[0]).OrderBy(v => v));
                 }
             }
             finally { fixture.ClearBoard(); }
@@ -67,15 +68,15 @@ namespace Program.Tests
             ZombieAt(2, boxX);
             try
             {
-                using var blow = B4Spy.On(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-                using var sound = B4Spy.On(typeof(GameAPP), nameof(GameAPP.PlaySound));
+                using var blow = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), Priority.First + 1);
+                using var sound = Helpers.RecordOnEntry(Helpers.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)), Priority.First + 1);
                 Engine.Step(0.5f);
-                Assert.Empty(blow.Calls);
+                Assert.Empty(blow.List);
                 Engine.Step(0.55f);
-                var call = Assert.Single(blow.Calls);
-                Assert.Equal(inBox.Pointer, ((Zombie)call[0]).Pointer);
-                Assert.Equal(1000000, (int)call[1]);
-                Assert.Equal(58, (int)Assert.Single(sound.Calls)[1]);
+                var call = Assert.Single(blow.List);
+                Assert.Equal(inBox.Pointer, ((Zombie)call[^1]).Pointer);
+                Assert.Equal(1000000, (int)call[0]);
+                Assert.Equal(58, (int)Assert.Single(sound.List)[0]);
             }
             finally { fixture.ClearBoard(); }
         }

@@ -1,4 +1,5 @@
 // 068 究极超时空高坚果 (5125): capped/ignored hits and the 2000-damage rewind, crushes bounced, iron heals, bites that drain armour or teleport.
+using HarmonyLib;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using UnityEngine;
@@ -94,11 +95,11 @@ namespace Program.Tests
             {
                 var nut = Place();
                 nut.thePlantHealth = 20000;
-                using var heal = B4Spy.On(typeof(Plant), nameof(Plant.Recover));
+                using var heal = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.Recover)), Priority.First + 1);
                 Engine.Step(1f, 29);
-                Assert.Empty(heal.Calls);
+                Assert.Empty(heal.List);
                 Engine.Step(1.5f);
-                Assert.Equal(32000f, (float)Assert.Single(heal.Calls)[1]);
+                Assert.Equal(32000f, (float)Assert.Single(heal.List)[0]);
             }
             finally
             {
@@ -114,11 +115,11 @@ namespace Program.Tests
             var crusher = CreateZombie.Instance.SetZombie(2, (ZombieType)0, 5f).GetComponent<Zombie>();
             try
             {
-                using var knock = B4Spy.On(typeof(Zombie), nameof(Zombie.KnockBack));
+                using var knock = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.KnockBack)), Priority.First + 1);
                 nut.Crashed(1, 0, crusher);
-                var call = Assert.Single(knock.Calls);
-                Assert.Equal(2f, (float)call[1]);
-                Assert.Equal(Zombie.KnockBackReason.Plant, (Zombie.KnockBackReason)call[2]);
+                var call = Assert.Single(knock.List);
+                Assert.Equal(2f, (float)call[0]);
+                Assert.Equal(Zombie.KnockBackReason.Plant, (Zombie.KnockBackReason)call[1]);
                 Assert.True(TypeMgr.UncrashablePlant(nut));
             }
             finally { fixture.ClearBoard(); }
@@ -131,9 +132,9 @@ namespace Program.Tests
             var bucket = new GameObject("Bucket").AddComponent<Bucket>();
             try
             {
-                using var heal = B4Spy.On(typeof(Plant), nameof(Plant.Recover));
+                using var heal = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.Recover)), Priority.First + 1);
                 CustomCore.CustomUseItems[(Id, (BucketType)0)](nut);
-                Assert.Equal(500f, (float)Assert.Single(heal.Calls)[1]);
+                Assert.Equal(500f, (float)Assert.Single(heal.List)[0]);
                 Assert.Equal(Id, CustomCore.CustomUseFertilizeFusions[(PlantType)945]);
 
                 nut.thePlantHealth = 31800;
@@ -162,15 +163,15 @@ namespace Program.Tests
             nut.thePlantHealth = 30000;
             try
             {
-                using var move = B4Spy.On(typeof(Zombie), nameof(Zombie.AdjustPosition));
+                using var move = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.AdjustPosition)), Priority.First + 1);
                 biter.PlayEatSound();
                 Assert.Equal(247, biter.theFirstArmorHealth);
                 Assert.Equal(30002, nut.thePlantHealth);
 
                 Random.InitState(68);
                 for (int i = 0; i < 30; i++) biter.PlayEatSound();
-                var call = Assert.Single(move.Calls);
-                Assert.Equal(Board.Instance.boardMaxX + 0.5f, ((Vector3)call[1]).x, 3);
+                var call = Assert.Single(move.List);
+                Assert.Equal(Board.Instance.boardMaxX + 0.5f, ((Vector3)call[0]).x, 3);
             }
             finally { fixture.ClearBoard(); }
         }

@@ -1,4 +1,5 @@
 // 069 冰晶金瓜迫击炮 (264): its super skill, its travel buffs, and its normal attack (golden melons and polar ice peas).
+using HarmonyLib;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using MelonadeMortar_BepInEx;
@@ -35,14 +36,14 @@ namespace Program.Tests
             Walker(3, 7f, 5000);
             try
             {
-                using var damage = B4Spy.On(typeof(Bullet), "set_Damage");
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), "set_Damage"), Priority.First + 1);
                 CustomCore.SuperSkills[(PlantType)264].Skill(mortar);
                 var bullets = Board.Instance.bulletArray.ToArray();
                 Assert.Equal(9, bullets.Length);
                 Assert.All(bullets, b => Assert.Equal(BulletType.Bullet_imitater_pea, b.theBulletType));
                 Assert.Equal(new[] { 1, 3, 1, 3, 1, 3, 1, 3, 1 }, bullets.Select(b => b.theBulletRow));
-                Assert.All(damage.Calls, c => Assert.Equal(2000, (int)c[1]));
-                Assert.Equal(9, damage.Calls.Count);
+                Assert.All(damage.List, c => Assert.Equal(2000, (int)c[0]));
+                Assert.Equal(9, damage.List.Count);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -56,12 +57,12 @@ namespace Program.Tests
             try
             {
                 Assert.NotEqual(-1, MelonadeMortar.buff2);
-                using var travel = new B4Travel(MelonadeMortar.buff2);
-                using var die = B4Spy.On(typeof(Zombie), nameof(Zombie.Die));
+                using var travel = Helpers.OwnAdvanced(MelonadeMortar.buff2);
+                using var die = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.Die)), Priority.First + 1);
                 CustomCore.SuperSkills[(PlantType)264].Skill(mortar);
-                var call = Assert.Single(die.Calls);
-                Assert.Equal(weak.Pointer, ((Zombie)call[0]).Pointer);
-                Assert.Equal(1, (int)call[1]);
+                var call = Assert.Single(die.List);
+                Assert.Equal(weak.Pointer, ((Zombie)call[^1]).Pointer);
+                Assert.Equal(1, (int)call[0]);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -94,7 +95,7 @@ namespace Program.Tests
             try
             {
                 Engine.Step(0.02f);
-                using (new B4Travel(MelonadeMortar.buff1))
+                using (Helpers.OwnAdvanced(MelonadeMortar.buff1))
                 {
                     Engine.Step(0.55f);
                     Assert.Equal(4, Count(BulletType.Bullet_melon));
@@ -104,7 +105,7 @@ namespace Program.Tests
                 CreatePlant.Instance.SetPlant(1, 2, (PlantType)264);
                 Walker(2, 6f, 5000);
                 Engine.Step(0.02f);
-                using (new B4Travel(MelonadeMortar.buff2))
+                using (Helpers.OwnAdvanced(MelonadeMortar.buff2))
                 {
                     Engine.Step(9.9f);
                     Engine.Step(0.2f);

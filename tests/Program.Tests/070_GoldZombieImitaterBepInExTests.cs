@@ -47,7 +47,7 @@ namespace Program.Tests
         public void ItsImitatersDoNotExplodeOthersDo()
         {
             var gold = (Imitater)CreatePlant.Instance.SetPlant(1, 1, (PlantType)Gold);
-            using var calls = B2.Record(typeof(Imitater), nameof(Imitater.AnimExplode));
+            using var calls = Helpers.Record(typeof(Imitater), nameof(Imitater.AnimExplode));
             gold.AnimExplode();
             gold.thePlantType = (PlantType)3;
             gold.AnimExplode();
@@ -70,7 +70,7 @@ namespace Program.Tests
             try
             {
                 GameAPP.resourcesManager.plantSkinDic[(PlantType)Zomb] = 0;
-                B2.Plain(4, 0, 300);
+                Helpers.PlainPlant(4, 0, 300);
                 var card = new GameObject("card").AddComponent<DroppedCard>();
                 card.thePlantType = (PlantType)Zomb;
                 card.existTime = 10f;

@@ -1,4 +1,5 @@
 // 071 纳西妲 (1714): the snipe that doubles on one target, the sound, and the target marker.
+using HarmonyLib;
 using System.Linq;
 using NahidaBepInEx;
 using UnityEngine;
@@ -40,20 +41,20 @@ namespace Program.Tests
             Zombie first = Walker(2, 6f), second = Walker(3, 7f);
             try
             {
-                using var explode = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+                using var explode = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
                 sniper.targetZombie = first;
                 Assert.Null(sniper.Shoot1());
                 sniper.Shoot1();
                 sniper.targetZombie = second;
                 sniper.Shoot1();
 
-                Assert.Equal(new[] { 500, 1000, 500 }, explode.Calls.Select(c => (int)c[4]));
-                Assert.Equal(new[] { 2, 2, 3 }, explode.Calls.Select(c => (int)c[2]));
-                Assert.All(explode.Calls, c =>
+                Assert.Equal(new[] { 500, 1000, 500 }, explode.List.Select(c => (int)c[3]));
+                Assert.Equal(new[] { 2, 2, 3 }, explode.List.Select(c => (int)c[1]));
+                Assert.All(explode.List, c =>
                 {
-                    Assert.Equal(new Vector2(1.5f, 0.25f), (Vector2)c[1]);
-                    Assert.Equal(CherryBombType.Cherry, (CherryBombType)c[3]);
-                    Assert.Equal((PlantType)1714, (PlantType)c[5]);
+                    Assert.Equal(new Vector2(1.5f, 0.25f), (Vector2)c[0]);
+                    Assert.Equal(CherryBombType.Cherry, (CherryBombType)c[2]);
+                    Assert.Equal((PlantType)1714, (PlantType)c[4]);
                 });
             }
             finally { fixture.ClearBoard(); }
@@ -69,12 +70,12 @@ namespace Program.Tests
             dead.theStatus = ZombieStatus.Dead;
             try
             {
-                using var explode = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+                using var explode = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
                 sniper.targetZombie = charmed;
                 sniper.Shoot1();
                 sniper.targetZombie = dead;
                 sniper.Shoot1();
-                Assert.Empty(explode.Calls);
+                Assert.Empty(explode.List);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -86,17 +87,17 @@ namespace Program.Tests
             var clip = NahidaSniper.AttackSoundClip;
             try
             {
-                using var sound = B4Spy.On(typeof(GameAPP), nameof(GameAPP.PlaySound));
+                using var sound = Helpers.RecordOnEntry(Helpers.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)), Priority.First + 1);
                 NahidaSniper.AttackSoundClip = null;
                 sniper.targetZombie = Walker(2, 6f);
                 sniper.Shoot1();
-                Assert.Equal(40, (int)Assert.Single(sound.Calls)[1]);
+                Assert.Equal(40, (int)Assert.Single(sound.List)[0]);
 
                 NahidaSniper.AttackSoundClip = clip;
                 UnityEngine.Random.InitState(7);
                 for (int i = 0; i < 20; i++) sniper.Shoot1();
                 Engine.Step(0.2f);
-                Assert.InRange(sound.Calls.Count, 2, 20);
+                Assert.InRange(sound.List.Count, 2, 20);
                 Assert.NotNull(sniper.GetComponent<AudioSource>());
             }
             finally

@@ -1,5 +1,6 @@
 // 072 重型铁豆班 (5205): rockets and snipes, its recovery and shield, the crush it blocks, the damage it takes,
 // the target marker a click puts on the mouse, and the explosive that blows up where it hits.
+using HarmonyLib;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HeavyIronBeanSquad.BepInEx;
@@ -47,13 +48,13 @@ namespace Program.Tests
                 Assert.Empty(Board.Instance.bulletArray);
 
                 Walker(3, 7f, false);
-                using var damage = B4Spy.On(typeof(Bullet), "set_Damage");
+                using var damage = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), "set_Damage"), Priority.First + 1);
                 Engine.Step(0.6f, 3);
                 var rockets = Board.Instance.bulletArray.ToArray();
                 Assert.Equal(2, rockets.Length);
                 Assert.All(rockets, b => Assert.Equal((BulletType)85205, b.theBulletType));
                 Assert.All(rockets, b => Assert.NotNull(b.GetComponent<RocketBullet>()));
-                Assert.Equal(2, damage.Calls.Count(c => (int)c[1] == 500));
+                Assert.Equal(2, damage.List.Count(c => (int)c[0] == 500));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -66,16 +67,16 @@ namespace Program.Tests
             var leftmost = Walker(2, 6f, true);
             try
             {
-                using var hit = B4Spy.On(typeof(Zombie), nameof(Zombie.TakeDamage));
+                using var hit = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.First + 1);
                 Engine.Step(0.6f);
-                var snipe = Assert.Single(hit.Calls);
-                Assert.Equal(leftmost.Pointer, ((Zombie)snipe[0]).Pointer);
-                Assert.Equal(400, (int)snipe[1]);
-                Assert.Equal(Id, (PlantType)snipe[4]);
+                var snipe = Assert.Single(hit.List);
+                Assert.Equal(leftmost.Pointer, ((Zombie)snipe[^1]).Pointer);
+                Assert.Equal(400, (int)snipe[0]);
+                Assert.Equal(Id, (PlantType)snipe[3]);
 
                 var component = squad.GetComponent<HeavyIronBeanSquadComponent>();
                 for (int i = 0; i < 3; i++) component.shoot2();
-                Assert.Equal(new[] { 400, 400, 400, 1000000 }, hit.Calls.Select(c => (int)c[1]));
+                Assert.Equal(new[] { 400, 400, 400, 1000000 }, hit.List.Select(c => (int)c[0]));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -86,12 +87,12 @@ namespace Program.Tests
             var squad = Place("snipeMarker", "setMarker", "盾牌");
             try
             {
-                using var heal = B4Spy.On(typeof(Plant), nameof(Plant.Recover));
+                using var heal = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.Recover)), Priority.First + 1);
                 Engine.Step(1f, 4);
-                Assert.Empty(heal.Calls);
+                Assert.Empty(heal.List);
                 Engine.Step(1.05f);
-                Assert.Equal(1000f, (float)Assert.Single(heal.Calls)[1]);
-                Assert.Equal(squad.Pointer, ((Plant)heal.Calls[0][0]).Pointer);
+                Assert.Equal(1000f, (float)Assert.Single(heal.List)[0]);
+                Assert.Equal(squad.Pointer, ((Plant)heal.List[0][^1]).Pointer);
 
                 var shield = squad.transform.Find("盾牌").gameObject;
                 Assert.True(shield.activeSelf);
@@ -109,18 +110,18 @@ namespace Program.Tests
             var crusher = Walker(1, 3f, false);
             try
             {
-                using var zombieHit = B4Spy.On(typeof(Zombie), nameof(Zombie.TakeDamage));
-                using var plantHit = B4Spy.On(typeof(Plant), nameof(Plant.TakeDamage));
-                using var crush = B4Spy.After(typeof(Plant), nameof(Plant.Crashed));
+                using var zombieHit = Helpers.RecordOnEntry(Helpers.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.First + 1);
+                using var plantHit = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.First + 1);
+                using var crush = Helpers.RecordOnEntry(Helpers.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Last + 1);
                 squad.Crashed(1, 0, crusher);
-                Assert.Equal(40, (int)Assert.Single(zombieHit.Calls)[1]);
-                Assert.Equal(250, (int)plantHit.Calls[0][1]);
-                Assert.Empty(crush.Calls);
+                Assert.Equal(40, (int)Assert.Single(zombieHit.List)[0]);
+                Assert.Equal(250, (int)plantHit.List[0][0]);
+                Assert.Empty(crush.List);
 
                 squad.thePlantHealth = 3000;
                 squad.Crashed(1, 0, crusher);
-                Assert.Single(zombieHit.Calls);
-                Assert.Single(crush.Calls);
+                Assert.Single(zombieHit.List);
+                Assert.Single(crush.List);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -188,13 +189,13 @@ namespace Program.Tests
             var target = Walker(3, 4f, false);
             try
             {
-                using var boom = B4Spy.On(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
-                using var die = B4Spy.On(typeof(Bullet), nameof(Bullet.Die));
+                using var boom = Helpers.RecordOnEntry(Helpers.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), Priority.First + 1);
+                using var die = Helpers.RecordOnEntry(Helpers.Method(typeof(Bullet), nameof(Bullet.Die)), Priority.First + 1);
                 explosive.HitZombie(target);
                 explosive.HitLand();
-                Assert.Equal(new[] { 3, 2 }, boom.Calls.Select(c => (int)c[2]));
-                Assert.All(boom.Calls, c => Assert.Equal(new Vector2(4f, 0.5f), (Vector2)c[1]));
-                Assert.Equal(2, die.Calls.Count);
+                Assert.Equal(new[] { 3, 2 }, boom.List.Select(c => (int)c[1]));
+                Assert.All(boom.List, c => Assert.Equal(new Vector2(4f, 0.5f), (Vector2)c[0]));
+                Assert.Equal(2, die.List.Count);
             }
             finally { fixture.ClearBoard(); }
         }

@@ -47,9 +47,9 @@ namespace Program.Tests
                 var plant = CreatePlant.Instance.SetPlant(1, 2, (PlantType)5219);
                 Engine.Step(3f);
                 Assert.Empty(Board.Instance.bulletArray?.ToArray().Where(b => b != null) ?? new Bullet[0]);
-                Batch5.ZombieAt(0, new Vector3(3f, 0f, 0f));
-                var near = Batch5.ZombieAt(2, plant.transform.position + new Vector3(2f, 0f, 0f));
-                Batch5.ZombieAt(2, plant.transform.position + new Vector3(5f, 0f, 0f));
+                Helpers.ZombieAt(0, new Vector3(3f, 0f, 0f));
+                var near = Helpers.ZombieAt(2, plant.transform.position + new Vector3(2f, 0f, 0f));
+                Helpers.ZombieAt(2, plant.transform.position + new Vector3(5f, 0f, 0f));
                 Engine.Step(3f);
                 var drops = Board.Instance.bulletArray.ToArray().Where(b => b != null).ToList();
                 Assert.Equal(3, drops.Count);
@@ -63,8 +63,8 @@ namespace Program.Tests
         [Fact]
         public void TheSolarBloversSuperCallsTheSunAndTheLunarOnesTheMoon()
         {
-            using var suns = Batch5.Record(AccessTools.Method(typeof(Board), "CreateSolar"));
-            using var moons = Batch5.Record(AccessTools.Method(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar)));
+            using var suns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), "CreateSolar"));
+            using var moons = Helpers.RecordOnEntry(AccessTools.Method(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar)));
             try
             {
                 foreach (var id in new[] { 5222, 5231, 5232 })

@@ -36,8 +36,8 @@ namespace Program.Tests
             try
             {
                 var melon = Ready(Melon);
-                for (int i = 0; i < 6; i++) Batch5.ZombieAt(2, new Vector3(2f + i, 0f, 0f));
-                Batch5.ZombieAt(3, new Vector3(2f, 0f, 0f));
+                for (int i = 0; i < 6; i++) Helpers.ZombieAt(2, new Vector3(2f + i, 0f, 0f));
+                Helpers.ZombieAt(3, new Vector3(2f, 0f, 0f));
                 melon.PlantShootUpdate();
                 var thrown = Bullets();
                 Assert.Equal(5, thrown.Length);
@@ -51,11 +51,11 @@ namespace Program.Tests
         [Fact]
         public void WithPlentyItThrowsAtEveryZombieOnEveryRowAndDuringTheSuperItThrowsEnchantedMelons()
         {
-            using var plenty = Batch5.TravelAdvanced(BeautifulMelon.BuffPlenty);
+            using var plenty = Helpers.OwnAdvanced(BeautifulMelon.BuffPlenty);
             try
             {
                 var melon = Ready(Melon);
-                for (int i = 0; i < 7; i++) Batch5.ZombieAt(i % 5, new Vector3(3f + i, 0f, 0f));
+                for (int i = 0; i < 7; i++) Helpers.ZombieAt(i % 5, new Vector3(3f + i, 0f, 0f));
                 melon.flashCountDown = 5f;
                 melon.PlantShootUpdate();
                 Assert.Equal(7, Bullets().Length);
@@ -67,15 +67,15 @@ namespace Program.Tests
         [Fact]
         public void TheBloverDropsAtMostThreeAndWithPlentyFiresALaserRoundToo()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
                 var blover = CreatePlant.Instance.SetPlant(1, 2, Blover).GetComponent<CabbageBlover>();
-                for (int i = 0; i < 4; i++) Batch5.ZombieAt(2, new Vector3(2f + i, 0f, 0f));
+                for (int i = 0; i < 4; i++) Helpers.ZombieAt(2, new Vector3(2f + i, 0f, 0f));
                 Assert.NotNull(blover.Shoot1());
                 Assert.Equal(3, Bullets().Length);
                 Assert.Empty(hits.List);
-                using (Batch5.TravelAdvanced(BeautifulMelon.BuffPlenty)) blover.Shoot1();
+                using (Helpers.OwnAdvanced(BeautifulMelon.BuffPlenty)) blover.Shoot1();
                 Assert.Equal(4, hits.List.Count);
                 Assert.All(hits.List, a => Assert.Equal(600 / 4, a[0]));
             }
@@ -85,10 +85,10 @@ namespace Program.Tests
         [Fact]
         public void AHypnoMelonHitsTheZombieAndCharmsAnyItKills()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
-                var zombie = Batch5.ZombieAt(2, new Vector3(4f, 0f, 0f));
+                var zombie = Helpers.ZombieAt(2, new Vector3(4f, 0f, 0f));
                 var melon = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)BeautifulMelon.BulletEnchanted, BulletMoveWay.MoveParabola, false).GetComponent<Bullet_melon>();
                 melon.Damage = 500;
                 melon.HitZombie(zombie);
@@ -105,7 +105,7 @@ namespace Program.Tests
         [Fact]
         public void WithBeautifulFreezeAHitChargesTheIceMelonsAroundTheShooter()
         {
-            using var freeze = Batch5.TravelAdvanced(BeautifulMelon.BuffBeautifulFreeze);
+            using var freeze = Helpers.OwnAdvanced(BeautifulMelon.BuffBeautifulFreeze);
             try
             {
                 var shooter = CreatePlant.Instance.SetPlant(2, 2, Melon);
@@ -113,7 +113,7 @@ namespace Program.Tests
                 var far = CreatePlant.Instance.SetPlant(6, 2, (PlantType)BeautifulMelon.WinterMelonId);
                 var melon = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)BeautifulMelon.BulletNormal, BulletMoveWay.MoveParabola, false).GetComponent<Bullet_melon>();
                 melon.from = shooter;
-                melon.HitZombie(Batch5.ZombieAt(2, new Vector3(4f, 0f, 0f)));
+                melon.HitZombie(Helpers.ZombieAt(2, new Vector3(4f, 0f, 0f)));
                 Assert.Equal(1, ice.attributeCount);
                 Assert.Equal(0, far.attributeCount);
             }
@@ -123,12 +123,12 @@ namespace Program.Tests
         [Fact]
         public void TheSuperCostsThreeThousandAndFor15SecondsSplitsSixHundredAmongTheNearestZombiesEvery002s()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
                 var melon = CreatePlant.Instance.SetPlant(1, 2, Melon);
-                Batch5.ZombieAt(2, new Vector3(4f, 0f, 0f));
-                Batch5.ZombieAt(0, new Vector3(6f, 0f, 0f));
+                Helpers.ZombieAt(2, new Vector3(4f, 0f, 0f));
+                Helpers.ZombieAt(0, new Vector3(6f, 0f, 0f));
                 Assert.Equal(3000, CustomCore.SuperSkills[Melon].Item1(melon));
                 CustomCore.SuperSkills[Melon].Item2(melon);
                 Assert.Equal(15f, melon.flashCountDown);
@@ -148,12 +148,12 @@ namespace Program.Tests
         [Fact]
         public void SharingTheBlessingMakesEachLaserAFlatHundred()
         {
-            using var share = Batch5.TravelAdvanced(BeautifulMelon.BuffShareBlessing);
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var share = Helpers.OwnAdvanced(BeautifulMelon.BuffShareBlessing);
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
                 var blover = CreatePlant.Instance.SetPlant(1, 2, Blover);
-                Batch5.ZombieAt(2, blover.transform.position);
+                Helpers.ZombieAt(2, blover.transform.position);
                 CustomCore.SuperSkills[Blover].Item2(blover);
                 Engine.Step(0.03f);
                 Assert.All(hits.List, a => Assert.Equal(100, a[0]));
@@ -165,7 +165,7 @@ namespace Program.Tests
         [Fact]
         public void AnEatenBloverLeavesAMelonCard()
         {
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 var blover = CreatePlant.Instance.SetPlant(1, 2, Blover);

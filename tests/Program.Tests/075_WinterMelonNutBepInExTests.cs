@@ -28,7 +28,7 @@ namespace Program.Tests
             {
                 var plant = Placed();
                 plant.attributeCount = 1200;
-                Batch5.ZombieAt(1, new Vector3(7f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(7f, 0f, 0f));
                 plant.AnimShoot();
                 var melon = Assert.Single(Board.Instance.bulletArray.ToArray().Where(b => b != null));
                 Assert.Equal(BulletType.Bullet_Ice_Nut, melon.theBulletType);

@@ -64,7 +64,7 @@ namespace Program.Tests
         [Fact]
         public void TheBloverDropsAStarCardOnlyOnANormalDeath()
         {
-            using var drops = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var drops = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 var blover = CreatePlant.Instance.SetPlant(3, 2, Blover);
@@ -88,7 +88,7 @@ namespace Program.Tests
         public void AnUltimateMeteorBurstsIntoThreeRingsWhenVastStarsCoversATitan()
         {
             int buff = (int)typeof(UltimateStarNebula.BepInEx.Core).GetField("BuffVastStars").GetValue(null);
-            using var advanced = Batch5.TravelAdvanced(buff);
+            using var advanced = Helpers.OwnAdvanced(buff);
             var meteor = UltimateMeteor();
             try
             {
@@ -108,7 +108,7 @@ namespace Program.Tests
         public void NoRingsWithoutAStarOverATitan()
         {
             int buff = (int)typeof(UltimateStarNebula.BepInEx.Core).GetField("BuffVastStars").GetValue(null);
-            using var advanced = Batch5.TravelAdvanced(buff);
+            using var advanced = Helpers.OwnAdvanced(buff);
             var meteor = UltimateMeteor();
             try
             {
@@ -123,7 +123,7 @@ namespace Program.Tests
         [Fact]
         public void EveryThreeStarsCallOneMoreUltimateMeteor()
         {
-            using var meteors = Batch5.Record(AccessTools.Method(typeof(Board), nameof(Board.CreateUltimateMateorite)));
+            using var meteors = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), nameof(Board.CreateUltimateMateorite)));
             try
             {
                 for (int i = 0; i < 7; i++) CreatePlant.Instance.SetPlant(i, 0, Star);
@@ -149,14 +149,14 @@ namespace Program.Tests
         [Fact]
         public void TheBloverFormAttractsThreeTimesTheStarsFromItsFace()
         {
-            var (holder, go) = Batch5.Spawn(Blover);
+            var (holder, go) = Helpers.Spawn((int)Blover);
             try
             {
                 var plant = go.GetComponent<UltimateStarBlover>();
                 plant.maxBullets = 4;
                 plant.radius = 2f;
                 plant.transitionSpeed = 2f;
-                var face = Batch5.Child(Batch5.Child(plant.transform, "body"), "脸");
+                var face = Helpers.Child(Helpers.Child(plant.transform, "body"), "脸");
                 holder.SetActive(true);
                 Assert.Equal(12, plant.maxBullets);
                 Assert.Equal(1f, plant.radius);
@@ -170,14 +170,14 @@ namespace Program.Tests
         [Fact]
         public void AMeteorHitsNearZombiesEveryHalfSecondAndDiesAfterThirtySeconds()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var deaths = Batch5.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
                 var meteor = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)UltimateStarNebula.BepInEx.Core.BulletMeteor, BulletMoveWay.FlyWithoutZ, false);
                 meteor.Damage = 90;
-                var near = Batch5.ZombieAt(2, meteor.transform.position + new Vector3(1f, 0f, 0f));
-                Batch5.ZombieAt(2, meteor.transform.position + new Vector3(4f, 0f, 0f));
+                var near = Helpers.ZombieAt(2, meteor.transform.position + new Vector3(1f, 0f, 0f));
+                Helpers.ZombieAt(2, meteor.transform.position + new Vector3(4f, 0f, 0f));
                 Engine.Step(0.5f);
                 var hit = Assert.Single(hits.List);
                 Assert.Equal(30, hit[0]);

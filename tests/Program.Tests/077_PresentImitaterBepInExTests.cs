@@ -1,6 +1,5 @@
 // 077 礼盒模仿者 (5084): the card it turns the plant under it into, its refund, where it may be planted, its star chance and its seed cards.
 using System.Linq;
-using System.Reflection;
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
@@ -20,30 +19,22 @@ namespace Program.Tests
             fixture.Plugin("presentimitater.plugin");
         }
 
-        private static Il2CppSystem.Collections.Generic.List<PlantType> upgrades;
-
-        private static bool Upgrades(ref Il2CppSystem.Collections.Generic.List<PlantType> __result) { __result = upgrades; return false; }
-
-        private static bool Basic(object[] __args, ref bool __result) { __result = (int)(PlantType)__args[0] < 100; return false; }
-
         /// <summary>The game's answers until disposed: the plant's upgrades are <paramref name="types"/>; ids below 100 are basic plants.</summary>
-        private static Harmony GameKnows(params int[] types)
+        private static System.IDisposable GameKnows(params int[] types)
         {
-            upgrades = new Il2CppSystem.Collections.Generic.List<PlantType>();
+            var upgrades = new Il2CppSystem.Collections.Generic.List<PlantType>();
             foreach (var t in types) upgrades.Add((PlantType)t);
-            var harmony = new Harmony("program.tests.077.upgrades");
-            var self = typeof(PresentImitaterTests);
-            harmony.Patch(AccessTools.Method(typeof(ElementUpgrade), nameof(ElementUpgrade.GetPossibleUpgradeTypes)), prefix: new HarmonyMethod(self.GetMethod(nameof(Upgrades), BindingFlags.Static | BindingFlags.NonPublic)));
-            harmony.Patch(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.IsBasicPlant)), prefix: new HarmonyMethod(self.GetMethod(nameof(Basic), BindingFlags.Static | BindingFlags.NonPublic)));
-            return harmony;
+            var upgrade = Helpers.Answer(AccessTools.Method(typeof(ElementUpgrade), nameof(ElementUpgrade.GetPossibleUpgradeTypes)), _ => upgrades, Priority.Normal);
+            var basic = Helpers.Answer(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.IsBasicPlant)), a => (int)(PlantType)a[0] < 100, Priority.Normal);
+            return new Helpers.Undo(() => { upgrade.Dispose(); basic.Dispose(); });
         }
 
         [Fact]
         public void ItTurnsThePlantUnderItIntoTheCardOfAnUpgradeThatIsNoBasicPlant()
         {
-            var harmony = GameKnows(5, 1050);
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            using var deaths = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            var game = GameKnows(5, 1050);
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 CreatePlant.Instance.SetPlant(2, 1, (PlantType)1);
@@ -52,15 +43,15 @@ namespace Program.Tests
                 Assert.Equal((PlantType)1050, (PlantType)Assert.Single(cards.List)[1]);
                 Assert.Equal(Plant.DieReason.Other, (Plant.DieReason)Assert.Single(deaths.List)[0]);
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+            finally { game.Dispose(); fixture.ClearBoard(); }
         }
 
         [Fact]
         public void WithoutAnUpgradeItGivesThePlantsOwnCardBackAndSeventyFiveSunWithTheNextPresent()
         {
-            var harmony = GameKnows(5);
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
-            using var suns = Batch5.Record(AccessTools.Method(typeof(Board), nameof(Board.GetSun), new[] { typeof(float), typeof(bool) }));
+            var game = GameKnows(5);
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var suns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), nameof(Board.GetSun), new[] { typeof(float), typeof(bool) }));
             try
             {
                 CreatePlant.Instance.SetPlant(2, 1, (PlantType)7);
@@ -70,13 +61,13 @@ namespace Program.Tests
                 CreatePlant.Instance.SetPlant(4, 1, Id);
                 Assert.Equal(75f, (float)Assert.Single(suns.List)[0]);
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+            finally { game.Dispose(); fixture.ClearBoard(); }
         }
 
         [Fact]
         public void AloneOnItsTileItGivesItsOwnCardBack()
         {
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 CreatePlant.Instance.SetPlant(3, 3, Id).GetComponent<DiamondImitater>().AnimExplode();
@@ -105,11 +96,11 @@ namespace Program.Tests
             {
                 GameAPP.theGameStatus = GameStatus.InGame;
                 var plant = CreatePlant.Instance.SetPlant(1, 1, Id);
-                Batch5.SeedRandom(() => Random.Range(1, 101) > 10);
+                Helpers.SeedRandom(() => Random.Range(1, 101) > 10);
                 Engine.Step(0.02f);
                 Assert.False(plant.starUp);
                 plant = CreatePlant.Instance.SetPlant(1, 2, Id);
-                Batch5.SeedRandom(() => Random.Range(1, 101) <= 10);
+                Helpers.SeedRandom(() => Random.Range(1, 101) <= 10);
                 Engine.Step(0.02f);
                 Assert.True(plant.starUp);
                 Assert.True(plant.GetComponent<Imitater>().star);

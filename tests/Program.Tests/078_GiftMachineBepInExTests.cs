@@ -28,14 +28,14 @@ namespace Program.Tests
         }
 
         private static void SeedRoll(System.Func<int, bool> roll)
-            => Batch5.SeedRandom(() => { Random.Range(-0.35f, 0.35f); Random.Range(-0.22f, 0.22f); return roll(Random.Range(1, 101)); });
+            => Helpers.SeedRandom(() => { Random.Range(-0.35f, 0.35f); Random.Range(-0.22f, 0.22f); return roll(Random.Range(1, 101)); });
 
         [Fact]
         public void EveryTwentyFiveSecondsItHealsToFullAndSevenSecondsLaterHealsAgainAndDrawsALot()
         {
             var status = GameAPP.theGameStatus;
-            using var heals = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var heals = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 GameAPP.theGameStatus = GameStatus.InGame;
@@ -57,7 +57,7 @@ namespace Program.Tests
         public void TheOtherLotsAreAGoldPotCardSunsAndDiamondsOrAnImitaterCard()
         {
             var status = GameAPP.theGameStatus;
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 GiftGiven();
@@ -85,7 +85,7 @@ namespace Program.Tests
         public void NoLotteryOutsideAGame()
         {
             var status = GameAPP.theGameStatus;
-            using var cards = Batch5.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
+            using var cards = Helpers.RecordOnEntry(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)));
             try
             {
                 GameAPP.theGameStatus = GameStatus.StartMenu;
@@ -101,13 +101,13 @@ namespace Program.Tests
         [Fact]
         public void AHitOnItCountsAtMostAThousand()
         {
-            using var hits = Batch5.PlantDamage();
+            using var hits = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(2, 1, Id);
                 plant.TakeDamage(5000, null, DamageType.Normal);
                 plant.TakeDamage(400, null, DamageType.Normal);
-                Assert.Equal(new[] { 1000, 400 }, hits.List);
+                Assert.Equal(new[] { 1000, 400 }, hits.List.Select(c => (int)c[0]));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -115,12 +115,12 @@ namespace Program.Tests
         [Fact]
         public void ItMakesNoSunThoughItIsASunflower()
         {
-            using var suns = Batch5.RecordAfter(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)));
+            using var suns = Helpers.Record(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)), Priority.Last);
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<SunFlower>();
                 plant.ProduceSun();
-                Assert.False((bool)Assert.Single(suns.List)[0]);
+                Assert.False(Assert.Single(suns.RanOriginal));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -129,7 +129,7 @@ namespace Program.Tests
         public void ItStandsAtHalfSizeWithItsShadowOnTheGridPoint()
         {
             var prefab = CustomizeLib.BepInEx.CustomCore.CustomPlants[Id].Prefab;
-            var shadow = Batch5.Child(prefab.transform, "Shadow");
+            var shadow = Helpers.Child(prefab.transform, "Shadow");
             shadow.localPosition = new Vector3(0.3f, -0.4f, 0f);
             var status = GameAPP.theGameStatus;
             try

@@ -31,13 +31,13 @@ namespace Program.Tests
         [Fact]
         public void AnUltimateJalapenosFireLineChargesItAndItSpendsAQuarterOnAWaveOverTheWholeBoard()
         {
-            using var bodyHits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var fireLines = Batch5.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
+            using var bodyHits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var fireLines = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(1, 1, Id);
                 nut.thePlantHealth = 96000;
-                Batch5.ZombieAt(3, new Vector3(6f, 0f, 0f));
+                Helpers.ZombieAt(3, new Vector3(6f, 0f, 0f));
                 Action().CreateFireLine(2, 1800, false, false, false, null, (PlantType)977);
                 Assert.Equal(8, Charge(nut).GetEnergyCount());
                 Assert.Equal(8 * 960, (int)Assert.Single(bodyHits.List)[0]);
@@ -65,11 +65,11 @@ namespace Program.Tests
         [Fact]
         public void ItCannotBeCrushedAndKnocksTheCrusherBack()
         {
-            using var knocks = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack), new[] { typeof(float), typeof(Zombie.KnockBackReason) }));
+            using var knocks = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack), new[] { typeof(float), typeof(Zombie.KnockBackReason) }));
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(1, 1, Id);
-                var zombie = Batch5.ZombieAt(1, new Vector3(2f, 0f, 0f));
+                var zombie = Helpers.ZombieAt(1, new Vector3(2f, 0f, 0f));
                 nut.Crashed(1, 0, zombie);
                 Assert.Equal(1, Charge(nut).GetEnergyCount());
                 var knock = Assert.Single(knocks.List);

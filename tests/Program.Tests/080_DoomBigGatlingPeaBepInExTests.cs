@@ -23,12 +23,12 @@ namespace Program.Tests
         [Fact]
         public void ItWakesAsARaisedDoubleBoxGatlingShootingFromItsBodysFourthPoint()
         {
-            var (holder, go) = Batch5.Spawn(Id);
+            var (holder, go) = Helpers.Spawn((int)Id);
             try
             {
-                var body = Batch5.Child(go.transform, "body");
-                for (int i = 0; i < 3; i++) Batch5.Child(body, "part" + i);
-                var shoot = Batch5.Child(body, "Shoot");
+                var body = Helpers.Child(go.transform, "body");
+                for (int i = 0; i < 3; i++) Helpers.Child(body, "part" + i);
+                var shoot = Helpers.Child(body, "Shoot");
                 holder.SetActive(true);
                 var plant = go.GetComponent<BigGatling>();
                 Assert.Equal(shoot.Pointer, plant.shoot.Pointer);
@@ -80,15 +80,15 @@ namespace Program.Tests
         [Fact]
         public void ADoomPeaExplodesOnTheZombieAndIsGone()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var deaths = Batch5.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
             try
             {
-                var zombie = Batch5.ZombieAt(2, new Vector3(6f, 0f, 0f));
+                var zombie = Helpers.ZombieAt(2, new Vector3(6f, 0f, 0f));
                 zombie.theHealth = 3000;
                 var pea = CreateBullet.Instance.SetBullet(5f, 0f, 2, DoomPea, BulletMoveWay.MoveRight, false);
                 pea.Damage = 500;
-                Batch5.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) > 0.1f);
+                Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) > 0.1f);
                 pea.HitZombie(zombie);
                 Assert.Equal(new[] { 500, 500 }, hits.List.Select(a => (int)a[0]).ToArray());
                 Assert.Equal(2500, zombie.theHealth);
@@ -100,14 +100,14 @@ namespace Program.Tests
         [Fact]
         public void OneDoomPeaInTenBlastsEveryZombie()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
-                var target = Batch5.ZombieAt(2, new Vector3(6f, 0f, 0f));
-                var other = Batch5.ZombieAt(4, new Vector3(8f, 0f, 0f));
+                var target = Helpers.ZombieAt(2, new Vector3(6f, 0f, 0f));
+                var other = Helpers.ZombieAt(4, new Vector3(8f, 0f, 0f));
                 var pea = CreateBullet.Instance.SetBullet(5f, 0f, 2, DoomPea, BulletMoveWay.MoveRight, false);
                 pea.Damage = 500;
-                Batch5.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) <= 0.1f);
+                Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) <= 0.1f);
                 pea.HitZombie(target);
                 Assert.Equal(2, hits.List.Count(a => (int)a[0] == 9999 && ((Zombie)a[^1]).Pointer == other.Pointer));
             }
@@ -117,10 +117,10 @@ namespace Program.Tests
         [Fact]
         public void OtherBulletsHitAsTheGameHasIt()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
-                var zombie = Batch5.ZombieAt(2, new Vector3(6f, 0f, 0f));
+                var zombie = Helpers.ZombieAt(2, new Vector3(6f, 0f, 0f));
                 var pea = CreateBullet.Instance.SetBullet(5f, 0f, 2, (BulletType)0, BulletMoveWay.MoveRight, false);
                 pea.HitZombie(zombie);
                 Assert.Empty(hits.List);

@@ -34,7 +34,7 @@ namespace Program.Tests
             try
             {
                 var plant = Placed();
-                Batch5.ZombieAt(1, new Vector3(7f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(7f, 0f, 0f));
                 plant.AnimShoot();
                 var melon = Assert.Single(Bullets());
                 Assert.Equal(CabbageMelon, melon.theBulletType);
@@ -49,7 +49,7 @@ namespace Program.Tests
         [Fact]
         public void WellRipenedDoublesTheThrow()
         {
-            using var buff = Batch5.TravelAdvanced(MelonCabbageNut.BepInEx.Core.BuffAttribute2Id);
+            using var buff = Helpers.OwnAdvanced(MelonCabbageNut.BepInEx.Core.BuffAttribute2Id);
             try
             {
                 Placed().AnimShoot();
@@ -61,7 +61,7 @@ namespace Program.Tests
         [Fact]
         public void DamageIsStoredAsEnergyThatAboveTwoThousandBecomesAThrowAndAShield()
         {
-            using var land = Batch5.OnLand();
+            using var land = Helpers.OnLand();
             try
             {
                 var plant = Placed();
@@ -71,7 +71,7 @@ namespace Program.Tests
                 plant.SaveDamage(80);
                 Assert.Equal(1550, plant.attributeCount);
                 Assert.Empty(Bullets());
-                Batch5.ZombieAt(1, new Vector3(7f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(7f, 0f, 0f));
                 plant.SaveDamage(1200);
                 Assert.Equal(0, plant.attributeCount);
                 Assert.Equal(10550, Assert.Single(Bullets()).Damage);
@@ -90,7 +90,7 @@ namespace Program.Tests
                 comp.StartShieldCoroutine(3000);
                 Engine.Step(1f, 31);
                 Assert.Equal(0, plant.theShieldHealth);
-                using (Batch5.TravelAdvanced(MelonCabbageNut.BepInEx.Core.BuffAttribute1Id))
+                using (Helpers.OwnAdvanced(MelonCabbageNut.BepInEx.Core.BuffAttribute1Id))
                 {
                     comp.StartShieldCoroutine(3000);
                     Engine.Step(1f, 31);

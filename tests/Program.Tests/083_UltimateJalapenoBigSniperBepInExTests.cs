@@ -32,12 +32,12 @@ namespace Program.Tests
         [Fact]
         public void EachHitOnItCountsOne()
         {
-            using var damage = Batch5.PlantDamage();
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
             try
             {
                 var sniper = Placed();
                 sniper.TakeDamage(900, null, DamageType.Normal);
-                Assert.Equal(new[] { 1 }, damage.List);
+                Assert.Equal(new[] { 1 }, damage.List.Select(c => (int)c[0]));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -45,8 +45,8 @@ namespace Program.Tests
         [Fact]
         public void ALethalHitOnAPlantSpendsOneEnergyToLeaveItAtOneAndCastsTheWave()
         {
-            using var damage = Batch5.PlantDamage();
-            using var fireLines = Batch5.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
+            using var fireLines = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
             try
             {
                 var sniper = Placed();
@@ -56,11 +56,11 @@ namespace Program.Tests
                 var plant = CreatePlant.Instance.SetPlant(4, 2, (PlantType)3);
                 plant.thePlantHealth = 300;
                 plant.TakeDamage(500, null, DamageType.Normal);
-                Assert.Equal(299, damage.List[0]);
+                Assert.Equal(299, (int)damage.List[0][0]);
                 Assert.Equal(0, energy.Energy);
                 Assert.Equal(Board.Instance.rowNum, fireLines.List.Count);
                 plant.TakeDamage(500, null, DamageType.Normal);
-                Assert.Equal(0, damage.List[^1]);
+                Assert.Equal(0, (int)damage.List[^1][0]);
             }
             finally { fixture.ClearBoard(); }
         }
@@ -72,7 +72,7 @@ namespace Program.Tests
             {
                 var energy = Placed().GetComponent<Sniper>();
                 energy.ConsumeAllEnergy();
-                for (int i = 0; i < 600; i++) Batch5.ZombieAt(i % 5, new Vector3(9f, 0f, 0f)).Die(0);
+                for (int i = 0; i < 600; i++) Helpers.ZombieAt(i % 5, new Vector3(9f, 0f, 0f)).Die(0);
                 Assert.Equal(2, energy.Energy);
             }
             finally { fixture.ClearBoard(); }
@@ -81,7 +81,7 @@ namespace Program.Tests
         [Fact]
         public void AClickSpendsOneEnergyOnTheWave()
         {
-            using var fireLines = Batch5.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
+            using var fireLines = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFireLine)));
             try
             {
                 var sniper = Placed();

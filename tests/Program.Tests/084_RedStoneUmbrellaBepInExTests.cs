@@ -23,7 +23,7 @@ namespace Program.Tests
         /// <summary>Plant <paramref name="id"/> in box (column, 2), its axis its own transform, seeing the Zombie layer.</summary>
         private static Plant Place(int id, int column)
         {
-            var plant = B2.Plant(id, column, 2);
+            var plant = Helpers.PlaceAndStep(id, column, 2);
             plant.axis = plant.transform;
             plant.zombieLayer = LayerMask.GetMask("Zombie");
             return plant;
@@ -33,9 +33,9 @@ namespace Program.Tests
         public void ABlockTakesAtMost8000AndTwoBlocksShareAHit()
         {
             var first = Place(Block, 1);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             first.TakeDamage(20000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(8000, calls.Arg<int>(0));
+            Assert.Equal(8000, calls.Argument<int>(0));
             var second = Place(Block, 2);
             first.thePlantHealth = second.thePlantHealth = 10000;
             first.TakeDamage(9000, null, DamageType.Normal, PlantType.Nothing, false);
@@ -48,10 +48,10 @@ namespace Program.Tests
         public void ADyingRepeaterBlastsZombiesNearItFor2000AndDropsThreeCoins()
         {
             var repeater = Place(Repeater, 3);
-            var near = Batch0.SolidZombie(2, repeater.transform.position.x + 1f);
-            var far = Batch0.SolidZombie(2, repeater.transform.position.x + 4f);
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var coins = B2.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            var near = Helpers.SolidZombie(2, repeater.transform.position.x + 1f);
+            var far = Helpers.SolidZombie(2, repeater.transform.position.x + 4f);
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
             repeater.Die();
             Assert.Single(hits.List);
             Assert.Equal(2000, (int)hits.List[0][0]);
@@ -64,7 +64,7 @@ namespace Program.Tests
         public void TheUmbrellaTakesAtMost1000ASecond()
         {
             var umbrella = Place(Umbrella, 1);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             umbrella.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
             umbrella.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
             umbrella.TakeDamage(800, null, DamageType.Normal, PlantType.Nothing, false);
@@ -79,8 +79,8 @@ namespace Program.Tests
             var umbrella = (RedEmeraldUmbrella)Place(Umbrella, 1);
             var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 2, (BulletType)0);
             bullet._damage = 300;
-            var zombie = B2.Zombie(2, B2.X(3));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             umbrella.Block(bullet);
             umbrella.BlockEffect(zombie);
             umbrella.BlockEffect(zombie);
@@ -92,13 +92,13 @@ namespace Program.Tests
         public void ItsSuperSkillTurnsWeakZombiesNearbyIntoRepeaters()
         {
             var umbrella = Place(Umbrella, 1);
-            var weak = Batch0.SolidZombie(2, umbrella.transform.position.x + 2f);
+            var weak = Helpers.SolidZombie(2, umbrella.transform.position.x + 2f);
             weak.theMaxHealth = 1000;
             weak.theHealth = 100;
-            var strong = Batch0.SolidZombie(2, umbrella.transform.position.x + 2.5f);
+            var strong = Helpers.SolidZombie(2, umbrella.transform.position.x + 2.5f);
             strong.theMaxHealth = 1000;
             strong.theHealth = 900;
-            using var deaths = B2.Record(typeof(Zombie), nameof(Zombie.Die));
+            using var deaths = Helpers.Record(typeof(Zombie), nameof(Zombie.Die));
             CustomCore.SuperSkills[(PlantType)Umbrella].Skill(umbrella);
             Assert.Single(deaths.List);
             Assert.Equal(weak.Pointer, ((Zombie)deaths.List[0][^1]).Pointer);
@@ -110,8 +110,8 @@ namespace Program.Tests
         public void NoneOfThemCanBeCrushed()
         {
             var block = Place(Block, 1);
-            var plain = B2.Plain(3, 2, 300);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            var plain = Helpers.PlainPlant(3, 2, 300);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             block.Crashed(1, 0, null);
             plain.Crashed(1, 0, null);
             Assert.Equal(new[] { false, true }, calls.RanOriginal);

@@ -25,13 +25,13 @@ namespace Program.Tests
         [Fact]
         public void EachHitCountsAtMostFiftyAndChargesIt()
         {
-            using var damage = Batch5.PlantDamage();
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(2, 1, Id);
                 nut.TakeDamage(300, null, DamageType.Normal);
                 nut.TakeDamage(20, null, DamageType.Normal);
-                Assert.Equal(new[] { 50, 20 }, damage.List);
+                Assert.Equal(new[] { 50, 20 }, damage.List.Select(c => (int)c[0]));
                 Assert.Equal(2, Charge(nut).Charge);
             }
             finally { fixture.ClearBoard(); }
@@ -40,17 +40,17 @@ namespace Program.Tests
         [Fact]
         public void ACrushKnocksTheZombieBackAndCostsItFiftyInstead()
         {
-            using var knocks = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
-            using var real = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.RealTakeDamage)));
-            using var crushes = Batch5.RecordAfter(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
+            using var knocks = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var real = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.RealTakeDamage)));
+            using var crushes = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Last);
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(2, 1, Id);
-                var zombie = Batch5.ZombieAt(1, nut.transform.position);
+                var zombie = Helpers.ZombieAt(1, nut.transform.position);
                 nut.Crashed(1, 0, zombie);
                 Assert.Equal(zombie.Pointer, ((Zombie)Assert.Single(knocks.List)[^1]).Pointer);
                 Assert.Equal(50, Assert.Single(real.List)[0]);
-                Assert.False((bool)Assert.Single(crushes.List)[3]);
+                Assert.False(Assert.Single(crushes.RanOriginal));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -60,13 +60,13 @@ namespace Program.Tests
         {
             var resources = GameAPP.resourcesManager.plantPrefabs;
             var nutPrefab = new GameObject("Nut");
-            Batch5.Child(nutPrefab.transform, "body").gameObject.AddComponent<SpriteRenderer>();
+            Helpers.Child(nutPrefab.transform, "body").gameObject.AddComponent<SpriteRenderer>();
             nutPrefab.AddComponent<WallNut>();
             resources[PlantType.Nut] = nutPrefab;
-            var (holder, go) = Batch5.Spawn(Id);
+            var (holder, go) = Helpers.Spawn((int)Id);
             try
             {
-                for (int i = 0; i < 4; i++) Batch5.Child(go.transform, "part" + i).gameObject.AddComponent<SpriteRenderer>();
+                for (int i = 0; i < 4; i++) Helpers.Child(go.transform, "part" + i).gameObject.AddComponent<SpriteRenderer>();
                 var look = go.transform.GetChild(3).GetComponent<SpriteRenderer>();
                 look.sprite = Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), Vector2.zero);
                 holder.SetActive(true);

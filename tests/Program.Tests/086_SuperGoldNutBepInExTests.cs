@@ -25,14 +25,14 @@ namespace Program.Tests
         [Fact]
         public void EachHitEarnsFiveGoldAndCountsAtMostFifty()
         {
-            using var damage = Batch5.PlantDamage();
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
             int gold = GoldNut.Gold;
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(2, 1, Id);
                 nut.TakeDamage(300, null, DamageType.Normal);
                 nut.TakeDamage(30, null, DamageType.Normal);
-                Assert.Equal(new[] { 50, 30 }, damage.List);
+                Assert.Equal(new[] { 50, 30 }, damage.List.Select(c => (int)c[0]));
                 Assert.Equal(gold + 10, GoldNut.Gold);
             }
             finally { GoldNut.Gold = gold; fixture.ClearBoard(); }
@@ -41,19 +41,19 @@ namespace Program.Tests
         [Fact]
         public void ACrushKnocksTheZombieBackAndCostsItFiftyInstead()
         {
-            using var knocks = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
-            using var hits = Batch5.PlantDamage();
-            using var crushes = Batch5.RecordAfter(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)));
+            using var knocks = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)));
+            using var hits = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
+            using var crushes = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Crashed)), Priority.Last);
             try
             {
                 var nut = CreatePlant.Instance.SetPlant(2, 1, Id);
-                var zombie = Batch5.ZombieAt(1, nut.transform.position);
+                var zombie = Helpers.ZombieAt(1, nut.transform.position);
                 nut.Crashed(1, 0, zombie);
                 var knock = Assert.Single(knocks.List);
                 Assert.Equal(1f, knock[0]);
                 Assert.Equal(zombie.Pointer, ((Zombie)knock[^1]).Pointer);
-                Assert.Equal(new[] { 50 }, hits.List);
-                Assert.False((bool)Assert.Single(crushes.List)[3]);
+                Assert.Equal(new[] { 50 }, hits.List.Select(c => (int)c[0]));
+                Assert.False(Assert.Single(crushes.RanOriginal));
             }
             finally { GoldNut.Gold = 0; fixture.ClearBoard(); }
         }

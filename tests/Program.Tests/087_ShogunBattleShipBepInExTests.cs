@@ -20,29 +20,29 @@ namespace Program.Tests
 
         public void Dispose() => fixture.ClearBoard();
 
-        private static int Hits(B2.Calls calls, int damage) => calls.List.Count(c => (int)c[0] == damage);
+        private static int Hits(Helpers.Calls calls, int damage) => calls.List.Count(c => (int)c[0] == damage);
 
         [Fact]
         public void EveryTwoSecondsItGains2000Shield()
         {
-            var ship = B2.Plant(Ship, 3, 2);
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
             int shield = ship.theShieldHealth;
-            B2.Step(115);
+            Helpers.Step(115);
             Assert.Equal(shield, ship.theShieldHealth);
-            B2.Step(10);
+            Helpers.Step(10);
             Assert.Equal(shield + 2000, ship.theShieldHealth);
         }
 
         [Fact]
         public void EveryOneAndAHalfSecondsFiveGunboatsFireThreeRoundsAheadAndBehind()
         {
-            B2.Plant(Ship, 3, 2);
-            var ahead = B2.Zombie(2, B2.X(7));
-            var behind = B2.Zombie(0, B2.X(1));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
-            B2.Step(80);
+            Helpers.PlaceAndStep(Ship, 3, 2);
+            var ahead = Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            var behind = Helpers.ZombieWithAxis(0, Helpers.ColumnX(1));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.Step(80);
             Assert.Empty(damage.List);
-            B2.Step(60);
+            Helpers.Step(60);
             Assert.Equal(9, damage.List.Count(c => (int)c[0] == 18000 && ((Zombie)c[^1]).Pointer == ahead.Pointer));
             Assert.Equal(6, damage.List.Count(c => (int)c[0] == 18000 && ((Zombie)c[^1]).Pointer == behind.Pointer));
         }
@@ -50,46 +50,46 @@ namespace Program.Tests
         [Fact]
         public void AClickFires15RoundsOf36000ThenItRestsTwentySeconds()
         {
-            var ship = B2.Plant(Ship, 3, 2);
-            B2.Zombie(2, B2.X(7));
-            B2.Step();
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.Step();
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(120);
+            Helpers.Step(120);
             Assert.Equal(45, Hits(damage, 36000));
-            B2.Step(600);
+            Helpers.Step(600);
             Assert.Equal(0, Hits(damage, 18000));
         }
 
         [Fact]
         public void ASecondClickDuringTheCooldownDoesNothing()
         {
-            var ship = B2.Plant(Ship, 3, 2);
-            B2.Zombie(2, B2.X(7));
-            B2.Step();
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.Step();
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(120);
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.Step(120);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(60);
+            Helpers.Step(60);
             Assert.Equal(0, Hits(damage, 36000));
         }
 
         [Fact]
         public void ItTakesAtMost500AHitAndCannotBeCrushed()
         {
-            var ship = B2.Plant(Ship, 3, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             ship.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.Equal(500, calls.Argument<int>(0));
             Assert.True(TypeMgr.UncrashablePlant(ship));
         }
 
         [Fact]
         public void ItsPumpkinBaseMakesNoFly()
         {
-            var ship = B2.Plant(Ship, 3, 2);
-            using var calls = B2.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
+            using var calls = Helpers.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
             ship.GetComponent<UltimatePumpkin>().CreateFly();
             Assert.False(calls.RanOriginal.Single());
         }
@@ -97,17 +97,17 @@ namespace Program.Tests
         [Fact]
         public void AboveItsHealthTheLabelShowsTheStrikeThenTheSecondsLeft()
         {
-            var ship = B2.Plant(Ship, 3, 2);
+            var ship = Helpers.PlaceAndStep(Ship, 3, 2);
             var head = new GameObject("textHead").transform;
             head.SetParent(ship.transform, false);
-            B2.Zombie(2, B2.X(7));
-            B2.Step(35);
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.Step(35);
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);
-            B2.Step(2);
+            Helpers.Step(2);
             var label = head.Find("ShogunBattleShipSkillCD").GetComponent<TMPro.TextMeshPro>();
             Assert.Equal("\u901F\u5C04\u91CD\u51FB", label.text);
             Assert.Equal(label.text, head.Find("ShogunBattleShipSkillCDShadow").GetComponent<TMPro.TextMeshPro>().text);
-            B2.Step(120);
+            Helpers.Step(120);
             Assert.Equal("20", label.text);
         }
     }

@@ -40,21 +40,21 @@ namespace Program.Tests
         [Fact]
         public void AHitIsCappedAt500AndGivesOneCharge()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             Hit(nut, 3000);
-            Assert.Equal(500, calls.Arg<int>(0));
+            Assert.Equal(500, calls.Argument<int>(0));
             Assert.Equal(1, Comp(nut).charge);
         }
 
         [Fact]
         public void TenChargesIceDoomThe3x3FireAShellAndHeal30PercentOfTheDamage()
         {
-            var nut = B2.Plant(Nut, 2, 2);
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
             nut.thePlantHealth = 10000;
-            var near = B2.Zombie(3, B2.X(3));
-            var far = B2.Zombie(2, B2.X(7));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            var near = Helpers.ZombieWithAxis(3, Helpers.ColumnX(3));
+            var far = Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             for (int i = 0; i < 9; i++) Hit(nut, 500);
             Assert.Empty(damage.List);
             Hit(nut, 500);
@@ -67,11 +67,11 @@ namespace Program.Tests
         [Fact]
         public void AHitAt200ChargesSpendsThemOnAMeteorRainThatFreezesEveryZombie()
         {
-            var nut = B2.Plant(Nut, 2, 2);
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
             Comp(nut).charge = 200;
-            B2.Zombie(0, B2.X(8));
-            B2.Zombie(4, B2.X(6));
-            using var freeze = B2.Record(typeof(Zombie), nameof(Zombie.SetFreeze));
+            Helpers.ZombieWithAxis(0, Helpers.ColumnX(8));
+            Helpers.ZombieWithAxis(4, Helpers.ColumnX(6));
+            using var freeze = Helpers.Record(typeof(Zombie), nameof(Zombie.SetFreeze));
             Hit(nut, 500);
             Assert.Equal(0, Comp(nut).charge);
             Assert.Equal(2, freeze.List.Count(c => (float)c[0] == 8f));
@@ -81,7 +81,7 @@ namespace Program.Tests
         [Fact]
         public void AFreezeOnTheBoardHealsIt1500()
         {
-            var nut = B2.Plant(Nut, 2, 2);
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
             nut.thePlantHealth = 10000;
             Board.Instance.boardAction.CreateFreeze(Vector2.zero);
             Assert.Equal(11500, nut.thePlantHealth);
@@ -90,12 +90,12 @@ namespace Program.Tests
         [Fact]
         public void ACrusherIsKnockedBackAndTheNutStays()
         {
-            var nut = B2.Plant(Nut, 2, 2);
-            var zombie = B2.Zombie(2, B2.X(3));
-            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            using var knock = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             nut.Crashed(0, 0, zombie);
-            Assert.Equal(Zombie.KnockBackReason.kbMower, knock.Arg<Zombie.KnockBackReason>(1));
+            Assert.Equal(Zombie.KnockBackReason.kbMower, knock.Argument<Zombie.KnockBackReason>(1));
             Assert.False(crash.RanOriginal.Single());
             Assert.True(TypeMgr.UncrashablePlant(nut));
         }
@@ -103,10 +103,10 @@ namespace Program.Tests
         [Fact]
         public void ATrackedChargeShellExplodesFlatInsteadOfLanding()
         {
-            var nut = B2.Plant(Nut, 2, 2);
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
             for (int i = 0; i < 10; i++) Hit(nut, 500);
             var landed = new Bullet_cannon(Shells().Single().Pointer);
-            using var land = B2.Record(typeof(Bullet_cannon), nameof(Bullet_cannon.HitLand));
+            using var land = Helpers.Record(typeof(Bullet_cannon), nameof(Bullet_cannon.HitLand));
             landed.HitLand();
             landed.HitLand();
             Assert.Equal(new[] { false, true }, land.RanOriginal);
@@ -116,14 +116,14 @@ namespace Program.Tests
         public void WithTheSynergyAndTheWinterMelonTheCloudRainsShellsAndZombiesFreeze()
         {
             OwnEveryBuff();
-            B2.Plant(Nut, 2, 2);
+            Helpers.PlaceAndStep(Nut, 2, 2);
             CreatePlant.Instance.SetPlant(5, 1, (PlantType)957);
-            var zombie = B2.Zombie(3, B2.X(7));
+            var zombie = Helpers.ZombieWithAxis(3, Helpers.ColumnX(7));
             var cloud = new GameObject("cloud").AddComponent<UltimateWinterCloud>();
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             cloud.Update();
             Assert.Equal(2, Shells().Length);
-            B2.Step(62);
+            Helpers.Step(62);
             Assert.Contains(damage.List, c => (int)c[0] == 500 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
             Object.DestroyImmediate(cloud.gameObject);
         }

@@ -28,14 +28,14 @@ namespace Program.Tests
 
         private static bool OwnAll(ref bool __result) => !(__result = true);
 
-        private static UltimateChomper Place() => (UltimateChomper)B2.Plant(Dragon, 2, 2);
+        private static UltimateChomper Place() => (UltimateChomper)Helpers.PlaceAndStep(Dragon, 2, 2);
 
         /// <summary>A zombie one unit in front of <paramref name="dragon"/>, on the board as the game places it (a frame on, so the dragon sees it).</summary>
         private static Zombie InFront(Plant dragon)
         {
-            var zombie = B2.Zombie(2, dragon.transform.position.x + 1f);
+            var zombie = Helpers.ZombieWithAxis(2, dragon.transform.position.x + 1f);
             zombie.board = Board.Instance;
-            B2.Step();
+            Helpers.Step();
             return zombie;
         }
 
@@ -53,7 +53,7 @@ namespace Program.Tests
         public void ItsBiteHitsTheZombieInFrontForAtLeast2000()
         {
             var dragon = Place();
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             var zombie = InFront(dragon);
             dragon.BiteEvent();
             Assert.Contains(damage.List, c => (int)c[0] >= 2000 && (DamageType)c[2] == DamageType.Bite && ((Zombie)c[^1]).Pointer == zombie.Pointer);
@@ -74,7 +74,7 @@ namespace Program.Tests
         {
             var dragon = Place();
             var comp = dragon.GetComponent<UltimateApocalypseChomper.BepInEx.UltimateApocalypseChomperComponent>();
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             for (int i = 0; i < 7; i++) dragon.TakeDamage(5000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.All(calls.List, c => Assert.Equal(2000, (int)c[0]));
             Assert.Equal(0, comp.InspirationStacks);
@@ -87,7 +87,7 @@ namespace Program.Tests
         {
             var dragon = Place();
             var bomb = new GameObject("bomb").AddComponent<BombCherry>();
-            using var calls = B2.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
+            using var calls = Helpers.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
             bomb.PlantTakeDamage(dragon);
             Assert.False(calls.RanOriginal.Single());
             Object.DestroyImmediate(bomb.gameObject);
@@ -122,7 +122,7 @@ namespace Program.Tests
         public void WithJudgementItsHealsAreTripled()
         {
             var dragon = Place();
-            using var heals = B2.Record(typeof(UltimateChomper), nameof(UltimateChomper.Recover));
+            using var heals = Helpers.Record(typeof(UltimateChomper), nameof(UltimateChomper.Recover));
             dragon.Recover(1000f);
             foreach (var name in new[] { nameof(Lawnf.TravelAdvanced), nameof(Lawnf.TravelUltimate) })
                 harmony.Patch(AccessTools.Method(typeof(Lawnf), name), prefix: new HarmonyMethod(typeof(P089UltimateApocalypseChomperTests), nameof(OwnAll)) { priority = Priority.First });

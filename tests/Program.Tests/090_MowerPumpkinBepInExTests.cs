@@ -23,21 +23,21 @@ namespace Program.Tests
         [Fact]
         public void AHitIsCappedAt50()
         {
-            var shell = B2.Plant(Shell, 0, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var shell = Helpers.PlaceAndStep(Shell, 0, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             shell.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
-            Assert.Equal(50, calls.Arg<int>(0));
+            Assert.Equal(50, calls.Argument<int>(0));
         }
 
         [Fact]
         public void ACrusherIsPushedBackAndItJoinsNoMagnetChain()
         {
-            var shell = B2.Plant(Shell, 0, 2);
-            var zombie = B2.Zombie(2, B2.X(1));
-            using var knock = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
-            using var crash = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            var shell = Helpers.PlaceAndStep(Shell, 0, 2);
+            var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(1));
+            using var knock = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var crash = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             shell.Crashed(0, 0, zombie);
-            Assert.Equal(Zombie.KnockBackReason.PlantInteract, knock.Arg<Zombie.KnockBackReason>(1));
+            Assert.Equal(Zombie.KnockBackReason.PlantInteract, knock.Argument<Zombie.KnockBackReason>(1));
             Assert.False(crash.RanOriginal.Single());
             Assert.True(TypeMgr.UncrashablePlant(shell));
             Assert.False(TypeMgr.IsMagnetPlants((PlantType)Shell));
@@ -46,7 +46,7 @@ namespace Program.Tests
         [Fact]
         public void AnIronItemHealsIt1000UpToItsMax()
         {
-            var shell = B2.Plant(Shell, 0, 2);
+            var shell = Helpers.PlaceAndStep(Shell, 0, 2);
             var heal = CustomCore.CustomUseItems[((PlantType)Shell, default(BucketType))];
             shell.thePlantHealth = 5000;
             heal(shell);
@@ -59,10 +59,10 @@ namespace Program.Tests
         [Fact]
         public void EverySecondItsTypeAndMaxHealthComeBack()
         {
-            var shell = B2.Plant(Shell, 0, 2);
+            var shell = Helpers.PlaceAndStep(Shell, 0, 2);
             shell.thePlantMaxHealth = 20000;
             shell.thePlantHealth = 15000;
-            B2.Step(70);
+            Helpers.Step(70);
             Assert.Equal(8000, shell.thePlantMaxHealth);
             Assert.Equal(8000, shell.thePlantHealth);
         }
@@ -81,12 +81,12 @@ namespace Program.Tests
                 var tag = plant.plantTag;
                 tag.magnetPlant = true;
                 plant.plantTag = tag;
-                using var die = B2.Record(typeof(Plant), nameof(Plant.Die));
+                using var die = Helpers.Record(typeof(Plant), nameof(Plant.Die));
                 for (int i = 0; i < 230; i++) Engine.Step(0.25f);
                 Assert.DoesNotContain(Lawnf.Get1x1Plants(0, 1).ToArray(), p => (int)p.thePlantType == Shell);
                 for (int i = 0; i < 20; i++) Engine.Step(0.25f);
                 Assert.Contains(Lawnf.Get1x1Plants(0, 1).ToArray(), p => (int)p.thePlantType == Shell);
-                Assert.Equal(Plant.DieReason.DigUp, die.Arg<Plant.DieReason>(0));
+                Assert.Equal(Plant.DieReason.DigUp, die.Argument<Plant.DieReason>(0));
             }
             finally
             {

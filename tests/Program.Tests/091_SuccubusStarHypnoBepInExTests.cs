@@ -30,7 +30,7 @@ namespace Program.Tests
 
         private static Zombie OnBoard(int row, float x)
         {
-            var zombie = B2.Zombie(row, x);
+            var zombie = Helpers.ZombieWithAxis(row, x);
             zombie.board = Board.Instance;
             return zombie;
         }
@@ -40,9 +40,9 @@ namespace Program.Tests
         [Fact]
         public void AnEaterIsCharmedAndStartsAStarBarrage()
         {
-            var plant = (StarHypno)B2.Plant(Succubus, 1, 2);
-            var zombie = OnBoard(2, B2.X(1));
-            using var charm = B2.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
+            var plant = (StarHypno)Helpers.PlaceAndStep(Succubus, 1, 2);
+            var zombie = OnBoard(2, Helpers.ColumnX(1));
+            using var charm = Helpers.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
             Assert.False(plant.OnEat(zombie));
             Assert.Single(charm.List);
             Assert.Equal(6f, zombie.GetComponent<SuccubusStarHypno.BepInEx.SuccubusMinionShooter>().remainingTime);
@@ -51,9 +51,9 @@ namespace Program.Tests
         [Fact]
         public void AsDemonKingAnEaterBecomesALastingMinionAndTheStateGains3Seconds()
         {
-            var plant = (StarHypno)B2.Plant(Succubus, 1, 2);
+            var plant = (StarHypno)Helpers.PlaceAndStep(Succubus, 1, 2);
             Comp(plant).EnterDemonKing(6.6f);
-            var zombie = OnBoard(2, B2.X(1));
+            var zombie = OnBoard(2, Helpers.ColumnX(1));
             plant.OnEat(zombie);
             Assert.True(zombie.GetComponent<SuccubusStarHypno.BepInEx.SuccubusMinionShooter>().permanent);
             Assert.Equal(9.6f, Comp(plant).demonKingTime, 3);
@@ -62,8 +62,8 @@ namespace Program.Tests
         [Fact]
         public void AHitIsCappedAt30AndNothingReachesTheDemonKing()
         {
-            var plant = B2.Plant(Succubus, 1, 2);
-            using var calls = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var plant = Helpers.PlaceAndStep(Succubus, 1, 2);
+            using var calls = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             plant.TakeDamage(500, null, DamageType.Normal, PlantType.Nothing, false);
             Comp(plant).EnterDemonKing(6.6f);
             plant.TakeDamage(500, null, DamageType.Normal, PlantType.Nothing, false);
@@ -73,8 +73,8 @@ namespace Program.Tests
         [Fact]
         public void FiftyMeteorHitsMakeEverySuccubusDemonKing()
         {
-            var a = B2.Plant(Succubus, 1, 1);
-            var b = B2.Plant(Succubus, 1, 3);
+            var a = Helpers.PlaceAndStep(Succubus, 1, 1);
+            var b = Helpers.PlaceAndStep(Succubus, 1, 3);
             Comp(a).OnStarBoomHit(49);
             Assert.False(Comp(b).IsDemonKingActive());
             Comp(a).OnStarBoomHit(1);
@@ -84,16 +84,16 @@ namespace Program.Tests
         [Fact]
         public void AfterFiveSecondsAStarMeteorFallsOnTheLeftmostZombieAndRingsStars()
         {
-            B2.Plant(Succubus, 1, 2);
-            var left = OnBoard(2, B2.X(5));
-            OnBoard(0, B2.X(8));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
-            B2.Step(295);
+            Helpers.PlaceAndStep(Succubus, 1, 2);
+            var left = OnBoard(2, Helpers.ColumnX(5));
+            OnBoard(0, Helpers.ColumnX(8));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            Helpers.Step(295);
             Assert.Null(SuccubusStarHypno.BepInEx.StarBoomBehaviour.ActiveMeteor);
-            B2.Step(10);
+            Helpers.Step(10);
             var meteor = SuccubusStarHypno.BepInEx.StarBoomBehaviour.ActiveMeteor;
             Assert.Equal(left.transform.position.x, meteor.target.x, 3);
-            B2.Step(60);
+            Helpers.Step(60);
             Assert.Null(SuccubusStarHypno.BepInEx.StarBoomBehaviour.ActiveMeteor);
             Assert.Equal(2, damage.List.Count(c => (int)c[0] == 300));
             Assert.Equal(180, Board.Instance.bulletArray.ToArray().Count(x => x != null && (int)x.theBulletType == 41));
@@ -103,11 +103,11 @@ namespace Program.Tests
         public void WithJoyLinkACharmedZombiesDamageAlsoHitsTheNearestZombie()
         {
             harmony.Patch(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.TravelAdvanced)), prefix: new HarmonyMethod(typeof(P091SuccubusStarHypnoTests), nameof(OwnAll)) { priority = Priority.First });
-            var charmed = OnBoard(2, B2.X(5));
+            var charmed = OnBoard(2, Helpers.ColumnX(5));
             charmed.isMindControlled = true;
-            var near = OnBoard(2, B2.X(6));
-            OnBoard(2, B2.X(9));
-            using var damage = B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            var near = OnBoard(2, Helpers.ColumnX(6));
+            OnBoard(2, Helpers.ColumnX(9));
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             charmed.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(new[] { near.Pointer, charmed.Pointer }, damage.List.Select(c => ((Zombie)c[^1]).Pointer));
         }
@@ -115,16 +115,16 @@ namespace Program.Tests
         [Fact]
         public void ACharmedEaterFiresFiveStarsEveryTenthOfASecondForSixSeconds()
         {
-            var plant = (StarHypno)B2.Plant(Succubus, 1, 2);
-            var zombie = OnBoard(2, B2.X(1));
+            var plant = (StarHypno)Helpers.PlaceAndStep(Succubus, 1, 2);
+            var zombie = OnBoard(2, Helpers.ColumnX(1));
             zombie.gameObject.AddComponent<BoxCollider2D>();
             plant.OnEat(zombie);
             int Stars() => Board.Instance.bulletArray.ToArray().Count(b => b != null && (int)b.theBulletType == 41 && b.Damage == 60);
-            B2.Step(7);
+            Helpers.Step(7);
             Assert.Equal(5, Stars());
-            B2.Step(360);
+            Helpers.Step(360);
             int fired = Stars();
-            B2.Step(30);
+            Helpers.Step(30);
             Assert.Equal(fired, Stars());
             Assert.Null(zombie.GetComponent<SuccubusStarHypno.BepInEx.SuccubusMinionShooter>());
         }

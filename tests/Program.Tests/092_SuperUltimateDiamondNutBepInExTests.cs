@@ -31,9 +31,9 @@ namespace Program.Tests
         [Fact]
         public void AHitIsReplacedByACoinAndAFlat50()
         {
-            var nut = B2.Plant(Diamond, 2, 2);
-            using var coins = B2.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
-            using var hits = B2.Record(typeof(SuperSunNut), nameof(SuperSunNut.TakeDamage));
+            var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            using var hits = Helpers.Record(typeof(SuperSunNut), nameof(SuperSunNut.TakeDamage));
             nut.TakeDamage(3000, null, DamageType.Normal, PlantType.Nothing, false);
             Assert.Equal(34, (int)coins.List.Single()[2]);
             Assert.Equal(new[] { (50, true), (3000, false) }, hits.List.Select((c, i) => ((int)c[0], hits.RanOriginal[i])));
@@ -42,29 +42,29 @@ namespace Program.Tests
         [Fact]
         public void AClickWithEnoughMoneyHealsAndSpawnsABigNutThatRollsASecondAfterTheLastClick()
         {
-            var nut = B2.Plant(Diamond, 2, 2);
+            var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
             Board.Instance.theMoney = 10000;
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             CustomCore.CustomPlantClicks[(PlantType)Diamond](nut);
-            Assert.Equal(4000f, heals.Arg<float>(0));
+            Assert.Equal(4000f, heals.Argument<float>(0));
             var ball = InCell(BigBowling).Single();
             Assert.NotNull(ball.GetComponent<SuperUltimateDiamondNut.BepInEx.DiamondBallRollComponent>());
-            B2.Step(30);
+            Helpers.Step(30);
             CustomCore.CustomPlantClicks[(PlantType)Diamond](nut);
             Assert.Single(InCell(BigBowling));
             Assert.Equal(1800 + 1200, ball.attackDamage);
-            B2.Step(50);
+            Helpers.Step(50);
             Assert.NotEqual(27, (int)ball.theStatus);
-            B2.Step(15);
+            Helpers.Step(15);
             Assert.Equal(27, (int)ball.theStatus);
         }
 
         [Fact]
         public void AClickWithoutEnoughMoneyDoesNothing()
         {
-            var nut = B2.Plant(Diamond, 2, 2);
+            var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
             Board.Instance.theMoney = 2999;
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             CustomCore.CustomPlantClicks[(PlantType)Diamond](nut);
             Assert.Empty(heals.List);
             Assert.Empty(InCell(BigBowling));
@@ -73,7 +73,7 @@ namespace Program.Tests
         [Fact]
         public void TheUltimatesClickGivesTenEnergyAndABigDiamondNut()
         {
-            var nut = B2.Plant(Ultimate, 2, 2);
+            var nut = Helpers.PlaceAndStep(Ultimate, 2, 2);
             Board.Instance.theMoney = 10000;
             CustomCore.CustomPlantClicks[(PlantType)Ultimate](nut);
             Assert.Equal(10, nut.GetComponent<SuperUltimateDiamondNut.BepInEx.UltimateDiamondNutComponent>().energy);
@@ -83,13 +83,13 @@ namespace Program.Tests
         [Fact]
         public void EachCoinGivesTheUltimateOneEnergyAndAt100ItRollsABigDiamondNut()
         {
-            var nut = B2.Plant(Ultimate, 2, 2);
+            var nut = Helpers.PlaceAndStep(Ultimate, 2, 2);
             var comp = nut.GetComponent<SuperUltimateDiamondNut.BepInEx.UltimateDiamondNutComponent>();
             comp.energy = 99;
             var coin = new GameObject("coin").AddComponent<CoinMoney>();
             coin.Die();
             Object.DestroyImmediate(coin.gameObject);
-            B2.Step();
+            Helpers.Step();
             Assert.Equal(0, comp.energy);
             var ball = InCell(BigDiamond).Single();
             Assert.Equal(27, (int)ball.theStatus);
@@ -98,7 +98,7 @@ namespace Program.Tests
         [Fact]
         public void ItsNutsCannotBeCrushedAndCountAsNuts()
         {
-            var nut = B2.Plant(Diamond, 2, 2);
+            var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
             Assert.True(TypeMgr.UncrashablePlant(nut));
             Assert.True(TypeMgr.IsNut((PlantType)Ultimate));
             Assert.True(TypeMgr.BigNut((PlantType)BigDiamond));

@@ -43,7 +43,7 @@ namespace Program.Tests
         [Fact]
         public void TheGroundTurretFiresThreeCherriesOf300()
         {
-            var gun = (BigGatling)B2.Plant(Ground, 3, 2);
+            var gun = (BigGatling)Helpers.PlaceAndStep(Ground, 3, 2);
             gun.Shoot1();
             var cherries = Cherries();
             Assert.Equal(3, cherries.Length);
@@ -54,7 +54,7 @@ namespace Program.Tests
         [Fact]
         public void TheFlyTurretFiresTwo()
         {
-            var gun = (BigGatling)B2.Plant(Fly, 3, 2);
+            var gun = (BigGatling)Helpers.PlaceAndStep(Fly, 3, 2);
             gun.Shoot1();
             Assert.Equal(2, Cherries().Length);
         }
@@ -63,20 +63,20 @@ namespace Program.Tests
         public void AllFireAddsSineCherriesToTheRowsAboveAndBelowOnTheGroundTurretOnly()
         {
             Own(UltimateCherryBigGatling.BepInEx.Core.BuffAllFire);
-            ((BigGatling)B2.Plant(Ground, 3, 2)).Shoot1();
+            ((BigGatling)Helpers.PlaceAndStep(Ground, 3, 2)).Shoot1();
             Assert.Equal(3, Cherries().Count(b => b.theBulletRow == 1));
             Assert.Equal(3, Cherries().Count(b => b.theBulletRow == 3));
             fixture.ClearBoard();
-            ((BigGatling)B2.Plant(Fly, 3, 2)).Shoot1();
+            ((BigGatling)Helpers.PlaceAndStep(Fly, 3, 2)).Shoot1();
             Assert.All(Cherries(), b => Assert.Equal(2, b.theBulletRow));
         }
 
         [Fact]
         public void CherryBombsAndNormalHitsDoNotHurtItOtherDamageDoes()
         {
-            var gun = B2.Plant(Ground, 3, 2);
-            using var bombs = B2.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
-            using var hits = B2.Record(typeof(Plant), nameof(Plant.TakeDamage));
+            var gun = Helpers.PlaceAndStep(Ground, 3, 2);
+            using var bombs = Helpers.Record(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage));
+            using var hits = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage));
             new GameObject("bomb").AddComponent<BombCherry>().PlantTakeDamage(gun);
             gun.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
             gun.TakeDamage(100, null, DamageType.Splash, PlantType.Nothing, false);
@@ -87,7 +87,7 @@ namespace Program.Tests
         [Fact]
         public void PowerFlyTriplesPlantCherryExplosions()
         {
-            using var calls = B2.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+            using var calls = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
             Board.Instance.boardAction.CreateCherryExplode(Vector2.zero, 2, CherryBombType.Normal, 300, (PlantType)1);
             Own(UltimateCherryBigGatling.BepInEx.Core.BuffPowerFly);
             Board.Instance.boardAction.CreateCherryExplode(Vector2.zero, 2, CherryBombType.Normal, 300, (PlantType)1);
@@ -98,8 +98,8 @@ namespace Program.Tests
         [Fact]
         public void TheGroundTurretExplodesWhenItDies()
         {
-            var gun = B2.Plant(Ground, 3, 2);
-            using var calls = B2.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
+            var gun = Helpers.PlaceAndStep(Ground, 3, 2);
+            using var calls = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode));
             gun.Die(Plant.DieReason.ByNormal);
             Assert.Equal((PlantType)Ground, (PlantType)calls.List.Single()[4]);
         }
@@ -107,20 +107,20 @@ namespace Program.Tests
         [Fact]
         public void ASquishedFlyTurretDropsAGroundTurretCard()
         {
-            var gun = B2.Plant(Fly, 3, 2);
-            using var cards = B2.Record(typeof(Lawnf), nameof(Lawnf.SetDroppedCard));
+            var gun = Helpers.PlaceAndStep(Fly, 3, 2);
+            using var cards = Helpers.Record(typeof(Lawnf), nameof(Lawnf.SetDroppedCard));
             gun.Die(Plant.DieReason.ByNormal);
             Assert.Empty(cards.List);
             gun.Die(Plant.DieReason.Squished);
-            Assert.Equal((PlantType)Ground, cards.Arg<PlantType>(1));
+            Assert.Equal((PlantType)Ground, cards.Argument<PlantType>(1));
         }
 
         [Fact]
         public void TheFlyTurretsEnergyDrains30ASecond()
         {
-            var gun = B2.Plant(Fly, 3, 2);
+            var gun = Helpers.PlaceAndStep(Fly, 3, 2);
             gun.attributeCount = 100;
-            B2.Step(62);
+            Helpers.Step(62);
             Assert.Equal(70, gun.attributeCount);
         }
     }

@@ -43,7 +43,7 @@ namespace Program.Tests
         [Fact]
         public void ASunflowerCardOnItSwitchesItsFormInsteadOfReinforcing()
         {
-            using var reinforce = Batch5.RecordAfter(AccessTools.Method(typeof(Money), nameof(Money.ReinforcePlant)));
+            using var reinforce = Helpers.Record(AccessTools.Method(typeof(Money), nameof(Money.ReinforcePlant)), Priority.Last);
             var mouse = Mouse.Instance;
             var card = new GameObject("card");
             var money = new GameObject("money").AddComponent<Money>();
@@ -55,11 +55,11 @@ namespace Program.Tests
                 Mouse.Instance.theCardOnMouse = card;
                 money.ReinforcePlant(plant);
                 Assert.Equal(SolarPlant.Form.Focus, plant.GetComponent<SolarPlant>().form);
-                Assert.False((bool)Assert.Single(reinforce.List)[1]);
+                Assert.False(Assert.Single(reinforce.RanOriginal));
                 card.GetComponent<CardUI>().theSeedType = 2;
                 money.ReinforcePlant(plant);
                 Assert.Equal(SolarPlant.Form.Focus, plant.GetComponent<SolarPlant>().form);
-                Assert.True((bool)reinforce.List[1][1]);
+                Assert.True(reinforce.RanOriginal[1]);
             }
             finally
             {
@@ -74,7 +74,7 @@ namespace Program.Tests
         [Fact]
         public void ClickingItWithASunflowerCardSwitchesItsForm()
         {
-            using var clicks = Batch5.RecordAfter(AccessTools.Method(typeof(Mouse), nameof(Mouse.LeftClickWithSomeThing)));
+            using var clicks = Helpers.Record(AccessTools.Method(typeof(Mouse), nameof(Mouse.LeftClickWithSomeThing)), Priority.Last);
             GameObject camera = null;
             if (Camera.main == null) { camera = new GameObject("camera") { tag = "MainCamera" }; camera.AddComponent<Camera>(); }
             var mouse = new GameObject("mouse").AddComponent<Mouse>();
@@ -88,7 +88,7 @@ namespace Program.Tests
                 mouse.theCardOnMouse = card;
                 mouse.LeftClickWithSomeThing();
                 Assert.Equal(SolarPlant.Form.Focus, plant.GetComponent<SolarPlant>().form);
-                Assert.False((bool)Assert.Single(clicks.List)[0]);
+                Assert.False(Assert.Single(clicks.RanOriginal));
             }
             finally
             {
@@ -102,8 +102,8 @@ namespace Program.Tests
         [Fact]
         public void InSolarFormItMakesSunByItsEnergyAndHealsEveryPlantInFocusFormItCharges()
         {
-            using var suns = Batch5.Record(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)));
-            using var heals = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
+            using var suns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Producer), nameof(Producer.ProduceSun)));
+            using var heals = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
             try
             {
                 var solar = CreatePlant.Instance.SetPlant(1, 1, Id).GetComponent<SolarPlant>();

@@ -23,8 +23,8 @@ namespace Program.Tests
         [Fact]
         public void ItPlaysItsSoundOnArrivalAndDiesWithinTenSeconds()
         {
-            using var sounds = Batch5.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
-            using var deaths = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var sounds = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 var shrine = CreatePlant.Instance.SetPlant(1, 1, Id);

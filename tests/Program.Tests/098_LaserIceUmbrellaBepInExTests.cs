@@ -21,17 +21,17 @@ namespace Program.Tests
         [Fact]
         public void EverySecondItHealsThePlantsAndPortalsChillsAndHitsTheZombies()
         {
-            using var heals = Batch5.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
-            using var portals = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetPortaled)));
-            using var chills = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var land = Batch5.OnLand();
+            using var heals = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)));
+            using var portals = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetPortaled)));
+            using var chills = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var land = Helpers.OnLand();
             try
             {
                 CreatePlant.Instance.SetPlant(1, 1, Id);
                 CreatePlant.Instance.SetPlant(2, 2, (PlantType)3).thePlantHealth = 300;
-                Batch5.ZombieAt(1, new Vector3(5f, 0f, 0f));
-                Batch5.ZombieAt(3, new Vector3(6f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(5f, 0f, 0f));
+                Helpers.ZombieAt(3, new Vector3(6f, 0f, 0f));
                 Engine.Step(1.1f);
                 Assert.Equal(2, heals.List.Count);
                 Assert.All(heals.List, h => Assert.Equal(1200f, h[0]));
@@ -46,12 +46,12 @@ namespace Program.Tests
         [Fact]
         public void AZombieOffTheLandTakesThreeTimesTheDamageForEachUmbrella()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 CreatePlant.Instance.SetPlant(1, 1, Id);
                 CreatePlant.Instance.SetPlant(1, 2, Id);
-                Batch5.ZombieAt(1, new Vector3(5f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(5f, 0f, 0f));
                 Engine.Step(1.1f);
                 Assert.Equal(1800, Assert.Single(hits.List)[0]);
             }
@@ -74,13 +74,13 @@ namespace Program.Tests
         [Fact]
         public void ItsLaserChainAndDeathLogicAreSkipped()
         {
-            using var connected = Batch5.RecordAfter(AccessTools.Method(typeof(LaserUmbrella), nameof(LaserUmbrella.Connected)));
+            using var connected = Helpers.Record(AccessTools.Method(typeof(LaserUmbrella), nameof(LaserUmbrella.Connected)), Priority.Last);
             try
             {
                 var umbrella = CreatePlant.Instance.SetPlant(1, 1, Id).GetComponent<LaserUmbrella>();
                 umbrella.thePlantHealth = 500;
                 umbrella.Connected(umbrella);
-                Assert.False((bool)Assert.Single(connected.List)[1]);
+                Assert.False(Assert.Single(connected.RanOriginal));
                 umbrella.DieEventMustExecute(Plant.DieReason.Default);
                 Assert.Equal(0, umbrella.thePlantHealth);
             }

@@ -44,15 +44,15 @@ namespace Program.Tests
         [Fact]
         public void ItsBulletSplashesHalfItsDamageHitsTheZombieAndStoresSunOnThePlant()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(1, 1, Id);
                 var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
                 bullet.Damage = 100;
                 bullet.from = plant;
-                var zombie = Batch5.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
-                Batch5.ZombieAt(1, new Vector3(9f, 0f, 0f));
+                var zombie = Helpers.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(9f, 0f, 0f));
                 bullet.HitZombie(zombie);
                 Assert.Equal(new[] { 50, 100 }, hits.List.Select(h => (int)h[0]));
                 Assert.Equal(15, plant.GetComponent<Component>().Sun);
@@ -63,14 +63,14 @@ namespace Program.Tests
         [Fact]
         public void OnLandingItSplashesHalfItsDamageOnTheZombiesAround()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
             try
             {
                 var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
                 bullet.Damage = 100;
-                Batch5.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
-                Batch5.ZombieAt(1, new Vector3(4.5f, 0f, 0f));
-                Batch5.ZombieAt(1, new Vector3(8f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(4.5f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(8f, 0f, 0f));
                 bullet.HitLand();
                 Assert.Equal(new[] { 50, 50 }, hits.List.Select(h => (int)h[0]));
             }
@@ -80,7 +80,7 @@ namespace Program.Tests
         [Fact]
         public void TheSuperSkillReleasesTheStoredSunAndSwitchesToCharging()
         {
-            using var suns = Batch5.Record(AccessTools.Method(typeof(Board), nameof(Board.GetSun)));
+            using var suns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), nameof(Board.GetSun)));
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(1, 1, Id);

@@ -24,18 +24,18 @@ namespace Program.Tests
             var fume = CreatePlant.Instance.SetPlant(1, 2, Id).GetComponent<FumeShroom>();
             fume.attackDamage = 20;
             var at = fume.transform.position;
-            var ahead = Batch5.ZombieAt(2, at + new Vector3(3f, 0f, 0f));
-            Batch5.ZombieAt(2, at + new Vector3(-1f, 0f, 0f));
-            Batch5.ZombieAt(3, at + new Vector3(3f, 2f, 0f));
+            var ahead = Helpers.ZombieAt(2, at + new Vector3(3f, 0f, 0f));
+            Helpers.ZombieAt(2, at + new Vector3(-1f, 0f, 0f));
+            Helpers.ZombieAt(3, at + new Vector3(3f, 2f, 0f));
             return (fume, ahead);
         }
 
         [Fact]
         public void ItHitsChillsAndFreezesOnlyTheZombiesInTheConeAhead()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var colds = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
-            using var freezes = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var colds = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetCold)));
+            using var freezes = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
             try
             {
                 var (fume, ahead) = Board3();
@@ -52,8 +52,8 @@ namespace Program.Tests
         [Fact]
         public void WithBitingWindItHitsFourTimes()
         {
-            using var hits = Batch5.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
-            using var wind = Batch5.TravelUltimate((int)UltiBuff.BitingWind);
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var wind = Helpers.OwnUltimate((int)UltiBuff.BitingWind);
             try
             {
                 Board3().Fume.AttackZombie();
@@ -65,7 +65,7 @@ namespace Program.Tests
         [Fact]
         public void ItsSprayShowsTheBundlesEffectAndIsNotTurnedOff()
         {
-            using var off = Batch5.RecordAfter(AccessTools.Method(typeof(UltimateFume), nameof(UltimateFume.DisableParticle)));
+            using var off = Helpers.Record(AccessTools.Method(typeof(UltimateFume), nameof(UltimateFume.DisableParticle)), Priority.Last);
             var fume = new GameObject("fume").AddComponent<UltimateFume>();
             try
             {
@@ -76,7 +76,7 @@ namespace Program.Tests
                 Assert.StartsWith("UltimateBigFumeEffect", effect.name);
                 Assert.True(effect.activeSelf);
                 fume.DisableParticle();
-                Assert.False((bool)Assert.Single(off.List)[0]);
+                Assert.False(Assert.Single(off.RanOriginal));
             }
             finally { Object.DestroyImmediate(fume.gameObject); }
         }
@@ -84,16 +84,16 @@ namespace Program.Tests
         [Fact]
         public void AWeakZombieMayBeCharmedIntoAnIceSnowClawZombie()
         {
-            using var charms = Batch5.Record(AccessTools.Method(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl)));
+            using var charms = Helpers.RecordOnEntry(AccessTools.Method(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl)));
             try
             {
                 var (fume, ahead) = Board3();
                 ahead.theHealth = 300;
-                Batch5.SeedRandom(() => Random.value < 0.3f);
+                Helpers.SeedRandom(() => Random.value < 0.3f);
                 fume.AttackZombie();
                 Assert.Equal((ZombieType)227, Assert.Single(charms.List)[1]);
                 ahead.theHealth = 500;
-                Batch5.SeedRandom(() => true);
+                Helpers.SeedRandom(() => true);
                 fume.AttackZombie();
                 Assert.Single(charms.List);
             }

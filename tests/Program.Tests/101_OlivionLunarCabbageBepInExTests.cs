@@ -39,13 +39,13 @@ namespace Program.Tests
         {
             int money = Board.Instance.theMoney;
             var bank = new GameObject("Money").AddComponent<Money>();
-            using var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
-            using var summons = B2.Record(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar));
-            using var skills = B2.Record(typeof(Money), nameof(Money.ReinforcePlant));
+            using var shots = Helpers.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
+            using var summons = Helpers.Record(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar));
+            using var skills = Helpers.Record(typeof(Money), nameof(Money.ReinforcePlant));
             try
             {
-                var plant = B2.Plant(822, 2, 1);
-                B2.Zombie(3, 6f);
+                var plant = Helpers.PlaceAndStep(822, 2, 1);
+                Helpers.ZombieWithAxis(3, 6f);
                 Board.Instance.theMoney = 3999;
                 bank.ReinforcePlant(plant);
                 Assert.Empty(shots.List);
@@ -65,20 +65,20 @@ namespace Program.Tests
         [Fact]
         public void EachSecondTheMoonFreezesAndHurtsEveryZombieAndHealsHurtPlants()
         {
-            using var light = B2.Record(typeof(Board), nameof(Board.AddLightLevel));
-            using var freeze = B2.Record(typeof(Zombie), nameof(Zombie.AddfreezeLevel));
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var light = Helpers.Record(typeof(Board), nameof(Board.AddLightLevel));
+            using var freeze = Helpers.Record(typeof(Zombie), nameof(Zombie.AddfreezeLevel));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             var moon = Moon();
             try
             {
-                B2.Plant(822, 2, 1);
-                B2.Zombie(1, 6f);
-                B2.Zombie(2, 6f).isMindControlled = true;
-                B2.Plain(4, 3, 1000).thePlantHealth = 100;
+                Helpers.PlaceAndStep(822, 2, 1);
+                Helpers.ZombieWithAxis(1, 6f);
+                Helpers.ZombieWithAxis(2, 6f).isMindControlled = true;
+                Helpers.PlainPlant(4, 3, 1000).thePlantHealth = 100;
                 Engine.Step(1.1f);
                 moon.Update();
-                Assert.Equal(10, light.Arg<int>(0));
+                Assert.Equal(10, light.Argument<int>(0));
                 Assert.Equal(40, Assert.Single(freeze.List)[0]);
                 Assert.Equal(2000, Assert.Single(hits.List)[0]);
                 Assert.Equal(new[] { 150f, 1100f }, heals.List.Select(c => (float)c[0]).Order());
@@ -93,7 +93,7 @@ namespace Program.Tests
         [Fact]
         public void ASecondSummonExtendsTheMoonInsteadOfCreatingAnother()
         {
-            using var summons = B2.Record(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar));
+            using var summons = Helpers.Record(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar));
             LunarCabbage.CreateLunar(Board.Instance);
             var moon = Moon();
             try
@@ -109,7 +109,7 @@ namespace Program.Tests
         {
             try
             {
-                var plant = B2.Plant(822, 2, 1).GetComponent<LunarCabbage>();
+                var plant = Helpers.PlaceAndStep(822, 2, 1).GetComponent<LunarCabbage>();
                 var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 1, (BulletType)0, BulletMoveWay.MoveRight, false);
                 plant.currentLightLevel = 4;
                 plant.UniqueEffect(bullet);

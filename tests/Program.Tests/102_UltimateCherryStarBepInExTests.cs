@@ -29,7 +29,7 @@ namespace Program.Tests
             var prefab = CustomCore.CustomPlants[Id].Prefab;
             var points = Enumerable.Range(1, 5).Select(i => new GameObject($"Shoot{i}")).ToList();
             points.ForEach(p => p.transform.SetParent(prefab.transform));
-            using var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
+            using var shots = Helpers.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<UltimateStar>();
@@ -47,16 +47,16 @@ namespace Program.Tests
         [Fact]
         public void AStarThatHitsAZombieBlastsEveryZombieOfItsRowOnceAndDies()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var deaths = B2.Record(typeof(Bullet), nameof(Bullet.Die));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var deaths = Helpers.Record(typeof(Bullet), nameof(Bullet.Die));
             try
             {
                 var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 1, (BulletType)145, BulletMoveWay.stop, false);
                 bullet.Damage = 300;
                 var blast = bullet.gameObject.AddComponent<CherryStarBullet>();
-                var target = B2.Zombie(1, 3f);
-                var sameRow = B2.Zombie(1, 6f);
-                B2.Zombie(2, 3f);
+                var target = Helpers.ZombieWithAxis(1, 3f);
+                var sameRow = Helpers.ZombieWithAxis(1, 6f);
+                Helpers.ZombieWithAxis(2, 3f);
                 var collider = target.gameObject.AddComponent<BoxCollider2D>();
                 var onTrigger = AccessTools.Method(typeof(CherryStarBullet), "OnTriggerEnter2D");
                 onTrigger.Invoke(blast, new object[] { collider });
@@ -92,23 +92,23 @@ namespace Program.Tests
         [Fact]
         public void TheMeteorsCrashHitsEveryLiveZombieFor1800AndScatters180Stars()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var crashes = B2.Record(typeof(BigStar), nameof(BigStar.Crash));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var crashes = Helpers.Record(typeof(BigStar), nameof(BigStar.Crash));
             try
             {
-                var live = B2.Zombie(1, 3f);
-                B2.Zombie(2, 3f).isMindControlled = true;
+                var live = Helpers.ZombieWithAxis(1, 3f);
+                Helpers.ZombieWithAxis(2, 3f).isMindControlled = true;
                 var meteor = new GameObject("UltimateCherryStartMeteorite").AddComponent<BigStar>();
-                using (var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet)))
+                using (var shots = Helpers.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet)))
                 {
                     meteor.Crash();
                     Assert.Equal(180, shots.List.Count);
                 }
                 Assert.Equal(live.Pointer, ((Zombie)Assert.Single(hits.List)[^1]).Pointer);
-                Assert.Equal(1800, hits.Arg<int>(0));
+                Assert.Equal(1800, hits.Argument<int>(0));
                 Assert.Equal(20, Board.Instance.bulletArray.ToArray().Last().Damage);
                 Assert.False(crashes.RanOriginal.Single());
-                B2.Step();
+                Helpers.Step();
                 Assert.True(meteor == null);
 
                 var other = new GameObject("star").AddComponent<BigStar>();

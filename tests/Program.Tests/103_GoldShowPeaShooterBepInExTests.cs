@@ -35,19 +35,19 @@ namespace Program.Tests
         {
             try
             {
-                var shooter = B2.Plant(5159, 2, 1).GetComponent<SnowPeaShooter>();
+                var shooter = Helpers.PlaceAndStep(5159, 2, 1).GetComponent<SnowPeaShooter>();
                 shooter.starUp = false;
                 shooter.thePlantAttackCountDown = 9.99f;
                 Assert.Equal(God, shooter.GetBulletType());
                 Engine.Step(9f);
-                Assert.Empty(Batch0.Bullets());
+                Assert.Empty(Helpers.Bullets());
                 Engine.Step(1f);
-                var bullet = Assert.Single(Batch0.Bullets());
+                var bullet = Assert.Single(Helpers.Bullets());
                 Assert.Equal(God, bullet.theBulletType);
                 Assert.Equal(2_100_000_000, bullet.Damage);
                 Assert.Equal(int.MaxValue, bullet.maxHitCount);
 
-                using var shots = B2.Record(typeof(Plant), nameof(Plant.PlantShootUpdate));
+                using var shots = Helpers.Record(typeof(Plant), nameof(Plant.PlantShootUpdate));
                 shooter.PlantShootUpdate();
                 Assert.False(shots.RanOriginal.Single());
             }
@@ -57,12 +57,12 @@ namespace Program.Tests
         [Fact]
         public void ItsAnimationShotFiresTheGodBulletAndStarGlimmerShortensTheIntervalTo15Seconds()
         {
-            using var shots = B2.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
+            using var shots = Helpers.Record(typeof(Shooter), nameof(Shooter.AnimShoot));
             try
             {
                 var shooter = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<SnowPeaShooter>();
                 shooter.AnimShoot();
-                Assert.Equal(God, Assert.Single(Batch0.Bullets()).theBulletType);
+                Assert.Equal(God, Assert.Single(Helpers.Bullets()).theBulletType);
                 Assert.False(shots.RanOriginal.Single());
                 shooter.starUp = true;
                 shooter.thePlantAttackCountDown = 0f;
@@ -76,16 +76,16 @@ namespace Program.Tests
         [Fact]
         public void TheGodBulletKillsALiveZombieOutrightAndSparesCharmedOnes()
         {
-            using var deaths = B2.Record(typeof(Zombie), nameof(Zombie.Die));
+            using var deaths = Helpers.Record(typeof(Zombie), nameof(Zombie.Die));
             try
             {
                 var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 1, God, BulletMoveWay.PLANT_shoot, false);
-                var zombie = B2.Zombie(1, 3f);
-                var charmed = B2.Zombie(1, 4f);
+                var zombie = Helpers.ZombieWithAxis(1, 3f);
+                var charmed = Helpers.ZombieWithAxis(1, 4f);
                 charmed.isMindControlled = true;
                 bullet.HitZombie(zombie);
                 bullet.HitZombie(charmed);
-                Assert.Equal((int)ZombieDieReason.AttacekdByBullet, deaths.Arg<int>(0));
+                Assert.Equal((int)ZombieDieReason.AttacekdByBullet, deaths.Argument<int>(0));
                 Assert.Equal(zombie.Pointer, deaths.Instance<Zombie>(0).Pointer);
                 Assert.Single(deaths.List);
             }

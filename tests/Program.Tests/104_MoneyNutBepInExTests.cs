@@ -35,7 +35,7 @@ namespace Program.Tests
             var bank = new GameObject("Money").AddComponent<Money>();
             var leaf = Child(CustomCore.CustomPlants[Id].Prefab.transform, "PeaShooter_backleaf");
             Child(Child(leaf, "MoneyNut_0007_2"), "MoneyNut_0004_5");
-            using var skills = B2.Record(typeof(Money), nameof(Money.ReinforcePlant));
+            using var skills = Helpers.Record(typeof(Money), nameof(Money.ReinforcePlant));
             try
             {
                 GameAPP.itemPrefab = new Il2CppReferenceArray<GameObject>(37);

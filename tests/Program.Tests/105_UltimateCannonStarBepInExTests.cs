@@ -28,7 +28,7 @@ namespace Program.Tests
             var prefab = CustomCore.CustomPlants[Id].Prefab;
             var points = Enumerable.Range(1, 5).Select(i => new GameObject($"Shoot{i}")).ToList();
             points.ForEach(p => p.transform.SetParent(prefab.transform));
-            using var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
+            using var shots = Helpers.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
             try
             {
                 var plant = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<UltimateStar>();
@@ -36,7 +36,7 @@ namespace Program.Tests
                 Assert.Equal(5, shots.List.Count);
                 Assert.All(shots.List, c => Assert.Equal((BulletType)51601, c[3]));
                 Assert.All(shots.List, c => Assert.Equal(BulletMoveWay.ArcSuper, c[4]));
-                var bullets = Batch0.Bullets();
+                var bullets = Helpers.Bullets();
                 Assert.Equal(first.Pointer, bullets[0].Pointer);
                 Assert.All(bullets, b => Assert.Equal(int.MaxValue, b.maxHitCount));
                 Assert.Equal(225f, bullets[1].transform.rotation.eulerAngles.z, 2);
@@ -72,40 +72,37 @@ namespace Program.Tests
         [Fact]
         public void AStarHitDealsItsDamageAndTheBossBuffRaisesItOnLeaders()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
-            using var originals = B2.Record(typeof(Bullet_ultimateStar), nameof(Bullet_ultimateStar.HitZombie));
-            var leaders = new Harmony("program.tests.b7a.leader");
-            leaders.Patch(AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.IsLeaderZombie)), prefix: new HarmonyMethod(typeof(UltimateCannonStarTests), nameof(Leader)));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var originals = Helpers.Record(typeof(Bullet_ultimateStar), nameof(Bullet_ultimateStar.HitZombie));
+            var leaders = Helpers.Answer(AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.IsLeaderZombie)), _ => true, Priority.Normal);
             try
             {
                 var bullet = CreateBullet.Instance.SetBullet(0f, 0f, 1, (BulletType)51601, BulletMoveWay.ArcSuper, false).GetComponent<Bullet_ultimateStar>();
                 bullet.Damage = 100;
-                var leader = B2.Zombie(1, 3f);
+                var leader = Helpers.ZombieWithAxis(1, 3f);
                 bullet.HitZombie(leader);
-                using (Batch0.Own(CannonStarCore.BuffBossId))
+                using (Helpers.Own(CannonStarCore.BuffBossId))
                     bullet.HitZombie(leader);
                 Assert.Equal(new[] { 100, 250 }, hits.List.Select(c => (int)c[0]));
                 Assert.All(originals.RanOriginal, Assert.False);
             }
-            finally { leaders.UnpatchAll(leaders.Id); fixture.ClearBoard(); }
+            finally { leaders.Dispose(); fixture.ClearBoard(); }
         }
-
-        private static bool Leader(ref bool __result) { __result = true; return false; }
 
         [Fact]
         public void ItsDeathCostsMoneyAndSunOnlyWhenAffordableAndCutsEverySecondArmourByATenth()
         {
             int money = Board.Instance.theMoney, sun = Board.Instance.theSun;
-            using var spentMoney = B2.Record(typeof(Board), nameof(Board.UseMoney));
-            using var spentSun = B2.Record(typeof(Board), nameof(Board.UseSun));
+            using var spentMoney = Helpers.Record(typeof(Board), nameof(Board.UseMoney));
+            using var spentSun = Helpers.Record(typeof(Board), nameof(Board.UseSun));
             try
             {
                 Board.Instance.theMoney = 600000;
                 Board.Instance.theSun = 10;
-                var zombie = B2.Zombie(1, 3f);
+                var zombie = Helpers.ZombieWithAxis(1, 3f);
                 zombie.theSecondArmorHealth = 1000;
                 CreatePlant.Instance.SetPlant(2, 1, Id).Die();
-                Assert.Equal(591601, spentMoney.Arg<int>(0));
+                Assert.Equal(591601, spentMoney.Argument<int>(0));
                 Assert.Empty(spentSun.List);
                 Assert.Equal(900, zombie.theSecondArmorHealth);
             }
@@ -115,14 +112,14 @@ namespace Program.Tests
         [Fact]
         public void TheEzBlessingDropsOneMeteorPlusOneAPlantEveryThreeSecondsThatHitsFor2000()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             try
             {
                 CreatePlant.Instance.SetPlant(2, 1, Id);
-                var zombie = B2.Zombie(1, 3f);
+                var zombie = Helpers.ZombieWithAxis(1, 3f);
                 Board.Instance.Update();
                 Assert.Null(Board.Instance.transform.Find(CannonStarCore.MeteorObjectName));
-                using (Batch0.Own(CannonStarCore.BuffEzBlessingId))
+                using (Helpers.Own(CannonStarCore.BuffEzBlessingId))
                 {
                     CannonStarCore.Buff2MeteorCooldown = 0f;
                     Board.Instance.Update();

@@ -26,13 +26,13 @@ namespace Program.Tests
         [Fact]
         public void TheCarrierTakesAtMost500AHitCannotBeCrushedAndMakesNoPumpkinFlies()
         {
-            using var hits = B2.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
-            using var flies = B2.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
+            using var hits = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
+            using var flies = Helpers.Record(typeof(UltimatePumpkin), nameof(UltimatePumpkin.CreateFly));
             try
             {
                 var carrier = CreatePlant.Instance.SetPlant(2, 1, Id).GetComponent<CherryUltimatePumpkin>();
                 carrier.TakeDamage(3000, null, DamageType.Normal);
-                Assert.Equal(500, hits.Arg<int>(0));
+                Assert.Equal(500, hits.Argument<int>(0));
                 Assert.True(TypeMgr.UncrashablePlant(carrier));
                 carrier.CreateFly();
                 Assert.False(flies.RanOriginal.Single());
@@ -79,13 +79,13 @@ namespace Program.Tests
         public void ItsHealerHealsTheMostHurtPlant1000ASecond()
         {
             var deck = Deck();
-            using var heals = B2.Record(typeof(Plant), nameof(Plant.Recover));
+            using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
             try
             {
                 CreatePlant.Instance.SetPlant(0, 2, Id);
-                var hurt = B2.Plain(3, 1, 1000);
+                var hurt = Helpers.PlainPlant(3, 1, 1000);
                 hurt.thePlantHealth = 100;
-                B2.Plain(4, 2, 1000).thePlantHealth = 900;
+                Helpers.PlainPlant(4, 2, 1000).thePlantHealth = 900;
                 for (int i = 0; i < 40; i++) Engine.Step(0.1f);
                 Assert.NotEmpty(heals.List);
                 Assert.All(heals.List, c => Assert.Equal(1000f, c[0]));
@@ -126,12 +126,12 @@ namespace Program.Tests
         public void ItsBomberBombsAndItsFreezerFreezesAGroundZombie()
         {
             var deck = Deck();
-            using var shots = B2.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
-            using var freezes = B2.Record(typeof(Zombie), nameof(Zombie.AddfreezeLevel));
+            using var shots = Helpers.Record(typeof(CreateBullet), nameof(CreateBullet.SetBullet));
+            using var freezes = Helpers.Record(typeof(Zombie), nameof(Zombie.AddfreezeLevel));
             try
             {
                 CreatePlant.Instance.SetPlant(0, 2, Id);
-                var zombie = B2.Zombie(2, B2.X(6));
+                var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
                 for (int i = 0; i < 300; i++) Engine.Step(0.1f);
                 Assert.Contains(shots.List, c => Carrier.Core.BulletTypeId.Equals(c[3]));
                 Assert.Contains(freezes.List, c => 100.Equals(c[0]) && ((Zombie)c[^1]).Pointer == zombie.Pointer);
@@ -149,12 +149,12 @@ namespace Program.Tests
         {
             var deck = Deck();
             new GameObject("shoot").transform.SetParent(deck.transform);
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             try
             {
                 var carrier = CreatePlant.Instance.SetPlant(0, 2, Id);
                 carrier.zombieLayer = ~0;
-                var zombie = B2.Zombie(2, B2.X(6));
+                var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(6));
                 zombie.transform.position = new Vector3(zombie.transform.position.x, carrier.transform.position.y, 0f);
                 zombie.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(2f, 2f);
                 for (int i = 0; i < 9; i++) Engine.Step(0.5f);
@@ -174,16 +174,16 @@ namespace Program.Tests
         [Fact]
         public void ItsBombsDeal12000AndAnAntiAirHitTakesHalfTheTargetsHealthMore()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             try
             {
                 var bomb = CreateBullet.Instance.SetBullet(0f, 0f, 1, Carrier.Core.BulletTypeId, BulletMoveWay.Straight, false);
                 Assert.Equal(12000, bomb.Damage);
                 var shell = CreateBullet.Instance.SetBullet(0f, 0f, 1, Carrier.Core.BulletTypeBId, (BulletMoveWay)5, false).GetComponent<Bullet_ultimateStar>();
-                var zombie = B2.Zombie(1, 3f);
+                var zombie = Helpers.ZombieWithAxis(1, 3f);
                 zombie.theHealth = 5000;
                 shell.HitZombie(zombie);
-                Assert.Equal(2500, hits.Arg<int>(0));
+                Assert.Equal(2500, hits.Argument<int>(0));
             }
             finally { fixture.ClearBoard(); }
         }
@@ -191,13 +191,13 @@ namespace Program.Tests
         [Fact]
         public void TheTacticalStrikesBombersHitTheChosenCellAndItsNeighboursFor12000Each()
         {
-            using var hits = B2.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
             try
             {
                 var carrier = CreatePlant.Instance.SetPlant(0, 2, Id);
-                var inCell = B2.Zombie(2, B2.X(5));
-                var beside = B2.Zombie(3, B2.X(6));
-                B2.Zombie(2, B2.X(8));
+                var inCell = Helpers.ZombieWithAxis(2, Helpers.ColumnX(5));
+                var beside = Helpers.ZombieWithAxis(3, Helpers.ColumnX(6));
+                Helpers.ZombieWithAxis(2, Helpers.ColumnX(8));
                 var skill = AccessTools.TypeByName("AircraftCarrier.BepInEx.CarrierTacticalStrikeSkill");
                 AccessTools.Method(skill, "SpawnBomberFormation").Invoke(null, new object[] { carrier, 5, 2 });
                 Assert.Equal(3, Board.Instance.GetComponentsInChildren<Carrier.CarrierTacticalBomberController>().Length);

@@ -21,24 +21,24 @@ namespace Program.Tests
             fixture.Plugin("torrizo.chaosdoom");
         }
 
-        private static B2.Calls ZombieDamage() => B2.Record(typeof(Zombie), nameof(Zombie.TakeDamage), DamageArgs);
+        private static Helpers.Calls ZombieDamage() => Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage), DamageArgs);
 
         [Fact]
         public void ItsHitsAreCappedAt12AndTwentySecondsLaterEveryZombieTakes1800PlusTheCountedDamage()
         {
-            using var plantHits = B2.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
+            using var plantHits = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
             using var zombieHits = ZombieDamage();
             try
             {
-                var doom = B2.Plant(1733, 2, 1);
-                B2.Zombie(1, 6f);
+                var doom = Helpers.PlaceAndStep(1733, 2, 1);
+                Helpers.ZombieWithAxis(1, 6f);
                 doom.TakeDamage(500, null, DamageType.Normal);
-                Assert.Equal(12, plantHits.Arg<int>(0));
+                Assert.Equal(12, plantHits.Argument<int>(0));
                 doom.thePlantHealth = 100;
                 Engine.Step(19f);
                 Assert.Empty(zombieHits.List);
                 Engine.Step(1.1f);
-                Assert.Equal(1805, zombieHits.Arg<int>(0));
+                Assert.Equal(1805, zombieHits.Argument<int>(0));
                 Assert.Equal(32000, doom.thePlantHealth);
             }
             finally { fixture.ClearBoard(); }
@@ -47,18 +47,18 @@ namespace Program.Tests
         [Fact]
         public void UnderNegativeWorldItTakesOtherPlantsHitsCappedAt12()
         {
-            using var plantHits = B2.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
+            using var plantHits = Helpers.Record(typeof(Plant), nameof(Plant.TakeDamage), DamageArgs);
             try
             {
-                var doom = B2.Plant(1733, 2, 1);
-                var other = B2.Plain(4, 3, 1000);
-                using (Batch0.Own(ChaosCore.BuffNegativeWorldId))
+                var doom = Helpers.PlaceAndStep(1733, 2, 1);
+                var other = Helpers.PlainPlant(4, 3, 1000);
+                using (Helpers.Own(ChaosCore.BuffNegativeWorldId))
                 {
                     Engine.Step(0.6f);
                     other.TakeDamage(500, null, DamageType.Normal);
                 }
                 Assert.Equal(new[] { doom.Pointer, other.Pointer }, plantHits.List.Select(c => ((Plant)c[^1]).Pointer));
-                Assert.Equal(12, plantHits.Arg<int>(0));
+                Assert.Equal(12, plantHits.Argument<int>(0));
                 Assert.Equal(new[] { true, false }, plantHits.RanOriginal);
                 Engine.Step(0.6f);
             }
@@ -71,8 +71,8 @@ namespace Program.Tests
             using var zombieHits = ZombieDamage();
             try
             {
-                var doom = B2.Plant(1733, 2, 1).GetComponent<GoldDoom>();
-                B2.Zombie(1, 6f);
+                var doom = Helpers.PlaceAndStep(1733, 2, 1).GetComponent<GoldDoom>();
+                Helpers.ZombieWithAxis(1, 6f);
                 Engine.Step(10.1f);
                 Assert.True(doom.SuperSkill());
                 doom.SuperSkill();
@@ -89,9 +89,9 @@ namespace Program.Tests
             using var zombieHits = ZombieDamage();
             try
             {
-                var fire = B2.Plant(1734, 2, 1);
-                B2.Zombie(1, fire.transform.position.x + 1f);
-                B2.Zombie(1, fire.transform.position.x + 5f);
+                var fire = Helpers.PlaceAndStep(1734, 2, 1);
+                Helpers.ZombieWithAxis(1, fire.transform.position.x + 1f);
+                Helpers.ZombieWithAxis(1, fire.transform.position.x + 5f);
                 Board.Instance.theMoney = 13000;
                 CustomCore.CustomPlantClicks[TheftFire](fire);
                 CustomCore.CustomPlantClicks[TheftFire](fire);
@@ -105,16 +105,16 @@ namespace Program.Tests
         [Fact]
         public void ACrushKnocksTheZombieBackInstead()
         {
-            using var knocks = B2.Record(typeof(Zombie), nameof(Zombie.KnockBack));
-            using var crushes = B2.Record(typeof(Plant), nameof(Plant.Crashed));
+            using var knocks = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var crushes = Helpers.Record(typeof(Plant), nameof(Plant.Crashed));
             try
             {
-                var doom = B2.Plant(1733, 2, 1);
-                var zombie = B2.Zombie(1, 6f);
+                var doom = Helpers.PlaceAndStep(1733, 2, 1);
+                var zombie = Helpers.ZombieWithAxis(1, 6f);
                 Assert.True(TypeMgr.UncrashablePlant(doom));
                 doom.Crashed(1, 0, zombie);
-                Assert.Equal(2f, knocks.Arg<float>(0));
-                Assert.Equal(Zombie.KnockBackReason.Event, knocks.Arg<Zombie.KnockBackReason>(1));
+                Assert.Equal(2f, knocks.Argument<float>(0));
+                Assert.Equal(Zombie.KnockBackReason.Event, knocks.Argument<Zombie.KnockBackReason>(1));
                 Assert.False(crushes.RanOriginal.Single());
             }
             finally { fixture.ClearBoard(); }

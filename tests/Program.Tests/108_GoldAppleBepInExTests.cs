@@ -21,18 +21,7 @@ namespace Program.Tests
         }
 
         // The game's side: a plant placed on the board is Active (a native getter, false here without this).
-        private static bool IsActive(ref bool __result)
-        {
-            __result = true;
-            return false;
-        }
-
-        private static Harmony Activate()
-        {
-            var harmony = new Harmony("program.tests.108");
-            harmony.Patch(AccessTools.PropertyGetter(typeof(Plant), nameof(Plant.Active)), prefix: new HarmonyMethod(typeof(GoldAppleTests), nameof(IsActive)));
-            return harmony;
-        }
+        private static System.IDisposable Activate() => Helpers.Answer(AccessTools.PropertyGetter(typeof(Plant), nameof(Plant.Active)), _ => true, Priority.Normal);
 
         private static void Reinforce(Plant plant)
         {
@@ -86,7 +75,7 @@ namespace Program.Tests
             var apple = CreatePlant.Instance.SetPlant(2, 2, Id);
             var near = CreatePlant.Instance.SetPlant(1, 1, (PlantType)0);
             var far = CreatePlant.Instance.SetPlant(5, 2, (PlantType)0);
-            using var hits = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), last: true);
+            using var hits = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
             try
             {
                 apple.thePlantHealth = near.thePlantHealth = far.thePlantHealth = 300;
@@ -103,7 +92,7 @@ namespace Program.Tests
         public void AnAppleTakesAtMostTenThousandDamageASecond()
         {
             var apple = CreatePlant.Instance.SetPlant(2, 2, Id);
-            using var hits = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), last: true);
+            using var hits = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)));
             try
             {
                 apple.thePlantHealth = 300;
@@ -137,8 +126,8 @@ namespace Program.Tests
         {
             var starred = (Apple)CreatePlant.Instance.SetPlant(2, 2, Id);
             var plain = (Apple)CreatePlant.Instance.SetPlant(4, 2, Id);
-            var harmony = Activate();
-            using var ticks = B1.Record(AccessTools.Method(typeof(Apple), nameof(Apple.FixedUpdate)), last: true);
+            var active = Activate();
+            using var ticks = Helpers.Record(AccessTools.Method(typeof(Apple), nameof(Apple.FixedUpdate)));
             try
             {
                 starred.starUp = true;
@@ -149,7 +138,7 @@ namespace Program.Tests
                 Assert.Equal(100, plain.attributeCount);
                 Assert.DoesNotContain(true, ticks.RanOriginal);
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+            finally { active.Dispose(); fixture.ClearBoard(); }
         }
 
         [Fact]
@@ -158,7 +147,7 @@ namespace Program.Tests
             var apple = CreatePlant.Instance.SetPlant(2, 2, Id);
             var near = CreatePlant.Instance.SetPlant(1, 3, (PlantType)0);
             var far = CreatePlant.Instance.SetPlant(5, 2, (PlantType)0);
-            var harmony = Activate();
+            var active = Activate();
             try
             {
                 apple.starUp = true;
@@ -173,7 +162,7 @@ namespace Program.Tests
                 Engine.Step(1f, 31);
                 Assert.Equal(100, near.attackDamage);
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+            finally { active.Dispose(); fixture.ClearBoard(); }
         }
     }
 }

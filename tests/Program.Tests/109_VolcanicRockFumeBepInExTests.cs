@@ -27,27 +27,18 @@ namespace Program.Tests
             return fume;
         }
 
-        // The game's side of a shot: Shoot1's native body makes the flame particle (101), and SetParticle hands back an object.
-        private static void NativeShot(FireFume __instance) => CreateParticle.SetParticle(101, __instance.transform.position, __instance.thePlantRow);
-
-        private static bool NativeParticle(ref GameObject __result)
-        {
-            __result = new GameObject("particle 101");
-            return false;
-        }
-
         [Fact]
         public void AShotsFlameParticleBurnsAndSporesTheZombiesInReach()
         {
             var fume = Fume();
             float x = fume.axis.position.x;
-            var near = B1.Zombie(2, x + 3f);
-            var far = B1.Zombie(2, x + 9f);
-            var otherRow = B1.Zombie(1, x + 3f);
-            var harmony = new Harmony("program.tests.109");
-            harmony.Patch(AccessTools.Method(typeof(FireFume), nameof(FireFume.Shoot1)), prefix: new HarmonyMethod(typeof(VolcanicRockFumeTests), nameof(NativeShot)) { priority = Priority.Last });
-            harmony.Patch(AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) }), prefix: new HarmonyMethod(typeof(VolcanicRockFumeTests), nameof(NativeParticle)) { priority = Priority.Last });
-            using var jala = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetJalaed)));
+            var near = Helpers.Zombie(2, x + 3f, health: 1000, maxHealth: false);
+            var far = Helpers.Zombie(2, x + 9f, health: 1000, maxHealth: false);
+            var otherRow = Helpers.Zombie(1, x + 3f, health: 1000, maxHealth: false);
+            // The game's side of a shot: Shoot1's native body makes the flame particle (101), and SetParticle hands back an object.
+            var shot = Helpers.RecordOnEntry(AccessTools.Method(typeof(FireFume), nameof(FireFume.Shoot1)), Priority.Last, onCall: c => CreateParticle.SetParticle(101, ((FireFume)c[^1]).transform.position, ((FireFume)c[^1]).thePlantRow));
+            var particle = Helpers.Answer(AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) }), _ => new GameObject("particle 101"), Priority.Last);
+            using var jala = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetJalaed)));
             try
             {
                 fume.Shoot1();
@@ -59,16 +50,16 @@ namespace Program.Tests
                 CreateParticle.SetParticle(101, Vector3.zero, 2);
                 Assert.Single(jala.On(near));
             }
-            finally { harmony.UnpatchAll(harmony.Id); fixture.ClearBoard(); }
+            finally { shot.Dispose(); particle.Dispose(); fixture.ClearBoard(); }
         }
 
         [Fact]
         public void TwentyAttacksStartTheOverdriveThatBurnsTheRowEachFrameUntilTheRowIsEmpty()
         {
             var fume = Fume();
-            var zombie = B1.Zombie(2, fume.axis.position.x + 2f);
+            var zombie = Helpers.Zombie(2, fume.axis.position.x + 2f, health: 1000, maxHealth: false);
             var rock = fume.GetComponent<VolcanicRockFume.BepInEx.VolcanicRockFume>();
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 for (int i = 0; i < 19; i++) rock.OnAfterAttack();
@@ -89,8 +80,8 @@ namespace Program.Tests
         public void ALavaSporeDealsOneHundredFiftyASecondAndWearsOffWithinSixSeconds()
         {
             var fume = Fume();
-            var zombie = B1.Zombie(2, fume.axis.position.x + 2f);
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            var zombie = Helpers.Zombie(2, fume.axis.position.x + 2f, health: 1000, maxHealth: false);
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 fume.GetComponent<VolcanicRockFume.BepInEx.VolcanicRockFume>().OnAfterAttack();
@@ -111,7 +102,7 @@ namespace Program.Tests
             tower.attackInterval = 1.5f;
             try
             {
-                using (B1.Buffs((int)VolcanicRockFume.BepInEx.VolcanicRockFume.BuffHotVolcano))
+                using (Helpers.Own((int)VolcanicRockFume.BepInEx.VolcanicRockFume.BuffHotVolcano))
                 {
                     Engine.Step(1f / 60f, 2);
                     Assert.Equal(0.5f, tower.attackInterval, 3);

@@ -38,8 +38,8 @@ namespace Program.Tests
         [Fact]
         public void ItsAwakeMakesItShortWithAOneAndAHalfSecondIntervalAndAMuzzle()
         {
-            var (holder, go) = B1.Spawn(5106);
-            var muzzle = B1.Child(go.transform, "muzzle", Vector3.zero);
+            var (holder, go) = Helpers.Spawn(5106);
+            var muzzle = Helpers.Child(go.transform, "muzzle", Vector3.zero);
             holder.SetActive(true);
             try
             {
@@ -73,9 +73,9 @@ namespace Program.Tests
         public void FusionSpeedsItUpUntilItCollapsesInANuke()
         {
             var puff = Puff();
-            using var explodes = B1.Record(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
-            using var dooms = B1.Record(AccessTools.Method(typeof(Doom), nameof(Doom.SetDoom)));
-            using var deaths = B1.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            using var explodes = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
+            using var dooms = Helpers.RecordOnEntry(AccessTools.Method(typeof(Doom), nameof(Doom.SetDoom)));
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
                 puff.GetComponent<NuclearGatlingPuffComponent>().EnterFusion();

@@ -51,7 +51,7 @@ namespace Program.Tests
             GameAPP.theGameStatus = GameStatus.InGame;
             var zhongli = CreatePlant.Instance.SetPlant(2, 2, (PlantType)5081).GetComponent<ZhongLi.BepInEx.ZhongLiComponent>();
             var star = Object.Instantiate(ZhongLi.BepInEx.Core.ZhongLiBoomPrefab).GetComponent<ZhongLi.BepInEx.ZhongLiBoomBehaviour>();
-            using var sounds = B1.Record(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
+            using var sounds = Helpers.RecordOnEntry(AccessTools.Method(typeof(GameAPP), nameof(GameAPP.PlaySound)));
             try
             {
                 star.Init(zhongli, new Vector2(0f, 10f), new Vector2(3f, 1f), 0.8f);
@@ -93,12 +93,12 @@ namespace Program.Tests
             var status = GameAPP.theGameStatus;
             GameAPP.theGameStatus = GameStatus.InGame;
             var zhongli = CreatePlant.Instance.SetPlant(2, 2, (PlantType)5081).GetComponent<ZhongLi.BepInEx.ZhongLiComponent>();
-            var zombie = B1.Zombie(3, 5f);
+            var zombie = Helpers.Zombie(3, 5f, health: 1000, maxHealth: false);
             zombie.gameObject.AddComponent<BoxCollider2D>();
             zombie.gameObject.layer = LayerMask.NameToLayer("Zombie");
             zombie.theSpeed = zombie.theOriginSpeed = 1f;
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var burns = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage), new[] { typeof(int), typeof(IDamageMaker), typeof(DamageType), typeof(PlantType), typeof(bool) }));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var burns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage), new[] { typeof(int), typeof(IDamageMaker), typeof(DamageType), typeof(PlantType), typeof(bool) }));
             try
             {
                 zhongli.Plant.StartCoroutine(zhongli.UltimateMeteorGlobalDamage(zombie.transform.position));

@@ -25,9 +25,9 @@ namespace Program.Tests
         public void ItsEntryBlastHitsEveryZombieSevenTimes()
         {
             var cactus = Cactus(2, 2);
-            var zombie = B1.Zombie(4, 6f);
+            var zombie = Helpers.Zombie(4, 6f, health: 1000, maxHealth: false);
             zombie.freezeLevel = 1;
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 Engine.Step(0.1f, 23);
@@ -44,9 +44,9 @@ namespace Program.Tests
         public void ItsDeathFreezesEveryZombieAndLightsTheBoard()
         {
             var cactus = Cactus(2, 2);
-            var zombie = B1.Zombie(1, 6f);
-            using var freezes = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
-            using var light = B1.Record(AccessTools.Method(typeof(Board), nameof(Board.AddLightLevel)));
+            var zombie = Helpers.Zombie(1, 6f, health: 1000, maxHealth: false);
+            using var freezes = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var light = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), nameof(Board.AddLightLevel)));
             try
             {
                 cactus.Die(Plant.DieReason.Default);
@@ -60,9 +60,9 @@ namespace Program.Tests
         public void ItKillsAirZombiesEveryFrameAndLeavesTheOthers()
         {
             Cactus(2, 2);
-            var air = B1.Zombie(1, 6f, ZombieType.ZomboniAir);
-            var ground = B1.Zombie(3, 6f);
-            using var deaths = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
+            var air = Helpers.Zombie(1, 6f, ZombieType.ZomboniAir, health: 1000, maxHealth: false);
+            var ground = Helpers.Zombie(3, 6f, health: 1000, maxHealth: false);
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.Die)));
             try
             {
                 Engine.Step(1f / 60f);
@@ -94,7 +94,7 @@ namespace Program.Tests
         {
             var cactus = Cactus(2, 2);
             var animator = cactus.gameObject.AddComponent<Animator>();
-            using var triggers = B1.Record(AccessTools.Method(typeof(Animator), nameof(Animator.SetTrigger), new[] { typeof(string) }), last: true);
+            using var triggers = Helpers.Record(AccessTools.Method(typeof(Animator), nameof(Animator.SetTrigger), new[] { typeof(string) }));
             try
             {
                 cactus.theStatus = (PlantStatus)13;
@@ -113,9 +113,9 @@ namespace Program.Tests
             var cactus = Cactus(2, 2);
             cactus.zombieLayer = -1;
             var start = cactus.shoot.position;
-            var first = B1.Zombie(2, start.x + 2f);
-            var second = B1.Zombie(2, start.x + 4f);
-            var otherRow = B1.Zombie(3, start.x + 2f);
+            var first = Helpers.Zombie(2, start.x + 2f, health: 1000, maxHealth: false);
+            var second = Helpers.Zombie(2, start.x + 4f, health: 1000, maxHealth: false);
+            var otherRow = Helpers.Zombie(3, start.x + 2f, health: 1000, maxHealth: false);
             foreach (var z in new[] { first, second, otherRow })
             {
                 z.gameObject.AddComponent<BoxCollider2D>().size = new Vector2(0.5f, 1f);
@@ -123,8 +123,8 @@ namespace Program.Tests
                 z.theMaxHealth = 1000;
                 z.freezeLevel = 1;
             }
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var chills = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var chills = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.AddfreezeLevel)));
             try
             {
                 cactus.GetComponent<UltimateGlimmerCactus.BepInEx.UltimateGlimmerCactusComponent>().AnimShoot();
@@ -141,7 +141,7 @@ namespace Program.Tests
         public void AKillAddsAFifthOfAPercentToTheSuperChanceOncePerAttack()
         {
             var cactus = Cactus(2, 2);
-            var zombie = B1.Zombie(2, 6f);
+            var zombie = Helpers.Zombie(2, 6f, health: 1000, maxHealth: false);
             try
             {
                 var label = cactus.transform.Find("开大概率").GetComponent<TMPro.TextMeshPro>();

@@ -20,22 +20,12 @@ namespace Program.Tests
             fixture.Plugin("ultimateviciousstar.bepinex");
         }
 
-        private static Il2CppSystem.Collections.Generic.List<Plant> chain;
-
         // The game's side: the magnet chain a plant belongs to (native; null here without this).
-        private static bool Chain(ref Il2CppSystem.Collections.Generic.List<Plant> __result)
+        private static System.IDisposable LinkChain(params Plant[] plants)
         {
-            __result = chain;
-            return false;
-        }
-
-        private static Harmony LinkChain(params Plant[] plants)
-        {
-            chain = new Il2CppSystem.Collections.Generic.List<Plant>();
+            var chain = new Il2CppSystem.Collections.Generic.List<Plant>();
             foreach (var p in plants) chain.Add(p);
-            var harmony = new Harmony("program.tests.114");
-            harmony.Patch(AccessTools.Method(typeof(MagnetSystem), nameof(MagnetSystem.GetPlants)), prefix: new HarmonyMethod(typeof(UltimateViciousStarTests), nameof(Chain)));
-            return harmony;
+            return Helpers.Answer(AccessTools.Method(typeof(MagnetSystem), nameof(MagnetSystem.GetPlants)), _ => chain, Priority.Normal);
         }
 
         [Fact]
@@ -43,8 +33,8 @@ namespace Program.Tests
         {
             var star = (UltimateStar)CreatePlant.Instance.SetPlant(2, 2, (PlantType)5116);
             var other = new GameObject("ultimate star").AddComponent<UltimateStar>();
-            using var updates = B1.Record(AccessTools.Method(typeof(UltimateStar), nameof(UltimateStar.PlantShootUpdate)), last: true);
-            using var shots = B1.Record(AccessTools.Method(typeof(UltimateStar), nameof(UltimateStar.SetBullet)), last: true);
+            using var updates = Helpers.Record(AccessTools.Method(typeof(UltimateStar), nameof(UltimateStar.PlantShootUpdate)));
+            using var shots = Helpers.Record(AccessTools.Method(typeof(UltimateStar), nameof(UltimateStar.SetBullet)));
             try
             {
                 star.PlantShootUpdate();
@@ -61,10 +51,10 @@ namespace Program.Tests
         public void ItsStarSplashesItsDamageOnZombiesOfTheLayerWithinThreeUnits()
         {
             var bullet = (Bullet_ultimateStar)CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)51161, BulletMoveWay.MoveRight, false);
-            var hit = B1.Zombie(2, 3f);
-            var near = B1.Zombie(1, 5f);
-            var far = B1.Zombie(2, 7f);
-            using var damage = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            var hit = Helpers.Zombie(2, 3f, health: 1000, maxHealth: false);
+            var near = Helpers.Zombie(1, 5f, health: 1000, maxHealth: false);
+            var far = Helpers.Zombie(2, 7f, health: 1000, maxHealth: false);
+            using var damage = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
                 bullet._damage = 500;
@@ -85,13 +75,13 @@ namespace Program.Tests
             var vicious = CreatePlant.Instance.SetPlant(2, 2, (PlantType)5116);
             var emperor = new GameObject("emperor").AddComponent<UltimateStar>();
             emperor.thePlantType = (PlantType)909;
-            var harmony = LinkChain(emperor, vicious);
+            var chain = LinkChain(emperor, vicious);
             try
             {
                 emperor.thePlantAttackCountDown = 5f;
                 emperor.PlantShootUpdate();
                 Assert.Equal(5f, emperor.thePlantAttackCountDown);
-                using (B1.Buffs(UltimateViciousStar.BepInEx.Core.BuffBoneSynergy))
+                using (Helpers.Own(UltimateViciousStar.BepInEx.Core.BuffBoneSynergy))
                 {
                     emperor.PlantShootUpdate();
                     Assert.Equal(4f, emperor.thePlantAttackCountDown);
@@ -99,7 +89,7 @@ namespace Program.Tests
                     Assert.Equal(4f, emperor.thePlantAttackCountDown);
                 }
             }
-            finally { harmony.UnpatchAll(harmony.Id); Object.DestroyImmediate(emperor.gameObject); fixture.ClearBoard(); }
+            finally { chain.Dispose(); Object.DestroyImmediate(emperor.gameObject); fixture.ClearBoard(); }
         }
 
         [Fact]
@@ -107,18 +97,18 @@ namespace Program.Tests
         {
             var vicious = CreatePlant.Instance.SetPlant(2, 2, (PlantType)5116);
             var emperor = CreatePlant.Instance.SetPlant(3, 2, (PlantType)909);
-            var zombie = B1.Zombie(4, 6f);
+            var zombie = Helpers.Zombie(4, 6f, health: 1000, maxHealth: false);
             var star = new GameObject("big star").AddComponent<BigStar>();
             star.fromType = (PlantType)909;
             star.type = BigStar.BigStarType.Locked;
             vicious.attackDamage = 200;
             emperor.attackDamage = 0;
-            var harmony = LinkChain(emperor, vicious);
-            using var hits = B1.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
-            using var crashes = B1.Record(AccessTools.Method(typeof(BigStar), nameof(BigStar.Crash)), last: true);
+            var chain = LinkChain(emperor, vicious);
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            using var crashes = Helpers.Record(AccessTools.Method(typeof(BigStar), nameof(BigStar.Crash)));
             try
             {
-                using (B1.Buffs(UltimateViciousStar.BepInEx.Core.BuffBoneSynergy)) star.Crash();
+                using (Helpers.Own(UltimateViciousStar.BepInEx.Core.BuffBoneSynergy)) star.Crash();
                 Assert.Equal(2000, hits.On(zombie).Single()[0]);
                 var stars = Board.Instance.bulletArray.ToArray().Where(b => b != null).ToArray();
                 Assert.Equal(180, stars.Length);
@@ -126,7 +116,7 @@ namespace Program.Tests
                 Assert.All(stars, b => Assert.Equal(200, b.Damage));
                 Assert.Equal(new[] { false }, crashes.RanOriginal);
             }
-            finally { harmony.UnpatchAll(harmony.Id); if (star != null) Object.DestroyImmediate(star.gameObject); fixture.ClearBoard(); }
+            finally { chain.Dispose(); if (star != null) Object.DestroyImmediate(star.gameObject); fixture.ClearBoard(); }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace GameLevel.EventNodes
 	/// <summary>
 	/// The node editor's right-click menu.
 	/// </summary>
-	public class EventNodeContextMenu : MonoBehaviour
+	public partial class EventNodeContextMenu : MonoBehaviour
 	{
 		static EventNodeContextMenu()
 		{

@@ -12,6 +12,8 @@ namespace GameLevel.EventNodes
 {
 	public class RuntimeNodeUI : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_Node;
+
 		private static readonly IntPtr NativeMethodInfoPtr_AddText_Public_TextMeshProUGUI_String_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_AddButton_Public_TheButton_String_0;
@@ -22,6 +24,7 @@ namespace GameLevel.EventNodes
 		{
 			Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "RuntimeNodeUI");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr);
+			NativeFieldInfoPtr_Node = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, "Node");
 			NativeMethodInfoPtr_AddText_Public_TextMeshProUGUI_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, false, "AddText", "TMPro.TextMeshProUGUI", "System.String");
 			NativeMethodInfoPtr_AddButton_Public_TheButton_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, false, "AddButton", "TheButton", "System.String");
 			NativeMethodInfoPtr_AddToRTop_Public_Void_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeNodeUI>.NativeClassPtr, false, "AddToRTop", "System.Void", "UnityEngine.Component");
@@ -30,6 +33,23 @@ namespace GameLevel.EventNodes
 		public RuntimeNodeUI(IntPtr pointer)
 			: base(pointer)
 		{
+		}
+
+		/// <summary>
+		/// The node this UI shows.
+		/// </summary>
+		public unsafe EventNodeBase Node
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Node));
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EventNodeBase>(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Node)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
 		}
 
 		[CallerCount(0)]

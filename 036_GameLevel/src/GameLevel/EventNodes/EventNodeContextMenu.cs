@@ -1252,6 +1252,7 @@ namespace GameLevel.EventNodes
                 global::EventNodeWindow.Instance.ShowConfirmationDialog(text, delegate
                 {
                     bool flag2 = false;
+                    int removed = 0;
                     for (int i = 0; i < list.Count; i++)
                     {
                         string nodeId = list[i];
@@ -1260,13 +1261,14 @@ namespace GameLevel.EventNodes
                         if (EventNodeGroupManager.Instance.RemoveNodeFromEventGroup(nodeId))
                         {
                             flag2 = true;
+                            removed++;
                         }
                     }
                     if (flag2)
                     {
-                        // If at least one removal succeeded, the message reports list.Count. That
-                        // is the number of nodes attempted, not the number removed.
-                        string message = string.Format("已成功将 {0} 个节点从节点组中移除", list.Count);
+                        // If at least one removal succeeded, the message reports the number of
+                        // nodes removed.
+                        string message = string.Format("已成功将 {0} 个节点从节点组中移除", removed);
                         global::EventNodeWindow.Instance.ShowNotification(message, 3f);
                         return;
                     }

@@ -5,6 +5,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI;
 
+[RequireComponent(typeof(RectTransform))]
 public abstract class Graphic : UIBehaviour
 {
     protected Graphic(IntPtr pointer) : base(pointer) { }

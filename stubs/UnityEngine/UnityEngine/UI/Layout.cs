@@ -18,6 +18,7 @@ namespace UnityEngine.UI
 
     public interface ILayoutGroup : ILayoutController { }
 
+    [RequireComponent(typeof(RectTransform))]
     public abstract class LayoutGroup : UIBehaviour, ILayoutElement, ILayoutGroup
     {
         protected LayoutGroup(IntPtr pointer) : base(pointer) { }
@@ -96,6 +97,7 @@ namespace UnityEngine.UI
         public override void SetLayoutVertical() { }
     }
 
+    [RequireComponent(typeof(RectTransform))]
     public class ContentSizeFitter : UIBehaviour, ILayoutController
     {
         public enum FitMode { Unconstrained, MinSize, PreferredSize }
@@ -119,6 +121,7 @@ namespace UnityEngine.UI
         public float aspectRatio { get => this.PropGet(1f); set => this.PropSet(value); }
     }
 
+    [RequireComponent(typeof(RectTransform))]
     public class LayoutElement : UIBehaviour, ILayoutElement
     {
         public LayoutElement(IntPtr pointer) : base(pointer) { }
