@@ -4,7 +4,7 @@ using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.UI;
 
-public class WarningMenu : BaseMenu
+public partial class WarningMenu : BaseMenu
 {
     public GameObject tutor;
 

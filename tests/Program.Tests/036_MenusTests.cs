@@ -1,6 +1,7 @@
 // Part 036, the game's menus in managed code: ReNameMenu (reached by the bindings LevelSaveEnter and GardenUI) sets its title and
-// its input text.
+// its input text; WarningMenu shows its two panels in challenge mode and cancels back through the game's menu manager.
 using TMPro;
+using static Program.Tests.Helpers;
 using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -32,6 +33,34 @@ namespace Program.Tests
             Assert.Equal("我的关卡", menu.input.text);
             Object.Destroy(go);
             Engine.Step(0.02f);
+        }
+
+        [Fact]
+        public void TheWarningMenuShowsItsPanelsOnlyInChallengeModeAndCancelClosesTheMaze()
+        {
+            var go = new GameObject("WarningMenu");
+            go.SetActive(false);
+            var menu = go.AddComponent<WarningMenu>();
+            menu.tutor = new GameObject("tutor");
+            menu.challenge = new GameObject("challenge");
+            MenuManager.Instance = new GameObject("MenuManager").AddComponent<MenuManager>();
+            using var orders = Record(typeof(MenuManager), nameof(MenuManager.ApplyOrder));
+            try
+            {
+                go.SetActive(true);
+                Engine.Step(0.02f);
+                Assert.False(menu.tutor.activeSelf || menu.challenge.activeSelf);
+                menu.EnableChallengeMode();
+                Assert.True(menu.tutor.activeSelf && menu.challenge.activeSelf);
+                menu.Cancel();
+                Assert.Equal(new object[] { "ZombieMaze", false }, orders.List[0][..2]);
+            }
+            finally
+            {
+                foreach (var o in new[] { go, menu.tutor, menu.challenge, MenuManager.Instance.gameObject }) Object.Destroy(o);
+                MenuManager.Instance = null;
+                Engine.Step(0.02f);
+            }
         }
     }
 }

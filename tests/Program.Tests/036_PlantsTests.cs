@@ -1,5 +1,5 @@
 // Part 036, the game's plants in managed code: Melonpult (the base of the melon plants: DoomMelon, FireMelon, WinterMelon, ...)
-// throws melons; SuperMelon and SuperNutShooter throw and shoot the bullet type they are given, and the nut shooter fires nothing
+// and MelonPuff throw melons; SuperMelon and SuperNutShooter throw and shoot the bullet type they are given, and the nut shooter fires nothing
 // of its own and caps its damage at 1.
 using Il2CppInterop.Runtime;
 using Xunit;
@@ -14,10 +14,11 @@ namespace Program.Tests
         public GameLevel036PlantsTests(ProgramFixture fixture) => this.fixture = fixture;
 
         [Fact]
-        public void TheMelonpultThrowsMelons()
+        public void TheMelonpultAndTheMelonPuffThrowMelons()
         {
             Thrower pult = new Melonpult(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Melonpult>.NativeClassPtr));
             Assert.Equal(BulletType.Bullet_melon, pult.GetBulletType());
+            Assert.Equal(BulletType.Bullet_melon, ((Thrower)new MelonPuff()).GetBulletType());
         }
 
         [Fact]
