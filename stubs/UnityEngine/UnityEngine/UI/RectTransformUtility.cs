@@ -6,11 +6,11 @@ public static class RectTransformUtility
     public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
         => cam == null ? new Vector2(worldPoint.x, worldPoint.y) : (Vector2)cam.WorldToScreenPoint(worldPoint);
 
-    public static Ray ScreenPointToRay(Camera cam, Vector2 screenPos)
+    private static Ray ScreenPointToRay(Camera cam, Vector2 screenPos)
         => cam != null ? cam.ScreenPointToRay(screenPos) : new Ray(new Vector3(screenPos.x, screenPos.y, -100f), Vector3.forward);
 
     /// <summary>Where the ray through the screen point meets the rectangle's plane, in world space; false when it runs along the plane or away from it.</summary>
-    public static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
+    private static bool ScreenPointToWorldPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector3 worldPoint)
     {
         worldPoint = Vector2.zero;
         var ray = ScreenPointToRay(cam, screenPoint);
