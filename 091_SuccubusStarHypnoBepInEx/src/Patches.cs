@@ -156,6 +156,22 @@ public static class Patches
  {
   private static float _heavenfallTimer = 15f;
   private static readonly HashSet<IntPtr> _buffedMindZombies = new HashSet<IntPtr>();
+
+  /// <summary>
+  /// 天坠狱生: while a succubus shroom stands, every 15 s one of them calls a heavenfall meteor
+  /// (retried each frame while another meteor is in flight).
+  /// </summary>
+  [HarmonyPostfix]
+  static void Postfix()
+  {
+   if (Core.BuffHeavenfallId < 0 || !Lawnf.TravelAdvanced((AdvBuff)Core.BuffHeavenfallId)) return;
+   var plants = SuccubusStarHypnoHelper.GetSuccubusPlants();
+   if (plants.Count == 0 || (_heavenfallTimer -= Time.deltaTime) > 0f) return;
+   var meteor = plants[0].GetComponent<SuccubusStarHypnoComponent>()?.SummonMeteor();
+   if (meteor == null) return;
+   meteor.isHeavenfallMeteor = true;
+   _heavenfallTimer = 15f;
+  }
  }
 
  [HarmonyPatch(typeof(HypnoEmperor), nameof(HypnoEmperor.Update))]

@@ -132,6 +132,8 @@ namespace NuclearGatlingPuff.BepInEx
                 CustomCore.TypeMgrExtra.IsPuff.Add((PlantType)PlantId);
                 // Both flags must follow plant registration because they key on the same PlantId.
                 CustomCore.TypeMgrExtra.IsIcePlant.Add((PlantType)PlantId);
+                // 点击植株进入聚变状态
+                CustomCore.CustomPlantClicks[(PlantType)PlantId] = plant => plant.GetComponent<NuclearGatlingPuffComponent>()?.EnterFusion();
 
                 // 注册旅行词条
                 RegisterBuffs();

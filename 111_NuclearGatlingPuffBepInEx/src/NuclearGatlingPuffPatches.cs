@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using TMPro;
 using UnityEngine;
@@ -53,6 +54,18 @@ namespace NuclearGatlingPuff.BepInEx
             Zones.Add((zone, BigRadiationRadius));
             Object.Destroy(zone, seconds);
             return zone;
+        }
+    }
+
+    /// <summary>核爆樱桃影响: a nuclear cherry blast (the C_GiantTreeCherry the collapse releases) reaching the plant hastes it.</summary>
+    [HarmonyPatch(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage))]
+    internal static class BombCherryPlantTakeDamagePatch
+    {
+        [HarmonyPostfix]
+        private static void Postfix(BombCherry __instance, Plant plant)
+        {
+            if (plant != null && __instance.bombType == CherryBombType.C_GiantTreeCherry)
+                plant.GetComponent<NuclearGatlingPuffComponent>()?.OnNuclearCherryAffected();
         }
     }
 

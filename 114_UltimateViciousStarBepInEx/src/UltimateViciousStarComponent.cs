@@ -6,7 +6,8 @@ namespace UltimateViciousStar.BepInEx;
 
 /// <summary>
 /// The plant's behaviour (5116 on an UltimateStar base), written from its callers: the chain-damage estimate reads the
-/// plant's current star damage. No file of the part holds its firing, blood drain or meteor shower.
+/// plant's current star damage; with the game's star fire switched off for 5116, it fires the 51161 star itself. No file
+/// of the part holds its blood drain or meteor shower.
 /// </summary>
 public class UltimateViciousStarComponent : MonoBehaviour
 {
@@ -14,6 +15,24 @@ public class UltimateViciousStarComponent : MonoBehaviour
     public UltimateViciousStarComponent(IntPtr ptr) : base(ptr) { }
 
     public UltimateStar Plant => gameObject.GetComponent<UltimateStar>();
+
+    private float _attackCountDown;
+
+    /// <summary>Each attack interval, while the game's search finds a zombie, one 51161 star straight ahead.</summary>
+    private void Update()
+    {
+        var plant = Plant;
+        if (plant == null || plant.board == null || GameAPP.theGameStatus != GameStatus.InGame) return;
+        if ((_attackCountDown -= Time.deltaTime) > 0f || plant.SearchZombie() == null) return;
+        _attackCountDown = plant.thePlantAttackInterval;
+        var at = plant.shoot != null ? plant.shoot.position : plant.transform.position;
+        var bullet = CreateBullet.Instance?.SetBullet(at.x, at.y, plant.thePlantRow, Core.GetBulletType(), BulletMoveWay.Linear, false);
+        if (bullet == null) return;
+        bullet.from = plant;
+        bullet.fromType = Core.GetPlantType();
+        bullet.Damage = GetCurrentBulletDamage();
+        Patches.SafeInitBullet(bullet);
+    }
 
     /// <summary>The damage of one star as the plant fires it now: its attack damage.</summary>
     public int GetCurrentBulletDamage()

@@ -100,6 +100,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void WithHeavenfallAMeteorAfterFifteenSecondsSummonsACharmedZombieInEveryRow()
+        {
+            Helpers.PlaceAndStep(Succubus, 1, 2);
+            OnBoard(2, Helpers.ColumnX(5));
+            using var own = Helpers.Own(SuccubusStarHypno.BepInEx.Core.BuffHeavenfallId);
+            using var summons = Helpers.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl));
+            Helpers.Step(1100);
+            Assert.Equal(Board.Instance.rowNum, summons.List.Count);
+        }
+
+        [Fact]
         public void WithJoyLinkACharmedZombiesDamageAlsoHitsTheNearestZombie()
         {
             harmony.Patch(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.TravelAdvanced)), prefix: new HarmonyMethod(typeof(P091SuccubusStarHypnoTests), nameof(OwnAll)) { priority = Priority.First });

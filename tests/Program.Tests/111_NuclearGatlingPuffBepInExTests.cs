@@ -1,5 +1,5 @@
-// Part 111 NuclearGatlingPuff (plant 5106): its setup, the extra nuclear sparks it fires inside a radiation zone, and the fusion
-// that speeds it up until it collapses in a nuke.
+// Part 111 NuclearGatlingPuff (plant 5106): its setup, the extra nuclear sparks it fires inside a radiation zone, the haste a
+// nuclear cherry blast gives it, and the fusion (started by a click) that speeds it up until it collapses in a nuke.
 using System.Linq;
 using HarmonyLib;
 using NuclearGatlingPuff.BepInEx;
@@ -70,7 +70,27 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void FusionSpeedsItUpUntilItCollapsesInANuke()
+        public void ANuclearCherryBlastReachingItQuartersItsIntervalForFiveSeconds()
+        {
+            var puff = Puff();
+            var blast = new GameObject("blast").AddComponent<BombCherry>();
+            blast.bombType = CherryBombType.Cherry;
+            var comp = puff.GetComponent<NuclearGatlingPuffComponent>();
+            try
+            {
+                blast.PlantTakeDamage(puff);
+                Assert.Equal(1.5f, comp.GetEffectiveInterval());
+                blast.bombType = CherryBombType.C_GiantTreeCherry;
+                blast.PlantTakeDamage(puff);
+                Assert.Equal(0.375f, comp.GetEffectiveInterval());
+                Engine.Step(0.1f, 51);
+                Assert.Equal(1.5f, comp.GetEffectiveInterval());
+            }
+            finally { Object.DestroyImmediate(blast.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void AClickStartsTheFusionThatSpeedsItUpUntilItCollapsesInANuke()
         {
             var puff = Puff();
             using var explodes = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)));
@@ -78,7 +98,7 @@ namespace Program.Tests
             using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
             try
             {
-                puff.GetComponent<NuclearGatlingPuffComponent>().EnterFusion();
+                CustomizeLib.BepInEx.CustomCore.CustomPlantClicks[(PlantType)5106](puff);
                 Assert.NotNull(puff.GetComponent<FusionCountdownDisplay>());
                 Engine.Step(0.05f, 100);
                 Assert.Empty(explodes.List);

@@ -1,4 +1,4 @@
-// Part 114 UltimateViciousStar (plant 5116, bullet 51161): the game's own star fire switched off for it, and its star's
+// Part 114 UltimateViciousStar (plant 5116, bullet 51161): the game's own star fire switched off for it and its own star fire, its star's
 // splash onto the zombies around the one it hits, and its bone synergy with the emperor star (909): the cooldown cut and
 // the locked star's meteor.
 using System.Linq;
@@ -45,6 +45,23 @@ namespace Program.Tests
                 Assert.Equal(new[] { false, true }, shots.RanOriginal);
             }
             finally { Object.DestroyImmediate(other.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void WithAZombieAheadItFiresOneStarOfItsDamageEachIntervalWhichMovesAhead()
+        {
+            var star = (UltimateStar)Helpers.Place(5116, 2, 2);
+            var zombie = Helpers.Zombie(2, Helpers.ColumnX(7));
+            using var search = Helpers.Answer(AccessTools.Method(typeof(UltimateStar), nameof(UltimateStar.SearchZombie)), _ => zombie.gameObject);
+            try
+            {
+                Helpers.Step(600);
+                var stars = Helpers.Bullets().Where(b => b.theBulletType == (BulletType)51161).ToArray();
+                Assert.Equal(7, stars.Length);
+                Assert.All(stars, b => Assert.Equal(120, b.Damage));
+                Assert.All(stars, b => Assert.True(b.transform.position.x > star.transform.position.x));
+            }
+            finally { fixture.ClearBoard(); }
         }
 
         [Fact]
