@@ -140,7 +140,12 @@ namespace UltimateWaterBallista
 
         public Bullet Bullet => gameObject.GetComponent<Bullet>();
 
-        private void Start() { }
+        /// <summary>词条1（延时飞刃）：子弹存在时间 24 秒。</summary>
+        private void Start()
+        {
+            if (Core.HasWord1Buff())
+                SetLifeTime(24f);
+        }
 
         private void Update()
         {

@@ -15,6 +15,7 @@ namespace UltimateDevourChomper.BepInEx
     {
         private float _attackTimer;
         private float _lastBlockedHitTime = float.NegativeInfinity;
+        private float _devourReadyTime;
         private bool _dead;
 
         public DevourChomperComponent(IntPtr ptr) : base(ptr) { }
@@ -26,6 +27,9 @@ namespace UltimateDevourChomper.BepInEx
 
         /// <summary>狂暴（不死状态）是否已触发。</summary>
         public bool RageActive { get; private set; }
+
+        /// <summary>吞噬层数（至多 <see cref="Core.MaxDevourStacks"/>）：每层使啃咬附加的韧性伤害 +0.5%。</summary>
+        public int DevourStacks { get; private set; }
 
         /// <summary>伤害与攻速倍率：狂暴时为 <see cref="Core.RageMultiplier"/>。</summary>
         public float DamageMultiplier => RageActive ? Core.RageMultiplier : 1f;
@@ -81,7 +85,11 @@ namespace UltimateDevourChomper.BepInEx
                 _attackTimer = 0f;
         }
 
-        /// <summary>啃咬前方范围内的所有僵尸，然后吐出音波；范围内没有僵尸时什么也不做。</summary>
+        /// <summary>
+        /// 啃咬前方范围内的所有僵尸，附加其韧性 (5+0.5×吞噬层数)% 的伤害并回复等量血量，然后吐出音波；范围内没有僵尸时什么也不做。
+        /// 吞食（冷却 <see cref="Core.DevourCooldown"/> 秒）：领袖僵尸改受 <see cref="Core.LeaderDevourDamage"/> 伤害，本体回复
+        /// <see cref="Core.DevourHealMultiplier"/> 倍韧性血量并获得 1 层吞噬层数。
+        /// </summary>
         private bool Bite(Plant p)
         {
             var zombies = Lawnf.GetAllZombies(false);
@@ -96,13 +104,26 @@ namespace UltimateDevourChomper.BepInEx
                 float zx = DevourCombat.GetZombieX(z);
                 if (zx < x - Core.BiteBackReach || zx > x + Core.BiteRange)
                     continue;
-                z.TakeDamage((int)(Core.BiteDamage * DamageMultiplier), null, DamageType.Normal, p.thePlantType, false);
                 bit = true;
+                if (Time.time >= _devourReadyTime && DevourCombat.IsLeader(z))
+                {
+                    z.TakeDamage((int)(Core.LeaderDevourDamage * DamageMultiplier), null, DamageType.Normal, p.thePlantType, false);
+                    Heal(p, Core.DevourHealMultiplier * Core.Toughness);
+                    DevourStacks = Math.Min(DevourStacks + 1, Core.MaxDevourStacks);
+                    _devourReadyTime = Time.time + Core.DevourCooldown;
+                    continue;
+                }
+                long extra = (long)(z.theMaxHealth * (5f + 0.5f * DevourStacks) / 100f);
+                z.TakeDamage((int)((Core.BiteDamage + extra) * DamageMultiplier), null, DamageType.Normal, p.thePlantType, false);
+                Heal(p, extra);
             }
             if (bit)
                 DevourLaser.Fire(p, this);
             return bit;
         }
+
+        private static void Heal(Plant p, float amount) =>
+            p.thePlantHealth = (int)Math.Min(p.thePlantMaxHealth, p.thePlantHealth + amount);
     }
 
     /// <summary>僵尸位置与行内计数。</summary>

@@ -1,5 +1,5 @@
 // Part 019 UltimateWaterBallista: the ultimate spruce ballista (plant 5201): registration, the tracking leaf's chill and energy,
-// the bolt's delayed blast, and the energy shared as health and shield.
+// the bolt's delayed blast, and the energy shared as health and shield; word 1's bolt lifetime.
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HarmonyLib;
@@ -97,6 +97,22 @@ namespace Program.Tests
                 Assert.Single(hurt.On(zombie));
             }
             finally { Object.DestroyImmediate(bolt.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void WithWordOneItsBoltLivesTwentyFourSeconds()
+        {
+            using var word1 = Helpers.OwnUltimate(32);
+            var bolt = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)20252, BulletMoveWay.MoveRight, false);
+            using var dies = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            try
+            {
+                Engine.Step(1f, 23);
+                Assert.Empty(dies.On(bolt));
+                Engine.Step(1f);
+                Assert.NotEmpty(dies.On(bolt));
+            }
+            finally { fixture.ClearBoard(); }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
-// Part 021 UltimateDevourChomper (plant 5252 on UltimateChomper): the bite and sonic wave, the damage rules, rage, the crater, freeze immunity.
+// Part 021 UltimateDevourChomper (plant 5252 on UltimateChomper): the bite and sonic wave, the leader devour, the damage rules, rage, the crater, freeze immunity.
+using HarmonyLib;
 using UltimateDevourChomper.BepInEx;
 using UnityEngine;
 using Xunit;
@@ -40,6 +41,28 @@ namespace Program.Tests
             Assert.Equal(zombie.Pointer, ((Zombie)bites[0][^1]).Pointer);
             // the sonic wave after the bite: 1000 + 500 a zombie of the row, through armour
             Assert.Contains(damage.List, c => (DamageType)c[2] == DamageType.IgnoreArmor && (int)c[0] == 1500 && ((Zombie)c[^1]).Pointer == zombie.Pointer);
+        }
+
+        [Fact]
+        public void ItDevoursALeaderFor8000HealsSixToughnessAndTakesAStackThatRaisesItsBitesThenRestsFortySeconds()
+        {
+            var plant = Helpers.PlaceAndStep(Devour, 1, 2);
+            var comp = plant.GetComponent<DevourChomperComponent>();
+            plant.thePlantHealth = 100;
+            var leader = Helpers.ZombieWithAxis(2, plant.transform.position.x + 1f);
+            leader.theMaxHealth = 1000;
+            using var leaders = Helpers.Answer(AccessTools.Method(typeof(TypeMgr), nameof(TypeMgr.IsLeaderZombie)), _ => true, Priority.Normal);
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            int[] Bites() => damage.List.FindAll(c => (DamageType)c[2] == DamageType.Normal).ConvertAll(c => (int)c[0]).ToArray();
+            Seconds(1.9f);
+            Assert.Equal(new[] { 8000 }, Bites());
+            Assert.InRange(plant.thePlantHealth, 90000, 96000);
+            Assert.Equal(1, comp.DevourStacks);
+            Seconds(38f);
+            Assert.Equal(8000, Bites()[0]);
+            Assert.All(Bites()[1..], b => Assert.Equal(1555, b));
+            Seconds(4f);
+            Assert.Equal(2, comp.DevourStacks);
         }
 
         [Fact]
