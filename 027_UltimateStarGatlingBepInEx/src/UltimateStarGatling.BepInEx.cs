@@ -472,7 +472,7 @@ namespace UltimateStarGatling.BepInEx
             {
                 // The timer field is looked up by name through reflection. If it is not found, the
                 // timer is left unchanged, but the supershoot trigger still fires.
-                var timerField = typeof(SuperSnowGatling).GetField("timer",
+                var timerField = typeof(SuperSnowGatling).GetProperty("timer",
                     BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic);
                 if (timerField != null)
                     timerField.SetValue(plant, SuperShootDurationSeconds);

@@ -274,7 +274,7 @@ namespace FireflyLaserUmbrella.BepInEx
                             {
                                 // Set through reflection by field name. If no such field exists,
                                 // this step is skipped silently.
-                                var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                                var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                                 if (sortingGroupField != null)
                                 {
                                     var currentSortingGroup = sortingGroupField.GetValue(umb);

@@ -69,7 +69,7 @@ namespace FireflyLaserUmbrella.BepInEx
                 {
                     // Prevent color-material mixing on cast-cloned Umbrellaleaf materials.
                     try { umbrellaleaf.DisableDisMix(); } catch { }
-                    var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                    var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                         System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                     
                     if (sortingGroupField != null)
@@ -116,7 +116,7 @@ namespace FireflyLaserUmbrella.BepInEx
                 var umbrellaleaf = gameObject.GetComponent<Umbrellaleaf>();
                 if (umbrellaleaf != null)
                 {
-                    var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                    var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                         System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                     
                     if (sortingGroupField != null)
@@ -191,7 +191,7 @@ namespace FireflyLaserUmbrella.BepInEx
                 if (__instance.transform == null) return false;
                 
                 // Ensure sortingGroup is initialized before base method accesses it
-                var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                 if (sortingGroupField != null)
                 {
@@ -419,7 +419,7 @@ namespace FireflyLaserUmbrella.BepInEx
             if (__instance != null && __instance.thePlantType != (PlantType)573) return;
             try
             {
-                var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                 if (sortingGroupField != null)
                 {
@@ -499,7 +499,7 @@ namespace FireflyLaserUmbrella.BepInEx
             {
                 if (__instance.gameObject == null || !__instance.gameObject.activeInHierarchy) return false;
                 if (__instance.transform == null) return false;
-                var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                 if (sortingGroupField != null)
                 {
@@ -750,7 +750,7 @@ namespace FireflyLaserUmbrella.BepInEx
             if (__instance != null && __instance.thePlantType != (PlantType)573) return;
             try
             {
-                var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
                 if (sortingGroupField != null)
                 {

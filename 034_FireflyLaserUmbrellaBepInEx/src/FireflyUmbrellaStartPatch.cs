@@ -152,7 +152,7 @@ namespace FireflyLaserUmbrella.BepInEx
                     try
                     {
                         // 检查并初始化 sortingGroup（使用反射访问）
-                        var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                        var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                             System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                         if (sortingGroupField != null)
                         {

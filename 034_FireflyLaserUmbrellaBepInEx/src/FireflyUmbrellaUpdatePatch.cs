@@ -166,7 +166,7 @@ namespace FireflyLaserUmbrella.BepInEx
                                     try
                                     {
                                         // 确保 sortingGroup 已初始化，然后调用原版格挡方法
-                                        var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup",
+                                        var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup",
                                             System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                                         // Block uses sortingGroup, so the field is refilled before
                                         // the call whenever it does not hold a SortingGroup.
@@ -354,7 +354,7 @@ namespace FireflyLaserUmbrella.BepInEx
                 try
                 {
                     // 使用反射访问 sortingGroup（避免依赖强制转换兼容性）
-                    var sortingGroupField = typeof(Umbrellaleaf).GetField("sortingGroup", 
+                    var sortingGroupField = typeof(Umbrellaleaf).GetProperty("sortingGroup", 
                         System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     if (sortingGroupField != null)
                     {

@@ -24,7 +24,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
         /// Reflection lookups are cached after the first call; a null result is looked up again
         /// next time through ??=.
         /// </summary>
-        private static FieldInfo? _superLadderLadderField;
+        private static PropertyInfo? _superLadderLadderField;
         
         // 节流计时器
         private static float _curseClearTimer;
@@ -139,7 +139,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 if (__instance is not SuperLadderZombie superLadderZombie) return true;
                 try
                 {
-                    _superLadderLadderField ??= typeof(SuperLadderZombie).GetField("ladder",
+                    _superLadderLadderField ??= typeof(SuperLadderZombie).GetProperty("ladder",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     // Only a super ladder zombie that still has a ladder is affected; without a
                     // ladder the game method runs.

@@ -374,12 +374,12 @@ internal static class BoardEffectCompat
 
 		try
 		{
-			// Resolved by reflection on first use. The two-argument overload is preferred and the
+			// Resolved by reflection on first use. The (Vector2, float, bool) form is preferred and the
 			// one-argument form is the fallback. If neither exists, the call does nothing, and the
 			// lookup is retried on each call while it stays null.
 			if (_createFreezeMethod == null)
 			{
-				_createFreezeMethod = typeof(BoardAction).GetMethod("CreateFreeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Vector2), typeof(float) }, null);
+				_createFreezeMethod = typeof(BoardAction).GetMethod("CreateFreeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Vector2), typeof(float), typeof(bool) }, null);
 			}
 			if (_createFreezeSimpleMethod == null)
 			{
@@ -388,7 +388,7 @@ internal static class BoardEffectCompat
 
 			if (_createFreezeMethod != null)
 			{
-				_createFreezeMethod.Invoke(board.boardAction, new object[] { pos, timer });
+				_createFreezeMethod.Invoke(board.boardAction, new object[] { pos, timer, true });
 			}
 			else if (_createFreezeSimpleMethod != null)
 			{
@@ -477,7 +477,7 @@ public static class PlantCrashedPatch
 						{
 							Vector3 pos = __instance.axis.position;
 							// The freeze is placed at the plant's own position, with the timer
-							// only used if the two-argument overload exists.
+							// only used if the (Vector2, float, bool) form exists.
 							BoardEffectCompat.TryCreateFreeze(board, new Vector2(pos.x, pos.y), 4f);
 						}
 					}

@@ -222,9 +222,9 @@ public static class ForceContinuousAttackPatches
             try
             {
                 // 获取当前HP和最大HP
-                FieldInfo maxHealthField = plant.GetType().GetField("thePlantMaxHealth", 
+                PropertyInfo maxHealthField = plant.GetType().GetProperty("thePlantMaxHealth", 
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                FieldInfo healthField = plant.GetType().GetField("thePlantHealth", 
+                PropertyInfo healthField = plant.GetType().GetProperty("thePlantHealth", 
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 
                 if (healthField != null)
@@ -340,7 +340,7 @@ public static class ForceContinuousAttackPatches
         try
         {
             // 重置攻击冷却
-            FieldInfo attackCountDownField = plant.GetType().GetField("thePlantAttackCountDown", 
+            PropertyInfo attackCountDownField = plant.GetType().GetProperty("thePlantAttackCountDown", 
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (attackCountDownField != null)
             {
@@ -461,7 +461,7 @@ public static class ForcePlantAttackPatches
         try
         {
             // 重置攻击冷却
-            FieldInfo attackCountDownField = plant.GetType().GetField("thePlantAttackCountDown", 
+            PropertyInfo attackCountDownField = plant.GetType().GetProperty("thePlantAttackCountDown", 
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (attackCountDownField != null)
             {

@@ -212,7 +212,7 @@ namespace JalreMex.BepInEx
         {
             try
             {
-                var df = AccessTools.Field(typeof(AlmanacData.AlmanacDataLoader), "plantDatas");
+                var df = AccessTools.Property(typeof(AlmanacData.AlmanacDataLoader), "plantDatas");
                 if (df == null)
                 {
                     Core.Logger?.LogWarning("[JalreMex] AlmanacDataLoader.plantDatas 字段未找到。");

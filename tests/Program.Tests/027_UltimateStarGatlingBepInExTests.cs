@@ -103,5 +103,14 @@ namespace Program.Tests
             for (int i = 0; i < 81; i++) Engine.Step(0.25f);
             Assert.False(TypeMgr.UncrashablePlant(plant));
         }
+
+        [Fact]
+        public void TenSecondsOfMeteorShowerSetTheSuperShootTimerTo5()
+        {
+            var plant = (SuperSnowGatling)Helpers.Place(Gatling, 1, 2);
+            using (Helpers.OwnUltimate((int)UltiBuff.MeteorShower))
+                for (int i = 0; i < 42; i++) Engine.Step(0.25f);
+            Assert.Equal(5f, plant.timer);
+        }
     }
 }

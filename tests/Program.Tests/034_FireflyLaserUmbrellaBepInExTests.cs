@@ -91,5 +91,28 @@ namespace Program.Tests
             var call = Assert.Single(knock.List);
             Assert.Equal((1.5f, Zombie.KnockBackReason.ByPlant, near.Pointer), ((float)call[0], (Zombie.KnockBackReason)call[1], ((Zombie)call[^1]).Pointer));
         }
+
+        [Fact]
+        public void BlockOverGetsItsSortingGroupAndRuns()
+        {
+            var umbrella = (Umbrellaleaf)Helpers.PlaceAndStep(Umbrella, 1, 2);
+            umbrella.sortingGroup = null;
+            using var over = Helpers.Record(typeof(Umbrellaleaf), nameof(Umbrellaleaf.BlockOver));
+            umbrella.BlockOver();
+            Assert.True(over.RanOriginal[0]);
+            Assert.Equal(umbrella.GetComponent<UnityEngine.Rendering.SortingGroup>().Pointer, umbrella.sortingGroup.Pointer);
+        }
+
+        [Fact]
+        public void AZombieJustInFrontMakesItBlockWithItsSortingGroup()
+        {
+            var umbrella = (Umbrellaleaf)Helpers.PlaceAndStep(Umbrella, 1, 2);
+            umbrella.sortingGroup = null;
+            Helpers.ZombieWithAxis(2, umbrella.axis.position.x + 0.2f);
+            using var block = Helpers.Record(typeof(Umbrellaleaf), nameof(Umbrellaleaf.Block));
+            umbrella.PlantUpdate();
+            Assert.Single(block.List);
+            Assert.Equal(umbrella.GetComponent<UnityEngine.Rendering.SortingGroup>().Pointer, umbrella.sortingGroup.Pointer);
+        }
     }
 }

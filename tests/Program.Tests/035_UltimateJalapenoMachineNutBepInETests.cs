@@ -155,5 +155,18 @@ namespace Program.Tests
             CustomCore.CustomUseItems[((PlantType)Nut, BucketType.TimeRift)](nut);
             Assert.Equal(32000f, heals.Argument<float>(0));
         }
+
+        [Fact]
+        public void WhileANutStandsALadderedSuperLadderZombieTakesTheFullDamage()
+        {
+            Helpers.Place(Nut, 0, 0);
+            var zombie = new GameObject("SuperLadderZombie").AddComponent<SuperLadderZombie>();
+            zombie.ladder = new GameObject("ladder");
+            using var damage = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.GetDamage)), exit: Priority.Last);
+            Assert.Equal(1000, zombie.GetDamage(1000, DamageType.Normal));
+            Assert.False(damage.RanOriginal[0]);
+            UnityEngine.Object.DestroyImmediate(zombie.ladder);
+            UnityEngine.Object.DestroyImmediate(zombie.gameObject);
+        }
     }
 }

@@ -111,5 +111,22 @@ namespace Program.Tests
             }
             finally { fixture.ClearBoard(); }
         }
+
+        [Fact]
+        public void WithItsSecondTraitACrushMakesAFreezeAtIt()
+        {
+            using var owned = Helpers.OwnUltimate(UltimateJalapenoTallNut.BepInEx.Core.Trait2ID);
+            using var freezes = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateFreeze)));
+            try
+            {
+                var nut = CreatePlant.Instance.SetPlant(1, 1, Id);
+                nut.axis = nut.transform;
+                Action();
+                nut.Crashed(1, 0, null);
+                var freeze = Assert.Single(freezes.List);
+                Assert.Equal(((Vector2)nut.transform.position, 4f, true), ((Vector2)freeze[0], (float)freeze[1], (bool)freeze[2]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
     }
 }

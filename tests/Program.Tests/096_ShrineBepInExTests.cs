@@ -54,15 +54,31 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ItsSnowLotusLandsAndBoostsThePlantsNearby()
+        public void WhileItIsOnTheBoardTheOtherPlantsUpdateZeroesTheirAttackCountDown()
         {
             try
             {
                 CreatePlant.Instance.SetPlant(1, 1, Id);
-                var near = CreatePlant.Instance.SetPlant(2, 1, (PlantType)3);
+                var other = CreatePlant.Instance.SetPlant(3, 2, (PlantType)3);
+                other.thePlantAttackCountDown = 5f;
+                Helpers.Step(10);
+                Assert.Equal(0f, other.thePlantAttackCountDown);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ItsSnowLotusLandsAndHealsAndBoostsThePlantsNearby()
+        {
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                var near = Helpers.PlainPlant(2, 1, 300);
+                near.thePlantHealth = 150;
                 var far = CreatePlant.Instance.SetPlant(8, 4, (PlantType)3);
                 for (int i = 0; i < 120 && near.GetComponent<Shrine.TemporaryAttackSpeedBoost>() == null; i++) Engine.Step(0.1f);
                 Assert.NotNull(near.GetComponent<Shrine.TemporaryAttackSpeedBoost>());
+                Assert.Equal(250, near.thePlantHealth);
                 Assert.Null(far.GetComponent<Shrine.TemporaryAttackSpeedBoost>());
             }
             finally

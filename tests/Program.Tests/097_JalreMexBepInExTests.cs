@@ -62,5 +62,19 @@ namespace Program.Tests
             }
             finally { Object.DestroyImmediate(window.gameObject); Object.DestroyImmediate(name.gameObject); }
         }
+
+        [Fact]
+        public void TheAlmanacLoaderGetsItsEntry()
+        {
+            var saved = AlmanacData.AlmanacDataLoader.plantDatas;
+            AlmanacData.AlmanacDataLoader.plantDatas = new Il2CppSystem.Collections.Generic.Dictionary<PlantType, AlmanacData.PlantInfo>();
+            try
+            {
+                AlmanacData.AlmanacDataLoader.LoadPlantData();
+                var info = AlmanacData.AlmanacDataLoader.plantDatas[(PlantType)JalreMex.BepInEx.JalreMexPlant.PlantID];
+                Assert.Equal(("黑塔", "50"), (info.name, info.cost));
+            }
+            finally { AlmanacData.AlmanacDataLoader.plantDatas = saved; }
+        }
     }
 }
