@@ -77,9 +77,9 @@ public class Bullet_UltimateFirepea(System.IntPtr ptr) : MonoBehaviour(ptr)
                 var plantSun = bullet.from.GetComponent<UltimateFireThreePeaterComponent>();
                 if (plantSun != null)
                 {
-                    // When the bullet came from the ground plant, the sun goes into that plant's
-                    // counter and nothing drops. The flying plant has a different component type,
-                    // so its bullets fall through to MakeSun.
+                    // When the bullet came from the plant (either form: the flying prefab carries
+                    // the ground component too), the sun goes into that plant's counter and nothing
+                    // drops. Other bullets fall through to MakeSun.
                     plantSun.Sun += perUnit;
                     return;
                 }

@@ -141,6 +141,7 @@ public class Core : BasePlugin
         CustomCore.RegisterCustomPlant<Shooter, UltimateFireThreePeaterComponent>(
             PlantID, plantPreFab, plantPreviewPrefab, gfusion, 1f, 0f, 150, 1000, 25f, 1150);
         // 飞天形态：地面形态 + 三叶草
+        flyPlantPreFab.AddComponent<UltimateFireThreePeaterComponent>();
         CustomCore.RegisterCustomPlant<Shooter, UltimateFireFlyThreePeaterComponent>(
             FlyPlantID, flyPlantPreFab, flyPlantPreviewPrefab, [(PlantID, BloverID)],
             2f, 0f, 150, 1000, 25f, 1150);
@@ -156,8 +157,6 @@ public class Core : BasePlugin
         // 超级技能
         CustomCore.RegisterSuperSkill(PlantID, _ => 2000, plant =>
         {
-            // The flying plant's skill looks up the ground component type. Going by this code, the
-            // lookup only finds something if the flying prefab carries that component as well.
             plant.GetComponent<UltimateFireThreePeaterComponent>()?.DoSuperSkill();
         }, 2000);
         CustomCore.RegisterSuperSkill(FlyPlantID, _ => 2000, plant =>

@@ -8,8 +8,8 @@ namespace GameStandIn
 {
     /// <summary>
     /// Each factory hands back a new object as the game would: the prefab the game has for that type
-    /// (the lists of <see cref="GameAPP.resourcesManager"/> and <see cref="GameAPP.itemPrefab"/>, which
-    /// CustomizeLib fills for the parts' types) instantiated, else a blank GameObject with the base class;
+    /// (the lists of <see cref="GameAPP.resourcesManager"/>, which CustomizeLib fills for the parts' types, and the
+    /// item prefabs of <see cref="GameAPP.itemPrefab"/>) instantiated, else a blank GameObject with the base class;
     /// its type, row, column, position and the arguments' other fields set; added to the board's list.
     /// Nothing more: no movement, hits or damage.
     /// </summary>

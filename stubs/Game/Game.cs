@@ -141,8 +141,8 @@ namespace GameStandIn
         /// <summary>
         /// The game's resource lists (<see cref="GameAPP.resourcesManager"/>), as the game has them loaded before
         /// its application object wakes: the prefab, preview, skin and sprite tables, the lists of known types, and
-        /// the plants' stats (<see cref="PlantDataManager.PlantData_Default"/>), empty until types are added.
-        /// Lists already there are kept.
+        /// the plants' stats (<see cref="PlantDataManager.PlantData_Default"/>), empty until types are added; and the item
+        /// prefabs (<see cref="GameAPP.itemPrefab"/>). Lists already there are kept.
         /// </summary>
         public static ResourcesManager LoadResources()
         {
@@ -166,14 +166,27 @@ namespace GameStandIn
             resources.allBullets ??= new Il2CppSystem.Collections.Generic.List<BulletType>();
             resources.allParticles ??= new Il2CppSystem.Collections.Generic.List<ParticleType>();
             PlantDataManager.PlantData_Default ??= new Il2CppSystem.Collections.Generic.Dictionary<PlantType, PlantDataManager.PlantData>();
+            GameAPP.itemPrefab ??= ItemPrefabs();
             return resources;
+        }
+
+        /// <summary>Length of the game's item prefab array (<see cref="GameAPP.itemPrefab"/>, indexed by item type): up to the highest item type the parts use, 46.</summary>
+        public const int ItemPrefabCount = 47;
+
+        /// <summary>The game's item prefabs, by item type, their art missing: a blank placeholder prefab "Item&lt;type&gt;" each.</summary>
+        private static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> ItemPrefabs()
+        {
+            var names = Enumerable.Range(0, ItemPrefabCount).Select(i => "Item" + i).ToArray();
+            var art = AssetBundle.LoadFromMemory(System.Text.Encoding.UTF8.GetBytes(string.Join("\n", names)));
+            return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(names.Select(n => art.LoadAsset<GameObject>(n)).ToArray());
         }
 
         /// <summary>
         /// A level's board: a "Board" GameObject with the <see cref="Board"/> (rows, columns, empty lists), its
         /// factories (<see cref="CreatePlant"/>, <see cref="CreateBullet"/>, <see cref="CreateZombie"/>,
         /// <see cref="CreateItem"/>) and its <see cref="Board.boardAction"/>, each Instance set and <see cref="GameAPP.board"/>
-        /// pointing at it, then activated; and the level's <see cref="Mouse"/> (with <see cref="Mouse.Instance"/>) when there is none.
+        /// pointing at it, then activated; and the level's <see cref="Mouse"/> (with <see cref="Mouse.Instance"/>, its hand empty:
+        /// <see cref="PlantType.Nothing"/>) when there is none.
         /// </summary>
         public static Board NewBoard()
         {
@@ -199,6 +212,7 @@ namespace GameStandIn
                 var mouseObject = new GameObject("Mouse");
                 mouseObject.SetActive(false);
                 Mouse.Instance = mouseObject.AddComponent<Mouse>();
+                Mouse.Instance.thePlantTypeOnMouse = PlantType.Nothing;
                 mouseObject.SetActive(true);
             }
             boardObject.SetActive(true);

@@ -1,4 +1,4 @@
-// Part 044 WildSuperCaltrop (plant 5109): crush immunity (a knock-back and 10 damage instead) and the corn squash's butter.
+// Part 044 WildSuperCaltrop (plant 5109): crush immunity (a knock-back and 10 damage instead), the corn squash it summons and its butter.
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +32,19 @@ namespace Program.Tests
             Assert.False(crash.RanOriginal[0]);
             Assert.True(TypeMgr.UncrashablePlant(caltrop));
             Assert.True(caltrop.isShort);
+        }
+
+        [Fact]
+        public void EveryThreeSecondsWithAZombieNearItSummonsAButteringCornSquash()
+        {
+            var caltrop = Helpers.Place(Caltrop, 2, 2);
+            caltrop.axis = caltrop.transform;
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(3));
+            for (int i = 0; i < 4; i++) Engine.Step(1f);
+            var corn = Assert.Single(Board.Instance.GetComponentsInChildren<LittleSquash>());
+            Assert.Equal((2, 500), (corn.theRow, corn.theDamage));
+            Assert.NotNull(corn.GetComponent<WildSuperCaltrop.BepInEx.WildSuperCaltropCornSquashButter>());
+            Object.DestroyImmediate(corn.gameObject);
         }
 
         [Fact]

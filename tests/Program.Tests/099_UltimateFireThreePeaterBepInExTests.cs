@@ -1,11 +1,12 @@
 // 099 UltimateFireThreePeater (5203/5204): the three-row shot, the exploding bullet's hit (splash, sun stored on the
-// plant), and the super skill that switches it to charging and releases its sun.
+// plant, else a burst sun dropped), and the super skill (both forms) that switches it to charging and releases its sun.
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
 using Component = UltimateFireThreePeater.BepInEx.UltimateFireThreePeaterComponent;
+using Object = UnityEngine.Object;
 
 namespace Program.Tests
 {
@@ -73,6 +74,36 @@ namespace Program.Tests
                 Helpers.ZombieAt(1, new Vector3(8f, 0f, 0f));
                 bullet.HitLand();
                 Assert.Equal(new[] { 50, 50 }, hits.List.Select(h => (int)h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ABulletOfNoPlantDropsABurstSunWorth15AZombieReached()
+        {
+            try
+            {
+                var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
+                Helpers.ZombieAt(1, new Vector3(5.5f, 0f, 0f));
+                Helpers.ZombieAt(1, new Vector3(4.5f, 0f, 0f));
+                bullet.HitLand();
+                var sun = Assert.Single(Board.Instance.GetComponentsInChildren<CoinSun>());
+                Assert.Equal(30, sun.sunPrice);
+                Object.DestroyImmediate(sun.gameObject);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void TheFlyingFormsSuperSkillReleasesItsStoredSunToo()
+        {
+            using var suns = Helpers.RecordOnEntry(AccessTools.Method(typeof(Board), nameof(Board.GetSun)));
+            try
+            {
+                var plant = CreatePlant.Instance.SetPlant(1, 1, (PlantType)5204);
+                plant.GetComponent<Component>().Sun = 100;
+                CustomCore.SuperSkills[(PlantType)5204].Skill(plant);
+                Assert.Equal(100f, Assert.Single(suns.List)[0]);
             }
             finally { fixture.ClearBoard(); }
         }

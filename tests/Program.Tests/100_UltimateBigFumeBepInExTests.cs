@@ -73,7 +73,7 @@ namespace Program.Tests
                 fume.gameObject.AddComponent<UltimateBigFume.BepInEx.UltimateBigFumeComponent>();
                 fume.EnableParticle();
                 var effect = fume.transform.GetChild(0).gameObject;
-                Assert.StartsWith("UltimateBigFumeEffect", effect.name);
+                Assert.Equal("Effect(Clone)", effect.name);
                 Assert.True(effect.activeSelf);
                 fume.DisableParticle();
                 Assert.False(Assert.Single(off.RanOriginal));

@@ -189,6 +189,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnEmptyHandedClickOnTheCarrierArmsTheStrikeAndTheNextClickSendsItsBombers()
+        {
+            var carrier = CreatePlant.Instance.SetPlant(2, 2, Id);
+            var cam = Camera.main.transform.position;
+            carrier.transform.position = new Vector3(cam.x, cam.y, 0f);
+            carrier.gameObject.AddComponent<BoxCollider2D>();
+            var mouse = Mouse.Instance;
+            try
+            {
+                mouse.LeftClickWithNothing();
+                Assert.Equal(carrier.Pointer, mouse.cannonPlant.Pointer);
+                mouse.LeftClickWithSomeThing();
+                Assert.Equal(3, Board.Instance.GetComponentsInChildren<Carrier.CarrierTacticalBomberController>().Length);
+            }
+            finally
+            {
+                mouse.cannonPlant = null;
+                mouse.theItemOnMouse = null;
+                ClearAircraft();
+                fixture.ClearBoard();
+            }
+        }
+
+        [Fact]
         public void TheTacticalStrikesBombersHitTheChosenCellAndItsNeighboursFor12000Each()
         {
             using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.BodyTakeDamage));
