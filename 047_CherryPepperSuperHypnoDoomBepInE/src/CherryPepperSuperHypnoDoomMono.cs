@@ -15,12 +15,12 @@ public class CherryPepperSuperHypnoDoomMono : MonoBehaviour
 {
     public bool hasExploded = false;
     private SpriteRenderer spriteRenderer;
-    private Sprite sprite1;
-    private Sprite sprite2;
-    private Sprite sprite3;
+    private static Sprite sprite1;
+    private static Sprite sprite2;
+    private static Sprite sprite3;
     private float timer = 0f;
     private int currentSpriteIndex = 0;
-    private bool spritesLoaded = false;
+    private static bool spritesLoaded = false;
     private bool animationCompleted = false;
 
     /// <summary>
@@ -106,7 +106,7 @@ public class CherryPepperSuperHypnoDoomMono : MonoBehaviour
     }
     
     [HideFromIl2Cpp] 
-    private void LoadSprites()
+    internal static void LoadSprites()
     {
         if (spritesLoaded || Core.assetBundle == null) return;
         

@@ -19,6 +19,8 @@ public class Core : BasePlugin
         // On Android the bundle name gets a ".android" suffix, so both builds must ship with
         // matching names.
         assetBundle = CustomCore.GetAssetBundle(Assembly.GetExecutingAssembly(), "cherrypeppersuperhypnodoom" + (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android ? ".android" : ""));
+        // The frames are read now: parts loaded later unload every bundle in their Load.
+        CherryPepperSuperHypnoDoomMono.LoadSprites();
 
         Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly());
         // The type must be registered with Il2Cpp before RegisterCustomPlant attaches it to the

@@ -377,6 +377,32 @@ public class ObsidianFortressComponent : MonoBehaviour
 
         var gameApp = GameAPP.theGameStatus;
 
+        UpdateDamageStageDisplay();
+
+        _healTimer += Time.deltaTime;
+
+        if (_healTimer >= HealInterval)
+
+        {
+
+            _healTimer = 0f;
+
+            HealPlant(plant);
+
+        }
+
+        _attackTimer += Time.deltaTime;
+
+        if (_attackTimer >= AttackInterval)
+
+        {
+
+            _attackTimer = 0f;
+
+            AttackZombiesInRange(plant);
+
+        }
+
     }
 
 

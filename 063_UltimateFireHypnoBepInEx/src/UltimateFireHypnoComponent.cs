@@ -63,7 +63,6 @@ namespace UltimateFireHypno.BepInEx
             return Mathf.Max(1, Mathf.RoundToInt(scaled));
         }
 
-        [HideFromIl2Cpp]
         public Bullet MyAnimShoot()
         {
             // Null is returned instead of throwing whenever the plant is dying or a game singleton

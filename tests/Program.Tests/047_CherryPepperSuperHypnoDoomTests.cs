@@ -67,9 +67,9 @@ namespace Program.Tests
         [Fact]
         public void ItShowsItsThreeFramesSmall()
         {
-            // Parts that load later (005, 046, 062) unload every bundle at their Load; the frames come from this part's own bundle.
-            CherryPepperSuperHypnoDoom.BepInEx.Core.assetBundle = CustomizeLib.BepInEx.CustomCore.GetAssetBundle(typeof(CherryPepperSuperHypnoDoom.BepInEx.Core).Assembly, "cherrypeppersuperhypnodoom");
-            var (holder, _, sprite) = Place();
+            // Parts that load later (005, 062) unload every bundle at their Load: the frames were read at this part's Load.
+            var plant = Helpers.Place(5188, 2, 1);
+            var sprite = Helpers.Child(plant.transform, "body").gameObject.AddComponent<SpriteRenderer>();
             Engine.Step(0.01f);
             Assert.Equal(new Vector3(0.2f, 0.2f, 1f), sprite.transform.localScale);
             Assert.Equal("1", sprite.sprite.name);
@@ -77,7 +77,7 @@ namespace Program.Tests
             Assert.Equal("3", sprite.sprite.name);
             Engine.Step(0.14f);
             Assert.Equal("2", sprite.sprite.name);
-            Object.DestroyImmediate(holder);
+            fixture.ClearBoard();
         }
     }
 }

@@ -38,6 +38,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OverSixteenSecondsItShowsItsDamageHealsOnceAndHitsTheZombieAheadEverySecond()
+        {
+            var fortress = Fortress();
+            var stages = new[] { "tnf1", "tnf2", "tnf3" }.Select(n => Helpers.Child(fortress.transform, n).gameObject).ToArray();
+            Engine.Step(0.02f);
+            fortress.thePlantHealth = 50000;
+            Helpers.Zombie(2, fortress.transform.position.x + 2.25f);
+            using var heal = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.Recover)), Priority.Normal);
+            using var hit = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)), Priority.Normal);
+            Engine.Step(0.5f, 32);
+            Assert.Equal(new[] { false, false, true }, stages.Select(s => s.activeSelf));
+            Assert.Equal(2560f, (float)Assert.Single(heal.List)[0]);
+            Assert.Equal(Enumerable.Repeat(5000, 16), hit.List.Select(c => (int)c[0]));
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void InTheLastColumnItIsShovelledAndItsCardDropped()
         {
             using var card = Helpers.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), Priority.Normal);

@@ -105,7 +105,8 @@ namespace Program.Tests
             try
             {
                 ((Plant)plant).magnetCount = 4;
-                var bullet = plant.GetComponent<UltimateFireHypnoComponent>().MyAnimShoot();
+                plant.gameObject.SendMessage("MyAnimShoot"); // the shot animation's event, as the engine sends it
+                var bullet = Assert.Single(Helpers.Bullets());
                 Assert.Equal((BulletType)FireHypnoCore.BulletID, bullet.theBulletType);
                 Assert.Equal(300, bullet.Damage);
                 Engine.Step(0.02f);

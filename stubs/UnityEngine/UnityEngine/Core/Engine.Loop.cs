@@ -146,7 +146,7 @@ public static partial class Engine
 
     private static readonly Dictionary<(Type, string), MethodInfo?> MessageCache = new();
 
-    /// <summary>The message method <paramref name="name"/> of a script class (private ones included, most derived first).</summary>
+    /// <summary>The message method <paramref name="name"/> of a script class (private ones included, most derived first; those hidden from il2cpp are not seen by the engine).</summary>
     private static MethodInfo? FindMessage(Type type, string name, int maxParams = 0)
     {
         lock (MessageCache)
@@ -157,7 +157,7 @@ public static partial class Engine
             {
                 foreach (var m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (m.Name != name || m.IsGenericMethodDefinition || m.GetParameters().Length > maxParams) continue;
+                    if (m.Name != name || m.IsGenericMethodDefinition || m.GetParameters().Length > maxParams || m.IsDefined(typeof(Il2CppInterop.Runtime.Attributes.HideFromIl2CppAttribute), false)) continue;
                     if (found == null || m.GetParameters().Length < found.GetParameters().Length) found = m;
                 }
                 if (found != null) break;
