@@ -1,6 +1,9 @@
 // Stand-in for the native bodies of the game's entity properties whose values the parts read back: Zombie.Alive,
-// Zombie.Column, Bullet.Damage (get and set), the thrower's target check Thrower.ThrowSearchZombie, and the board's
-// Board.ObjectExist<T>() (a generic native method: its body is registered with the runtime, not patched).
+// Zombie.Column, Zombie.TotalAllHealth, Zombie.GetAttrTimers(), Bullet.Damage (get and set), the thrower's target check
+// Thrower.ThrowSearchZombie, and the board's Board.ObjectExist<T>() (a generic native method: its body is registered
+// with the runtime, not patched).
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 namespace GameStandIn
@@ -14,6 +17,23 @@ namespace GameStandIn
         public static bool IsAlive(Zombie zombie) => zombie != null && !zombie.beforeDying && zombie.theHealth > 0;
 
         public static int ColumnOf(Zombie zombie) => Grid.ColumnFromX(zombie.transform.position.x);
+
+        /// <summary>A zombie's whole toughness: its body's and its two armours' maximum health.</summary>
+        public static long TotalAllHealthOf(Zombie zombie)
+            => zombie.theMaxHealth + zombie.theFirstArmorMaxHealth + zombie.theSecondArmorMaxHealth;
+
+        private static readonly Dictionary<System.IntPtr, Zombie.AttrTimers> Timers = new();
+
+        /// <summary>A zombie's status timers: one object a zombie, made (all timers at 0) the first time it is asked for and kept with it.</summary>
+        public static Zombie.AttrTimers AttrTimersOf(Zombie zombie)
+        {
+            lock (Timers)
+            {
+                if (!Timers.TryGetValue(zombie.Pointer, out var timers))
+                    Timers[zombie.Pointer] = timers = new Zombie.AttrTimers(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Zombie.AttrTimers>.NativeClassPtr));
+                return timers;
+            }
+        }
 
         /// <summary>Whether a thrower may target the zombie: it is alive and on the zombies' side.</summary>
         public static bool ThrowerMayTarget(Zombie zombie) => IsAlive(zombie) && !zombie.isMindControlled;
@@ -39,6 +59,20 @@ namespace GameStandIn
         {
             if (!__runOriginal) return false;
             __result = ColumnOf(__instance);
+            return false;
+        }
+
+        internal static bool ZombieTotalAllHealthPrefix(Zombie __instance, ref long __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = TotalAllHealthOf(__instance);
+            return false;
+        }
+
+        internal static bool ZombieGetAttrTimersPrefix(Zombie __instance, ref Zombie.AttrTimers __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = AttrTimersOf(__instance);
             return false;
         }
 

@@ -68,7 +68,15 @@ namespace GameStandIn
                 PatchProperty(h, typeof(Bullet), "Damage", false, e, nameof(Entities.BulletGetDamagePrefix));
                 PatchProperty(h, typeof(Bullet), "Damage", true, e, nameof(Entities.BulletSetDamagePrefix));
                 Patch(h, typeof(Thrower), "ThrowSearchZombie", new[] { typeof(Zombie) }, e, nameof(Entities.ThrowSearchZombiePrefix));
+                PatchProperty(h, typeof(Zombie), "TotalAllHealth", false, e, nameof(Entities.ZombieTotalAllHealthPrefix));
+                Patch(h, typeof(Zombie), "GetAttrTimers", Type.EmptyTypes, e, nameof(Entities.ZombieGetAttrTimersPrefix));
                 unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
+                unsafe
+                {
+                    RegisterNativeBody(typeof(GameLevel.RogueShooting.UpgradeBuff), "_ctor", ShootingConfigs.UpgradeBuffCtorBody);
+                    RegisterNativeBody(typeof(GameLevel.RogueShooting.CabbageCannon), "get_Buffs", ShootingConfigs.ConfigBuffsBody);
+                    RegisterNativeBody(typeof(GameLevel.RogueShooting.Cabbagepult), "get_Buffs", ShootingConfigs.ConfigBuffsBody);
+                }
                 BaseMessages.Install(h, typeof(Plant).Assembly);
 
                 harmony = h;

@@ -98,6 +98,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheCabbageConfigsOfTheGodsEvolutionOfferTheUpgradesLeadingToIt()
+        {
+            fixture.Plugin("ralrinix.solarcabbagecannon");
+            var cannon = new GameLevel.RogueShooting.CabbageCannon().Buffs.ToArray().OfType<UpgradeBuff>().Single();
+            var pult = new Cabbagepult().Buffs.ToArray().OfType<UpgradeBuff>().Single();
+            Assert.Equal(((PlantType)1342, (PlantType)5195), (cannon.sourceType, cannon.targetType));
+            Assert.Equal(((PlantType)26, (PlantType)1342), (pult.sourceType, pult.targetType));
+        }
+
+        [Fact]
         public void InTheGodsEvolutionItHasItsOwnConfigAndBuffs()
         {
             fixture.Plugin("ralrinix.solarcabbagecannon");

@@ -60,6 +60,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsBiteAddsThreePercentOfTheZombiesWholeToughness()
+        {
+            var dragon = Place();
+            using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
+            var zombie = Helpers.ZombieWithAxis(2, dragon.transform.position.x + 1f);
+            zombie.board = Board.Instance;
+            (zombie.theMaxHealth, zombie.theFirstArmorMaxHealth, zombie.theSecondArmorMaxHealth) = (8000, 1500, 500);
+            Helpers.Step();
+            dragon.BiteEvent();
+            Assert.Contains(damage.List, c => (int)c[0] == 2000 + 300 && (DamageType)c[2] == DamageType.Bite && ((Zombie)c[^1]).Pointer == zombie.Pointer);
+        }
+
+        [Fact]
         public void ItsShotSpitsACherryAtItsTarget()
         {
             var dragon = Place();

@@ -41,6 +41,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsEntryBlastHitsAnUnfrozenZombieOnceAndOneWhoseFreezeTimerRunsFourfold()
+        {
+            var cactus = Cactus(2, 2);
+            var plain = Helpers.Zombie(4, 6f, health: 1000, maxHealth: false);
+            var chilled = Helpers.Zombie(1, 6f, health: 1000, maxHealth: false);
+            chilled.GetAttrTimers().freezeTimer = 3f;
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
+            try
+            {
+                Engine.Step(0.1f, 35);
+                int damage = 300 * (cactus.currentLightLevel + 3);
+                Assert.Equal(Enumerable.Repeat(damage, 7), hits.On(plain).Select(h => (int)h[0]));
+                Assert.Equal(Enumerable.Repeat(4 * damage, 7), hits.On(chilled).Select(h => (int)h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ItsDeathFreezesEveryZombieAndLightsTheBoard()
         {
             var cactus = Cactus(2, 2);

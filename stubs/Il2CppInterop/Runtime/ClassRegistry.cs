@@ -47,6 +47,25 @@ public static unsafe class ClassRegistry
         }
     }
 
+    /// <summary>
+    /// The binding type of <paramref name="klass"/>: its managed type, or else the interop type its namespace and name
+    /// name, loaded (its static constructor binds it) as the runtime loads a class's metadata; null when there is none.
+    /// </summary>
+    public static Type? BindingOf(IntPtr klass)
+    {
+        var info = Get(klass);
+        if (info == null || info.ManagedType != null) return info?.ManagedType;
+        var fullName = info.Namespace.Length == 0 ? info.Name : info.Namespace + "." + info.Name;
+        foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+        {
+            var type = assembly.GetType(fullName, false);
+            if (type == null || !typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase).IsAssignableFrom(type)) continue;
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            if (info.ManagedType != null) break;
+        }
+        return info.ManagedType;
+    }
+
     public static IntPtr ClassOf(Type type)
     {
         lock (Gate) return ByType.TryGetValue(type, out var k) ? k : IntPtr.Zero;

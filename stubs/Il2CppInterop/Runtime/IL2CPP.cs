@@ -3,6 +3,7 @@
 // written, method handles are stable, and native method bodies do nothing and return defaults.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -265,8 +266,19 @@ public static unsafe class IL2CPP
         }
     }
 
+    /// <summary>
+    /// The method <paramref name="name"/> of <paramref name="klass"/>: the one its binding resolved (the binding's only
+    /// <c>NativeMethodInfoPtr_&lt;name&gt;_…</c> handle), else a handle by name.
+    /// </summary>
     public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, int argsCount)
-        => GetIl2CppMethod(klass, false, name, "", new string[argsCount]);
+    {
+        var binding = ClassRegistry.BindingOf(klass);
+        var handles = binding?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+            .Where(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeMethodInfoPtr_" + name + "_", StringComparison.Ordinal))
+            .ToList();
+        if (handles is { Count: 1 }) return (IntPtr)handles[0].GetValue(null)!;
+        return GetIl2CppMethod(klass, false, name, "", new string[argsCount]);
+    }
 
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
@@ -274,7 +286,7 @@ public static unsafe class IL2CPP
     /// <remarks>
     /// One native body is the runtime's own: Invoke on a delegate made from managed code
     /// (<see cref="DelegateSupport.ConvertDelegate{TIl2Cpp}"/>) calls its managed delegates. The others are those a
-    /// stand-in registered (<see cref="NativeBodies"/>).
+    /// stand-in registered (<see cref="NativeBodies"/>), and the native detours put over a method's code.
     /// </remarks>
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
     {

@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's view of the runtime's native method records (Il2CppMethodInfo and its
-// version-specific wrapper). The game's native code is not here, so no method has a code pointer.
+// version-specific wrapper). The game's native code is not here: a method's code is known by its handle (what runs
+// there is its stand-in body, if any, or a native detour put over it; see NativeBodies).
 using System;
 
 namespace Il2CppInterop.Runtime.Runtime
@@ -23,7 +24,7 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
     {
         IntPtr Pointer { get; }
 
-        /// <summary>The method's compiled native code; none here (the game's native bodies are not in this program).</summary>
+        /// <summary>The method's compiled native code: here the method's handle, which a native detour hooks.</summary>
         IntPtr MethodPointer { get; }
     }
 
@@ -33,6 +34,6 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo
 
         public IntPtr Pointer { get; }
 
-        public IntPtr MethodPointer => IntPtr.Zero;
+        public IntPtr MethodPointer => Pointer;
     }
 }
