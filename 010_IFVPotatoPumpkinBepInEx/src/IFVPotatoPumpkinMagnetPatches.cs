@@ -107,7 +107,7 @@ internal static class MixDataInitMixDataPatch
             // through its indexer.
             var plantType = 935;
             var flags = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
-            var field = typeof(MixData).GetField("_parentNodes", flags);
+            var field = typeof(MixData).GetProperty("_parentNodes", flags);
             if (field == null) return;
             var dict = field.GetValue(null);
             if (dict == null) return;

@@ -22,14 +22,14 @@ namespace IFVPotatoPumpkin.BepInEx
         /// Several candidate field names are tried because the name differs between game builds; if
         /// none exists, the patch does nothing.
         /// </summary>
-        private static readonly System.Reflection.FieldInfo? ExplodeDamageField =
-            typeof(BombCherry).GetField("explodeDamage", BombFlags) ??
-            typeof(BombCherry).GetField("<explodeDamage>k__BackingField", BombFlags) ??
-            typeof(BombCherry).GetField("_explodeDamage", BombFlags);
+        private static readonly System.Reflection.PropertyInfo? ExplodeDamageField =
+            typeof(BombCherry).GetProperty("explodeDamage", BombFlags) ??
+            typeof(BombCherry).GetProperty("<explodeDamage>k__BackingField", BombFlags) ??
+            typeof(BombCherry).GetProperty("_explodeDamage", BombFlags);
 
-        private static readonly System.Reflection.FieldInfo? FromEnermyField =
-            typeof(BombCherry).GetField("fromEnermy", BombFlags) ??
-            typeof(BombCherry).GetField("fromEnemy", BombFlags);
+        private static readonly System.Reflection.PropertyInfo? FromEnermyField =
+            typeof(BombCherry).GetProperty("fromEnermy", BombFlags) ??
+            typeof(BombCherry).GetProperty("fromEnemy", BombFlags);
 
         [HarmonyPrefix]
         public static void Prefix(BombCherry __instance, ref Plant plant, ref int __state)

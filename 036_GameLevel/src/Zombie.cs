@@ -122,6 +122,7 @@ public partial class Zombie : Entity
 	private static readonly IntPtr NativeFieldInfoPtr_ColorDictionary;
 	private static readonly IntPtr NativeFieldInfoPtr__accumulatedRootMotionDelta;
 	private static readonly IntPtr NativeFieldInfoPtr_subed;
+	private static readonly IntPtr NativeFieldInfoPtr_cursedPlants;
 	private static readonly IntPtr NativeMethodInfoPtr_DropCardInRandomTravel_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_DropCard_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetMixColor_Private_Color_List_1_Color_0;
@@ -737,6 +738,7 @@ public partial class Zombie : Entity
 		NativeFieldInfoPtr_ColorDictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "ColorDictionary");
 		NativeFieldInfoPtr__accumulatedRootMotionDelta = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_accumulatedRootMotionDelta");
 		NativeFieldInfoPtr_subed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "subed");
+		NativeFieldInfoPtr_cursedPlants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "cursedPlants");
 		// The metadata tokens of these methods are not known, so each one is found by its
 		// native name and signature, which the handle's name spells out.
 		NativeMethodInfoPtr_DropCardInRandomTravel_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropCardInRandomTravel", "System.Void");
@@ -1144,5 +1146,21 @@ public partial class Zombie : Entity
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyDamage_Public_Void_DamageType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The plants this zombie has cursed: a managed list, which the native slot holds by a handle.
+	/// </summary>
+	public unsafe System.Collections.Generic.List<Plant> cursedPlants
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cursedPlants));
+			return (intPtr == IntPtr.Zero) ? null : (System.Collections.Generic.List<Plant>)System.Runtime.InteropServices.GCHandle.FromIntPtr(intPtr).Target;
+		}
+		set
+		{
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cursedPlants)) = (value == null) ? IntPtr.Zero : System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value));
+		}
 	}
 }

@@ -17,7 +17,7 @@ namespace MultiplyObsidianNut.BepInEx
     public static class CurseImmunityPatch
     {
         // 使用反射获取诅咒植物字段
-        private static FieldInfo _cachedCursedPlantsField = null;
+        private static PropertyInfo _cachedCursedPlantsField = null;
         
         // 优化：添加定时器，避免每帧都清理诅咒状态
         private static float _curseClearTimer = 0f;
@@ -80,7 +80,7 @@ namespace MultiplyObsidianNut.BepInEx
                 if (_cachedCursedPlantsField == null)
                 {
                     // 使用反射获取字段
-                    _cachedCursedPlantsField = typeof(UltimateHorse).GetField("cursedPlants", 
+                    _cachedCursedPlantsField = typeof(UltimateHorse).GetProperty("cursedPlants", 
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 }
                 
@@ -142,7 +142,7 @@ namespace MultiplyObsidianNut.BepInEx
                 if (_cachedCursedPlantsField == null)
                 {
                     // 使用反射获取字段
-                    _cachedCursedPlantsField = typeof(Zombie).GetField("cursedPlants", 
+                    _cachedCursedPlantsField = typeof(Zombie).GetProperty("cursedPlants", 
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 }
                 

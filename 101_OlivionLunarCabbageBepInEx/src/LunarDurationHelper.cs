@@ -13,7 +13,7 @@ namespace OlivionLunarCabbage.BepInEx
     public static class LunarDurationHelper
     {
         // 缓存反射字段，避免每次扩展都重复GetField
-        private static FieldInfo? _mouseColliderField;
+        private static PropertyInfo? _mouseColliderField;
         /// <summary>
         /// The field may be private, so non-public members are searched as well.
         /// </summary>
@@ -37,7 +37,7 @@ namespace OlivionLunarCabbage.BepInEx
                 {
                     // A lookup that fails leaves the field null, so it is retried on each call and
                     // the method does nothing until it succeeds.
-                    _mouseColliderField = typeof(Lunar).GetField("mouseCollider", Flags);
+                    _mouseColliderField = typeof(Lunar).GetProperty("mouseCollider", Flags);
                 }
 
                 if (_mouseColliderField != null)

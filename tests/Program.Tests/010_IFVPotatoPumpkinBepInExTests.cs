@@ -1,4 +1,5 @@
-// Part 010 IFVPotatoPumpkin (plant 1791 on IFVPumpkin): its blasts at 2/3, 1/3 and no health, jackbox immunity, the magnet damage reduction, the metal-item heal.
+// Part 010 IFVPotatoPumpkin (plant 1791 on IFVPumpkin): its blasts at 2/3, 1/3 and no health, jackbox immunity, the magnet damage reduction, the metal-item heal,
+// an enemy cherry's halved blast, its entry in the fusion table.
 using CustomizeLib.BepInEx;
 using Xunit;
 
@@ -76,6 +77,36 @@ namespace Program.Tests
                 if (entry.Key.Item1 == (PlantType)Pumpkin) entry.Value(plant);
             Assert.NotEmpty(heals.List);
             Assert.All(heals.List, c => Assert.Equal(8000f, (float)c[0]));
+        }
+
+        [Fact]
+        public void AnEnemyCherrysBlastIsHalvedOnItForThatHitOnly()
+        {
+            var plant = Place();
+            var bomb = new UnityEngine.GameObject("BombCherry").AddComponent<BombCherry>();
+            try
+            {
+                bomb.fromEnermy = true;
+                bomb.explodeDamage = 1800;
+                int during = 0;
+                using (Helpers.Record(Helpers.Method(typeof(BombCherry), nameof(BombCherry.PlantTakeDamage)), onCall: _ => during = bomb.explodeDamage))
+                    bomb.PlantTakeDamage(plant);
+                Assert.Equal(900, during);
+                Assert.Equal(1800, bomb.explodeDamage);
+            }
+            finally { UnityEngine.Object.DestroyImmediate(bomb.gameObject); }
+        }
+
+        [Fact]
+        public void TheFusionTableGives935NoParents()
+        {
+            MixData._parentNodes = new();
+            try
+            {
+                MixData.InitMixData();
+                Assert.Equal(((PlantType)(-1), (PlantType)(-1)), MixData._parentNodes[(PlantType)935]);
+            }
+            finally { MixData._parentNodes = null; }
         }
     }
 }

@@ -1,4 +1,4 @@
-// 067 终极黑曜石高坚果 (5184): its heal (and 生生不息's), the blow on zombies in its own box, its damage stages and its buff ids.
+// 067 终极黑曜石高坚果 (5184): its heal (and 生生不息's), the blow on zombies in its own box, its damage stages, its buff ids and the curses it clears.
 using HarmonyLib;
 using System.Linq;
 using MultiplyObsidianNut.BepInEx;
@@ -118,6 +118,25 @@ namespace Program.Tests
                 Assert.StartsWith("生生不息", CustomizeLib.BepInEx.CustomCore.CustomAdvancedBuffs[buff1].Text);
             }
             finally { Nut.Buff1 = buff1; }
+        }
+
+        [Fact]
+        public void WhileItStandsAHitZombieOrHorseLosesItsCursedPlants()
+        {
+            var horse = new GameObject("UltimateHorse").AddComponent<UltimateHorse>();
+            try
+            {
+                Place(96000);
+                var zombie = ZombieAt(3, 8f);
+                var cursed = Helpers.PlainPlant(4, 3, 300);
+                zombie.cursedPlants = new() { cursed };
+                horse.cursedPlants = new() { cursed };
+                zombie.TakeDamage(10);
+                horse.GetDamage(10, DamageType.Normal);
+                Assert.Empty(zombie.cursedPlants);
+                Assert.Empty(horse.cursedPlants);
+            }
+            finally { Object.DestroyImmediate(horse.gameObject); fixture.ClearBoard(); }
         }
     }
 }

@@ -1,5 +1,5 @@
 // 098 LaserIceUmbrella (816): the board-wide tick (heals, and the leftmost zombies portaled, chilled and hit by the
-// umbrellas' count) and the laser chain and death logic it turns off.
+// umbrellas' count), the laser chain and death logic it turns off, and the nebula it summons every 15 s.
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
@@ -85,6 +85,31 @@ namespace Program.Tests
                 Assert.Equal(0, umbrella.thePlantHealth);
             }
             finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void Every15SecondsItSummonsTheNebulaThroughAWinterMelonOrElseTheCloud()
+        {
+            using var clouds = Helpers.Record(typeof(UltimateWinterCloud), nameof(UltimateWinterCloud.SetCloud));
+            using var summons = Helpers.Record(typeof(UltimateWinterMelon), nameof(UltimateWinterMelon.AnimSummon));
+            var melon = new GameObject("UltimateWinterMelon").AddComponent<UltimateWinterMelon>();
+            melon.gameObject.SetActive(false);
+            melon.transform.SetParent(Board.Instance.transform);
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                LaserIceUmbrella.BepInEx.LaserIceUmbrellaData.LastNebulaSummonTime = Time.time;
+                Engine.Step(14f);
+                Assert.Empty(clouds.List);
+                Engine.Step(1.1f);
+                Assert.False((bool)Assert.Single(clouds.List)[0]);
+                melon.thePlantHealth = 300;
+                melon.gameObject.SetActive(true);
+                Engine.Step(15.1f);
+                Assert.Single(summons.List);
+                Assert.Single(clouds.List);
+            }
+            finally { Object.DestroyImmediate(melon.gameObject); fixture.ClearBoard(); }
         }
     }
 }

@@ -96,10 +96,12 @@ namespace Program.Tests
             using var summons = Helpers.Record(typeof(LunarCabbage), nameof(LunarCabbage.CreateLunar));
             LunarCabbage.CreateLunar(Board.Instance);
             var moon = Moon();
+            moon.mouseCollider = 3f;
             try
             {
                 LunarCabbage.CreateLunar(Board.Instance);
                 Assert.Equal(new[] { true, false }, summons.RanOriginal);
+                Assert.Equal(15f, moon.mouseCollider);
             }
             finally { Clean(moon); }
         }

@@ -27,6 +27,10 @@ public class BombCherry : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_fromType;
 
+	private static readonly IntPtr NativeFieldInfoPtr_explodeDamage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fromEnermy;
+
 	static BombCherry()
 	{
 		Il2CppClassPointerStore<BombCherry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BombCherry");
@@ -40,6 +44,8 @@ public class BombCherry : MonoBehaviour
 		NativeFieldInfoPtr_bombPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "bombPosition");
 		NativeFieldInfoPtr_maxRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "maxRow");
 		NativeFieldInfoPtr_fromType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "fromType");
+		NativeFieldInfoPtr_explodeDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "explodeDamage");
+		NativeFieldInfoPtr_fromEnermy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BombCherry>.NativeClassPtr, "fromEnermy");
 	}
 
 	public BombCherry(IntPtr pointer)
@@ -150,6 +156,30 @@ public class BombCherry : MonoBehaviour
 		set
 		{
 			*(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromType)) = value;
+		}
+	}
+
+	public unsafe int explodeDamage
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explodeDamage));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_explodeDamage)) = value;
+		}
+	}
+
+	public unsafe bool fromEnermy
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromEnermy));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromEnermy)) = value;
 		}
 	}
 }

@@ -17,12 +17,15 @@ public class Lunar : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_mouseCollider;
+
 	static Lunar()
 	{
 		Il2CppClassPointerStore<Lunar>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Lunar");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Lunar>.NativeClassPtr);
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lunar>.NativeClassPtr, "Instance");
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Lunar>.NativeClassPtr, false, "Update", "System.Void");
+		NativeFieldInfoPtr_mouseCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Lunar>.NativeClassPtr, "mouseCollider");
 	}
 
 	public Lunar(IntPtr pointer)
@@ -51,5 +54,17 @@ public class Lunar : MonoBehaviour
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe float mouseCollider
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseCollider));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseCollider)) = value;
+		}
 	}
 }

@@ -15,16 +15,36 @@ public class MixData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_InitMixData_Public_Static_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr__parentNodes;
+
 	static MixData()
 	{
 		Il2CppClassPointerStore<MixData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MixData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MixData>.NativeClassPtr);
 		NativeMethodInfoPtr_InitMixData_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MixData>.NativeClassPtr, false, "InitMixData", "System.Void");
+		NativeFieldInfoPtr__parentNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MixData>.NativeClassPtr, "_parentNodes");
 	}
 
 	public MixData(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// Each plant's two parents.
+	/// </summary>
+	public static unsafe Il2CppSystem.Collections.Generic.Dictionary<PlantType, (PlantType, PlantType)> _parentNodes
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__parentNodes, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<PlantType, (PlantType, PlantType)>>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__parentNodes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 
 	[CallerCount(0)]

@@ -15,6 +15,8 @@ public class UltimateWinterCloud : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
 	private static readonly IntPtr NativeFieldInfoPtr_board;
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+	private static readonly IntPtr NativeMethodInfoPtr_SetCloud_Public_Static_Void_Boolean_0;
 
 	static UltimateWinterCloud()
 	{
@@ -22,6 +24,8 @@ public class UltimateWinterCloud : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr);
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, false, "Update", "System.Void");
 		NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, "board");
+		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, "Instance");
+		NativeMethodInfoPtr_SetCloud_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateWinterCloud>.NativeClassPtr, false, "SetCloud", "System.Void", "System.Boolean");
 	}
 
 	public UltimateWinterCloud(IntPtr pointer)
@@ -50,5 +54,29 @@ public class UltimateWinterCloud : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public static unsafe UltimateWinterCloud Instance
+	{
+		get
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UltimateWinterCloud>(intPtr);
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	[CallerCount(0)]
+	public static unsafe void SetCloud(bool value)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCloud_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

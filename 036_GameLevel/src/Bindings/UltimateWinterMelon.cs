@@ -13,14 +13,26 @@ using UnityEngine;
 /// </summary>
 public class UltimateWinterMelon : Thrower
 {
+	private static readonly IntPtr NativeMethodInfoPtr_AnimSummon_Public_Void_0;
+
 	static UltimateWinterMelon()
 	{
 		Il2CppClassPointerStore<UltimateWinterMelon>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateWinterMelon");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateWinterMelon>.NativeClassPtr);
+		NativeMethodInfoPtr_AnimSummon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateWinterMelon>.NativeClassPtr, false, "AnimSummon", "System.Void");
 	}
 
 	public UltimateWinterMelon(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public unsafe void AnimSummon()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimSummon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
