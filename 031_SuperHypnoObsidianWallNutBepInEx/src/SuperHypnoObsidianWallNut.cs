@@ -392,9 +392,7 @@ namespace SuperHypnoObsidianWallNut.BepInEx
 
             if (_energyTextShadow == null)
             {
-                // Both texts use the same object name, so Find returns the first one and the
-                // shadow may reuse the main text object.
-                _energyTextShadow = TrySetPlantText("能量", Color.black, new Vector2(0.02f, -0.72f), head, "0", 1);
+                _energyTextShadow = TrySetPlantText("能量Shadow", Color.black, new Vector2(0.02f, -0.72f), head, "0", 1);
             }
         }
 

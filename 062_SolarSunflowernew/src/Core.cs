@@ -1305,12 +1305,12 @@ public class Core : BasePlugin
             text,
             buffType,
             unlock,
-            buffId,
+            cost,
             plantType,
             level,
             bgType,
             zombieType,
-            cost,
+            buffId,
             targetPlantType,
             isLink);
     }

@@ -12,7 +12,7 @@ public static class BulletPatch
     /// <summary>
     /// Damage is tried as Explode, then ExplodeAndIce, and finally subtracted from theHealth
     /// directly; each later step runs only if the combined health, including both armors, did not
-    /// go up.
+    /// go down.
     /// </summary>
     private static void DealDamage(Zombie zombie, int damage)
     {
@@ -22,12 +22,12 @@ public static class BulletPatch
 
         zombie.TakeDamage(DmgType.Explode, damage);
         long newMaxHp = zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
-        if (newMaxHp - prevMaxHp > 0) return;
+        if (newMaxHp - prevMaxHp < 0) return;
         prevMaxHp = newMaxHp;
 
         zombie.TakeDamage(DmgType.ExplodeAndIce, damage);
         newMaxHp = zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
-        if (newMaxHp - prevMaxHp > 0) return;
+        if (newMaxHp - prevMaxHp < 0) return;
 
         // This subtraction skips armor and can take theHealth below zero.
         zombie.theHealth -= damage;

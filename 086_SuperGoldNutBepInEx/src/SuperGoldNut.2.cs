@@ -648,13 +648,12 @@ namespace SuperGoldNut.BepInEx
             }
         }
         public void SummonZombies(int times) {
-            // Tier 1 spawns six zombies, all in this plant's row. Each spawn's type is chosen by
-            // the road type of board row i, not of the plant's row. Each zombie gets 2x health and
-            // 4x attack, and is registered with 150.
+            // Tier 1 spawns six zombies, all in this plant's row, their type chosen by that row's
+            // road type. Each zombie gets 2x health and 4x attack, and is registered with 150.
             if (times == 1 && !HasSummonZombies[times - 1]) {
                 for (int i = 0; i < 6; i++) {
                     ZombieType zombieType;
-                    if (Board.Instance.roadType[i] == 0) {
+                    if (Board.Instance.roadType[plant.thePlantRow] == 0) {
                         zombieType = (ZombieType)204;
                     } else {
                         zombieType = (ZombieType)200;

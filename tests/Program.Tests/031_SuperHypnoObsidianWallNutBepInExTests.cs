@@ -88,5 +88,18 @@ namespace Program.Tests
             Helpers.Step(2);
             Assert.Equal(8, doom.List.Count);
         }
+
+        [Fact]
+        public void ItsEnergyShowsAsAGreenLabelOverABlackShadow()
+        {
+            var nut = Helpers.PlaceAndStep(Nut, 2, 2);
+            var head = Helpers.Child(nut.transform, "TextHead");
+            Helpers.Child(head, "anchor");
+            Component(nut).Energy = 7;
+            Helpers.Step(2);
+            var label = head.Find("能量").GetComponent<TMPro.TextMeshPro>();
+            Assert.Equal((Color.green, "7"), (label.color, label.text));
+            Assert.Equal(Color.black, head.Find("能量Shadow").GetComponent<TMPro.TextMeshPro>().color);
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Part 062 SolarSunflower new (plant 1662 on SunFlower): its sun production and energy, the Feather state, the sun-cap overflow, the count as a sunflower.
 using SolarSunflower_new;
 using Xunit;
+using SolarCore = SolarSunflower_new.Core;
 using Sunflower = SolarSunflower_new.Core.SolarSunflower;
 
 namespace Program.Tests
@@ -80,6 +81,16 @@ namespace Program.Tests
             Place(out _);
             Assert.Equal(1, Lawnf.GetPlantCount((PlantType)26, Board.Instance));
             Assert.Equal(1, Lawnf.GetPlantCount((PlantType)Solar, Board.Instance));
+        }
+
+        [Fact]
+        public void ItsTwoTravelBuffsAreRegisteredUnderTheIdsItChoseAtNoCost()
+        {
+            var golden = CustomizeLib.BepInEx.CustomCore.CustomAdvancedBuffs[SolarCore.BuffGoldenShineId];
+            var sun = CustomizeLib.BepInEx.CustomCore.CustomAdvancedBuffs[SolarCore.BuffArtificialSunId];
+            Assert.True(SolarCore.BuffGoldenShineId >= 1000 && SolarCore.BuffArtificialSunId > SolarCore.BuffGoldenShineId);
+            Assert.Equal((SolarCore.BuffGoldenShineText, 0), (golden.Text, golden.Cost));
+            Assert.Equal((SolarCore.BuffArtificialSunText, 0), (sun.Text, sun.Cost));
         }
     }
 }

@@ -98,6 +98,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ADoomPeaStopsAtTheFirstDamageThatTookHealth()
+        {
+            using var game = Helpers.Probe(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), typeof(GameDamage));
+            try
+            {
+                var zombie = Helpers.ZombieAt(2, new Vector3(6f, 0f, 0f));
+                zombie.theHealth = 3000;
+                var pea = CreateBullet.Instance.SetBullet(5f, 0f, 2, DoomPea, BulletMoveWay.MoveRight, false);
+                pea.Damage = 500;
+                Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) > 0.1f);
+                pea.HitZombie(zombie);
+                Assert.Equal(2500, zombie.theHealth);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        private static class GameDamage
+        {
+            public static void Prefix(Zombie __instance, int theDamage) => __instance.theHealth -= theDamage;
+        }
+
+        [Fact]
         public void OneDoomPeaInTenBlastsEveryZombie()
         {
             using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));

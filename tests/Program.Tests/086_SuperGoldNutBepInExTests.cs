@@ -97,14 +97,15 @@ namespace Program.Tests
             int gold = GoldNut.Gold;
             try
             {
-                Board.Instance.roadType = new Il2CppStructArray<BoxType>(6);
+                Board.Instance.roadType = new Il2CppStructArray<BoxType>(5);
+                Board.Instance.roadType[3] = (BoxType)1;
                 GameAPP.theGameStatus = GameStatus.InGame;
                 var nut = CreatePlant.Instance.SetPlant(2, 3, Id).GetComponent<GoldNut>();
                 nut.SummonZombies(1);
                 var summoned = Board.Instance.zombieArray.ToArray().Where(z => z != null).ToList();
                 Assert.Equal(6, summoned.Count);
                 Assert.All(summoned, z => Assert.Equal(3, z.theZombieRow));
-                Assert.All(summoned, z => Assert.Equal((ZombieType)204, z.theZombieType));
+                Assert.All(summoned, z => Assert.Equal((ZombieType)200, z.theZombieType));
                 foreach (var z in summoned) z.theHealth = 100;
                 summoned[0].Die(0);
                 Assert.Equal(gold + 150, GoldNut.Gold);

@@ -96,6 +96,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheRollingBigDiamondNutHitsKnocksBackAndDropsACoinOnAZombieInItsRow()
+        {
+            var nut = Helpers.PlaceAndStep(Ultimate, 2, 2);
+            var zombie = Helpers.ZombieAt(2, nut.transform.position);
+            using var hits = Helpers.Record(typeof(Zombie), nameof(Zombie.ApplyDamage));
+            using var knocks = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
+            using var coins = Helpers.Record(typeof(CreateItem), nameof(CreateItem.SetCoin));
+            nut.GetComponent<SuperUltimateDiamondNut.BepInEx.UltimateDiamondNutComponent>().energy = 100;
+            Helpers.Step(3);
+            Assert.Equal(zombie.Pointer, hits.Instance<Zombie>(0).Pointer);
+            Assert.Equal(zombie.Pointer, knocks.Instance<Zombie>(0).Pointer);
+            Assert.Equal(34, (int)coins.List.Single()[2]);
+        }
+
+        [Fact]
         public void ItsNutsCannotBeCrushedAndCountAsNuts()
         {
             var nut = Helpers.PlaceAndStep(Diamond, 2, 2);

@@ -12,7 +12,7 @@ public enum PlantStatus
 	Nocturnal = 4,
 	None = 5,
 	Normal = 0,
-	NutBowlingBlue = 7,
+	NutBowlingBlue = 27,
 	Nut_Full = 8,
 	OnGround = 9,
 	Plant_Dormant = 10,
