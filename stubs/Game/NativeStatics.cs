@@ -1,5 +1,5 @@
 // Stand-in for the game's native static initialisation: the static tables the game's classes fill when the
-// runtime initialises them (TravelDictionary's, TypeMgr's), there before any plug-in loads.
+// runtime initialises them (TravelDictionary's, TypeMgr's, MixData's), there before any plug-in loads.
 using System;
 using System.Reflection;
 
@@ -8,7 +8,7 @@ namespace GameStandIn
     public static class NativeStatics
     {
         /// <summary>The game classes whose static collection tables exist from the start.</summary>
-        private static readonly Type[] TableOwners = { typeof(TravelDictionary), typeof(TypeMgr) };
+        private static readonly Type[] TableOwners = { typeof(TravelDictionary), typeof(TypeMgr), typeof(MixData) };
 
         /// <summary>
         /// Gives each static collection table of <see cref="TableOwners"/> (a public static settable property of an

@@ -100,13 +100,8 @@ namespace Program.Tests
         [Fact]
         public void TheFusionTableGives935NoParents()
         {
-            MixData._parentNodes = new();
-            try
-            {
-                MixData.InitMixData();
-                Assert.Equal(((PlantType)(-1), (PlantType)(-1)), MixData._parentNodes[(PlantType)935]);
-            }
-            finally { MixData._parentNodes = null; }
+            MixData.InitMixData();
+            Assert.Equal(((PlantType)(-1), (PlantType)(-1)), MixData._parentNodes[(PlantType)935]);
         }
     }
 }
