@@ -37,7 +37,7 @@ public class UltimateCherryGatlingBloverComponent : MonoBehaviour
     private Coroutine speedBoostCoroutine;
 
     // 缓存动画器相关的反射成员，避免重复查找
-    private static FieldInfo cachedAnimField;
+    private static PropertyInfo cachedAnimField;
     private static MethodInfo cachedSetTriggerMethod;
 
     // 缓存僵尸检查结果，减少Raycast调用频率
@@ -178,7 +178,7 @@ public class UltimateCherryGatlingBloverComponent : MonoBehaviour
             if (cachedAnimField == null)
             {
                 // 游戏中的动画器在 UltimateGatlingBlover 类中名为 anim
-                cachedAnimField = typeof(UltimateGatlingBlover).GetField("anim",
+                cachedAnimField = typeof(UltimateGatlingBlover).GetProperty("anim",
                     BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
             }
 

@@ -12,7 +12,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
     [HarmonyPatch(typeof(UltimateGatlingBlover), "UpdateInterval")]
     public static class UltimateGatlingBlover_UpdateInterval_Patch
     {
-        private static FieldInfo cachedAnimField = null;
+        private static PropertyInfo cachedAnimField = null;
         private static MethodInfo cachedSetFloatMethod = null;
 
         [HarmonyPostfix]
@@ -33,7 +33,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
                     {
                         // The field lookup is cached once per process; if "anim" is absent the
                         // lookup repeats on every call and nothing is set.
-                        cachedAnimField = typeof(UltimateGatlingBlover).GetField("anim", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                        cachedAnimField = typeof(UltimateGatlingBlover).GetProperty("anim", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
                     }
 
                     if (cachedAnimField != null)

@@ -87,7 +87,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
                     // it themselves.
                     starBullet.MoveWay = BulletMoveWay.Penetrate;
                     
-                    FieldInfo torchWoodField = typeof(Bullet).GetField("torchWood", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                    PropertyInfo torchWoodField = typeof(Bullet).GetProperty("torchWood", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                     if (torchWoodField != null)
                     {
                         // Linking the star shot to this torch, when the field exists, ties it to
@@ -95,7 +95,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
                         torchWoodField.SetValue(starBullet, __instance);
                     }
                     
-                    FieldInfo trackSpeedField = typeof(Bullet).GetField("trackSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                    PropertyInfo trackSpeedField = typeof(Bullet).GetProperty("trackSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                     if (trackSpeedField != null && bullet != null)
                     {
                         object trackSpeed = trackSpeedField.GetValue(bullet);

@@ -126,7 +126,7 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
                 // 尝试使用反射获取字段值
                 try
                 {
-                    var damageField = typeof(Bullet).GetField("_damage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    var damageField = typeof(Bullet).GetProperty("_damage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     if (damageField != null)
                     {
                         object damageValue = damageField.GetValue(bullet);

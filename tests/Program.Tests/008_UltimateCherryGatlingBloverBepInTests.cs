@@ -117,6 +117,40 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AStarTorchTiesItsPiercingStarToItselfAtTheBulletsTrackSpeed()
+        {
+            var gun = Gun();
+            Engine.Step(0.1f);
+            var bullet = gun.GetComponent<UltimateCherryGatlingBlover.BepInEx.UltimateCherryGatlingBloverComponent>().AnimShoot();
+            bullet.trackSpeed = 7f;
+            var torch = Helpers.Place(0, 3, 2).gameObject.AddComponent<UltimateStarTorch>();
+            torch.board = Board.Instance;
+            torch.OnTriggerEnter2D(bullet.gameObject.AddComponent<BoxCollider2D>());
+
+            var star = Assert.Single(Helpers.Bullets(), b => b.theBulletType == (BulletType)145);
+            Assert.Same(torch, star.torchWood);
+            Assert.Equal(7f, star.trackSpeed);
+        }
+
+        [Fact]
+        public void ItsWarmUpStartsOnTheIdleAnimation()
+        {
+            var gun = Gun();
+            var anim = gun.anim = gun.gameObject.AddComponent<Animator>();
+            Engine.Step(0.1f);
+            Assert.True(anim.GetBool("idle"));
+        }
+
+        [Fact]
+        public void ItsIntervalUpdateRunsTheShootingAnimationAtTenTimesSpeed()
+        {
+            var gun = (UltimateGatlingBlover)Helpers.Place(1722, 1, 2);
+            var anim = gun.anim = gun.gameObject.AddComponent<Animator>();
+            gun.UpdateInterval();
+            Assert.Equal(10f, anim.GetFloat("shootSpeed"));
+        }
+
+        [Fact]
         public void NowAndThenAPlacedGatlingBloverMutatesIntoIt()
         {
             Random.InitState(8);
