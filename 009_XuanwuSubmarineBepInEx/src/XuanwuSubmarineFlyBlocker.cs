@@ -10,9 +10,9 @@ namespace XuanwuSubmarine.BepInEx;
 /// </summary>
 internal static class XuanwuSubmarineFlyBlocker
 {
-    private static readonly FieldInfo LittleFlyField = AccessTools.Field(typeof(SuperPumpkin), "littleFly");
-    private static readonly FieldInfo LittleFly2Field = AccessTools.Field(typeof(SuperPumpkin), "littleFly2");
-    private static readonly FieldInfo LittleFly3Field = AccessTools.Field(typeof(SuperPumpkin), "littleFly3");
+    private static readonly PropertyInfo LittleFlyField = AccessTools.Property(typeof(SuperPumpkin), "littleFly");
+    private static readonly PropertyInfo LittleFly2Field = AccessTools.Property(typeof(SuperPumpkin), "littleFly2");
+    private static readonly PropertyInfo LittleFly3Field = AccessTools.Property(typeof(SuperPumpkin), "littleFly3");
 
     internal static bool IsFlyFromOurPlant(LittleFly fly)
     {
@@ -51,7 +51,7 @@ internal static class XuanwuSubmarineFlyBlocker
         ClearFlyField(pumpkin, LittleFly3Field);
     }
 
-    private static void ClearFlyField(SuperPumpkin pumpkin, FieldInfo field)
+    private static void ClearFlyField(SuperPumpkin pumpkin, PropertyInfo field)
     {
         if (field == null) return;
         try

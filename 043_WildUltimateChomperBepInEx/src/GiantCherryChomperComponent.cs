@@ -40,10 +40,10 @@ namespace WildUltimateChomper.BepInEx
         private List<GameObject> sprites = new List<GameObject>();
         private static readonly BindingFlags BombFlags =
             BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        private static readonly FieldInfo CherryExplodeDamageField =
-            typeof(BombCherry).GetField("explodeDamage", BombFlags)
-            ?? typeof(BombCherry).GetField("<explodeDamage>k__BackingField", BombFlags)
-            ?? typeof(BombCherry).GetField("_explodeDamage", BombFlags);
+        private static readonly PropertyInfo CherryExplodeDamageField =
+            typeof(BombCherry).GetProperty("explodeDamage", BombFlags)
+            ?? typeof(BombCherry).GetProperty("<explodeDamage>k__BackingField", BombFlags)
+            ?? typeof(BombCherry).GetProperty("_explodeDamage", BombFlags);
         private GameObject faceUpper;
         private GameObject body;
         private GameObject faceUpper1;
@@ -195,9 +195,9 @@ namespace WildUltimateChomper.BepInEx
 
                 try
                 {
-                    FieldInfo killingTextField = typeof(UltimateChomper).GetField("killingText",
+                    PropertyInfo killingTextField = typeof(UltimateChomper).GetProperty("killingText",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-                    FieldInfo killingTextShadowField = typeof(UltimateChomper).GetField("killingTextShadow",
+                    PropertyInfo killingTextShadowField = typeof(UltimateChomper).GetProperty("killingTextShadow",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 
                     if (killingTextField != null && killingTextShadowField != null)

@@ -229,7 +229,7 @@ namespace RedStoneUmbrella.BepInEx
                 {
                     // The anim field is read by reflection; if it or SetTrigger is missing, the
                     // block animation is silently skipped.
-                    var animField = p.GetType().GetField("anim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                    var animField = p.GetType().GetProperty("anim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                     var animComp = animField != null ? animField.GetValue(p) : null;
                     if (animComp != null)
                     {

@@ -14,12 +14,12 @@ namespace ShogunBattleShip.BepInEx
         /// These fields are looked up by name; if a lookup finds nothing, ClearFlyField returns
         /// without doing anything.
         /// </summary>
-        private static readonly FieldInfo LittleFlyField =
-            AccessTools.Field(typeof(SuperPumpkin), "littleFly");
-        private static readonly FieldInfo LittleFly2Field =
-            AccessTools.Field(typeof(SuperPumpkin), "littleFly2");
-        private static readonly FieldInfo LittleFly3Field =
-            AccessTools.Field(typeof(SuperPumpkin), "littleFly3");
+        private static readonly PropertyInfo LittleFlyField =
+            AccessTools.Property(typeof(SuperPumpkin), "littleFly");
+        private static readonly PropertyInfo LittleFly2Field =
+            AccessTools.Property(typeof(SuperPumpkin), "littleFly2");
+        private static readonly PropertyInfo LittleFly3Field =
+            AccessTools.Property(typeof(SuperPumpkin), "littleFly3");
 
         /// <summary>
         /// A fly counts as ours when its fromType is PlantId or its parent plant's type is PlantId;
@@ -76,7 +76,7 @@ namespace ShogunBattleShip.BepInEx
             ClearFlyField(pumpkin, LittleFly3Field);
         }
 
-        private static void ClearFlyField(SuperPumpkin pumpkin, FieldInfo field)
+        private static void ClearFlyField(SuperPumpkin pumpkin, PropertyInfo field)
         {
             if (field == null)
                 return;

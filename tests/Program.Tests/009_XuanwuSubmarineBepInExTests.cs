@@ -121,5 +121,16 @@ namespace Program.Tests
             sub.CreateFly();
             Assert.Equal(new[] { false }, calls.RanOriginal);
         }
+
+        [Fact]
+        public void AFlyThePumpkinHoldsIsDestroyedAndLetGo()
+        {
+            var sub = (SuperPumpkin)Helpers.Place(Sub, 3, 2);
+            var fly = new GameObject("fly").AddComponent<LittleFly>();
+            sub.littleFly2 = fly;
+            Helpers.Step(2);
+            Assert.Null(sub.littleFly2);
+            Assert.True(fly == null);
+        }
     }
 }

@@ -1,4 +1,5 @@
 // Part 043 WildUltimateChomper (plant 5187): the damage cap and the undying hit, and the heals from cherry bombs.
+using HarmonyLib;
 using UnityEngine;
 using Xunit;
 
@@ -65,6 +66,30 @@ namespace Program.Tests
             Assert.Equal(300f, heal.Argument<float>(0));
             Assert.False(hurt.RanOriginal[0]);
             Object.DestroyImmediate(bomb.gameObject);
+        }
+
+        [Fact]
+        public void ItHidesTheChompersKillingText()
+        {
+            var chomper = (UltimateChomper)Helpers.Place(Chomper, 2, 2);
+            chomper.killingText = Helpers.Child(chomper.transform, "text").gameObject.AddComponent<TMPro.TextMeshPro>();
+            chomper.killingTextShadow = Helpers.Child(chomper.transform, "shadow").gameObject.AddComponent<TMPro.TextMeshPro>();
+            Helpers.Step();
+            Assert.False(chomper.killingText.gameObject.activeSelf);
+            Assert.False(chomper.killingTextShadow.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void AfterFortySecondsTheCherryBombItDropsOnANearbyZombieDeals1000()
+        {
+            var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
+            var bomb = Helpers.Child(chomper.transform, "cherry").gameObject.AddComponent<BombCherry>();
+            var setParticle = AccessTools.Method(typeof(CreateParticle), nameof(CreateParticle.SetParticle), new[] { typeof(int), typeof(Vector3), typeof(int), typeof(bool) });
+            using var particle = Helpers.Answer(setParticle, a => (int)a[0] == 1 ? bomb.gameObject : null, Priority.Last);
+            Helpers.ZombieAt(2, chomper.transform.position);
+            Helpers.Step(10);
+            Engine.Step(40f);
+            Assert.Equal(1000, bomb.explodeDamage);
         }
     }
 }

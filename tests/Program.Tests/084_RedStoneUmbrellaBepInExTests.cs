@@ -1,6 +1,8 @@
 // Part 084 RedStoneUmbrella: the redstone block (5121), the repeater (5122) and the redstone umbrella (5123): shared hits, the repeater's blast,
 // the umbrella's damage window and stored energy, its super skill, no crushing.
 using CustomizeLib.BepInEx;
+using HarmonyLib;
+using RedStoneUmbrella.BepInEx;
 using UnityEngine;
 using Xunit;
 
@@ -86,6 +88,17 @@ namespace Program.Tests
             umbrella.BlockEffect(zombie);
             Assert.Single(hits.List);
             Assert.Equal(300, (int)hits.List[0][0]);
+        }
+
+        [Fact]
+        public void ABulletEnteringTheUmbrellaPlaysItsBlockAnimation()
+        {
+            var umbrella = Place(Umbrella, 1);
+            umbrella.anim = umbrella.gameObject.AddComponent<Animator>();
+            var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 2, (BulletType)0);
+            AccessTools.Method(typeof(RedStoneUmbrellaComponent), "OnTriggerEnter2D")
+                .Invoke(umbrella.GetComponent<RedStoneUmbrellaComponent>(), new object[] { bullet.gameObject.AddComponent<BoxCollider2D>() });
+            Assert.True(umbrella.anim.GetBool("blockbullet"));
         }
 
         [Fact]

@@ -95,6 +95,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AFlyThePumpkinHoldsIsDestroyedAndLetGo()
+        {
+            var ship = (SuperPumpkin)Helpers.Place(Ship, 3, 2);
+            var fly = new GameObject("fly").AddComponent<LittleFly>();
+            ship.littleFly3 = fly;
+            Helpers.Step(2);
+            Assert.Null(ship.littleFly3);
+            Assert.True(fly == null);
+        }
+
+        [Fact]
         public void AboveItsHealthTheLabelShowsTheStrikeThenTheSecondsLeft()
         {
             var ship = Helpers.PlaceAndStep(Ship, 3, 2);
