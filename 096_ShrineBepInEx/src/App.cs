@@ -350,7 +350,7 @@ public static class ForceContinuousAttackPatches
             }
 
             // 重置冷却时间
-            FieldInfo cdField = plant.GetType().GetField("cd", 
+            PropertyInfo cdField = plant.GetType().GetProperty("cd", 
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (cdField != null)
             {
@@ -360,9 +360,9 @@ public static class ForceContinuousAttackPatches
             // 减少攻击间隔
             foreach (string fieldName in new string[] { "thePlantAttackInterval", "attackInterval", "theAttackInterval", "shootInterval", "fireInterval" })
             {
-                FieldInfo intervalField = plant.GetType().GetField(fieldName, 
+                PropertyInfo intervalField = plant.GetType().GetProperty(fieldName, 
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (intervalField != null && intervalField.FieldType == typeof(float))
+                if (intervalField != null && intervalField.PropertyType == typeof(float))
                 {
                     intervalField.SetValue(plant, 0f);
                 }
@@ -469,7 +469,7 @@ public static class ForcePlantAttackPatches
             }
 
             // 重置冷却时间
-            FieldInfo cdField = plant.GetType().GetField("cd", 
+            PropertyInfo cdField = plant.GetType().GetProperty("cd", 
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (cdField != null)
             {
@@ -629,7 +629,7 @@ public static class ExtremeAttackSpeedPatches
                     }
 
                     // 恢复引擎中不同植物类型可能使用的字段
-                    FieldInfo cdField = plant.GetType().GetField("cd",
+                    PropertyInfo cdField = plant.GetType().GetProperty("cd",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                     if (cdField != null)
                     {

@@ -57,7 +57,7 @@ namespace Shrine_BepInEx
                 {
                     if (__instance != null && (int)__instance.thePlantType != 820)
                     {
-                        // Runs every frame for every non-shrine plant, so each GetField lookup
+                        // Runs every frame for every non-shrine plant, so each GetProperty lookup
                         // here costs one reflection call per plant per frame.
                         EnsureAttackSpeedBoost(__instance);
                     }
@@ -78,7 +78,7 @@ namespace Shrine_BepInEx
             try
             {
                 // 方法1: 修改攻击冷却计时器
-                var attackCountdownField = plant.GetType().GetField("thePlantAttackCountDown",
+                var attackCountdownField = plant.GetType().GetProperty("thePlantAttackCountDown",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (attackCountdownField != null)
                 {
@@ -98,7 +98,7 @@ namespace Shrine_BepInEx
                 }
 
                 // 方法3: 修改cd字段（如果存在）
-                var cdField = plant.GetType().GetField("cd",
+                var cdField = plant.GetType().GetProperty("cd",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (cdField != null)
                 {
@@ -108,7 +108,7 @@ namespace Shrine_BepInEx
                 }
 
                 // 方法4: 重置攻击间隔字段
-                var attackIntervalField = plant.GetType().GetField("thePlantAttackInterval",
+                var attackIntervalField = plant.GetType().GetProperty("thePlantAttackInterval",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (attackIntervalField != null)
                 {
@@ -151,7 +151,7 @@ namespace Shrine_BepInEx
             try
             {
                 // 确保攻击冷却计时器保持低值
-                var attackCountdownField = plant.GetType().GetField("thePlantAttackCountDown",
+                var attackCountdownField = plant.GetType().GetProperty("thePlantAttackCountDown",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (attackCountdownField != null)
                 {
@@ -172,7 +172,7 @@ namespace Shrine_BepInEx
                 }
 
                 // 确保cd字段保持倍速状态
-                var cdField = plant.GetType().GetField("cd",
+                var cdField = plant.GetType().GetProperty("cd",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (cdField != null)
                 {
@@ -214,11 +214,11 @@ namespace Shrine_BepInEx
 
                 foreach (var fieldName in fieldNames)
                 {
-                    var field = plant.GetType().GetField(fieldName,
+                    var field = plant.GetType().GetProperty(fieldName,
                         System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                     // The type check guards the cast below, since a same-named field of another
                     // type would throw in the unboxing.
-                    if (field != null && field.FieldType == typeof(float))
+                    if (field != null && field.PropertyType == typeof(float))
                     {
                         float currentValue = (float)field.GetValue(plant);
                         if (currentValue > 0f) // 只修改正值

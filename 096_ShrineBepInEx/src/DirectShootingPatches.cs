@@ -31,7 +31,7 @@ namespace Shrine_BepInEx
                     if (__instance != null && (int)__instance.thePlantType != 820)
                     {
                         // 直接阻止攻击冷却更新，强制保持为0
-                        var attackCountdownField = __instance.GetType().GetField("thePlantAttackCountDown",
+                        var attackCountdownField = __instance.GetType().GetProperty("thePlantAttackCountDown",
                             System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                         if (attackCountdownField != null)
                         {

@@ -279,19 +279,19 @@ namespace JalreMex.BepInEx
                     if (current != null)
                     {
                         var piType = current.GetType();
-                        var trialName = piType.GetField("name");
+                        var trialName = piType.GetProperty("name");
                         if (trialName != null)
                         {
                             trialName.SetValue(current, titleBare);
                         }
 
-                        var trialInfo = piType.GetField("info");
+                        var trialInfo = piType.GetProperty("info");
                         if (trialInfo != null)
                         {
                             trialInfo.SetValue(current, Description);
                         }
 
-                        var trialIntro = piType.GetField("introduce");
+                        var trialIntro = piType.GetProperty("introduce");
                         if (trialIntro != null)
                         {
                             // introduce is blanked so that only Description is shown as the body
@@ -299,7 +299,7 @@ namespace JalreMex.BepInEx
                             trialIntro.SetValue(current, "");
                         }
 
-                        var trialCost = piType.GetField("cost");
+                        var trialCost = piType.GetProperty("cost");
                         if (trialCost != null)
                         {
                             // The cost is stored as a string here, matching the cost line inside
@@ -307,7 +307,7 @@ namespace JalreMex.BepInEx
                             trialCost.SetValue(current, "50");
                         }
 
-                        var trialSeed = piType.GetField("seedType");
+                        var trialSeed = piType.GetProperty("seedType");
                         if (trialSeed != null)
                         {
                             trialSeed.SetValue(current, JalreMexPlant.PlantID);

@@ -68,6 +68,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void WhileItIsOnTheBoardEvenAChompersAttackCountDownAndIntervalAreCleared()
+        {
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                var chomper = CreatePlant.Instance.SetPlant(3, 2, (PlantType)909);
+                chomper.thePlantAttackCountDown = 5f;
+                chomper.thePlantAttackInterval = 1.5f;
+                Helpers.Step(10);
+                Assert.Equal((0f, 0f), (chomper.thePlantAttackCountDown, chomper.thePlantAttackInterval));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void WhileItIsOnTheBoardAChompersAttackCountDownUpdateHoldsItAtZero()
+        {
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                var chomper = CreatePlant.Instance.SetPlant(3, 2, (PlantType)909);
+                for (int i = 0; i < 10; i++)
+                {
+                    Helpers.Step();
+                    chomper.thePlantAttackCountDown = 5f;
+                    chomper.UpdateAttackCountDown();
+                }
+                Assert.Equal(0f, chomper.thePlantAttackCountDown);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ItsSnowLotusLandsAndHealsAndBoostsThePlantsNearby()
         {
             try

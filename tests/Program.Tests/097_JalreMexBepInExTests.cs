@@ -76,5 +76,21 @@ namespace Program.Tests
             }
             finally { AlmanacData.AlmanacDataLoader.plantDatas = saved; }
         }
+
+        [Fact]
+        public void TheAlmanacLoaderRewritesAnEntryItAlreadyHolds()
+        {
+            var saved = AlmanacData.AlmanacDataLoader.plantDatas;
+            var info = new AlmanacData.PlantInfo { name = "x", info = "x", introduce = "x", cost = "0" };
+            AlmanacData.AlmanacDataLoader.plantDatas = new Il2CppSystem.Collections.Generic.Dictionary<PlantType, AlmanacData.PlantInfo>();
+            AlmanacData.AlmanacDataLoader.plantDatas.Add((PlantType)JalreMex.BepInEx.JalreMexPlant.PlantID, info);
+            try
+            {
+                AlmanacData.AlmanacDataLoader.LoadPlantData();
+                Assert.Equal(("黑塔", "", "50", JalreMex.BepInEx.JalreMexPlant.PlantID), (info.name, info.introduce, info.cost, info.seedType));
+                Assert.StartsWith("<color=blue>", info.info);
+            }
+            finally { AlmanacData.AlmanacDataLoader.plantDatas = saved; }
+        }
     }
 }
