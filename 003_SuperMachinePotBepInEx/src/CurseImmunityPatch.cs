@@ -31,7 +31,7 @@ namespace SuperMachinePot.BepInEx
         }
 
         // 预缓存 Zombie.cursedPlants 字段
-        private static FieldInfo _cachedCursedPlantsField;
+        private static PropertyInfo _cachedCursedPlantsField;
 
         // --- Patch1: 拦截设置诅咒效果 ---
         [HarmonyPatch(typeof(EffectManager), nameof(EffectManager.SetEffect),
@@ -80,7 +80,7 @@ namespace SuperMachinePot.BepInEx
                 {
                     // The reflection lookup is cached after the first call. If the field is not
                     // found, the cache stays null and the lookup is retried on later calls.
-                    _cachedCursedPlantsField = typeof(Zombie).GetField("cursedPlants",
+                    _cachedCursedPlantsField = typeof(Zombie).GetProperty("cursedPlants",
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 }
 

@@ -365,7 +365,7 @@ namespace FireflyLaserUmbrella.BepInEx
                                         // Looked up by name through reflection and set to 0 after
                                         // the skill fires. If the field does not exist, nothing
                                         // happens.
-                                        var flashCountDownField = typeof(Plant).GetField("flashCountDown", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                                        var flashCountDownField = typeof(Plant).GetProperty("flashCountDown", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
                                         if (flashCountDownField != null)
                                         {
                                             flashCountDownField.SetValue(plant, 0f);

@@ -331,7 +331,7 @@ namespace FireflyLaserUmbrella.BepInEx
 
             try
             {
-                var flashCountDown = typeof(Plant).GetField("flashCountDown", 
+                var flashCountDown = typeof(Plant).GetProperty("flashCountDown", 
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 if (flashCountDown != null)
                 {

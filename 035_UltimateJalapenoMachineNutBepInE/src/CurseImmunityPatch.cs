@@ -19,7 +19,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
     internal static class CurseImmunityPatch
     {
         // 反射缓存
-        private static FieldInfo? _zombieCursedPlantsField;
+        private static PropertyInfo? _zombieCursedPlantsField;
         /// <summary>
         /// Reflection lookups are cached after the first call; a null result is looked up again
         /// next time through ??=.
@@ -97,7 +97,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
             if (zombie == null) return;
             try
             {
-                _zombieCursedPlantsField ??= typeof(Zombie).GetField("cursedPlants",
+                _zombieCursedPlantsField ??= typeof(Zombie).GetProperty("cursedPlants",
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 if (_zombieCursedPlantsField != null)
                     ClearCursedPlantsList(_zombieCursedPlantsField.GetValue(zombie) as System.Collections.IList, null);

@@ -100,6 +100,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AHitZombieForgetsTheCursedPlantsInItsRange()
+        {
+            var (_, neighbour, far) = Board3();
+            var zombie = Helpers.Zombie(2, 8f);
+            zombie.cursedPlants = new() { neighbour, far };
+
+            zombie.TakeDamage(10);
+
+            Assert.Equal(new[] { far.Pointer }, zombie.cursedPlants.Select(p => p.Pointer));
+        }
+
+        [Fact]
         public void FullAndHugeHealsAreCountedInToughnessAndIronItemsAndFertilizerHealIt()
         {
             var (pot, _, _) = Board3();

@@ -93,6 +93,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsSuperSkillResetsItsFlashCountdown()
+        {
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 2, 2);
+            umbrella.axis = umbrella.transform;
+            umbrella.flashCountDown = 5f;
+            CustomCore.SuperSkills[(PlantType)Umbrella].Skill(umbrella);
+            Assert.Equal(0f, umbrella.flashCountDown);
+        }
+
+        [Fact]
+        public void TheGamesSuperSkillCallResetsItsFlashCountdown()
+        {
+            var umbrella = Helpers.PlaceAndStep(Umbrella, 2, 2);
+            umbrella.flashCountDown = 5f;
+            Assert.True(umbrella.SuperSkill());
+            Assert.Equal(0f, umbrella.flashCountDown);
+        }
+
+        [Fact]
         public void BlockOverGetsItsSortingGroupAndRuns()
         {
             var umbrella = (Umbrellaleaf)Helpers.PlaceAndStep(Umbrella, 1, 2);

@@ -148,6 +148,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void WhileANutStandsAHitZombieLosesItsCursedPlants()
+        {
+            Helpers.PlaceAndStep(Nut, 0, 0);
+            var zombie = Helpers.Zombie(4, 8f);
+            zombie.cursedPlants = new() { Helpers.PlainPlant(6, 4, 5000) };
+            zombie.TakeDamage(10);
+            Assert.Empty(zombie.cursedPlants);
+        }
+
+        [Fact]
         public void AnIronItemHealsOneToughness()
         {
             var nut = Helpers.PlaceAndStep(Nut, 0, 0);
