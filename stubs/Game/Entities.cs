@@ -2,7 +2,6 @@
 // Zombie.Column, Zombie.TotalAllHealth, Zombie.GetAttrTimers(), Bullet.Damage (get and set), the thrower's target check
 // Thrower.ThrowSearchZombie, and the board's Board.ObjectExist<T>() (a generic native method: its body is registered
 // with the runtime, not patched).
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
@@ -22,18 +21,10 @@ namespace GameStandIn
         public static long TotalAllHealthOf(Zombie zombie)
             => zombie.theMaxHealth + zombie.theFirstArmorMaxHealth + zombie.theSecondArmorMaxHealth;
 
-        private static readonly Dictionary<System.IntPtr, Zombie.AttrTimers> Timers = new();
-
         /// <summary>A zombie's status timers: one object a zombie, made (all timers at 0) the first time it is asked for and kept with it.</summary>
         public static Zombie.AttrTimers AttrTimersOf(Zombie zombie)
-        {
-            lock (Timers)
-            {
-                if (!Timers.TryGetValue(zombie.Pointer, out var timers))
-                    Timers[zombie.Pointer] = timers = new Zombie.AttrTimers(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Zombie.AttrTimers>.NativeClassPtr));
-                return timers;
-            }
-        }
+            => NativeState.GetOrCreate(zombie.Pointer,
+                () => new Zombie.AttrTimers(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Zombie.AttrTimers>.NativeClassPtr)));
 
         /// <summary>Whether a thrower may target the zombie: it is alive and on the zombies' side.</summary>
         public static bool ThrowerMayTarget(Zombie zombie) => IsAlive(zombie) && !zombie.isMindControlled;
