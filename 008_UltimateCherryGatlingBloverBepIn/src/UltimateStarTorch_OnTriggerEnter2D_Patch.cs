@@ -109,7 +109,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
                 }
 
                 // 更新fireTimes计数
-                FieldInfo fireTimesField = typeof(UltimateStarTorch).GetField("fireTimes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                PropertyInfo fireTimesField = typeof(UltimateStarTorch).GetProperty("fireTimes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                 if (fireTimesField != null)
                 {
                     // The counter goes up once per conversion, even if no star shot was created.

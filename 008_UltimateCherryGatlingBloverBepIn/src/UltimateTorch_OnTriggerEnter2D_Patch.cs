@@ -83,7 +83,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
                 }
 
                 // 更新fireTimes计数
-                FieldInfo fireTimesField = typeof(UltimateTorch).GetField("fireTimes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                PropertyInfo fireTimesField = typeof(UltimateTorch).GetProperty("fireTimes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                 if (fireTimesField != null)
                 {
                     // Counted once per qualifying hit, even when no FirePeas form matched.

@@ -1,4 +1,5 @@
 // Part 008 UltimateCherryGatlingBlover: the rapid-fire floating cherry gatling (plant 1722, on UltimateGatlingBlover).
+using System.Collections.Generic;
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HarmonyLib;
@@ -130,6 +131,45 @@ namespace Program.Tests
             var star = Assert.Single(Helpers.Bullets(), b => b.theBulletType == (BulletType)145);
             Assert.Same(torch, star.torchWood);
             Assert.Equal(7f, star.trackSpeed);
+        }
+
+        /// <summary>A torch <typeparamref name="T"/> at (3, 2) that <paramref name="hits"/> of the gun's bullets pass through: the hits on which it called SummonPlant(300), after checking that it counted each hit.</summary>
+        private static List<int> SummoningHits<T>(int hits) where T : UltimateTorch
+        {
+            var gun = Gun();
+            Engine.Step(0.1f);
+            var torch = Helpers.Place(0, 3, 2).gameObject.AddComponent<T>();
+            torch.board = Board.Instance;
+            var summoning = new List<int>();
+            using var summons = Helpers.Record(typeof(TorchWood), nameof(TorchWood.SummonPlant));
+            for (int hit = 1; hit <= hits; hit++)
+            {
+                var bullet = gun.GetComponent<UltimateCherryGatlingBlover.BepInEx.UltimateCherryGatlingBloverComponent>().AnimShoot();
+                torch.OnTriggerEnter2D(bullet.gameObject.AddComponent<BoxCollider2D>());
+                if (summons.On(torch).Count > summoning.Count) summoning.Add(hit);
+            }
+            Assert.Equal(hits, torch.fireTimes);
+            Assert.All(summons.List, call => Assert.Equal(300, call[0]));
+            return summoning;
+        }
+
+        [Fact]
+        public void AnUltimateTorchSummonsOnEachHitPastTwenty()
+        {
+            Assert.Equal(new[] { 21, 22 }, SummoningHits<UltimateTorch>(22));
+        }
+
+        [Fact]
+        public void WithTheCherrySplitBuffAnUltimateTorchSummonsPastTenHits()
+        {
+            using var buff = Helpers.OwnUltimate((int)UltiBuff.UltimateCherrySplit);
+            Assert.Equal(new[] { 11, 12 }, SummoningHits<UltimateTorch>(12));
+        }
+
+        [Fact]
+        public void AnUltimateStarTorchSummonsOnEachHitPastFifty()
+        {
+            Assert.Equal(new[] { 51, 52 }, SummoningHits<UltimateStarTorch>(52));
         }
 
         [Fact]

@@ -13,18 +13,33 @@ using UnityEngine;
 /// </summary>
 public class UltimateTorch : TorchWood
 {
+	private static readonly IntPtr NativeFieldInfoPtr_fireTimes;
+
 	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_Void_Collider2D_0;
 
 	static UltimateTorch()
 	{
 		Il2CppClassPointerStore<UltimateTorch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UltimateTorch");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UltimateTorch>.NativeClassPtr);
+		NativeFieldInfoPtr_fireTimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UltimateTorch>.NativeClassPtr, "fireTimes");
 		NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UltimateTorch>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
 	}
 
 	public UltimateTorch(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe int fireTimes
+	{
+		get
+		{
+			return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireTimes));
+		}
+		set
+		{
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireTimes)) = value;
+		}
 	}
 
 	[CallerCount(0)]
