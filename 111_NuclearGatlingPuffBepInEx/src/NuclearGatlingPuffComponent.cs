@@ -189,6 +189,9 @@ namespace NuclearGatlingPuff.BepInEx
                         _countdownDisplay.UpdateDisplay(0f);
                     }
                 }
+
+                // 植株攻击间隔跟随当前发射间隔
+                plant.thePlantAttackInterval = GetEffectiveInterval();
             }
             catch { }
         }

@@ -69,6 +69,14 @@ namespace NuclearGatlingPuff.BepInEx
         }
     }
 
+    /// <summary>攻击回调: each shot of the plant calls the component's OnShoot (in fusion it shortens the interval).</summary>
+    [HarmonyPatch(typeof(Shooter), nameof(Shooter.AnimShoot))]
+    internal static class ShooterAnimShootPatch
+    {
+        [HarmonyPostfix]
+        private static void Postfix(Shooter __instance) => __instance.GetComponent<NuclearGatlingPuffComponent>()?.OnShoot();
+    }
+
     /// <summary>The nuclear-pollution display: registered by Load; nothing in the part attaches it yet.</summary>
     public class NuclearPollutionDisplay : MonoBehaviour
     {

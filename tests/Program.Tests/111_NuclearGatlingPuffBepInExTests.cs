@@ -1,5 +1,6 @@
 // Part 111 NuclearGatlingPuff (plant 5106): its setup, the extra nuclear sparks it fires inside a radiation zone, the haste a
-// nuclear cherry blast gives it, and the fusion (started by a click) that speeds it up until it collapses in a nuke.
+// nuclear cherry blast gives its attack interval, and the fusion (started by a click) whose shots speed it up until it collapses
+// in a nuke.
 using System.Linq;
 using HarmonyLib;
 using NuclearGatlingPuff.BepInEx;
@@ -87,6 +88,35 @@ namespace Program.Tests
                 Assert.Equal(1.5f, comp.GetEffectiveInterval());
             }
             finally { Object.DestroyImmediate(blast.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void ANuclearCherryBlastReachingItQuartersThePlantsAttackInterval()
+        {
+            var puff = Puff();
+            var blast = new GameObject("blast").AddComponent<BombCherry>();
+            blast.bombType = CherryBombType.C_GiantTreeCherry;
+            try
+            {
+                blast.PlantTakeDamage(puff);
+                Engine.Step(0.1f);
+                Assert.Equal(0.375f, puff.thePlantAttackInterval);
+            }
+            finally { Object.DestroyImmediate(blast.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void InFusionEachOfItsShotsShortensThePlantsAttackIntervalByATenth()
+        {
+            var puff = Puff();
+            try
+            {
+                CustomizeLib.BepInEx.CustomCore.CustomPlantClicks[(PlantType)5106](puff);
+                for (int i = 0; i < 3; i++) puff.AnimShoot();
+                Engine.Step(0.01f);
+                Assert.Equal(1.5 * 0.9 * 0.9 * 0.9, puff.thePlantAttackInterval, 4);
+            }
+            finally { fixture.ClearBoard(); }
         }
 
         [Fact]
