@@ -357,7 +357,8 @@ public static class ForceContinuousAttackPatches
                 cdField.SetValue(plant, 0f);
             }
 
-            // 减少攻击间隔
+            // 减少攻击间隔（先记下原值，Shrine离场时恢复）
+            ExtremeAttackSpeedPatches.originalIntervals.TryAdd(plant, plant.thePlantAttackInterval);
             foreach (string fieldName in new string[] { "thePlantAttackInterval", "attackInterval", "theAttackInterval", "shootInterval", "fireInterval" })
             {
                 PropertyInfo intervalField = plant.GetType().GetProperty(fieldName, 
@@ -557,6 +558,8 @@ public static class ExtremeAttackSpeedPatches
     private static bool shrineOnField = false;
     private static int lastCheckFrame = -1;
     private static bool previousShrineState = false;
+    // 被清零前的攻击间隔，恢复正常攻速时还原
+    internal static readonly System.Collections.Generic.Dictionary<Plant, float> originalIntervals = new();
 
     /// <summary>
     /// 使用Harmony后置方法，每帧检查Shrine植物存在状态并调整攻速
@@ -590,8 +593,8 @@ public static class ExtremeAttackSpeedPatches
                 if (previousShrineState && !shrineOnField)
                 {
                     // Runs once on the present-to-absent transition; without it, countdowns,
-                    // animator speeds and cd values written while the Shrine plant was present
-                    // would stay in place.
+                    // attack intervals, animator speeds and cd values written while the Shrine
+                    // plant was present would stay in place.
                     RestoreNormalAttackSpeed();
                 }
             }
@@ -620,6 +623,8 @@ public static class ExtremeAttackSpeedPatches
                 {
                     // 恢复攻击倒计时
                     plant.thePlantAttackCountDown = 0f; // 将攻击倒计时恢复为正常值
+                    // 恢复攻击间隔
+                    if (originalIntervals.TryGetValue(plant, out float interval)) plant.thePlantAttackInterval = interval;
 
                     // 恢复动画速度
                     Animator animator = plant.GetComponent<Animator>();
@@ -637,6 +642,8 @@ public static class ExtremeAttackSpeedPatches
                     }
                 }
             }
+            originalIntervals.Clear();
+            ComprehensiveAttackSpeedPatches.shrineOnFieldCache = false; // 综合攻速补丁不再沿用旧的检查结果
         }
         catch (System.Exception ex)
         {

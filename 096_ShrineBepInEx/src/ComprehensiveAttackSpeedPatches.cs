@@ -107,7 +107,8 @@ namespace Shrine_BepInEx
                     cdField.SetValue(plant, 0f);
                 }
 
-                // 方法4: 重置攻击间隔字段
+                // 方法4: 重置攻击间隔字段（原值记下，Shrine离场时恢复）
+                ExtremeAttackSpeedPatches.originalIntervals.TryAdd(plant, plant.thePlantAttackInterval);
                 var attackIntervalField = plant.GetType().GetProperty("thePlantAttackInterval",
                     System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 if (attackIntervalField != null)
@@ -200,6 +201,7 @@ namespace Shrine_BepInEx
             try
             {
                 // 查找并修改所有可能影响攻击速度的字段
+                ExtremeAttackSpeedPatches.originalIntervals.TryAdd(plant, plant.thePlantAttackInterval);
                 var fieldNames = new string[]
                 {
                     "thePlantAttackInterval",
@@ -277,7 +279,8 @@ namespace Shrine_BepInEx
                 if (Time.frameCount % 10 == 0)
                 {
                     // Rescans only on every tenth frame; other frames reuse the last result, so
-                    // placing or losing the shrine takes up to 9 frames to register.
+                    // placing the shrine takes up to 9 frames to register (losing it clears the
+                    // cache at once, in ExtremeAttackSpeedPatches' restore).
                     shrineOnFieldCache = false;
                     foreach (var plant in Lawnf.GetAllPlants())
                     {
@@ -322,6 +325,6 @@ namespace Shrine_BepInEx
         private static Dictionary<Plant, bool> processedPlants = new Dictionary<Plant, bool>();
 
         // 最近一次检查的结果
-        private static bool shrineOnFieldCache;
+        internal static bool shrineOnFieldCache;
     }
 }

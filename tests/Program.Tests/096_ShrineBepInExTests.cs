@@ -101,6 +101,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AfterItLeavesThePlantsGetTheirIntervalsBackAndCdIsOne()
+        {
+            var hugeNut = (PlantType)9096;
+            var prefab = new GameObject("UltimateHugeNut");
+            prefab.AddComponent<UltimateHugeNut>();
+            GameAPP.resourcesManager.plantPrefabs[hugeNut] = prefab;
+            try
+            {
+                var plants = new[] { CreatePlant.Instance.SetPlant(3, 1, (PlantType)3), CreatePlant.Instance.SetPlant(4, 2, (PlantType)3), CreatePlant.Instance.SetPlant(5, 3, hugeNut) };
+                plants[0].thePlantAttackInterval = plants[1].thePlantAttackInterval = 1.5f;
+                var nut = (UltimateHugeNut)plants[2];
+                nut.cd = 7f;
+                void Frames(int n) { for (int i = 0; i < n; i++) { Helpers.Step(); foreach (var p in plants) p.UpdateAttackCountDown(); } }
+                var shrine = CreatePlant.Instance.SetPlant(1, 1, Id);
+                Frames(20);
+                Assert.Equal((0f, 0f), (plants[0].thePlantAttackInterval, nut.cd));
+                shrine.Die(Plant.DieReason.Default);
+                Object.Destroy(shrine.gameObject);
+                Frames(20);
+                Assert.Equal((1.5f, 1.5f, 1f), (plants[0].thePlantAttackInterval, plants[1].thePlantAttackInterval, nut.cd));
+            }
+            finally
+            {
+                GameAPP.resourcesManager.plantPrefabs.Remove(hugeNut);
+                Object.DestroyImmediate(prefab);
+                fixture.ClearBoard();
+            }
+        }
+
+        [Fact]
         public void ItsSnowLotusLandsAndHealsAndBoostsThePlantsNearby()
         {
             try
