@@ -50,6 +50,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsPlantsWindowGetsItsTitleAndTextOnInitWindowAndUpdateText()
+        {
+            var (window, intro, name, _) = Window();
+            try
+            {
+                window.InitWindow((PlantType)JalreMex.BepInEx.JalreMexPlant.PlantID);
+                Assert.Equal(("黑塔（2097）", true), (name.text, intro.text.StartsWith("<color=blue>")));
+                name.text = intro.text = "x";
+                window.UpdateText((PlantType)JalreMex.BepInEx.JalreMexPlant.PlantID);
+                Assert.Equal(("黑塔（2097）", true), (name.text, intro.text.StartsWith("<color=blue>")));
+            }
+            finally { Object.DestroyImmediate(window.gameObject); Object.DestroyImmediate(name.gameObject); }
+        }
+
+        [Fact]
         public void AnotherPlantsWindowIsLeftAlone()
         {
             var (window, intro, name, scroll) = Window();

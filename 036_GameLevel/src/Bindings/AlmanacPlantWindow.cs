@@ -15,6 +15,8 @@ using UnityEngine.UI;
 /// </summary>
 public class AlmanacPlantWindow : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitWindow_Public_Void_PlantType_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_LeftSkin_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_RightSkin_Public_Void_0;
@@ -22,6 +24,8 @@ public class AlmanacPlantWindow : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SetPlant_Public_Void_PlantType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_SkinSetting_Public_Void_PlantType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Public_Void_PlantType_0;
 
 	private static readonly IntPtr NativeFieldInfoPtr_skinButton;
 
@@ -39,10 +43,12 @@ public class AlmanacPlantWindow : MonoBehaviour
 	{
 		Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AlmanacPlantWindow");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr);
+		NativeMethodInfoPtr_InitWindow_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "InitWindow", "System.Void", "PlantType");
 		NativeMethodInfoPtr_LeftSkin_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "LeftSkin", "System.Void");
 		NativeMethodInfoPtr_RightSkin_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "RightSkin", "System.Void");
 		NativeMethodInfoPtr_SetPlant_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "SetPlant", "System.Void", "PlantType");
 		NativeMethodInfoPtr_SkinSetting_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "SkinSetting", "System.Void", "PlantType");
+		NativeMethodInfoPtr_UpdateText_Public_Void_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, false, "UpdateText", "System.Void", "PlantType");
 		NativeFieldInfoPtr_skinButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, "skinButton");
 		NativeFieldInfoPtr_currentPlantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, "currentPlantType");
 		NativeFieldInfoPtr_showedPlantIntroduce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlmanacPlantWindow>.NativeClassPtr, "showedPlantIntroduce");
@@ -54,6 +60,17 @@ public class AlmanacPlantWindow : MonoBehaviour
 	public AlmanacPlantWindow(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public unsafe void InitWindow(PlantType thePlantType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&thePlantType);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWindow_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -93,6 +110,17 @@ public class AlmanacPlantWindow : MonoBehaviour
 		args[0] = (IntPtr)(&thePlantType);
 		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkinSetting_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void UpdateText(PlantType thePlantType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&thePlantType);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
