@@ -537,15 +537,15 @@ public static class Patches
             | System.Reflection.BindingFlags.Public
             | System.Reflection.BindingFlags.NonPublic;
 
-        private static System.Reflection.FieldInfo? FindField(Type t, string name)
+        private static System.Reflection.PropertyInfo? FindField(Type t, string name)
         {
-            // Walks up the base types, because GetField with these flags does not return private
-            // fields declared on a base class.
+            // Walks up the base types, because GetProperty with these flags does not return private
+            // properties declared on a base class.
             for (var cur = t; cur != null; cur = cur.BaseType)
             {
                 try
                 {
-                    var fi = cur.GetField(name, FieldFlags);
+                    var fi = cur.GetProperty(name, FieldFlags);
                     if (fi != null) return fi;
                 }
                 catch

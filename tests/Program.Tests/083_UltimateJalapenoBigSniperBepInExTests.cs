@@ -111,6 +111,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsShootUpdateRunsWithoutItsAnimatorAndGetsItBackAfter()
+        {
+            bool? animNull = null;
+            using var update = Helpers.Record(AccessTools.Method(typeof(UltimateBigSniper), nameof(UltimateBigSniper.PlantShootUpdate)),
+                onCall: c => animNull = ((UltimateBigSniper)c[^1]).anim == null);
+            try
+            {
+                var sniper = Placed();
+                var anim = sniper.anim = sniper.gameObject.AddComponent<Animator>();
+                sniper.PlantShootUpdate();
+                Assert.True(animNull);
+                Assert.Same(anim, sniper.anim);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ItsDamageGrowsAsItsHealthFallsUpToFourfold()
         {
             try
