@@ -75,7 +75,7 @@ namespace SuperMachinePot.BepInEx
                 if (!shouldImmune)
                     return true;
 
-                // 使用预缓存的 FieldInfo
+                // 使用预缓存的 PropertyInfo
                 if (_cachedCursedPlantsField == null)
                 {
                     // The reflection lookup is cached after the first call. If the field is not

@@ -70,9 +70,9 @@ public class Core : BasePlugin {
             (RecipeSuperPeaGatling, RecipeUltimateStar),
         };
 
-        // The stat arguments reuse the damage constants, so plant cost and hit-head time come out
-        // as 50, and toughness and hit-body time as 300. Changing the damage constants changes
-        // these stats too.
+        // The stat arguments reuse the damage constants, so attack damage and cooldown come out
+        // as 50, and health and sun cost as 300. Changing the damage constants changes these
+        // stats too.
         CustomCore.RegisterCustomPlant<SuperSnowGatling, UltimateStarGatlingBehaviour>(
             PlantId, prefab, preview,
             fusionLines,

@@ -366,7 +366,7 @@ public static class BulletManager
                 // 检查是否是紫色LMAO（bulletID=507, fromType=5083）
                 if (bullet.theBulletType != BulletType.Bullet_ultimateStar)
                     continue;
-                // Both the bullet type and the source passive must match; all other bullets are
+                // Both the bullet type and the source plant type must match; all other bullets are
                 // never touched here.
                 if (bullet.fromType != (PlantType)5083)
                     continue;

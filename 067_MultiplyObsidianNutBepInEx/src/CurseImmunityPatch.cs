@@ -84,8 +84,8 @@ namespace MultiplyObsidianNut.BepInEx
                         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 }
                 
-                // The lookup can find no field named cursedPlants. In that case nothing is cleared
-                // and the original still runs.
+                // If the lookup finds no cursedPlants, nothing is cleared and the original still
+                // runs.
                 if (_cachedCursedPlantsField != null)
                 {
                     // 获取植物的诅咒列表

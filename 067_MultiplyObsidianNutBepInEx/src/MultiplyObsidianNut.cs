@@ -34,7 +34,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 	private const int HEAL_AMOUNT_BASE_PER_SECOND = 10;
 	
 	/// <summary>
-	/// 额外回血计时器（仅当Buff2生效时）
+	/// 额外回血计时器（仅当Buff1（生生不息）生效时）
 	/// </summary>
 	private float healTimerBuff = 0f;
 	private const int HEAL_AMOUNT_BUFF_PER_SECOND = 500;
@@ -45,7 +45,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 	private const int DAMAGE_LIMIT = 1;
 	
 	/// <summary>
-	/// 缓存的Buff2生效状态
+	/// 缓存的Buff1（生生不息）生效状态
 	/// </summary>
 	private bool isBuff2Active = false;
 	
@@ -152,7 +152,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 			transform.localScale = new Vector3(0.35f, 0.35f, 0.35f);
 		}
 		
-		// 检测Buff2状态
+		// 检测Buff1状态
 		CheckBuff2Status();
 		
 		// 缓存初始血量
@@ -192,7 +192,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 			return;
 		}
 
-		// 定期检查Buff2状态
+		// 定期检查Buff1状态
 		buffCheckTimer += Time.deltaTime;
 		// Buff state is refreshed before the heals below, so the extra heal uses a state at most
 		// half a second old.
@@ -210,7 +210,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 			HealPlant(HEAL_AMOUNT_BASE_PER_SECOND);
 		}
 		
-		// Buff2生效时：增强回血（每秒额外500点）
+		// Buff1（生生不息）生效时：增强回血（每秒额外500点）
 		if (Buff1 != -1 && isBuff2Active)
 		{
 			// This timer advances only while the buff is active, so time spent inactive does not
@@ -284,16 +284,16 @@ public class MultiplyObsidianNut : MonoBehaviour
 	}
 
 	/// <summary>
-	/// 检查Buff2状态
+	/// 检查Buff1（生生不息）状态
 	/// 逻辑说明：
-	/// 1. 安全检查：确保Buff2已注册
-	/// 2. 使用Lawnf.TravelAdvanced方法检查Buff2是否生效
+	/// 1. 安全检查：确保Buff1已注册
+	/// 2. 使用Lawnf.TravelAdvanced方法检查Buff1是否生效
 	/// 3. 缓存结果，避免每帧都检查
 	/// 4. 添加异常处理，防止关卡结束时的问题
 	/// </summary>
 	private void CheckBuff2Status()
 	{
-	    // 确保Buff2已正确注册
+	    // 确保Buff1已正确注册
 	    TravelMgrPatch.EnsureBuffIdsResolved();
 	
 	    try
@@ -304,7 +304,7 @@ public class MultiplyObsidianNut : MonoBehaviour
 	            return;
 	        }
 	        
-	        // 使用Lawnf.TravelAdvanced方法检查Buff2是否生效
+	        // 使用Lawnf.TravelAdvanced方法检查Buff1是否生效
 	        isBuff2Active = Lawnf.TravelAdvanced((AdvBuff)Buff1);
 	    }
 	    catch (Exception ex)

@@ -12,7 +12,7 @@ namespace OlivionLunarCabbage.BepInEx
     /// </summary>
     public static class LunarDurationHelper
     {
-        // 缓存反射字段，避免每次扩展都重复GetField
+        // 缓存反射字段，避免每次扩展都重复GetProperty
         private static PropertyInfo? _mouseColliderField;
         /// <summary>
         /// The field may be private, so non-public members are searched as well.

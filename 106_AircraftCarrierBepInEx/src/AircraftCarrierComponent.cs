@@ -114,7 +114,7 @@ namespace AircraftCarrier.BepInEx
         {
             try
             {
-                // Everything, including the cooldown, pauses while the game is not in the Playing
+                // Everything, including the cooldown, pauses while the game is not in the InGame
                 // state.
                 if (GameAPP.theGameStatus != GameStatus.InGame) return;
 

@@ -77,9 +77,9 @@ namespace UltimateGlimmerCactus.BepInEx
                 "幽光充能：每次攻击有4%开大,每次攻击都会使开大概率增加2%,每次开大会使下次开大概率增加2%,开大时额外增加全屏光照20级,持续5秒",  // 描述文本
                 BuffType.Bottom,                                              // 显示位置：底部
                 () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
-                0,                                                                         // 条目行索引
+                0,                                                                         // 花费
                 (PlantType)PlantID,                                                  // 关联植物
-                1,                                                                       // 优先级
+                1,                                                                       // 等级
                 BuffBgType.Normal                                                   // 背景类型
             );
             // A failed registration is not checked here; the logged ID shows whatever
@@ -93,9 +93,9 @@ namespace UltimateGlimmerCactus.BepInEx
                 "寒光锋芒：终极幽光仙人掌伤害*3,施加的冻结值*3",       // 描述文本
                 BuffType.Bottom,                                              // 显示位置：底部
                 () => Lawnf.GetPlantCount((PlantType)PlantID, Board.Instance) > 0, // 显示条件：有终极幽光仙人掌
-                0,                                                                           // 条目行索引
+                0,                                                                           // 花费
                 (PlantType)PlantID,                                                    // 关联植物
-                1,                                                                         // 优先级
+                1,                                                                         // 等级
                 BuffBgType.Normal                                                     // 背景类型
             );
             Log.LogInfo($"UltimateGlimmerCactus: 词条2（寒光锋芒）注册成功，ID: {Buff2Id}");
