@@ -73,7 +73,7 @@ public static partial class Engine
     private static void DestroyGameObject(IntPtr go)
     {
         var tree = Subtree(go, true).ToArray();
-        // Scripts hear OnDisable, then OnDestroy, parents before children.
+        // Scripts hear OnDisable, then OnDestroy, parents before children, while all the tree's components still stand.
         foreach (var g in tree)
             foreach (var c in ComponentPointers(g))
             {
@@ -86,7 +86,10 @@ public static partial class Engine
             }
         foreach (var g in tree)
             foreach (var c in ComponentPointers(g))
-                DestroyComponent(c, false);
+                EndScript(c);
+        foreach (var g in tree)
+            foreach (var c in ComponentPointers(g))
+                DestroyComponent(c, false, false);
         var s = ObjectState.Of(go);
         if (s.Transform != IntPtr.Zero)
         {
@@ -106,25 +109,30 @@ public static partial class Engine
         }
     }
 
-    private static void DestroyComponent(IntPtr comp, bool detach)
+    private static void DestroyComponent(IntPtr comp, bool detach, bool endScript = true)
     {
         var cs = ObjectState.Of(comp);
         if (cs.Destroyed) return;
-        if (IsMono(comp))
-        {
-            if (cs.OnEnableCalled)
-            {
-                cs.OnEnableCalled = false;
-                SendMessageTo(comp, "OnDisable");
-            }
-            StopAllCoroutines(comp);
-            CancelInvoke(comp, null);
-            if (cs.Awoken) SendMessageTo(comp, "OnDestroy");
-        }
+        if (endScript) EndScript(comp);
         if (NativeType(comp) is { } t && typeof(Transform).IsAssignableFrom(t)) return; // the GameObject's own teardown marks it
         cs.Destroyed = true;
         if (detach && cs.GameObject != IntPtr.Zero) ObjectState.Of(cs.GameObject).Components?.Remove(comp);
         Unregister(comp);
+    }
+
+    /// <summary>A script's end: OnDisable (when enabled), its coroutines and invokes stopped, OnDestroy (when awake).</summary>
+    private static void EndScript(IntPtr comp)
+    {
+        var cs = ObjectState.Of(comp);
+        if (!IsMono(comp)) return;
+        if (cs.OnEnableCalled)
+        {
+            cs.OnEnableCalled = false;
+            SendMessageTo(comp, "OnDisable");
+        }
+        StopAllCoroutines(comp);
+        CancelInvoke(comp, null);
+        if (cs.Awoken) SendMessageTo(comp, "OnDestroy");
     }
 
     // ---- Instantiate ----
