@@ -1,5 +1,6 @@
 // Stand-in for the native bodies of the game's entity properties whose values the parts read back: Zombie.Alive,
-// Zombie.Column, Zombie.TotalAllHealth, Zombie.GetAttrTimers(), Bullet.Damage (get and set), the thrower's target check
+// Zombie.Column, Zombie.TotalAllHealth, Zombie.CurrentAllHealth, Zombie.GetAttrTimers(), Zombie.SetMindControl(int), Bullet.Damage
+// (get and set), the thrower's target check
 // Thrower.ThrowSearchZombie, and the board's Board.ObjectExist<T>() (a generic native method: its body is registered
 // with the runtime, not patched).
 using Il2CppInterop.Runtime;
@@ -20,6 +21,10 @@ namespace GameStandIn
         /// <summary>A zombie's whole toughness: its body's and its two armours' maximum health.</summary>
         public static long TotalAllHealthOf(Zombie zombie)
             => zombie.theMaxHealth + zombie.theFirstArmorMaxHealth + zombie.theSecondArmorMaxHealth;
+
+        /// <summary>A zombie's health left: its body's and its two armours' current health.</summary>
+        public static long CurrentAllHealthOf(Zombie zombie)
+            => zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
 
         /// <summary>A zombie's status timers: one object a zombie, made (all timers at 0) the first time it is asked for and kept with it.</summary>
         public static Zombie.AttrTimers AttrTimersOf(Zombie zombie)
@@ -57,6 +62,21 @@ namespace GameStandIn
         {
             if (!__runOriginal) return false;
             __result = TotalAllHealthOf(__instance);
+            return false;
+        }
+
+        internal static bool ZombieCurrentAllHealthPrefix(Zombie __instance, ref long __result, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __result = CurrentAllHealthOf(__instance);
+            return false;
+        }
+
+        /// <summary>The charm: the zombie goes over to the player's side.</summary>
+        internal static bool ZombieSetMindControlPrefix(Zombie __instance, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            __instance.isMindControlled = true;
             return false;
         }
 

@@ -69,6 +69,8 @@ namespace GameStandIn
                 PatchProperty(h, typeof(Bullet), "Damage", true, e, nameof(Entities.BulletSetDamagePrefix));
                 Patch(h, typeof(Thrower), "ThrowSearchZombie", new[] { typeof(Zombie) }, e, nameof(Entities.ThrowSearchZombiePrefix));
                 PatchProperty(h, typeof(Zombie), "TotalAllHealth", false, e, nameof(Entities.ZombieTotalAllHealthPrefix));
+                PatchProperty(h, typeof(Zombie), "CurrentAllHealth", false, e, nameof(Entities.ZombieCurrentAllHealthPrefix));
+                Patch(h, typeof(Zombie), "SetMindControl", new[] { typeof(int) }, e, nameof(Entities.ZombieSetMindControlPrefix));
                 Patch(h, typeof(Zombie), "GetAttrTimers", Type.EmptyTypes, e, nameof(Entities.ZombieGetAttrTimersPrefix));
                 unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
                 unsafe

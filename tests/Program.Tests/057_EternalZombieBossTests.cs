@@ -65,7 +65,6 @@ namespace Program.Tests
             var (boss, stages) = Boss();
             var other = Factories.NewZombie(3, ZombieType.ZombieBobsled, 7f);
             using var freeze = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetFreeze)), Priority.Normal);
-            using var charm = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), Priority.Normal);
             using var knock = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.KnockBack)), Priority.Normal);
             foreach (var z in new[] { boss, other })
             {
@@ -76,7 +75,7 @@ namespace Program.Tests
             stages.TransitionToStage(2);
             boss.KnockBack(1f, Zombie.KnockBackReason.Normal);
             Assert.Equal(new[] { false, true }, freeze.RanOriginal);
-            Assert.Equal(new[] { false, true }, charm.RanOriginal);
+            Assert.Equal(new[] { false, true }, new[] { boss.isMindControlled, other.isMindControlled });
             Assert.Equal(new[] { true, false }, knock.RanOriginal);
             fixture.ClearBoard();
         }

@@ -1,7 +1,9 @@
 // Part 065 UltimateDeathObsidianFume (plant 1665 on UltimateFume): its attack and decay stacks, the charm and the execution, the ominous buff, its locked stats.
 using System.Linq;
 using CustomizeLib.BepInEx;
+using HarmonyLib;
 using UltimateDeathObsidianFume;
+using UltimateDeathObsidianFume.BepInEx;
 using UnityEngine;
 using Xunit;
 
@@ -41,21 +43,57 @@ namespace Program.Tests
             Assert.Null(other.GetComponent<ZombieDecayStatus>());
         }
 
-        [Fact]
-        public void AtHalfHealthAZombieIsCharmed()
+        /// <summary>The fume in row 2 and a zombie ahead of it at 40% of its health.</summary>
+        private static Zombie ZombieAtFortyPercentAheadOfTheFume()
         {
             Helpers.PlaceAndStep(Fume, 1, 2);
             var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
             zombie.theMaxHealth = 1000;
             zombie.theHealth = 400;
+            return zombie;
+        }
+
+        [Fact]
+        public void AtHalfHealthAZombieIsCharmedAndTurnsIntoTwoCharmedZombiesWithDoomAndFire()
+        {
+            var zombie = ZombieAtFortyPercentAheadOfTheFume();
             using var charms = Helpers.Record(typeof(Zombie), nameof(Zombie.SetMindControl));
+            using var spawns = Helpers.Record(typeof(CreateZombie), nameof(CreateZombie.SetZombieWithMindControl));
+            using var deaths = Helpers.Record(typeof(Zombie), nameof(Zombie.Die));
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            using var fire = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
             Seconds(0.52f);
             Assert.Single(charms.List);
+            Assert.True(zombie.isMindControlled);
+            Assert.Equal(new[] { 227, 213 }, spawns.List.Select(c => (int)(ZombieType)c[1]));
+            Assert.Equal(2, (int)deaths.On(zombie).Single()[0]);
+            Assert.Equal(1800, (int)doom.List.Single()[5]);
+            Assert.Equal(1800, (int)fire.List.Single()[1]);
         }
+
+        [Fact]
+        public void AReplacementZombiesDeathMakesADoomAndAFireLineInItsRow()
+        {
+            ZombieAtFortyPercentAheadOfTheFume();
+            Seconds(0.52f);
+            var replacement = Board.Instance.zombieArray.ToArray().First(z => z != null && z.GetComponent<DoomOnDeath>() != null);
+            using var doom = Helpers.Record(typeof(BoardAction), nameof(BoardAction.SetDoom));
+            using var fire = Helpers.Record(typeof(BoardAction), nameof(BoardAction.CreateFireLine));
+            Object.Destroy(replacement.gameObject);
+            Helpers.Step();
+            Assert.Equal((2, 1800), ((int)doom.List.Single()[1], (int)doom.List.Single()[5]));
+            Assert.Equal((2, 1800), ((int)fire.List.Single()[0], (int)fire.List.Single()[1]));
+        }
+
+        /// <summary>The game's charm refusing the zombie (as it does one that cannot be charmed).</summary>
+        private static bool CharmRefused() => false;
 
         [Fact]
         public void AnUncharmableZombieWithAHundredStacksDies()
         {
+            var harmony = new Harmony("program.tests.p065.uncharmable");
+            harmony.Patch(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), prefix: new HarmonyMethod(typeof(P065UltimateDeathObsidianFumeTests), nameof(CharmRefused)));
+            using var unpatch = new Helpers.Undo(() => harmony.UnpatchAll(harmony.Id));
             Helpers.PlaceAndStep(Fume, 1, 2);
             var zombie = Helpers.ZombieWithAxis(2, Helpers.ColumnX(4));
             ZombieDecayStatus.From(zombie).AddStacks(98);

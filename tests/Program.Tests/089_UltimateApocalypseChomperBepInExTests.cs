@@ -73,6 +73,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ASwallowOfA120000HealthZombieDigestsFor40Seconds()
+        {
+            var dragon = Place();
+            var zombie = Helpers.ZombieWithAxis(2, dragon.transform.position.x + 1f);
+            zombie.board = Board.Instance;
+            zombie.theHealth = 120000;
+            Helpers.Step();
+            dragon.BiteEvent();
+            Helpers.Step();
+            Assert.Equal(40f - 1f / 60f, dragon.attributeCountdown, 3);
+        }
+
+        [Fact]
         public void ItsShotSpitsACherryAtItsTarget()
         {
             var dragon = Place();
