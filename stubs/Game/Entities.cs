@@ -1,8 +1,7 @@
 // Stand-in for the native bodies of the game's entity properties whose values the parts read back: Zombie.Alive,
-// Zombie.Column, Zombie.TotalAllHealth, Zombie.CurrentAllHealth, Zombie.GetAttrTimers(), Zombie.SetMindControl(int), Bullet.Damage
-// (get and set), the thrower's target check
-// Thrower.ThrowSearchZombie, and the board's Board.ObjectExist<T>() (a generic native method: its body is registered
-// with the runtime, not patched).
+// Zombie.Column, Zombie.TotalAllHealth, Zombie.CurrentAllHealth, Zombie.GetAttrTimers(), Zombie.SetMindControl(int),
+// Bullet.Damage (get and set), the thrower's target check Thrower.ThrowSearchZombie, and the board's
+// Board.ObjectExist<T>() (a generic native method: its body is registered with the runtime, not patched).
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
