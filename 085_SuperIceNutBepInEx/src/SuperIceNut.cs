@@ -258,7 +258,7 @@ namespace SuperIceNut.BepInEx
             {
                 // Offset by 0.02 right and 0.02 down from the main text to act as its shadow. It
                 // uses the same sort order of 1.
-                ChargeTextShadow = TrySetPlantText("充能", Color.black, new Vector2(0.02f, -0.72f), head, "0", 1);
+                ChargeTextShadow = TrySetPlantText("充能Shadow", Color.black, new Vector2(0.02f, -0.72f), head, "0", 1);
             }
         }
 

@@ -56,6 +56,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsChargeShowsAsAGreenLabelOverABlackShadow()
+        {
+            try
+            {
+                var nut = Helpers.PlaceAndStep((int)Id, 2, 1);
+                var head = Helpers.Child(nut.transform, "textHead");
+                Helpers.Child(head, "anchor");
+                Helpers.Step();
+                nut.TakeDamage(20, null, DamageType.Normal);
+                Helpers.Step();
+                var labels = head.GetComponentsInChildren<TMPro.TextMeshPro>();
+                Assert.Equal(new[] { ("充能", Color.green, "1"), ("充能Shadow", Color.black, "1") }, labels.Select(t => (t.gameObject.name, t.color, t.text)));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void DyingWithTenChargeSummonsABigNutWithItsLook()
         {
             var resources = GameAPP.resourcesManager.plantPrefabs;
