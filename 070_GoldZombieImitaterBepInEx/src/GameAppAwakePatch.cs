@@ -411,6 +411,7 @@ namespace GoldZombieImitater.BepInEx
                 resMgr._plantPreviews.Add(plantType, newList);
             }
 
+            SkinManager.RegisterPlantSkin(plantType, prefab, preview);
             Core.Logger?.LogInfo($"[GoldZombieImitater] 黄金模仿者新年皮肤已添加到皮肤列表");
         }
 
@@ -586,6 +587,7 @@ namespace GoldZombieImitater.BepInEx
                 resMgr._plantPreviews.Add(plantType, newList);
             }
 
+            SkinManager.RegisterPlantSkin(plantType, prefab, preview);
             Core.Logger?.LogInfo($"[GoldZombieImitater] 僵尸模仿者红眼皮肤已添加到皮肤列表");
         }
 

@@ -1,4 +1,5 @@
 // Part 070 GoldZombieImitater: the gold imitater (1761) and the zombie imitater (1762, red-eyed 1763), registered straight into the game's tables.
+using System.IO;
 using GoldZombieImitater.BepInEx;
 using UnityEngine;
 using Xunit;
@@ -86,6 +87,38 @@ namespace Program.Tests
             {
                 ParticleManager.Instance = null;
                 Object.DestroyImmediate(particles.gameObject);
+            }
+        }
+
+        [Fact]
+        public void AnAlmanacSkinSwitchIsSavedToSkinJsonAndTheNextStartBringsItBack()
+        {
+            var rm = GameAPP.resourcesManager;
+            var gold = (PlantType)Gold;
+            var persistent = Application.persistentDataPath;
+            Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "P070Skin" + System.Guid.NewGuid().ToString("N"));
+            var window = new GameObject("almanac").AddComponent<AlmanacPlantWindow>();
+            try
+            {
+                window.currentPlantType = gold;
+                rm.plantSkinDic[gold] = 1; // the game's RightSkin steps the page's plant to its next look
+                window.RightSkin();
+                Assert.Contains("\"1761\":1", File.ReadAllText(Path.Combine(Application.persistentDataPath, "Skin", "skin.json")));
+
+                rm.plantSkinDic[gold] = 0; // a new process: the game's own look, until its Start reads skin.json
+                rm.plantPrefabs[gold] = rm._plantPrefabs[gold][0];
+                GameAPP.Instance.GetComponent<GameAPP>().Start();
+                Assert.Equal(1, rm.plantSkinDic[gold]);
+                Assert.Same(rm._plantPrefabs[gold][1], rm.plantPrefabs[gold]);
+            }
+            finally
+            {
+                rm.plantSkinDic[gold] = 0;
+                rm.plantPrefabs[gold] = rm._plantPrefabs[gold][0];
+                rm.plantPreviews[gold] = rm._plantPreviews[gold][0];
+                if (Directory.Exists(Application.persistentDataPath)) Directory.Delete(Application.persistentDataPath, true);
+                Application.persistentDataPath = persistent;
+                Object.DestroyImmediate(window.gameObject);
             }
         }
     }
