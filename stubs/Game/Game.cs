@@ -73,6 +73,8 @@ namespace GameStandIn
                 Patch(h, typeof(Zombie), "SetMindControl", new[] { typeof(int) }, e, nameof(Entities.ZombieSetMindControlPrefix));
                 Patch(h, typeof(Zombie), "GetAttrTimers", Type.EmptyTypes, e, nameof(Entities.ZombieGetAttrTimersPrefix));
                 unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
+                Patch(h, typeof(Zombie), "SetJalaed", Type.EmptyTypes, typeof(Effects), nameof(Effects.ZombieSetJalaedPrefix));
+                unsafe { RegisterNativeBody(typeof(Entity), "TryGetEffect", Effects.EntityTryGetEffectBody); }
                 unsafe
                 {
                     RegisterNativeBody(typeof(GameLevel.RogueShooting.UpgradeBuff), "_ctor", ShootingConfigs.UpgradeBuffCtorBody);

@@ -92,8 +92,9 @@ namespace Program.Tests
 
             Assert.Equal(new[] { false, true }, hit.RanOriginal);
             Assert.Equal(zombie.Pointer, ((Zombie)alight.List.First().Last()).Pointer);
+            // The hit marks the zombie (SetJalaed), so its red heat makes the 300 four times over.
             var call = damage.List.First();
-            Assert.Equal((300, DamageType.Fire, (PlantType)5105), ((int)call[0], (DamageType)call[2], (PlantType)call[3]));
+            Assert.Equal((1200, DamageType.Fire, (PlantType)5105), ((int)call[0], (DamageType)call[2], (PlantType)call[3]));
             Object.DestroyImmediate(plain.gameObject);
             fixture.ClearBoard();
         }

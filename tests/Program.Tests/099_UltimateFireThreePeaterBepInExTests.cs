@@ -1,5 +1,6 @@
 // 099 UltimateFireThreePeater (5203/5204): the three-row shot, the exploding bullet's hit (splash, sun stored on the
-// plant, else a burst sun dropped), and the super skill (both forms) that switches it to charging and releases its sun.
+// plant, else a burst sun dropped), the ash chain (UltiBuff 38) through the marked zombies, and the super skill (both
+// forms) that switches it to charging and releases its sun.
 using System.Linq;
 using CustomizeLib.BepInEx;
 using HarmonyLib;
@@ -74,6 +75,29 @@ namespace Program.Tests
                 Helpers.ZombieAt(1, new Vector3(8f, 0f, 0f));
                 bullet.HitLand();
                 Assert.Equal(new[] { 50, 50 }, hits.List.Select(h => (int)h[0]));
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void WithTheChainBuffItsLandingExplodesEachMarkedZombieReachedLinkByLink()
+        {
+            using var chain = Helpers.OwnUltimate(38);
+            using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)));
+            using var explodes = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.JalaedExplode)));
+            try
+            {
+                var bullet = CreateBullet.Instance.SetBullet(5f, 0f, 1, Bullet);
+                bullet.Damage = 2000;
+                var linked = new[] { 5.5f, 7f, 8.5f }.Select(x => Helpers.ZombieAt(1, new Vector3(x, 0f, 0f))).ToList();
+                var unmarked = Helpers.ZombieAt(1, new Vector3(7f, 1f, 0f));
+                var far = Helpers.ZombieAt(1, new Vector3(10.1f, 0f, 0f));
+                foreach (var zombie in linked.Append(far)) zombie.SetJalaed();
+                bullet.HitLand();
+                Helpers.Step(2);
+                Assert.All(linked, z => Assert.Equal((200, DamageType.Puncture), ((int)hits.On(z).Last()[0], (DamageType)hits.On(z).Last()[2])));
+                Assert.All(linked, z => Assert.Equal(200, (int)Assert.Single(explodes.On(z))[1]));
+                Assert.Empty(hits.On(unmarked).Concat(explodes.On(unmarked)).Concat(hits.On(far)).Concat(explodes.On(far)));
             }
             finally { fixture.ClearBoard(); }
         }
