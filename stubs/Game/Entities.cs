@@ -1,7 +1,8 @@
 // Stand-in for the native bodies of the game's entity properties whose values the parts read back: Zombie.Alive,
 // Zombie.Column, Zombie.TotalAllHealth, Zombie.CurrentAllHealth, Zombie.GetAttrTimers(), Zombie.SetMindControl(int),
-// Bullet.Damage (get and set), the thrower's target check Thrower.ThrowSearchZombie, and the board's
-// Board.ObjectExist<T>() (a generic native method: its body is registered with the runtime, not patched).
+// Zombie.TakeDamage(int, IDamageMaker, DamageType, PlantType, bool), Bullet.Damage (get and set), the thrower's target
+// check Thrower.ThrowSearchZombie, and the board's Board.ObjectExist<T>() (a generic native method: its body is
+// registered with the runtime, not patched).
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
@@ -24,6 +25,14 @@ namespace GameStandIn
         /// <summary>A zombie's health left: its body's and its two armours' current health.</summary>
         public static long CurrentAllHealthOf(Zombie zombie)
             => zombie.theHealth + zombie.theFirstArmorHealth + zombie.theSecondArmorHealth;
+
+        /// <summary>A hit on a zombie: the damage comes off its first armour, then its body, neither below 0 (its death is the callers': Die).</summary>
+        public static void TakeDamage(Zombie zombie, int damage)
+        {
+            int onArmour = System.Math.Min(zombie.theFirstArmorHealth, damage);
+            zombie.theFirstArmorHealth -= onArmour;
+            zombie.theHealth = System.Math.Max(0, zombie.theHealth - (damage - onArmour));
+        }
 
         /// <summary>A zombie's status timers: one object a zombie, made (all timers at 0) the first time it is asked for and kept with it.</summary>
         public static Zombie.AttrTimers AttrTimersOf(Zombie zombie)
@@ -76,6 +85,13 @@ namespace GameStandIn
         {
             if (!__runOriginal) return false;
             __instance.isMindControlled = true;
+            return false;
+        }
+
+        internal static bool ZombieTakeDamagePrefix(Zombie __instance, int theDamage, bool __runOriginal)
+        {
+            if (!__runOriginal) return false;
+            TakeDamage(__instance, theDamage);
             return false;
         }
 

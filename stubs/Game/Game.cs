@@ -71,6 +71,7 @@ namespace GameStandIn
                 PatchProperty(h, typeof(Zombie), "TotalAllHealth", false, e, nameof(Entities.ZombieTotalAllHealthPrefix));
                 PatchProperty(h, typeof(Zombie), "CurrentAllHealth", false, e, nameof(Entities.ZombieCurrentAllHealthPrefix));
                 Patch(h, typeof(Zombie), "SetMindControl", new[] { typeof(int) }, e, nameof(Entities.ZombieSetMindControlPrefix));
+                Patch(h, typeof(Zombie), "TakeDamage", new[] { typeof(int), typeof(IDamageMaker), typeof(DamageType), typeof(PlantType), typeof(bool) }, e, nameof(Entities.ZombieTakeDamagePrefix));
                 Patch(h, typeof(Zombie), "GetAttrTimers", Type.EmptyTypes, e, nameof(Entities.ZombieGetAttrTimersPrefix));
                 unsafe { RegisterNativeBody(typeof(Board), "ObjectExist", Entities.BoardObjectExistBody); }
                 Patch(h, typeof(Zombie), "SetJalaed", Type.EmptyTypes, typeof(Effects), nameof(Effects.ZombieSetJalaedPrefix));

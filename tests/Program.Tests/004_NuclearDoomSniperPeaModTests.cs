@@ -96,6 +96,33 @@ namespace Program.Tests
             Assert.Equal(150, blasts.List.Count);
         }
 
+        [Theory]
+        [InlineData(false, 12345)]
+        [InlineData(true, 37035)]
+        public void AFrenzyMarksTheToughestZombieWhoseDamageHitsEveryZombie10sLater(bool buff2, int explosion)
+        {
+            using var owned = buff2 ? Helpers.Own(761002) : null;
+            var plant = Helpers.Place(1780, 1, 2);
+            var zombies = Enumerable.Range(0, 25).Select(_ => Helpers.SolidZombie(2, plant.transform.position.x + 4f)).ToList();
+            var tough = zombies[7];
+            tough.theHealth = 20000;
+            Engine.Step(0.1f);
+            Engine.Step(3f, 4);
+            zombies.ForEach(z => z.col.enabled = false);
+            using var burns = BodyDamage();
+
+            tough.TakeDamage(5000);
+            tough.TakeDamage(7345);
+            zombies[0].TakeDamage(100);
+            Engine.Step(9.5f);
+            Assert.DoesNotContain(burns.List, b => (int)b[0] == explosion);
+            Engine.Step(0.25f, 5);
+
+            var hits = burns.List.Where(b => (int)b[0] == explosion).Select(b => b[^1]).ToList();
+            Assert.Equal(25, hits.Count);
+            Assert.All(zombies, z => Assert.Contains(z, hits));
+        }
+
         [Fact]
         public void WithItsBuffsTheToughestZombieBurnsFor7200AndAllDamageTriples()
         {

@@ -84,8 +84,8 @@ namespace Program.Tests
         {
             var pult = Pult();
             Engine.Step(0.02f);
-            var target = Helpers.Zombie(2, 5f);
-            var beside = Helpers.Zombie(3, 5.5f);
+            var target = Helpers.Zombie(2, 5f, health: 10000);
+            var beside = Helpers.Zombie(3, 5.5f, health: 10000);
             var away = Helpers.Zombie(0, 5f);
             var shell = CreateBullet.Instance.SetBullet(4f, 0f, 2, (BulletType)51551, BulletMoveWay.Forward, false);
             shell.Damage = 200;

@@ -35,7 +35,7 @@ namespace Program.Tests
         public void EveryFourSecondsItBreathesFireOnItsThreeByEightForAboutFortyThreeTicksThenSummonsAFlyingBamboo()
         {
             var plant = Helpers.Place(5197, 1, 2);
-            var inRange = Helpers.Zombie(3, plant.transform.position.x + 4f);
+            var inRange = Helpers.Zombie(3, plant.transform.position.x + 4f, health: 1_000_000);
             var outOfRow = Helpers.Zombie(0, plant.transform.position.x + 4f);
             using var damage = Damage();
 
@@ -57,7 +57,7 @@ namespace Program.Tests
         {
             var plant = Helpers.Place(5197, 1, 2);
             plant.attackDamage = 100;
-            Helpers.Zombie(2, plant.transform.position.x + 3f);
+            Helpers.Zombie(2, plant.transform.position.x + 3f, health: 1_000_000);
             plant.GetComponent<GiantFlameBambooLoongComponent>().starlight = false;
             using var damage = Damage();
             using var explosions = Helpers.RecordOnEntry(AccessTools.Method(typeof(BoardAction), nameof(BoardAction.CreateCherryExplode)), exit: Priority.Last);

@@ -139,8 +139,8 @@ namespace Program.Tests
 
             zombie.TakeDamage(10, null, DamageType.Normal, (PlantType)5206);
 
-            Assert.Equal(700, zombie.theHealth);
-            Assert.Equal(90f, (float)shields.List.Single(s => s[^1] == (object)plant)[0], 3);
+            Assert.Equal(690, zombie.theHealth); // the light's 300 and the hit's 10
+            Assert.Equal(93f, (float)shields.List.Single(s => s[^1] == (object)plant)[0], 3);
         }
 
         [Fact]

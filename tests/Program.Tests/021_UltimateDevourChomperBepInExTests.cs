@@ -30,6 +30,7 @@ namespace Program.Tests
         {
             var plant = Helpers.PlaceAndStep(Devour, 1, 2);
             var zombie = Helpers.ZombieWithAxis(2, plant.transform.position.x + 1f);
+            zombie.theHealth = 10000;
             Helpers.ZombieWithAxis(3, plant.transform.position.x + 1f);
             using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Seconds(1.6f);

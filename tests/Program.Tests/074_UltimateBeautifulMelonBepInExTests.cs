@@ -89,12 +89,12 @@ namespace Program.Tests
             try
             {
                 var zombie = Helpers.ZombieAt(2, new Vector3(4f, 0f, 0f));
+                zombie.theHealth = 1500;
                 var melon = CreateBullet.Instance.SetBullet(3f, 0f, 2, (BulletType)BeautifulMelon.BulletEnchanted, BulletMoveWay.MoveParabola, false).GetComponent<Bullet_melon>();
                 melon.Damage = 500;
                 melon.HitZombie(zombie);
                 Assert.Equal(2, hits.List.Count(a => (int)a[0] == 500));
                 Assert.DoesNotContain(Board.Instance.zombieArray.ToArray(), z => z != null && z.isMindControlled);
-                zombie.theHealth = 0;
                 melon.HitZombie(zombie);
                 var charmed = Assert.Single(Board.Instance.zombieArray.ToArray(), z => z != null && z.isMindControlled);
                 Assert.Equal(1000, charmed.theMaxHealth);

@@ -90,33 +90,11 @@ namespace Program.Tests
                 pea.Damage = 500;
                 Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) > 0.1f);
                 pea.HitZombie(zombie);
-                Assert.Equal(new[] { 500, 500 }, hits.List.Select(a => (int)a[0]).ToArray());
+                Assert.Equal(new[] { 500 }, hits.List.Select(a => (int)a[0]).ToArray());
                 Assert.Equal(2500, zombie.theHealth);
                 Assert.Single(deaths.List);
             }
             finally { fixture.ClearBoard(); }
-        }
-
-        [Fact]
-        public void ADoomPeaStopsAtTheFirstDamageThatTookHealth()
-        {
-            using var game = Helpers.Probe(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), typeof(GameDamage));
-            try
-            {
-                var zombie = Helpers.ZombieAt(2, new Vector3(6f, 0f, 0f));
-                zombie.theHealth = 3000;
-                var pea = CreateBullet.Instance.SetBullet(5f, 0f, 2, DoomPea, BulletMoveWay.MoveRight, false);
-                pea.Damage = 500;
-                Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) > 0.1f);
-                pea.HitZombie(zombie);
-                Assert.Equal(2500, zombie.theHealth);
-            }
-            finally { fixture.ClearBoard(); }
-        }
-
-        private static class GameDamage
-        {
-            public static void Prefix(Zombie __instance, int theDamage) => __instance.theHealth -= theDamage;
         }
 
         [Fact]
@@ -131,7 +109,7 @@ namespace Program.Tests
                 pea.Damage = 500;
                 Helpers.SeedRandom(() => UnityEngine.Random.Range(0f, 1f) <= 0.1f);
                 pea.HitZombie(target);
-                Assert.Equal(2, hits.List.Count(a => (int)a[0] == 9999 && ((Zombie)a[^1]).Pointer == other.Pointer));
+                Assert.Equal(1, hits.List.Count(a => (int)a[0] == 9999 && ((Zombie)a[^1]).Pointer == other.Pointer));
             }
             finally { fixture.ClearBoard(); }
         }

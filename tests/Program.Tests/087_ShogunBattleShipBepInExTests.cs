@@ -39,6 +39,7 @@ namespace Program.Tests
             Helpers.PlaceAndStep(Ship, 3, 2);
             var ahead = Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
             var behind = Helpers.ZombieWithAxis(0, Helpers.ColumnX(1));
+            ahead.theHealth = behind.theHealth = 10_000_000;
             using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             Helpers.Step(80);
             Assert.Empty(damage.List);
@@ -51,7 +52,7 @@ namespace Program.Tests
         public void AClickFires15RoundsOf36000ThenItRestsTwentySeconds()
         {
             var ship = Helpers.PlaceAndStep(Ship, 3, 2);
-            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7));
+            Helpers.ZombieWithAxis(2, Helpers.ColumnX(7)).theHealth = 10_000_000;
             Helpers.Step();
             using var damage = Helpers.Record(typeof(Zombie), nameof(Zombie.TakeDamage));
             CustomCore.CustomPlantClicks[(PlantType)Ship](ship);

@@ -90,7 +90,7 @@ namespace Program.Tests
             try
             {
                 var fire = Helpers.PlaceAndStep(1734, 2, 1);
-                Helpers.ZombieWithAxis(1, fire.transform.position.x + 1f);
+                Helpers.ZombieWithAxis(1, fire.transform.position.x + 1f).theHealth = 10000;
                 Helpers.ZombieWithAxis(1, fire.transform.position.x + 5f);
                 Board.Instance.theMoney = 13000;
                 CustomCore.CustomPlantClicks[TheftFire](fire);
