@@ -125,6 +125,47 @@ namespace Program.Tests
             finally { fixture.ClearBoard(); }
         }
 
+        /// <summary>The almanac page as the game fills it (outside a game): the gift machine under these nested UI areas, outermost first, its Shadow off its root; then the page's SetPlant. Returns where the Shadow ends.</summary>
+        private Vector3 ShadowAfterAlmanacSetPlant(params (string Name, Vector3 Position, Vector2 Size)[] areas)
+        {
+            var status = GameAPP.theGameStatus;
+            var window = new GameObject("Window").AddComponent<AlmanacPlantWindow>();
+            try
+            {
+                GameAPP.theGameStatus = GameStatus.StartMenu;
+                var parent = window.transform;
+                foreach (var (name, position, size) in areas)
+                {
+                    var area = (RectTransform)new GameObject(name).AddComponent<RectTransform>();
+                    area.SetParent(parent);
+                    area.localPosition = position;
+                    area.sizeDelta = size;
+                    parent = area;
+                }
+                var plant = Object.Instantiate(CustomizeLib.BepInEx.CustomCore.CustomPlants[Id].Prefab, parent);
+                var shadow = Helpers.Child(plant.transform, "Shadow", new Vector3(0.3f, -0.4f, 0f));
+                window.SetPlant(Id);
+                return shadow.position;
+            }
+            finally { GameAPP.theGameStatus = status; Object.DestroyImmediate(window.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
+        public void InTheAlmanacItsShadowLandsOnTheCentreOfTheAreaNamedAsAPreview()
+        {
+            var shadow = ShadowAfterAlmanacSetPlant(("PlantPreview", new Vector3(3f, 0f, 0f), new Vector2(100f, 100f)));
+            Assert.Equal(3f, shadow.x, 3);
+            Assert.Equal(0f, shadow.y, 3);
+        }
+
+        [Fact]
+        public void WithNoPreviewNameItsShadowLandsOnTheCentreOfTheSmallestAreaOfAReasonableSize()
+        {
+            var shadow = ShadowAfterAlmanacSetPlant(("Frame", new Vector3(-2f, 1.5f, 0f), new Vector2(2f, 2f)), ("Slot", new Vector3(1f, 1f, 0f), new Vector2(100f, 100f)));
+            Assert.Equal(-2f, shadow.x, 3);
+            Assert.Equal(1.5f, shadow.y, 3);
+        }
+
         [Fact]
         public void ItStandsAtHalfSizeWithItsShadowOnTheGridPoint()
         {

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.RectTransform: a UI transform that keeps its anchors, pivot and size (no layout is computed).
 using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine;
 
@@ -85,14 +86,14 @@ public sealed class RectTransform : Transform
         anchoredPosition = pos;
     }
 
-    public void GetWorldCorners(Vector3[] fourCornersArray)
+    public void GetWorldCorners(Il2CppStructArray<Vector3> fourCornersArray)
     {
         if (fourCornersArray == null || fourCornersArray.Length < 4) return;
         GetLocalCorners(fourCornersArray);
         for (int i = 0; i < 4; i++) fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
     }
 
-    public void GetLocalCorners(Vector3[] fourCornersArray)
+    public void GetLocalCorners(Il2CppStructArray<Vector3> fourCornersArray)
     {
         if (fourCornersArray == null || fourCornersArray.Length < 4) return;
         var r = rect;
