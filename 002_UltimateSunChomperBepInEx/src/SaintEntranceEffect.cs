@@ -123,9 +123,10 @@ public partial class SaintEntranceEffect : MonoBehaviour
         try
         {
             _plant = GetComponent<Plant>();
-            // The scale is captured before the shrink below, because OnDestroy and the scale-in
-            // use it as the full size.
-            _originScale = transform.localScale;
+            try { StopAllCoroutines(); } catch { }
+            // The scale is captured once, before the first shrink below, because OnDestroy and
+            // the scale-in use it as the full size; a replay keeps it.
+            if (_originScale == Vector3.zero) _originScale = transform.localScale;
             try { _renderers = GetComponentsInChildren<SpriteRenderer>(true); } catch { }
 
             // 入场先缩小到 0.01 基线

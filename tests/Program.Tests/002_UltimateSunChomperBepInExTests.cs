@@ -155,5 +155,16 @@ namespace Program.Tests
             Helpers.Step();
             Assert.Contains(deaths.List, c => (Plant.DieReason)c[0] == Plant.DieReason.ByRemove && ((Plant)c[^1]).Pointer == second.Pointer);
         }
+
+        [Fact]
+        public void ItsEntranceReplayedMidwayStillEndsAtFullSize()
+        {
+            var plant = Helpers.Place(Saint, 1, 2);
+            var size = plant.transform.localScale;
+            Engine.Step(0.05f);
+            SaintEntranceEffect.Play(plant.GetComponent<UltimateSunChomperComponent>());
+            Engine.Step(0.1f, 20);
+            Assert.Equal(size, plant.transform.localScale);
+        }
     }
 }
