@@ -170,7 +170,7 @@ public static class UltimateGatlingBlover_Start_Limit_Patch
                 return false; // 阻止原方法执行（阻止生成）
             }
             
-            // 未达到限制，调用 Plant.Start 后继续执行原方法（允许生成）
+            // 未达到限制，调用 Plant.Start（经虚方法分派已执行原方法，允许生成）
             try
             {
                 if (__instance != null)
@@ -183,7 +183,7 @@ public static class UltimateGatlingBlover_Start_Limit_Patch
                 return true; // 出错时允许原方法继续执行
             }
             
-            return true;
+            return false; // 原方法已在上面的调用中执行，不再重复执行
         }
         finally
         {

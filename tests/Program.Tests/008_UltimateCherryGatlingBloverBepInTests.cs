@@ -191,6 +191,15 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BelowTheCapItsStartRunsOnce()
+        {
+            using var starts = Helpers.Record(typeof(UltimateGatlingBlover), nameof(UltimateGatlingBlover.Start));
+            Helpers.Place(1722, 5, 1);
+            Engine.Step(0.1f);
+            Assert.Equal(1, starts.RanOriginal.Count(ran => ran));
+        }
+
+        [Fact]
         public void NowAndThenAPlacedGatlingBloverMutatesIntoIt()
         {
             Random.InitState(8);
