@@ -96,10 +96,11 @@ namespace UltimateCherryGatlingBlover.BepInEx
                         requiredHits = 10;
                     }
 
-                    // Summons from hit 21 (or 11 with UltimateCherrySplit) and again on every hit
-                    // after that, since the count is not reset.
+                    // Summons from hit 21 (or 11 with UltimateCherrySplit), then the count starts
+                    // again from zero.
                     if (fireTimes > requiredHits)
                     {
+                        fireTimesField.SetValue(__instance, 0);
                         // 召唤植物（leftPrefab = 300）
                         MethodInfo summonPlantMethod = typeof(UltimateTorch).GetMethod("SummonPlant", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                         if (summonPlantMethod != null)

@@ -133,7 +133,7 @@ namespace Program.Tests
             Assert.Equal(7f, star.trackSpeed);
         }
 
-        /// <summary>A torch <typeparamref name="T"/> at (3, 2) that <paramref name="hits"/> of the gun's bullets pass through: the hits on which it called SummonPlant(300), after checking that it counted each hit.</summary>
+        /// <summary>A torch <typeparamref name="T"/> at (3, 2) that <paramref name="hits"/> of the gun's bullets pass through: the hits on which it called SummonPlant(300), after checking that it counted each hit since the last summon.</summary>
         private static List<int> SummoningHits<T>(int hits) where T : UltimateTorch
         {
             var gun = Gun();
@@ -148,22 +148,22 @@ namespace Program.Tests
                 torch.OnTriggerEnter2D(bullet.gameObject.AddComponent<BoxCollider2D>());
                 if (summons.On(torch).Count > summoning.Count) summoning.Add(hit);
             }
-            Assert.Equal(hits, torch.fireTimes);
+            Assert.Equal(hits - summoning.LastOrDefault(), torch.fireTimes);
             Assert.All(summons.List, call => Assert.Equal(300, call[0]));
             return summoning;
         }
 
         [Fact]
-        public void AnUltimateTorchSummonsOnEachHitPastTwenty()
+        public void AnUltimateTorchSummonsOnHit21ThenCountsAgain()
         {
-            Assert.Equal(new[] { 21, 22 }, SummoningHits<UltimateTorch>(22));
+            Assert.Equal(new[] { 21 }, SummoningHits<UltimateTorch>(22));
         }
 
         [Fact]
         public void WithTheCherrySplitBuffAnUltimateTorchSummonsPastTenHits()
         {
             using var buff = Helpers.OwnUltimate((int)UltiBuff.UltimateCherrySplit);
-            Assert.Equal(new[] { 11, 12 }, SummoningHits<UltimateTorch>(12));
+            Assert.Equal(new[] { 11 }, SummoningHits<UltimateTorch>(12));
         }
 
         [Fact]
