@@ -27,8 +27,8 @@ namespace BigPortalGatling
             // Id 1999 must match the casts here and in BigPortalGatling, since firing checks this
             // exact type.
             RegisterCustomPlant<BigGatling, BigPortalGatling>(1999, dll.GetAsset<GameObject>("BigPortalGatlingPrefab"), dll.GetAsset<GameObject>("BigPortalGatlingPreview"), new List<(int, int)>(), 0.3f, 0f, 80, 1000, 15f, 900);
-            // Using a TimeRift item on JalapenoDuoDate turns it into plant 1999.
-            RegisterCustomUseItemOnPlantEvent(PlantType.JalapenoDuoDate, BucketType.TimeRift, (PlantType)1999);
+            // Using a TimeRift item on BigGatling turns it into plant 1999.
+            RegisterCustomUseItemOnPlantEvent(PlantType.BigGatling, BucketType.TimeRift, (PlantType)1999);
             // Marks 1999 as taking a double tile, matching doubleBoxPlant set in Awake.
             TypeMgrExtra.DoubleBoxPlants.Add((PlantType)1999);
             AddPlantAlmanacStrings(1999, "超时空机枪炮台(1999)", 
