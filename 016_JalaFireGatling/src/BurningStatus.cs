@@ -11,6 +11,7 @@ public class BurningStatus : MonoBehaviour
 
     private float _remainTime;
     private int _damagePerSecond;
+    private float _damageCarry;
 
     // 保存僵尸原始颜色
     private bool _colorCached = false;
@@ -101,11 +102,12 @@ public class BurningStatus : MonoBehaviour
             Zombie zombie = GetComponent<Zombie>();
             if (zombie != null)
             {
-                float dmgFloat = _damagePerSecond * dt;
-                // At least 1 damage per frame. At 100/s and 60 fps, 1.67 rounds to 2, which is
-                // about 120/s; the real rate depends on frame rate.
-                int dmgInt = Mathf.Max(1, Mathf.RoundToInt(dmgFloat));
-                zombie.BodyTakeDamage(dmgInt);
+                float dmgFloat = _damagePerSecond * dt + _damageCarry;
+                // Fractional damage carries over between frames, so the total follows the rate at
+                // any frame rate.
+                int dmgInt = Mathf.FloorToInt(dmgFloat);
+                _damageCarry = dmgFloat - dmgInt;
+                if (dmgInt > 0) zombie.BodyTakeDamage(dmgInt);
             }
         }
         catch { }

@@ -114,7 +114,7 @@ namespace Program.Tests
                 bullet.HitZombie(zombie);
                 Assert.NotNull(zombie.GetComponent<BurningStatus>());
                 Engine.Step(1f / 60f);
-                Assert.Equal(2, hits.On(zombie).Single()[0]);
+                Assert.Equal(1, hits.On(zombie).Single()[0]);
                 Engine.Step(1f, 11);
                 Assert.Null(zombie.GetComponent<BurningStatus>());
             }
