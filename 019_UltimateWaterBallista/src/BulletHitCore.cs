@@ -48,7 +48,7 @@ namespace UltimateWaterBallista
                 {
                     // Energy only goes to the shooter when it is an UltimateSpruce that carries
                     // the plant component; any other shooter gives nothing.
-                    var plantPrints = __instance.from as UltimateSpruce;
+                    var plantPrints = __instance.from.TryCast<UltimateSpruce>();
                     if (plantPrints != null)
                     {
                         var component = plantPrints.gameObject.GetComponent<UltimateWaterBallistaComponent>();
