@@ -20,8 +20,8 @@ namespace SuperHelmetGatling.BepInEx
             if (__instance == null || zombie == null)
                 return true;
 
-            // The plant stays null when the bullet has no owner of this type and none is found
-            // nearby, which leaves the original hit logic in place.
+            // The plant stays null when the bullet has an owner of another type, or has no owner
+            // and none is found nearby, which leaves the original hit logic in place.
             Plant superGatlingPlant = null;
             try
             {
@@ -29,7 +29,7 @@ namespace SuperHelmetGatling.BepInEx
                 {
                     superGatlingPlant = __instance.from;
                 }
-                else
+                else if (__instance.from == null)
                 {
                     // The bullet may lack a usable owner, so the first uncrashed super helmet
                     // gatling in the bullet's row, or within 15 units of it, is taken as the

@@ -87,6 +87,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnotherPlantsHelmetPeaKeepsTheGamesHitBesideAGatling()
+        {
+            Place(1, 2);
+            var zombie = Helpers.Zombie(2, 4f, health: 1000, maxHealth: false);
+            var pea = HelmetPea(Helpers.Place(0, 0, 2));
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            try
+            {
+                pea.HitZombie(zombie);
+                Assert.Empty(die.On(pea));
+            }
+            finally { Object.DestroyImmediate(pea.gameObject); fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void AHelmetPeaWithNoGatlingAroundKeepsTheGamesHit()
         {
             var zombie = Helpers.Zombie(2, 4f, (ZombieType)9, health: 1000, maxHealth: false);
