@@ -30,6 +30,9 @@ public class ObsidianCaltropFortressComponent : MonoBehaviour
     private int lastSnappedCol = -1;
     private int lastSnappedRow = -1;
 
+    // 吸附前所在的列（双格植物的左侧格）
+    private int plantedBaseCol = -1;
+
     private bool hasAppliedInGameSnap;
 
     // 是否已经自动尝试过一次铲除（防止反复铲除）
@@ -220,6 +223,7 @@ public class ObsidianCaltropFortressComponent : MonoBehaviour
         {
             float x = transform.position.x;
             int baseCol = Mouse.Instance.GetColumnFromX(x);
+            plantedBaseCol = baseCol;
 
             float cMin = x;
             float currentX = x;
@@ -325,7 +329,9 @@ public class ObsidianCaltropFortressComponent : MonoBehaviour
         int columnNum = Mathf.Max(Board.Instance.columnNum, 0);
         if (columnNum <= 0) return false;
 
-        int plantedCol = Mouse.Instance.GetColumnFromX(plant.transform.position.x);
+        int plantedCol = plantedBaseCol >= 0
+            ? plantedBaseCol
+            : Mouse.Instance.GetColumnFromX(plant.transform.position.x);
         int rightmostColIndex = columnNum - 1;
 
         // 只要最终列号 >= columnNum - 1，就立刻执行强制性铲除

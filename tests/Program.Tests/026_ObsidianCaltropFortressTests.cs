@@ -98,6 +98,15 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InTheSecondToLastColumnItStays()
+        {
+            using var die = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            var (holder, plant) = Place(Grid.DefaultColumns - 2, 2);
+            try { Assert.Empty(die.On(plant)); }
+            finally { Object.DestroyImmediate(holder); }
+        }
+
+        [Fact]
         public void ItHealsEveryFifteenSecondsAndShowsItsDamageStage()
         {
             var (holder, plant) = Place(3, 2);
