@@ -37,8 +37,8 @@ public class Apple : Plant {
     public override void OnAfterInitText() {
         base.OnAfterInitText();
         UnityEngine.GameObject owner = this.gameObject;
-        // Tooltips go only on drag-slot cards, the reverse of Start.
-        if (!this.needDragSlots) return;
+        // Tooltips go only on field plants; drag-slot cards are skipped, as in Start.
+        if (this.needDragSlots) return;
         owner.AddComponent<TextToolTips>();
         if (this.mc.IsGroundType(PlantType.Present, (this.gridX), (this.gridY))) owner.GetComponent<TextToolTips>().tooltips.text = "小苹果";
         else owner.GetComponent<TextToolTips>().tooltips.text = "苹果";
