@@ -23,10 +23,10 @@ namespace AutoChess
         #region 存档路径
 
         /// <summary>
-        /// This is fixed once, when the class is first used. The trailing slash does not matter to
+        /// This is set in Awake, from the persistent data path. The trailing slash does not matter to
         /// Path.Combine.
         /// </summary>
-        private static string saveFolder = Application.persistentDataPath + "/AutoChess/Saves/";
+        private static string saveFolder;
         private static string autoSaveFileName = "autosave.json";
 
         #endregion
@@ -78,6 +78,7 @@ namespace AutoChess
         {
             // The first instance claims the singleton and creates the save folder. Later copies
             // destroy their whole GameObject, along with every other component on it.
+            saveFolder = Application.persistentDataPath + "/AutoChess/Saves/";
             if (instance == null)
             {
                 instance = this;
