@@ -84,6 +84,7 @@ public class BoardHealthSlider : MonoBehaviour
                     this.id = zombie.GetMapX();
                     this.UpdateSlider();
                     this.BackUpdate();
+                    break;
                 }
             }
             return;
