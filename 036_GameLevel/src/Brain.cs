@@ -36,7 +36,10 @@ public class Brain : MonoBehaviour
 
 	private void DieEvent()
 	{
-		base.Invoke("WinAction", 7.5f);
+		if (!base.IsInvoking("WinAction"))
+		{
+			base.Invoke("WinAction", 7.5f);
+		}
 	}
 
 	private void WinAction()
