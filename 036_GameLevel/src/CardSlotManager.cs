@@ -202,7 +202,7 @@ public class CardSlotManager
         var parent = card.transform.parent;
 
         // Pulls every later card down one slot and reparents any card that is not under its new
-        // slot. The last array entry is left as it was.
+        // slot. The last array entry is then cleared.
         for (int i = cardIndex; i < _cardOnBank.Length - 1; i++)
         {
             _cardOnBank[i] = _cardOnBank[i + 1];
@@ -219,6 +219,8 @@ public class CardSlotManager
                 }
             }
         }
+
+        _cardOnBank[_cardOnBank.Length - 1] = null;
 
         // Goes from high to low, so the lowest shifted slot ends up last among its siblings.
         for (int i = _maxCardCount - 2; i >= cardIndex; i--)
