@@ -76,8 +76,8 @@ namespace Core.RightMenu
         //给指定的植物创建右键菜单
         private void CreatePlantButtons(Plant plant)
         {
-            // The stop-tree button appears only when a task tree exists, but most of the other
-            // actions below use taskTreeManager without checking it.
+            // The stop-tree button appears only when a task tree exists; the other actions below
+            // that use taskTreeManager check for it too.
             if (plant.taskTreeManager != null)
             {
                 this.RegisterButton("中断任务树", delegate()
@@ -111,6 +111,7 @@ namespace Core.RightMenu
                 // A second press on a plant that is already in its blackboard's highlighted set
                 // works as a toggle off: every other plant gets the default sprite material back,
                 // then the set is emptied. The plant itself keeps whatever material it had.
+                if (plant.taskTreeManager == null) return;
                 if (plant.taskTreeManager.blackboard.frozenAffectedPlants.Contains(plant))
                 {
                     foreach (Plant plant2 in plant.taskTreeManager.blackboard.frozenAffectedPlants)
@@ -204,6 +205,7 @@ namespace Core.RightMenu
                     "解除植物加速",
                     delegate()
                     {
+                        if (plant.taskTreeManager == null) return;
                         plant.taskTreeManager.blackboard.plant.selfBoostValue = 1;
                         plant.taskTreeManager.blackboard.plant.animationSelfBoostValue = 1;
                     }
@@ -212,6 +214,7 @@ namespace Core.RightMenu
                     "解除敌人加速",
                     delegate()
                     {
+                        if (plant.taskTreeManager == null) return;
                         plant.taskTreeManager.blackboard.enemy.selfBoostValue = 1;
                         plant.taskTreeManager.blackboard.enemy.animationSelfBoostValue = 1;
                     }
@@ -220,6 +223,7 @@ namespace Core.RightMenu
                     "解除地形加速",
                     delegate()
                     {
+                        if (plant.taskTreeManager == null) return;
                         plant.taskTreeManager.blackboard.mapBoostValue = 1;
                         plant.taskTreeManager.blackboard.mapAnimationBoostValue = 1;
                     }
@@ -228,6 +232,7 @@ namespace Core.RightMenu
                     "再次设置冻结目标",
                     delegate() {
                         plant.toBeFrezon = true;
+                        if (plant.taskTreeManager == null) return;
                         plant.taskTreeManager.Freeze();
                     }
                 }
