@@ -29,6 +29,8 @@ public class DragonPot : CherryPot
 
     public float bigCherryCD;
 
+    private bool pierdPending;
+
     protected override void Awake()
     {
         base.Awake();
@@ -41,9 +43,11 @@ public class DragonPot : CherryPot
 
     private async void PierdUpdate()
     {
-        // Each call waits until the shared Plant.boomUpdater reaches 0.2, so calls started on
-        // earlier frames may still be pending when it gets there.
+        // Each call waits until the shared Plant.boomUpdater reaches 0.2; only one call is
+        // pending at a time.
+        this.pierdPending = true;
         await UniTask.WaitUntil(() => Plant.boomUpdater >= 0.2, PlayerLoopTiming.Update, new CancellationToken(), true);
+        this.pierdPending = false;
         // Grid_cache is checked again after the wait because it may have been cleared in the
         // meantime.
         if (base.Grid_cache != null)
@@ -57,7 +61,7 @@ public class DragonPot : CherryPot
         this.RealRecover();
         this.UpdateDamage();
         // Tile damage is only started in state 1, and only while no plant sits on top.
-        if (this.state == 1 && base.GetTopPlant() == null)
+        if (this.state == 1 && base.GetTopPlant() == null && !this.pierdPending)
         {
             this.PierdUpdate();
         }
