@@ -227,5 +227,21 @@ namespace Program.Tests
             Assert.Equal(new[] { "OnCopyNodesClicked(n1)" }, Calls);
             Assert.False(reached.gameObject.activeSelf);
         });
+
+        [Fact]
+        public void AMenuAwakenedBeforeItHasAnEditorIsHiddenAndARefreshRebuildsItInPlace() => Run((menu, editor) =>
+        {
+            var contextMenu = Add<EventNodeContextMenu>("ContextMenu", active: false);
+            contextMenu.gameObject.AddComponent<RectTransform>();
+            contextMenu.categoryItemPrefab = Add<Text>("CategoryItem").gameObject;
+            contextMenu.gameObject.SetActive(true);
+            Assert.False(contextMenu.gameObject.activeSelf);
+
+            contextMenu.SetEditor(editor);
+            contextMenu.RefreshMenuDisplay();
+            Engine.Step(0.02f);
+            Assert.True(contextMenu != null);
+            Assert.NotNull(contextMenu.menuPanel.Find("FunctionArea"));
+        });
     }
 }

@@ -376,7 +376,7 @@ namespace GameLevel.EventNodes
                 List<NodeTypeInfo> categoryNodes = this.GetCategoryNodes(nodeCategory);
                 // Empty categories never get an entry. Basic and Packages never get one even when
                 // they have nodes.
-                if (categoryNodes.Count > 0 && nodeCategory != NodeCategory.Basic && nodeCategory != NodeCategory.Packages)
+                if (categoryNodes != null && categoryNodes.Count > 0 && nodeCategory != NodeCategory.Basic && nodeCategory != NodeCategory.Packages)
                 {
                     this.CreateCategoryMenuItem(this.GetCategoryDisplayName(nodeCategory), categoryNodes, rectTransform2);
                 }
@@ -453,8 +453,8 @@ namespace GameLevel.EventNodes
             }
             gameObject.GetComponent<Image>().color = this.categoryColor;
             // A click marks this category as not shown and hides every node container. It then
-            // builds node items for the category into the same parent that holds the category
-            // entries.
+            // removes the node items of any earlier click and builds node items for the category
+            // into the same parent that holds the category entries.
             button.onClick.AddListener((Action)delegate ()
             {
                 this.showCategories[nodeCategory] = false;
@@ -463,6 +463,14 @@ namespace GameLevel.EventNodes
                     if (keyValuePair.Value.gameObject.activeSelf)
                     {
                         keyValuePair.Value.gameObject.SetActive(false);
+                    }
+                }
+                for (int i = parent.childCount - 1; i >= 0; i--)
+                {
+                    Transform oldItem = parent.GetChild(i);
+                    if (oldItem.name.StartsWith("MenuItem_"))
+                    {
+                        Destroy(oldItem.gameObject);
                     }
                 }
                 foreach (NodeTypeInfo nodeType in nodes)
@@ -512,7 +520,12 @@ namespace GameLevel.EventNodes
             {
                 // Clearing the flag sends CreateMenuStructure down the full build path instead of
                 // the reset path.
-                Destroy(this.menuPanel.gameObject);
+                for (int i = this.menuPanel.childCount - 1; i >= 0; i--)
+                {
+                    Transform oldChild = this.menuPanel.GetChild(i);
+                    oldChild.SetParent(null, false);
+                    Destroy(oldChild.gameObject);
+                }
                 this.menuStructureCreated = false;
             }
             this.CreateMenuStructure();
