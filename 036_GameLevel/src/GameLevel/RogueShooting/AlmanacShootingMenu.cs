@@ -197,6 +197,7 @@ namespace GameLevel.RogueShooting
             categoryButtons.Clear();
             // The expansion flag is forced on before groupedCategories is enumerated, so the
             // category list includes expansion categories.
+            bool previousExpansionsEnabled = gameManager.settings.shootingExpansionsEnabled;
             gameManager.settings.shootingExpansionsEnabled = true;
             foreach (ShootingAlmanacCategory category in groupedCategories)
             {
@@ -206,6 +207,7 @@ namespace GameLevel.RogueShooting
             // The first category is selected right away so the entry list and details are filled.
             // Nothing is selected when there are no categories.
             if (categoryButtons.Count > 0) SelectCategory((ShootingAlmanacCategory)groupedCategories[0]);
+            gameManager.settings.shootingExpansionsEnabled = previousExpansionsEnabled;
         }
 
         [HideFromIl2Cpp]
@@ -272,10 +274,12 @@ namespace GameLevel.RogueShooting
                     Il2CppSystem.Collections.Generic.List<PlantType> members = new();
                     // The expansion flag is set before expanding members so expansion plants are
                     // listed too.
+                    bool previousExpansionsEnabled = gameManager.settings.shootingExpansionsEnabled;
                     gameManager.settings.shootingExpansionsEnabled = true;
                     // The fixed seed 0 makes the member expansion repeat the same way each time
                     // the entry is shown.
                     PlantFunction.ExpandShootingCategoryMembers(members, entry.category, new System.Random(0));
+                    gameManager.settings.shootingExpansionsEnabled = previousExpansionsEnabled;
                     if (members.Count > 0 && categoryDetailsContent != null)
                     {
                         GameObject memberHeader = UnityEngine.GameObject.Instantiate(textTemplate.gameObject, categoryDetailsContent);
