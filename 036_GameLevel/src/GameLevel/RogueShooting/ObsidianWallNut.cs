@@ -104,7 +104,7 @@ public class ObsidianWallNut : BaseConfig
 		// branches runs per plant.
 		if (plant.Buffs.Find((BaseBuff buff) => buff.Cast<BaseBuff>().ShowType == PlantType.Obsidian) is ShootCountBuff)
 		{
-			plant.AddBehaviour(this);
+			plant.Core2.ChangeHealth(new GridCore2.ChangeHealthMes(value: Mathf.RoundToInt(plant.Core2.health * 11f), mode: GridCore2.ChangeHealthMes.OpMode.Set), suppress: true);
 		}
 		if (plant.Buffs.Find((BaseBuff buff) => buff.Cast<BaseBuff>().ShowType == PlantType.Obsidian) is ShootBuff)
 		{
