@@ -79,7 +79,7 @@ public partial class UltimateStar : BaseConfig
 
     public override string Role => DataManager.PlayerRoleID_RogueShooting;
 
-    public override PlantType PlantType => PlantType.Crystal;
+    public override PlantType PlantType => PlantType.Star;
 
     public override List<BaseBuff> Buffs
     {
