@@ -34,6 +34,7 @@ public abstract class SceneManager : Il2CppSystem.Object
     {
         // The class pointer must be set before the field lookup below, which depends on it.
         Il2CppClassPointerStore<SceneManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.Scene", "SceneManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SceneManager>.NativeClassPtr);
         NativeFieldInfoPtr_scenes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneManager>.NativeClassPtr, "scenes");
         NativeMethodInfoPtr_TryGetScene_Public_Static_Boolean_SceneType_byref_GameScene_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneManager>.NativeClassPtr, 100680864);
     }
