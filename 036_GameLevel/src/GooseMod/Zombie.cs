@@ -429,7 +429,7 @@ namespace GooseMod
 			{
 				component.IceBall(this.EntityPosition);
 			}
-			if (this.IsDropGardenPlant && this.GameManager.GameStates == GameState.Dungeon && this.DropTimer <= 0)
+			if (this.IsDropGardenPlant && this.GameManager.GameStates == GameState.Dungeon && this.DropTimer <= 0 && this.ExistDropSlot())
 			{
 				List<Garden_Slot> list = new List<Garden_Slot>();
 				foreach (Garden_Slot garden_Slot in this.GardenMgr.Slots)
@@ -504,6 +504,18 @@ namespace GooseMod
 					}
 				}
 			}
+		}
+
+		private bool ExistDropSlot()
+		{
+			foreach (Garden_Slot garden_Slot in this.GardenMgr.Slots)
+			{
+				if (garden_Slot.SlotId != -1)
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		public float GetTravelAdder(TravelMgr travelMgr)
