@@ -39,10 +39,10 @@ public class JalaPot : CherryPot
 		{
 			this.jalaPlant = base.GetComponentInChildren<Plant>();
 		}
-		// Restarts only when the countdown has run out or still exceeds this pot's own first
-		// recoverCD by at least 10. The plant must have attributes, though the check reads
-		// this.attributes[0].
-		if (this.jalaPlant && this.jalaPlant.attributes.Count > 0 && (this.jalaCD <= 0f || this.jalaCD - 10f >= this.attributes[0].recoverCD))
+		// Restarts only when the countdown has run out or still exceeds the plant's first
+		// recoverCD by at least 10. The plant must have attributes, and the check reads
+		// this.jalaPlant.attributes[0].
+		if (this.jalaPlant && this.jalaPlant.attributes.Count > 0 && (this.jalaCD <= 0f || this.jalaCD - 10f >= this.jalaPlant.attributes[0].recoverCD))
 		{
 			this.jalaCD = num;
 		}
