@@ -98,9 +98,8 @@ public partial class LaserUmbrella : LanternUmbrella
     {
         Zombie target = this.target;
         this.UpdateLineRenderer(target, target ? ChannelType.Zombie : ChannelType.Plant);
-        // A full list is only pruned here. Slots freed this tick are refilled on the next call,
-        // because filling is in the else branch.
-        if (this.zombieChannels.Count >= maxTarget)
+        // The list is pruned first, so slots freed this tick are refilled in the same call.
+        if (this.zombieChannels.Count > 0)
         {
             for (int i = 0; i < this.zombieChannels.Count; i++)
             {
@@ -115,7 +114,7 @@ public partial class LaserUmbrella : LanternUmbrella
                 }
             }
         }
-        else if (this.zombieChannels.Count < this.maxTarget)
+        if (this.zombieChannels.Count < this.maxTarget)
         {
             foreach (Zombie zombie in SearchPotentialZombie(true))
             {
@@ -199,8 +198,8 @@ public partial class LaserUmbrella : LanternUmbrella
     private void SearchPlant()
     {
         int healCount = 0;
-        // When the list is full, existing channels are pruned and healed. Otherwise only newly
-        // added plants are healed this pass.
+        // When the list is full, existing channels are pruned and healed. Otherwise invalid
+        // channels are pruned and only newly added plants are healed this pass.
         if (this.plantChannels.Count >= this.maxTarget)
         {
             for (int i = 0; i < this.plantChannels.Count; i++)
@@ -225,6 +224,13 @@ public partial class LaserUmbrella : LanternUmbrella
             }
             return;
         }
+        this.plantChannels.RemoveAll((Channel c) =>
+        {
+            if (this.CheckPlant(c.targetPlant))
+                return false;
+            c.Die();
+            return true;
+        });
         foreach (Plant plant in SearchPotentialPlant())
         {
             if (this.AddPlant(plant))
