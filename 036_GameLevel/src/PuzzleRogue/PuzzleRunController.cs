@@ -223,7 +223,6 @@ public sealed partial class PuzzleRunController : MonoBehaviour
             level.gameTimer = 0;
             level.hugeWaveTimer = 0;
             level.flagProgress = 0;
-            level.finalWaveRes = 0;
         }
         else if (Run.Phase == PuzzlePhase.Success || Run.Phase == PuzzlePhase.Failed)
         {
