@@ -55,7 +55,7 @@ namespace PuzzleRogue
 
             // The minus one keeps curr[i + 1] in range, so the last usable order entry is never
             // read. For example, 5 order entries and 4 PP values give len 3.
-            int len = Mathf.Min(orderData.Length, pp.Length) - 1;
+            int len = Mathf.Min(Mathf.Min(orderData.Length, pp.Length), curr.Length) - 1;
             for (int i = 0; i < len; i++)
             {
                 if (orderData[i] == PlantType.AppliedStage10)
