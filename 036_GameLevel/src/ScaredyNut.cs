@@ -75,9 +75,9 @@ public class ScaredyNut : Plant
 	{
 		foreach (Zombie zombie in this.nearZombies)
 		{
-			// The first zombie closer than 2 units starts a flight and resets the timer; otherwise
-			// only runAwayState is cleared and the state stays.
-			bool flag = Vector2.Distance(zombie.tf.position, base.transform.position) < 2f;
+			// The first zombie closer than 2 units starts a flight and resets the timer, unless the
+			// plant is dead; otherwise only runAwayState is cleared and the state stays.
+			bool flag = this.state != UnitState.DIE && Vector2.Distance(zombie.tf.position, base.transform.position) < 2f;
 			if (flag)
 			{
 				this.state = UnitState.RUNAWAY;
@@ -127,6 +127,7 @@ public class ScaredyNut : Plant
 				bool flag5 = this.state == UnitState.NORMAL;
 				if (flag5)
 				{
+					this.timer += Time.deltaTime;
 					bool flag6 = this.timer >= 25f;
 					if (flag6)
 					{
@@ -174,7 +175,7 @@ public class ScaredyNut : Plant
 		StageType stage = (StageType)(this.head_state ? ((this.hpScript.hp7 > this.hpScript.first) ? 7 : 6) : ((this.hpScript.hp7 > this.hpScript.first) ? 5 : 4));
 		foreach (Zombie zombie in this.nearZombies)
 		{
-			bool flag = Vector2.Distance(zombie.tf.position, base.transform.position) < 2f;
+			bool flag = this.state != UnitState.DIE && Vector2.Distance(zombie.tf.position, base.transform.position) < 2f;
 			if (flag)
 			{
 				this.state = UnitState.RUNAWAY;
