@@ -118,7 +118,9 @@ public class SuperThreePeater : ThreePeater
 				typeOfAnimation = this.superAttackAnimation;
 			}
 			Bullet bullet = base.ShootOnceChange(BulletType.Type_normal, 4100, typeOfAnimation, this.normalAttackAnimation, 1E+09f, 25, 0f, BulletMoveWay.Right);
-			bullet.transform.position = new Vector3(2.2f, 0.28f, 2E-06f);
+			Vector3 position = bullet.transform.position;
+			position.z = 2E-06f;
+			bullet.transform.position = position;
 			result = bullet;
 		}
 		else
