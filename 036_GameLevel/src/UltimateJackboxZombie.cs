@@ -88,9 +88,8 @@ public class UltimateJackboxZombie : Zombie
 		base.BodyTakeDamage(damage);
 		if (this.spine.IsPlayingAnimation(479))
 		{
-			// Integer division by the max drops small hits: with a max of 1000, a 50 hit adds 5
-			// and a 9 hit adds 0.
-			this.enduredDamage += damage * 100 / this.gm.zombieMaxHealth[479];
+			// Raw damage is added, in the same units as the threshold in AttributeEvent.
+			this.enduredDamage += damage;
 		}
 	}
 
