@@ -188,7 +188,7 @@ public partial class UltimateWinterMelon : Shooter
         {
             return zombie.transform.position.x < transform.position.x && zombie.transform.position.x > findUmbrellaPlantInRange(this).leftUmbrellaPlant.transform.position.x + 35f && zombie != null && Mathf.Abs(zombie.transform.position.y - transform.position.y) < 70f && !zombie.isDeadOrGone() && zombie.canBeAttackedByLaser() && !zombie.NotInSight();
         }
-        return zombie == null || Mathf.Abs(zombie.transform.position.y - transform.position.y) >= 70f || zombie.isDeadOrGone() || !zombie.canBeAttackedByLaser() || zombie.NotInSight();
+        return zombie != null && Mathf.Abs(zombie.transform.position.y - transform.position.y) < 70f && !zombie.isDeadOrGone() && zombie.canBeAttackedByLaser() && !zombie.NotInSight();
     }
 
     // 修改图鉴描述
