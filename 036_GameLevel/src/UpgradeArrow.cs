@@ -34,9 +34,9 @@ public class UpgradeArrow : MonoBehaviour
     public virtual bool OnClick(Mouse mouse)
     {
         if (this.plant == null) return false;
-        // Casting truncates the local position to tile coordinates; the row below the marker is
+        // Casting truncates the position to tile coordinates; the row below the marker is
         // checked.
-        Board.POS pos = new Board.POS((int)this.transform.localPosition.x, (int)this.transform.localPosition.y - 1);
+        Board.POS pos = new Board.POS((int)this.transform.position.x, (int)this.transform.position.y - 1);
         var closestMonster = TowerManager.Instance.board.pos2Monster(pos);
         // Empty tiles and untargetable enemies leave the marker in place and report the click
         // unhandled.
@@ -56,7 +56,12 @@ public class UpgradeArrow : MonoBehaviour
         // the component added.
         try
         {
-            script = GameObject.Instantiate(prefab, plant.transform).GetComponent<UpgradeArrow>();
+            GameObject instance = GameObject.Instantiate(prefab, plant.transform);
+            script = instance.GetComponent<UpgradeArrow>();
+            if (script == null)
+            {
+                script = instance.AddComponent<UpgradeArrow>();
+            }
         }
         catch
         {
@@ -65,7 +70,11 @@ public class UpgradeArrow : MonoBehaviour
             script = gameObject.GetComponent<UpgradeArrow>();
         }
         
-        script.back.color = plant.GetColor();
+        // A marker added at run time has no back renderer to tint.
+        if (script.back != null)
+        {
+            script.back.color = plant.GetColor();
+        }
         script.transform.localPosition = new Vector3(0, -0.45f, 0);
         script.transform.localScale = new Vector3(0.75f, 0.75f, 0.75f);
         script.plant = plant;
