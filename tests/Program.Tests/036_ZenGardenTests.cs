@@ -63,6 +63,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheSceneShownByAFadeIsOpaqueOnceItEnds()
+        {
+            var bg = Backdrop(out var root);
+            bg.SwitchToMorningAsync(0.1f).Forget();
+            for (int i = 0; i < 10; i++) Engine.Step(0.02f);
+
+            Assert.Same(bg.morning, bg.CurrentSceneRenderer);
+            Assert.Equal(1f, bg.morning.color.a);
+            Object.Destroy(root);
+            Engine.Step(0.02f);
+        }
+
+        [Fact]
         public void NamedSwitchesAndTheAutomaticCycleGoMainMorningNight()
         {
             var bg = Backdrop(out var root);

@@ -86,21 +86,28 @@ namespace ZenGarden
 
 		public async UniTask SwitchToSceneAsync(GardenSceneType sceneType, float duration = 1, CancellationToken cancellationToken = default)
         {
-            if (IsSwitching)
+            if (IsSwitching || GetSceneByType(sceneType) == CurrentSceneRenderer)
                 return;
 			// This guard covers the whole transition, so only one fade runs at a time.
 			IsSwitching = true;
-            var targetScene = GetSceneByType(sceneType);
-            var oldScene = CurrentSceneRenderer;
-            
-            // CurrentSceneRenderer is null only if Awake has not set it. In that case the switch
-            // is immediate.
-            if (oldScene != null)
-                await TransitionSceneAsync(oldScene, targetScene, duration, cancellationToken);
-            else
-                SwitchSceneImmediate(targetScene);
-            UpdateCurrentScene(targetScene, sceneType);
-            IsSwitching = false;
+            try
+            {
+                var targetScene = GetSceneByType(sceneType);
+                var oldScene = CurrentSceneRenderer;
+
+                // CurrentSceneRenderer is null only if Awake has not set it. In that case the switch
+                // is immediate.
+                if (oldScene != null)
+                    await TransitionSceneAsync(oldScene, targetScene, duration, cancellationToken);
+                else
+                    SwitchSceneImmediate(targetScene);
+                UpdateCurrentScene(targetScene, sceneType);
+            }
+            finally
+            {
+                // Reset also when the transition is cancelled, so later switches still run.
+                IsSwitching = false;
+            }
         }
 
         private void UpdateCurrentScene(SpriteRenderer targetScene, GardenSceneType sceneType)
@@ -133,27 +140,35 @@ namespace ZenGarden
             else
             {
                 var fromColor = fromScene.color;
+                var toOriginalColor = toScene.color;
                 var toColor = toScene.color;
                 toColor.a = 0;
                 toScene.color = toColor;
                 float elapsedTime = 0;
-                // The loop stops once elapsedTime reaches duration, so the last blend factor is
-                // below 1. Deactivating fromScene afterwards hides whatever is left.
-                while (elapsedTime < duration)
+                try
                 {
-                    // fromScene blends toward toScene's colour with alpha 0, so it fades out over
-                    // the target, which was activated underneath it.
-                    fromScene.color = Color.Lerp(fromColor, toColor, elapsedTime / duration);
-                    elapsedTime += Time.deltaTime;
-                    // The wait is one frame's deltaTime in whole milliseconds. For example, 16.6
-                    // ms truncates to 16. elapsedTime still advances by the real deltaTime, so the
-                    // fade length follows frame time.
-                    await UniTask.Delay((int)(Time.deltaTime * 1000), cancellationToken: cancellationToken);
+                    // The loop stops once elapsedTime reaches duration, so the last blend factor is
+                    // below 1. Deactivating fromScene afterwards hides whatever is left.
+                    while (elapsedTime < duration)
+                    {
+                        // fromScene blends toward toScene's colour with alpha 0, so it fades out over
+                        // the target, which was activated underneath it.
+                        fromScene.color = Color.Lerp(fromColor, toColor, elapsedTime / duration);
+                        elapsedTime += Time.deltaTime;
+                        // The wait is one frame's deltaTime in whole milliseconds. For example, 16.6
+                        // ms truncates to 16. elapsedTime still advances by the real deltaTime, so the
+                        // fade length follows frame time.
+                        await UniTask.Delay((int)(Time.deltaTime * 1000), cancellationToken: cancellationToken);
+                    }
+                    fromScene.gameObject.SetActive(false);
                 }
-                fromScene.gameObject.SetActive(false);
-				// The colour is restored after the renderer is hidden, so the next time this scene
-				// is shown it starts fully opaque.
-				fromScene.color = fromColor;
+                finally
+                {
+                    // Both colours are restored, also when the fade is cancelled, so each scene
+                    // starts fully opaque the next time it is shown.
+                    toScene.color = toOriginalColor;
+                    fromScene.color = fromColor;
+                }
             }
         }
 		
