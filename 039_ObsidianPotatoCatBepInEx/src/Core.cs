@@ -225,9 +225,8 @@ namespace ObsidianPotatoCat.BepInEx
         // 检测究极 buff 是否激活（centuryTortoiseShield / twoRibStab）
         internal static bool IsUltimateBuffActive(int id)
         {
-            // This check is the same as the advanced one. Both read TravelAdvanced with the given
-            // id.
-            try { return Lawnf.TravelAdvanced((AdvBuff)id); } catch { }
+            // This check reads the ultimate buff table through TravelUltimate with the given id.
+            try { return Lawnf.TravelUltimate((UltiBuff)id); } catch { }
             return false;
         }
 

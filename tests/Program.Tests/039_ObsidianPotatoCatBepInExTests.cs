@@ -30,6 +30,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void WithTheUltimateTwoRibsBuffItTakesTheHitOfAPlantBesideIt()
+        {
+            var cat = Helpers.PlaceAndStep(Cat, 2, 2);
+            var other = Helpers.PlainPlant(3, 2, 1000);
+            using var owned = Helpers.OwnUltimate(17);
+            using var damage = Helpers.Record(typeof(ObsidianPotatoNut), nameof(ObsidianPotatoNut.TakeDamage));
+            other.TakeDamage(100, null, DamageType.Normal, PlantType.Nothing, false);
+            Assert.Equal(1000, other.thePlantHealth);
+            Assert.Equal(100, damage.Argument<int>(0));
+        }
+
+        [Fact]
         public void EnteringEachBrokenStageDropsASquashCard()
         {
             var cat = Helpers.PlaceAndStep(Cat, 2, 2);
