@@ -311,7 +311,7 @@ public class HamburgerKingBehaviour : MonoBehaviour
         // A new attack restarts the burst instead of running alongside it, so an old burst cut
         // short may have fired fewer than 6 rounds.
         StopBurstCoroutine();
-        _burstCoroutine = StartCoroutine(AttackBurstCoroutine());
+        _burstCoroutine = this.StartCoroutine(AttackBurstCoroutine());
     }
 
     [HideFromIl2Cpp]
