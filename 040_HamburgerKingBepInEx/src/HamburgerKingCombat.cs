@@ -138,9 +138,9 @@ internal static partial class HamburgerKingCombat
             bullet.from = shooter;
             bullet.fromType = (PlantType)Core.PlantId;
 
-            // The diagonal shots are spawned with Line, so this Path branch never matches them;
-            // their z rotation is not set here.
-            if (moveWay == BulletMoveWay.Path)
+            // The diagonal shots are spawned with Line, so this branch matches them;
+            // their z rotation is set here.
+            if (moveWay == BulletMoveWay.Line)
             {
                 if (bullet.MoveWay != BulletMoveWay.Path)
                     bullet.MoveWay = BulletMoveWay.Line;

@@ -1,5 +1,6 @@
 // Part 040 HamburgerKing (plant 5172): big suns, the six-round scatter burst, star-glimmer piercing, the damage cap and the star roll.
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
@@ -49,6 +50,15 @@ namespace Program.Tests
                 Assert.Equal(king.Pointer, b.from.Pointer);
             });
             Assert.Equal(8, bullets.Take(9).Count(b => b._moveWay == BulletMoveWay.Line));
+        }
+
+        [Fact]
+        public void ItsDiagonalBulletsFlyAtTheirAngles()
+        {
+            var king = Helpers.PlaceAndStep(King, 2, 1);
+            Behaviour(king).AnimShoot();
+            var angles = Bullets().Where(b => b._moveWay == BulletMoveWay.Line).Select(b => Mathf.Round(Mathf.DeltaAngle(0f, b.transform.rotation.eulerAngles.z)));
+            Assert.Equal(new float[] { -60, -45, -30, -15, 15, 30, 45, 60 }, angles.OrderBy(a => a));
         }
 
         [Fact]
