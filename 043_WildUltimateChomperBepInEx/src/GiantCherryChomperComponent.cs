@@ -31,6 +31,7 @@ namespace WildUltimateChomper.BepInEx
         private bool hasAppliedInGameSnap = false;
         private int lastSnappedCol = -999;
         private int lastSnappedRow = -999;
+        private int plantedCol = -999;
         private const int TOUGHNESS = 40000;
         private const int MAX_HEALTH = 400000;
         internal const int DAMAGE_LIMIT = 1000;
@@ -66,8 +67,8 @@ namespace WildUltimateChomper.BepInEx
         }
 
         /// <summary>
-        /// The first snap can fail if Mouse is not ready. That is caught here, and Update makes its
-        /// own first in-game snap anyway.
+        /// The first snap can fail if Mouse is not ready. That is caught here, and Update makes the
+        /// first in-game snap only if this one did not run.
         /// </summary>
         public void Awake()
         {
@@ -332,7 +333,10 @@ namespace WildUltimateChomper.BepInEx
             {
                 if (!hasAppliedInGameSnap)
                 {
-                    SnapCenterBetweenTwoTiles();
+                    // The row is set only after Awake, so it is recorded here; a stale row
+                    // would make the branch below snap a second time.
+                    if (!hasAppliedOffset) SnapCenterBetweenTwoTiles();
+                    else lastSnappedRow = plant.thePlantRow;
                     hasAppliedInGameSnap = true;
                 }
                 else if (Mouse.Instance != null)
@@ -440,6 +444,7 @@ namespace WildUltimateChomper.BepInEx
             {
                 float localX = this.transform.position.x;
                 int lc = Mouse.Instance.GetColumnFromX(localX);
+                plantedCol = lc;
                 float lo = localX;
                 float ro = localX;
                 float step0 = 0.1f;
@@ -511,7 +516,7 @@ namespace WildUltimateChomper.BepInEx
             int columnNum = Mathf.Max(Board.Instance.columnNum, 0);
             if (columnNum <= 0) return false;
 
-            int currentCol = Mouse.Instance.GetColumnFromX(plant.transform.position.x);
+            int currentCol = plantedCol != -999 ? plantedCol : Mouse.Instance.GetColumnFromX(plant.transform.position.x);
             int rightmostCol = columnNum - 1;
 
             if (currentCol < rightmostCol) return false;

@@ -20,6 +20,17 @@ namespace Program.Tests
         public void Dispose() => fixture.ClearBoard();
 
         [Fact]
+        public void PlantedInTheSecondToLastColumnItStaysOnTheSeamOfItsTwoTiles()
+        {
+            int column = Board.Instance.columnNum - 2;
+            using var card = Helpers.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), Priority.Normal);
+            var chomper = Helpers.PlaceAndStep(Chomper, column, 2);
+            Helpers.Step(10);
+            Assert.Empty(card.List);
+            Assert.Equal(GameStandIn.Grid.XFromColumn(column) + GameStandIn.Grid.ColumnWidth / 2 + 0.32f, chomper.transform.position.x, 2);
+        }
+
+        [Fact]
         public void ItTakesAtMost1000AHit()
         {
             var chomper = Helpers.PlaceAndStep(Chomper, 2, 2);
