@@ -40,6 +40,8 @@ public class LunarStarBulletMover : MonoBehaviour
     private const float MIN_POSITION_CHANGE = 0.1f; // 最小位置变化距离
     private Rigidbody2D? _cachedRigidbody = null;
     private bool _rigidbodyChecked = false;
+    private Vector2 _pendingRbPosition = Vector2.zero; // 尚未被物理步应用的目标位置
+    private float _pendingMoveFixedTime = -1f; // 记录目标位置时的物理时间
 
     public LunarStarBulletMover() : base(ClassInjector.DerivedConstructorPointer<LunarStarBulletMover>())
     {
@@ -70,6 +72,7 @@ public class LunarStarBulletMover : MonoBehaviour
         _lastPositionCheckTime = Time.time;
         _cachedRigidbody = null; // 重置刚体缓存
         _rigidbodyChecked = false;
+        _pendingMoveFixedTime = -1f;
     }
 
     private void Update()
@@ -267,7 +270,10 @@ public class LunarStarBulletMover : MonoBehaviour
             if (_cachedRigidbody != null)
             {
                 // 使用 MovePosition 可以更好地处理碰撞，减少卡死
-                _cachedRigidbody.MovePosition(_cachedRigidbody.position + move);
+                Vector2 basePos = _pendingMoveFixedTime == Time.fixedTime ? _pendingRbPosition : _cachedRigidbody.position;
+                _pendingRbPosition = basePos + move;
+                _pendingMoveFixedTime = Time.fixedTime;
+                _cachedRigidbody.MovePosition(_pendingRbPosition);
             }
             else
             {
