@@ -51,6 +51,8 @@ namespace UltimateLunarStar.BepInEx
         private bool _cachedHasZombies = false;
         
         private bool _attackIntervalInitialized = false;
+        
+        private static int _lastCooldownFrame = -1;
 
         /// <summary>
         /// This constructor is needed for Il2Cpp class injection when the component is added from
@@ -181,12 +183,15 @@ namespace UltimateLunarStar.BepInEx
                     PerformAttack();
                 }
 
-                // The cooldown is a static on Core that every UltimateLunarStar instance
-                // decrements in its own Update. With three plants on the board it drains about
-                // three times faster, so the 15-second figure only holds for a single plant.
+                // The cooldown is a static on Core shared by every UltimateLunarStar instance.
+                // It is decremented only once per frame, whichever instance updates first.
                 if (Core.GlobalLunarStarBombCooldown > 0f)
                 {
-                    Core.GlobalLunarStarBombCooldown -= Time.deltaTime;
+                    if (_lastCooldownFrame != Time.frameCount)
+                    {
+                        _lastCooldownFrame = Time.frameCount;
+                        Core.GlobalLunarStarBombCooldown -= Time.deltaTime;
+                    }
                     if (Core.GlobalLunarStarBombCooldown < 0f)
                     {
                         Core.GlobalLunarStarBombCooldown = 0f;
@@ -472,9 +477,8 @@ namespace UltimateLunarStar.BepInEx
             if (Plant == null || Plant.board == null) return;
             
             // Only calls made within 1.5 seconds of the cooldown being reset to 15 pass this gate.
-            // The Update path sets 15 immediately before calling, so it passes. The ultimate skill
-            // passes too only in that window unless ignoreCooldown is set, which means the paid
-            // skill can take the money and then spawn nothing.
+            // The Update path sets 15 immediately before calling, so it passes. The paid ultimate
+            // skill sets ignoreCooldown, so it always passes.
             if (!ignoreCooldown && Core.GlobalLunarStarBombCooldown < 13.5f) return;
             
             try
@@ -666,13 +670,13 @@ namespace UltimateLunarStar.BepInEx
             if (Plant == null) return;
             try
             {
-                // The money is deducted before SummonLunarStarBomb applies its cooldown gate. A
-                // rejected summon still costs 1000.
+                // The money is deducted and the summon bypasses the cooldown gate, so a paid
+                // summon always proceeds.
                 if (Board.Instance.theMoney >= 1000)
                 {
                     Board.Instance.theMoney -= 1000;
                     int lightLevel = _hasBuff1 ? 4 : 3;
-                    SummonLunarStarBomb(lightLevel);
+                    SummonLunarStarBomb(lightLevel, true);
                 }
             }
             catch (Exception ex)

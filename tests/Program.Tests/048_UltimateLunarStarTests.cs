@@ -92,6 +92,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsSuperSkillBringsAMeteorWhileTheCooldownRuns()
+        {
+            var plant = Star();
+            Board.Instance.theMoney = 1000;
+            int meteors = Object.FindObjectsOfType<LunarStarBombBehaviour>().Length;
+            CustomCore.SuperSkills[(PlantType)5083].Skill(plant);
+            Assert.Equal(0, Board.Instance.theMoney);
+            Assert.Equal(meteors + 1, Object.FindObjectsOfType<LunarStarBombBehaviour>().Length);
+            foreach (var meteor in Object.FindObjectsOfType<LunarStarBombBehaviour>()) Object.DestroyImmediate(meteor.gameObject);
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void ItsMeteorCanBeBoughtFor1000Money()
         {
             var plant = Star();
