@@ -1104,7 +1104,7 @@ public class ObsidianFortressComponent : MonoBehaviour
 
 
 
-        int currentColumn = Mouse.Instance.GetColumnFromX(plant.transform.position.x);
+        int currentColumn = plant.thePlantColumn;
 
         int maxColumn = columnCount - 1; 
 
@@ -1931,15 +1931,16 @@ public static class AdjacentPlantProtectionPatch
 
 
 
-                    // Same 90% reduction and 500 cap as PlantTakeDamagePatch: 3000 becomes 300,
-                    // 8000 becomes 800 and is capped at 500.
-                    int transferredDamage = Mathf.RoundToInt(damage * (1f - 0.90f));
+                    // The hit is passed on unreduced, because PlantTakeDamagePatch applies the 90%
+                    // reduction and 500 cap on the fortress: 3000 becomes 300, 8000 becomes 800 and
+                    // is capped at 500.
+                    int transferredDamage = damage;
 
-                    if (transferredDamage > 500) 
+                    if (transferredDamage > 5000) 
 
                     {
 
-                        transferredDamage = 500;
+                        transferredDamage = 5000;
 
                     }
 

@@ -67,6 +67,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InTheSecondToLastColumnItStays()
+        {
+            using var card = Helpers.Record(AccessTools.Method(typeof(Lawnf), nameof(Lawnf.SetDroppedCard)), Priority.Normal);
+            var fortress = Fortress(Board.Instance.columnNum - 2);
+            Engine.Step(0.02f);
+            Assert.Empty(card.List);
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void ItTakesATenthOfEachHitAndAtMost500()
         {
             var fortress = Fortress();
@@ -91,7 +101,7 @@ namespace Program.Tests
             beside.TakeDamage(1000, null, DamageType.Normal, PlantType.Nothing, false);
 
             var taken = damage.List.Select((a, i) => (((Plant)a.Last()).Pointer, (int)a[0], damage.RanOriginal[i])).ToList();
-            Assert.Equal(new[] { (ahead.Pointer, 0, false), (fortress.Pointer, 20, true), (behind.Pointer, 0, false), (fortress.Pointer, 50, true), (beside.Pointer, 1000, true) }.OrderBy(t => t.ToString()), taken.OrderBy(t => t.ToString()));
+            Assert.Equal(new[] { (ahead.Pointer, 0, false), (fortress.Pointer, 200, true), (behind.Pointer, 0, false), (fortress.Pointer, 500, true), (beside.Pointer, 1000, true) }.OrderBy(t => t.ToString()), taken.OrderBy(t => t.ToString()));
             fixture.ClearBoard();
         }
 
