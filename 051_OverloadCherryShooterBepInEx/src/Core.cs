@@ -491,9 +491,9 @@ namespace OverloadCherryShooter_BepInEx
             // adds effects before it.
             if ((int)__instance.thePlantType == OverloadCherryShooter.PlantID)
             {
-                // NotFrozen and Squashed deaths skip the self-explosion and enraging and go
+                // NotFrozen deaths skip the self-explosion and enraging and go
                 // straight to the normal Die.
-                if (reason == Plant.DieReason.NotFrozen || reason == Plant.DieReason.Squashed)
+                if (reason == Plant.DieReason.NotFrozen)
                 {
                     return true;
                 }

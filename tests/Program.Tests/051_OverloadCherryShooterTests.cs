@@ -85,13 +85,14 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ItDoesNotBlowUpWhenSquashedOrUnfrozen()
+        public void ItBlowsUpWhenSquashedButNotWhenUnfrozen()
         {
             var (holder, plant) = Place();
             using var explode = Helpers.Record(CherryExplode, Priority.Normal);
-            plant.Die(Plant.DieReason.Squashed);
             plant.Die(Plant.DieReason.NotFrozen);
             Assert.Empty(explode.List);
+            plant.Die(Plant.DieReason.Squashed);
+            Assert.Equal(200, explode.List.Single()[3]);
             Object.DestroyImmediate(holder);
         }
     }
