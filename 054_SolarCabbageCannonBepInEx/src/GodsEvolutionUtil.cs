@@ -20,7 +20,7 @@ internal static class GodsEvolutionUtil
         {
             for (var i = 0; i < list.Count; i++)
             {
-                var e = list[i] as UpgradeBuff;
+                var e = list[i]?.TryCast<UpgradeBuff>();
                 if (e != null && (int)e.sourceType == from && (int)e.targetType == to) return;
             }
 
