@@ -591,9 +591,8 @@ namespace SolarCabbageCannon.BepInEx
                 // Locked before firing, so neither volleys nor another auto shot start while this
                 // one is in progress. The lock is released in ThrowBig or in the catch below.
                 canNormalShoot = false;
-                try { plant.anim?.SetTrigger("Bigshoot"); }
-                catch { }
-                ThrowBig();
+                try { if (plant.anim != null) plant.anim.SetTrigger("Bigshoot"); else ThrowBig(); }
+                catch { ThrowBig(); }
             }
             catch
             {

@@ -84,6 +84,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SaturatedAtFullGlowItFiresOneBigShotOnTheAnimationsEvent()
+        {
+            var plant = Cannon();
+            var comp = plant.GetComponent<SolarCabbageCannonComponent>();
+            plant.anim = plant.gameObject.AddComponent<Animator>();
+            comp.saturationActive = true;
+            Factories.NewZombie(2, ZombieType.ZombieBobsled, 6f).theHealth = 100;
+            int before = Board.Instance.bulletArray.Count;
+            plant.attributeCount = SolarCabbageCannon.BepInEx.Core.GetEnergyMax(plant);
+            Engine.Step(0.02f);
+            Engine.Step(0.3f);
+            comp.ThrowBig(); // the Bigshoot animation's event
+            Assert.Single(Bullets(8521, before));
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void ItSummonsTheSunAndCountsAsAnUltimateSolarCabbage()
         {
             var plant = Cannon();
