@@ -56,6 +56,9 @@ public class EternalZombieBossComponent : MonoBehaviour
     private readonly System.Collections.Generic.List<AdvBuff> closedAdvBuffs = new System.Collections.Generic.List<AdvBuff>();
     private readonly System.Collections.Generic.List<UltiBuff> closedUltiBuffs = new System.Collections.Generic.List<UltiBuff>();
 
+    // 已加速过的尸王僵尸（每个只加速一次）
+    private readonly System.Collections.Generic.HashSet<int> buffedZombieIds = new System.Collections.Generic.HashSet<int>();
+
     public EternalZombieBossComponent(IntPtr ptr) : base(ptr) { }
 
     public EternalZombie_c zombie => gameObject != null ? gameObject.GetComponent<EternalZombie_c>() : null;
@@ -83,6 +86,7 @@ public class EternalZombieBossComponent : MonoBehaviour
         if (deathCleanupDone) return;
         deathCleanupDone = true;
         ReturnClosedPlantTraits();
+        CloseUnlockedZombieTraits();
     }
 
     public void Awake()
@@ -910,7 +914,7 @@ public class EternalZombieBossComponent : MonoBehaviour
             // The boss is left out by reference, since it could share one of these type values.
             if (isBossZombie && zombie != this.zombie) // 排除最终BOSS自己
             {
-                if (zombie.theSpeed > 0)
+                if (zombie.theSpeed > 0 && buffedZombieIds.Add(zombie.GetInstanceID()))
                 {
                     zombie.theSpeed *= 2f; // 行走速度翻倍
                 }

@@ -81,6 +81,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void EachSummonedKingIsSpedUpOnlyOnce()
+        {
+            Boss();
+            var king = Factories.NewZombie(1, (ZombieType)330, 8f);
+            king.theSpeed = 1f;
+            for (int i = 0; i < 21; i++) Engine.Step(1f);
+            Assert.Equal(2f, king.theSpeed);
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void WhileItIsOnTheFieldTheKingsBiteHarder()
         {
             Boss();
