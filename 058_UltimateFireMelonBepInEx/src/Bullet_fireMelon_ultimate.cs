@@ -386,7 +386,7 @@ public class Bullet_fireMelon_ultimate : MonoBehaviour
                 bool zombieHasRedHeat = HasRedHeatStatus(zombie);
 
                 // 对僵尸造成伤害
-                int finalDamage = damage;
+                int finalDamage = hasRedHeat ? damage / 4 : damage;
                 if (zombieHasRedHeat)
                 {
                     finalDamage *= 4; // 充红热额外

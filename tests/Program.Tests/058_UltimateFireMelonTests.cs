@@ -98,5 +98,21 @@ namespace Program.Tests
             Object.DestroyImmediate(plain.gameObject);
             fixture.ClearBoard();
         }
+
+        [Fact]
+        public void ItsSplashGivesANeighbourFourTimesTheHitNotSixteen()
+        {
+            fixture.Plugin("torrizo.ultimatefiremelon");
+            var melon = (Bullet_fireMelon)Factories.NewBullet(0f, 0f, 2, (BulletType)5106);
+            melon._damage = 300;
+            melon.zombieLayer = LayerMask.GetMask("Zombie");
+            var zombie = Factories.NewZombie(2, ZombieType.ZombieBobsled, 1f);
+            var neighbour = Helpers.SolidZombie(2, 1.5f);
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.TakeDamage)), Priority.Normal);
+            melon.HitZombie(zombie);
+            var call = damage.List.Single(c => ((Zombie)c.Last()).Pointer == neighbour.Pointer);
+            Assert.Equal(1200, (int)call[0]);
+            fixture.ClearBoard();
+        }
     }
 }
