@@ -280,7 +280,7 @@ public class UltimateFireCloud : MonoBehaviour
                 else
                 {
                     // 没有目标或不在5楼时，在星云前方发射
-                    randomX = transform.position.x + UnityEngine.Random.Range(-2f, 8f) + 6f;
+                    randomX = transform.position.x + UnityEngine.Random.Range(-2f, -2f + 10f * rowSpan / board.columnNum) + 6f;
                 }
                 
                 // 子弹位置偏移：前1.5秒偏移1.5，之后偏移0.9
