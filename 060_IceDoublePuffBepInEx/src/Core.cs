@@ -330,6 +330,7 @@ public static class CreatePlant_CheckBox_Patch
             if (plantsOnCell != null)
             {
                 var puffCount = 0;
+                var otherCount = 0;
 
                 foreach (var plant in plantsOnCell)
                 {
@@ -339,14 +340,20 @@ public static class CreatePlant_CheckBox_Patch
                     {
                         puffCount++;
                     }
+                    // A pot, lily pad or pumpkin holds the puffs rather than taking their place.
+                    else if (plant != null && !TypeMgr.IsPot(plant.thePlantType)
+                        && !TypeMgr.IsLily(plant.thePlantType) && !TypeMgr.IsPumpkin(plant.thePlantType))
+                    {
+                        otherCount++;
+                    }
                 }
 
                 // 允许在有1-2个小喷菇的地方叠种
-                if (puffCount < 3)
+                if (puffCount > 0 && puffCount < 3 && otherCount == 0)
                 {
                     // The result only ever becomes true here and is never forced to false. A cell
-                    // with 0, 1 or 2 puffs accepts the seed even when the game said no; with 3 or
-                    // more the game's answer stands.
+                    // holding only 1 or 2 puffs accepts the seed even when the game said no; in
+                    // any other case the game's answer stands.
                     __result = true;
                 }
             }

@@ -110,8 +110,10 @@ namespace Program.Tests
         {
             try
             {
+                Assert.False(CreatePlant.Instance.CheckBox(4, 3, (PlantType)5086));
+                CreatePlant.Instance.SetPlant(4, 3, (PlantType)5085);
                 Assert.True(CreatePlant.Instance.CheckBox(4, 3, (PlantType)5086));
-                for (int i = 0; i < 3; i++) CreatePlant.Instance.SetPlant(4, 3, (PlantType)5085);
+                for (int i = 0; i < 2; i++) CreatePlant.Instance.SetPlant(4, 3, (PlantType)5085);
                 Assert.False(CreatePlant.Instance.CheckBox(4, 3, (PlantType)5086));
                 Assert.False(CreatePlant.Instance.CheckBox(5, 3, (PlantType)0));
             }
