@@ -41,11 +41,6 @@ public class Core : BasePlugin
             ClassInjector.RegisterTypeInIl2Cpp<SolarSunflower>();
             ClassInjector.RegisterTypeInIl2Cpp<EnhanceSolar>();
 
-            Log.LogInfo("SolarSunflower_new_BepInEx: 卸载所有已加载的 AssetBundle 以避免冲突...");
-            // Unloads every bundle already loaded in the process, not only this plugin's, before
-            // loading the bundle below.
-            AssetBundle.UnloadAllAssetBundles(false);
-
             // Load asset bundle: try embedded resource first, then fall back to file path
             AssetBundle? assetBundle = null;
             // Bundle sources are tried in order: embedded resource, the named file next to the
@@ -307,6 +302,8 @@ public class Core : BasePlugin
         private const float CreateSolarTime = 30f;
         private float _intensifierSolarTimer = IntensifierSolarTime;
         private float _createSolarTimer = CreateSolarTime;
+        private const float GoldenShineTime = 1f;
+        private float _goldenShineTimer = GoldenShineTime;
         private bool _isCreatorSolar;
         /// <summary>
         /// Static flag: only one plant per session owns the 30s summon timer. The first plant to
@@ -345,7 +342,7 @@ public class Core : BasePlugin
                 Solar.Instance.deathTime += CreateSolarTime + 2f;
                 if (Solar.Instance.TryGetComponent<EnhanceSolar>(out var solar))
                 {
-                    solar.energy += 5;
+                    solar.AddEnergy(5);
                 }
                 else
                 {
@@ -382,6 +379,7 @@ public class Core : BasePlugin
                 EnsureEnhanceSolar(Solar.Instance);
             }
             UpdateIntensifierSolarTimer();
+            UpdateGoldenShineTimer();
             UpdateCreateSolarTimer();
             UpdateSolarEnergyText();
         }
@@ -392,26 +390,39 @@ public class Core : BasePlugin
             {
                 _intensifierSolarTimer = IntensifierSolarTime;
                 if (EnhanceSolar.Instance == null) return;
-                // Golden Shine spends 0.5% of all sun, rounded up, when sun is above 15000, and
-                // passes half as energy. For example, 20000 sun spends 100 and gives 50.
-                if (HasGoldenShineBuff() && Board.Instance.theSun > 15000)
-                {
-                    var amountToUse = Board.Instance.theSun * 0.005f;
-                    Board.Instance.UseSun((float)Mathf.CeilToInt(amountToUse));
-                    EnhanceSolar.Instance.energy += Mathf.CeilToInt(amountToUse / 2);
-                    LogDebug($"Add {Mathf.CeilToInt(amountToUse / 2)} to solar");
-                }
 
                 // With a sun present, each 2s tick converts 5 plant energy into 10 sun energy, at
                 // most once per tick.
                 if (Solar.Instance && Monitor >= 5)
                 {
                     Monitor -= 5;
-                    EnhanceSolar.Instance.energy += 10;
+                    EnhanceSolar.Instance.AddEnergy(10);
                     LogDebug($"Add 10 to solar");
                 }
             }
             else _intensifierSolarTimer -= Time.deltaTime;
+        }
+
+        private void UpdateGoldenShineTimer()
+        {
+            if (_goldenShineTimer > 0)
+            {
+                _goldenShineTimer -= Time.deltaTime;
+                return;
+            }
+
+            _goldenShineTimer = GoldenShineTime;
+            if (EnhanceSolar.Instance == null) return;
+            // Golden Shine spends 0.5% of the sun above 15000, rounded up, passes half as energy
+            // and 10x as bonus damage for the next sun attack.
+            if (HasGoldenShineBuff() && Board.Instance.theSun > 15000)
+            {
+                var amountToUse = Mathf.CeilToInt((Board.Instance.theSun - 15000) * 0.005f);
+                Board.Instance.UseSun((float)amountToUse);
+                EnhanceSolar.Instance.AddEnergy(Mathf.CeilToInt(amountToUse / 2f));
+                EnhanceSolar.Instance.bonusDamage += amountToUse * 10;
+                LogDebug($"Add {Mathf.CeilToInt(amountToUse / 2f)} to solar");
+            }
         }
 
         private void UpdateCreateSolarTimer()
@@ -693,12 +704,13 @@ public class Core : BasePlugin
 
         private void OnDestroy()
         {
-            // Clearing the flag first lets the loop below take the creator role. The loop can pick
-            // this dying plant if it is still listed, because it only skips nulls and other types.
+            // Clearing the flag first lets the loop below take the creator role. The loop skips
+            // this dying plant, nulls and other types.
             if (_isCreatorSolar)
             {
                 IsCreatedSolarCreator = false;
             }
+            else return;
 
             if (!IsInGame()) return;
             if (Board.Instance == null) return; // 关卡已卸载
@@ -712,6 +724,7 @@ public class Core : BasePlugin
                 if (plant.thePlantType != (PlantType)PlantId) continue;
                 if (plant.TryGetComponent<SolarSunflower>(out var solar))
                 {
+                    if (solar == this) continue;
                     solar._isCreatorSolar = true;
                     IsCreatedSolarCreator = true;
                     break;
@@ -758,6 +771,8 @@ public class Core : BasePlugin
         private float _bombIntervalTimer = BombInterval;
         private bool _isBombing;
         private int _currentBombColumn;
+        public int bonusDamage;
+        private int _sweepBonusDamage;
         
         [System.NonSerialized] private int _energy = 1;
         /// <summary>
@@ -795,6 +810,7 @@ public class Core : BasePlugin
         public void AddEnergy(int amount)
         {
             if (_energy <= 0) _energy = 1;
+            if (amount > 0 && HasArtificialSunBuff()) amount *= 3;
             var newEnergy = _energy + amount;
             if (newEnergy <= 0) newEnergy = 1;
             _energy = newEnergy;
@@ -977,6 +993,8 @@ public class Core : BasePlugin
             LogDebug("Enhance solar attack!");
             _isBombing = true;
             _currentBombColumn = 0;
+            _sweepBonusDamage = bonusDamage;
+            bonusDamage = 0;
             _bombIntervalTimer = BombInterval;
             SpawnBombEffectsForColumn(0);
         }
@@ -1034,16 +1052,12 @@ public class Core : BasePlugin
             var damage = HasArtificialSunBuff()
                 ? (energy > EnergyCeiling ? 20000 + (energy - EnergyCeiling) : energy > 1000 ? 10000 + Mathf.FloorToInt((energy - 1000) / 2f) * 5 : energy * 10)
                 : energy > 1000 ? 10000 + Mathf.FloorToInt((energy - 1000) / 2f) * 5 : energy * 10;
-            // The Artificial Sun x3 and the Star God Unity x5 multiply together, so with both
-            // active the base damage is scaled by 15.
-            if (HasArtificialSunBuff())
-            {
-                damage *= 3;
-            }
+            // With Star God Unity active the base damage is scaled by 5.
             if (HasStarGodUnityActive())
             {
                 damage *= 5;
             }
+            damage += _sweepBonusDamage;
             if (Input.GetKey(KeyCode.T))
             {
                 LogDebug($"Damage : {damage}");

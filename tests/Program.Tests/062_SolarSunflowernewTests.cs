@@ -76,6 +76,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GoldenShineSpendsEachSecondHalfAPercentOfTheSunAbove15000()
+        {
+            Place(out _);
+            var sun = new UnityEngine.GameObject("Solar").AddComponent<global::Solar>();
+            global::Solar.Instance = sun;
+            using var owned = Helpers.OwnAdvanced(SolarCore.BuffGoldenShineId);
+            using var spent = Helpers.Record(typeof(Board), nameof(Board.UseSun));
+            try
+            {
+                Board.Instance.theSun = 20000;
+                for (int i = 0; i < 15; i++) UnityEngine.Engine.Step(0.1f);
+                Assert.Equal(25f, (float)System.Linq.Enumerable.Single(spent.List)[0]);
+            }
+            finally
+            {
+                global::Solar.Instance = null;
+                UnityEngine.Object.DestroyImmediate(sun.gameObject);
+            }
+        }
+
+        [Fact]
         public void ItCountsAsASunflowerToo()
         {
             Place(out _);
