@@ -30,8 +30,8 @@ namespace GoldZombieImitater.BepInEx;
                 PlantType key = thePlantType;
                 bool hasSkins = false;
 
-                // Any plant other than the three imitator types falls through with hasSkins false,
-                // so this postfix also hides the button for every ordinary plant.
+                // Any plant other than the three imitator types returns early, so the button keeps
+                // the visibility the original SetPlant chose for ordinary plants.
                 if (key == (PlantType)GoldImitater.PlantID)
                 {
                     // Buttons show only when more than one skin exists; a missing key, a null list
@@ -48,6 +48,10 @@ namespace GoldZombieImitater.BepInEx;
                     hasSkins = resourcesManager._plantPrefabs.ContainsKey(key2) &&
                                resourcesManager._plantPrefabs[key2] != null &&
                                resourcesManager._plantPrefabs[key2].Count > 1;
+                }
+                else
+                {
+                    return;
                 }
 
                 // This runs after the original SetPlant, so it overrides whatever visibility the
