@@ -528,10 +528,12 @@ namespace GoldZombieImitater.BepInEx
             Imitater? imitaterComp = prefab.GetComponent<Imitater>();
             if (imitaterComp != null)
             {
-                // The skin prefab is tagged with the base type even though the same asset was just
-                // registered under PlantIDRed, so that prefab's thePlantType ends up as the base
-                // ID.
-                imitaterComp.thePlantType = plantType;
+                // The skin prefab is tagged with the base type unless the same asset is already
+                // registered as its own plant type, in which case it keeps that type.
+                if (!(resMgr.plantPrefabs.ContainsKey(imitaterComp.thePlantType) && resMgr.plantPrefabs[imitaterComp.thePlantType] == prefab))
+                {
+                    imitaterComp.thePlantType = plantType;
+                }
 
                 Transform? axis = prefab.transform.Find("axis");
                 if (axis == null)
