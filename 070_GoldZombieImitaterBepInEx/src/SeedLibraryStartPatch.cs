@@ -196,6 +196,7 @@ namespace GoldZombieImitater.BepInEx
         /// the limit would run out after the first level.
         /// </summary>
         internal static int Spawned = 0;
+        private static readonly HashSet<int> CloneIds = new HashSet<int>();
         private static readonly PlantType GoldTargetType = (PlantType)GoldImitater.PlantID;
         private static readonly PlantType ZombieTargetType = (PlantType)ZombieImitater.PlantID;
         [HarmonyPostfix]
@@ -207,7 +208,7 @@ namespace GoldZombieImitater.BepInEx
                 if (__instance.thePlantType != GoldTargetType && __instance.thePlantType != ZombieTargetType)
                     return;
 
-                if (Spawned >= MaxCopies)
+                if (Spawned >= MaxCopies || CloneIds.Contains(__instance.gameObject.GetInstanceID()))
                     return;
 
                 // 获取原卡片的父节点（种子库）
@@ -216,6 +217,7 @@ namespace GoldZombieImitater.BepInEx
 
                 // 直接复制游戏对象
                 GameObject clone = UnityEngine.Object.Instantiate(__instance.gameObject, parent);
+                CloneIds.Add(clone.GetInstanceID());
                 clone.transform.position = pos;
 
                 // 确保复制后的卡片的 CD 保持与原来一样

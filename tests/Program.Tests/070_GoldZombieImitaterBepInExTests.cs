@@ -91,6 +91,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void EachImitaterCardGetsOneCopyAndTheCopiesMakeNone()
+        {
+            var seeds = new GameObject("seeds");
+            try
+            {
+                Board.Instance.Start(); // a level starts: the copy budget is full again
+                foreach (var type in new[] { Gold, Zomb })
+                {
+                    var card = new GameObject("card").AddComponent<CardUI>();
+                    card.transform.SetParent(seeds.transform);
+                    card.thePlantType = (PlantType)type;
+                }
+                for (int i = 0; i < 20; i++) Engine.Step(0.02f);
+                Assert.Equal(4, seeds.transform.childCount);
+            }
+            finally { Object.DestroyImmediate(seeds); }
+        }
+
+        [Fact]
         public void AnAlmanacSkinSwitchIsSavedToSkinJsonAndTheNextStartBringsItBack()
         {
             var rm = GameAPP.resourcesManager;
