@@ -169,12 +169,11 @@ namespace NahidaBepInEx
             if (zombie == null) return;
 
             int dmg = Mathf.Max(1, damage);
-            Vector3 pos = plant.ac != null ? plant.ac.transform.position : transform.position;
+            Vector3 pos = zombie.transform.position;
 
             if (Board.Instance != null)
             {
-                // The explosion is centered on ac's position, or on this object when ac is
-                // missing, and uses the locked zombie's row.
+                // The explosion is centered on the locked zombie's position and uses its row.
                 Board.Instance.boardAction.CreateCherryExplode(
                     pos,
                     zombie.theZombieRow,

@@ -50,9 +50,10 @@ namespace Program.Tests
 
                 Assert.Equal(new[] { 500, 1000, 500 }, explode.List.Select(c => (int)c[3]));
                 Assert.Equal(new[] { 2, 2, 3 }, explode.List.Select(c => (int)c[1]));
+                Vector2 at1 = first.transform.position, at2 = second.transform.position;
+                Assert.Equal(new[] { at1, at1, at2 }, explode.List.Select(c => (Vector2)c[0]));
                 Assert.All(explode.List, c =>
                 {
-                    Assert.Equal(new Vector2(1.5f, 0.25f), (Vector2)c[0]);
                     Assert.Equal(CherryBombType.Cherry, (CherryBombType)c[2]);
                     Assert.Equal((PlantType)1714, (PlantType)c[4]);
                 });
