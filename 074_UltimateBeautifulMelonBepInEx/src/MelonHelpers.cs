@@ -160,8 +160,10 @@ namespace UltimateBeautifulMelon.BepInEx {
                     try {
                         var shader = Shader.Find("Unlit/Color") ?? Shader.Find("Sprites/Default") ?? Shader.Find("Standard");
                         if (shader != null) {
-                            lr.material = new Material(shader);
-                            lr.material.color = beauty;
+                            var mat = new Material(shader);
+                            mat.color = beauty;
+                            lr.material = mat;
+                            UnityEngine.Object.Destroy(mat, 0.06f);
                         }
                     } catch {
                         // ignore
