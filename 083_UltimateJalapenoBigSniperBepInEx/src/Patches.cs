@@ -146,12 +146,13 @@ public static class Patches
                     }
                     else
                     {
-                        // A hit is lethal when it reaches current HP. A sniper under trait 1 skips
-                        // the rescue because it takes no damage anyway.
+                        // A hit is lethal when it reaches current HP; a sniper takes 1 damage, so
+                        // only at 1 HP. A sniper under trait 1 skips the rescue because it takes no
+                        // damage anyway.
                         if (oldHp > 0 && damage >= oldHp)
                         {
                             if (!isUltimateJalapeno
-                                || !IsTrait1InvincibleActive(__instance.Pointer))
+                                || (oldHp <= 1 && !IsTrait1InvincibleActive(__instance.Pointer)))
                             {
                                 if (UltimateJalapenoBigSniperComponent
                                     .TryConsumeOneEnergyForEmergencyRescue(out var sourceBigSniper))

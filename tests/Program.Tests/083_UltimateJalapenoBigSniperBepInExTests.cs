@@ -43,6 +43,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AHitBeyondItsHealthStillCostsItOneAndNoEnergy()
+        {
+            using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
+            try
+            {
+                var sniper = Placed(800);
+                var energy = sniper.GetComponent<Sniper>();
+                energy.ConsumeAllEnergy();
+                energy.AddEnergy(1);
+                sniper.TakeDamage(1000, null, DamageType.Normal);
+                Assert.Equal(new[] { 1 }, damage.List.Select(c => (int)c[0]));
+                Assert.Equal(1, energy.Energy);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ALethalHitOnAPlantSpendsOneEnergyToLeaveItAtOneAndCastsTheWave()
         {
             using var damage = Helpers.Record(AccessTools.Method(typeof(Plant), nameof(Plant.TakeDamage)), Priority.Last);
