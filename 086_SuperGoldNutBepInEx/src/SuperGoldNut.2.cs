@@ -160,11 +160,18 @@ namespace SuperGoldNut.BepInEx
         /// Runs on each of the three round-transition entry points. Only the per-round state is
         /// reset here. Gold carries over between rounds and is zeroed only when a game starts.
         /// </summary>
-        [HarmonyPatch(typeof(Board), "StartNextRound")]
-        [HarmonyPatch(typeof(Board), "EnterNextRound")]
-        [HarmonyPatch(typeof(Board), "TravelNextRound")]
+        [HarmonyPatch]
         public static class SuperGoldNut_StartNextRound
         {
+            private static IEnumerable<System.Reflection.MethodBase> TargetMethods()
+            {
+                // Harmony throws on a null target, so a method the Board binding lacks is skipped.
+                foreach (string name in new[] { "StartNextRound", "EnterNextRound", "TravelNextRound" })
+                {
+                    var method = AccessTools.Method(typeof(Board), name);
+                    if (method != null) yield return method;
+                }
+            }
             [HarmonyPrefix]
             public static bool Prefix(Board __instance)
             {
