@@ -345,11 +345,11 @@ namespace UltimateApocalypseChomper.BepInEx
                         _cycleStart = 0f;
                         if (ResolveBite(plant))
                         {
-                            // After a hit through the animation, the next trigger may start 0.55 s
-                            // later. The throttle still keeps the next real hit at least 1.65 s
-                            // after this one, because the hit frame itself arrives 1.05 s into the
-                            // clip.
-                            _nextBiteTime = _lastBiteTime + BiteTriggerLead;
+                            // After a hit through the animation, the next trigger may start one
+                            // spawn interval minus the hit-frame delay later (0.7 s). The next real
+                            // hit then lands 1.75 s after this one, past the 1.65 s throttle,
+                            // because the hit frame itself arrives 1.05 s into the clip.
+                            _nextBiteTime = _lastBiteTime + BiteSpawnInterval - BiteEventDelay;
                         }
                         else
                         {
