@@ -101,7 +101,7 @@ public static class BottomFixUtil
             }
             // With that baseline, a body bottom that has sunk to 1.2 gives want = 1.5 and add =
             // 0.3, so the axis rises by 0.3.
-            float want = m.baselineShadowY + m.baselineBodyOffset;
+            float want = shadowY.Value + m.baselineBodyOffset;
             float add = want - bodyBottomY.Value;
             // Differences under 0.0001 are ignored, so float noise does not nudge the axis every
             // frame.
