@@ -293,7 +293,17 @@ public static class ForceContinuousAttackPatches
             {
                 // The speed is saved before it is overwritten; if the plant was already forced to
                 // 5, that 5 is what gets restored later.
-                originalAnimSpeed = animator.speed;
+                TemporaryAttackSpeedBoost earlier = plant.GetComponent<TemporaryAttackSpeedBoost>();
+                if (earlier != null && earlier != this)
+                {
+                    originalAnimSpeed = earlier.originalAnimSpeed;
+                    earlier.enabled = false;
+                    Object.Destroy(earlier);
+                }
+                else
+                {
+                    originalAnimSpeed = animator.speed;
+                }
                 animator.speed = 3f; // 临时提高攻速到3倍
             }
         }
@@ -399,6 +409,8 @@ public static class ForceContinuousAttackPatches
         }
     }
 
+    internal static bool shrineSeenOnLastCheck = false;
+
     private static bool CheckShrineOnField()
     {
         try
@@ -408,16 +420,18 @@ public static class ForceContinuousAttackPatches
             // 不是每一帧都检查，可以优化性能
             if (Time.frameCount % 10 == 0)
             {
+                shrineSeenOnLastCheck = false;
                 foreach (Plant plant in Lawnf.GetAllPlants())
                 {
                     if (plant != null && (int)plant.thePlantType == 820) // edition_Id 820
                     {
-                        return true;
+                        shrineSeenOnLastCheck = true;
+                        break;
                     }
                 }
             }
             
-            return false;
+            return shrineSeenOnLastCheck;
         }
         catch (System.Exception ex)
         {
@@ -520,6 +534,8 @@ public static class ForcePlantAttackPatches
         }
     }
 
+    internal static bool shrineSeenOnLastCheck = false;
+
     private static bool CheckShrineOnField()
     {
         try
@@ -529,16 +545,18 @@ public static class ForcePlantAttackPatches
             // 不是每一帧都检查，可以优化性能
             if (Time.frameCount % 10 == 0)
             {
+                shrineSeenOnLastCheck = false;
                 foreach (Plant plant in Lawnf.GetAllPlants())
                 {
                     if (plant != null && (int)plant.thePlantType == 820) // edition_Id 820
                     {
-                        return true;
+                        shrineSeenOnLastCheck = true;
+                        break;
                     }
                 }
             }
             
-            return false;
+            return shrineSeenOnLastCheck;
         }
         catch (System.Exception ex)
         {
@@ -644,6 +662,8 @@ public static class ExtremeAttackSpeedPatches
             }
             originalIntervals.Clear();
             ComprehensiveAttackSpeedPatches.shrineOnFieldCache = false; // 综合攻速补丁不再沿用旧的检查结果
+            ForceContinuousAttackPatches.shrineSeenOnLastCheck = false;
+            ForcePlantAttackPatches.shrineSeenOnLastCheck = false;
         }
         catch (System.Exception ex)
         {

@@ -131,6 +131,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ASecondLotusBoostDuringTheFirstStillLeavesThePlantAtItsOwnSpeed()
+        {
+            try
+            {
+                var plant = Helpers.PlainPlant(2, 1, 300);
+                var animator = plant.GetComponent<Animator>() ?? plant.gameObject.AddComponent<Animator>();
+                animator.speed = 1f;
+                plant.gameObject.AddComponent<Shrine.TemporaryAttackSpeedBoost>().Initialize(plant, 10f);
+                Engine.Step(1f);
+                plant.gameObject.AddComponent<Shrine.TemporaryAttackSpeedBoost>().Initialize(plant, 10f);
+                Engine.Step(1f, 12);
+                Assert.Equal(1f, animator.speed);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ItsSnowLotusLandsAndHealsAndBoostsThePlantsNearby()
         {
             try
