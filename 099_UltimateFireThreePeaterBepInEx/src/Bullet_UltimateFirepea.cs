@@ -40,7 +40,7 @@ public class Bullet_UltimateFirepea(System.IntPtr ptr) : MonoBehaviour(ptr)
             AddSun(bullet.transform.position, count);
         }
 
-        try { zombie.TakeDamage(bullet.Damage, null, DamageType.Ice, PlantType.Nothing); } catch { }
+        try { zombie.TakeDamage(bullet.Damage, null, DamageType.Puncture, PlantType.Nothing); } catch { }
         try { zombie.SetJalaed(); } catch { }
         // With the pierce buff the damage grows by 30% after each hit and the increases stack, for
         // example 100 becomes 130 and then 169.
