@@ -570,7 +570,8 @@ namespace AircraftCarrier.BepInEx
                 xForAngle = _faceLeft ? -1f : 1f;
             }
 
-            float rollDegrees = Mathf.Atan2(_orientDirection.y, xForAngle) * Mathf.Rad2Deg;
+            float yForAngle = _faceLeft ? -_orientDirection.y : _orientDirection.y;
+            float rollDegrees = Mathf.Atan2(yForAngle, xForAngle) * Mathf.Rad2Deg;
             // While returning, the roll is smoothed with LerpAngle so SmoothDamp's heading changes
             // do not jerk the nose; the first returning frame adopts the target angle directly.
             if (_phase == CarrierFlyPhase.Returning)
