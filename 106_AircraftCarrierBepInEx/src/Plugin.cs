@@ -1003,7 +1003,7 @@ namespace AircraftCarrier.BepInEx
                 // simply removed with Die.
                 if (transform.position.y < -6f)
                 {
-                    Bullet_superCherry bomb = _bullet as Bullet_superCherry;
+                    Bullet_superCherry bomb = _bullet.TryCast<Bullet_superCherry>();
                     if (bomb != null)
                     {
                         bomb.HitLand();
