@@ -178,10 +178,10 @@ namespace ChaosDoom.BepInEx
                 theftFireDoomPreview,
                 new List<(int, int)>(),
                 0, 0, 0, 32000, 0, 1000);
-            // Both fusion orders are registered, so Chaos Doom plus Marigold yields Theft-Fire
+            // Both fusion orders are registered, so Chaos Doom plus Doom-shroom yields Theft-Fire
             // Doom whichever of the two is placed first.
-            CustomCore.AddFusion(CHAOS_DOOM_ID, THEFT_FIRE_DOOM_ID, MARIGOLD_ID);
-            CustomCore.AddFusion(CHAOS_DOOM_ID, MARIGOLD_ID, THEFT_FIRE_DOOM_ID);
+            CustomCore.AddFusion(THEFT_FIRE_DOOM_ID, CHAOS_DOOM_ID, DOOM_SHROOM_ID);
+            CustomCore.AddFusion(THEFT_FIRE_DOOM_ID, DOOM_SHROOM_ID, CHAOS_DOOM_ID);
 
             if (!CustomCore.TypeMgrExtra.IsNut.Contains((PlantType)THEFT_FIRE_DOOM_ID))
                 CustomCore.TypeMgrExtra.IsNut.Add((PlantType)THEFT_FIRE_DOOM_ID);
