@@ -329,6 +329,11 @@ public class TheftFireDoomComponent(nint i) : MonoBehaviour(i)
                 _zombieExhaustionDamage.Remove(zombie);
             }
 
+            if (_zombieExhaustionLayers.Count == 0)
+            {
+                _exhaustionLayers = 0;
+            }
+
             if (_plant != null && _exhaustionLayers > 0)
             {
                 // Each layer heals 20% of MAX_HEALTH, which is 6400. Five or more layers heal

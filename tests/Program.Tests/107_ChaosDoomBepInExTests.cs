@@ -103,6 +103,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OnceItsExhaustedZombiesAreGoneItHealsNoMore()
+        {
+            try
+            {
+                var fire = Helpers.PlaceAndStep(1734, 2, 1);
+                var zombie = Helpers.ZombieWithAxis(1, fire.transform.position.x + 1f);
+                zombie.theHealth = 100000;
+                Engine.Step(3.1f);
+                Object.DestroyImmediate(zombie.gameObject);
+                using var heals = Helpers.Record(typeof(Plant), nameof(Plant.Recover));
+                Engine.Step(1.1f);
+                Assert.Empty(heals.List);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void ACrushKnocksTheZombieBackInstead()
         {
             using var knocks = Helpers.Record(typeof(Zombie), nameof(Zombie.KnockBack));
