@@ -298,6 +298,11 @@ namespace VolcanicRockFume.BepInEx
         private FireFume _cachedPlant;
         private int _energy;
         /// <summary>
+        /// Fast shoot hits ten times per 1.5 s base attack interval.
+        /// </summary>
+        private const float FastShootDamageInterval = 1.5f / 10f;
+        private float _fastShootDamageTimer;
+        /// <summary>
         /// Records whether the /3 has been applied, so the interval is divided only once and
         /// restored exactly once.
         /// </summary>
@@ -353,8 +358,16 @@ namespace VolcanicRockFume.BepInEx
 
             if (!fastShoot)
             {
+                _fastShootDamageTimer = 0f;
                 return;
             }
+
+            _fastShootDamageTimer += Time.deltaTime;
+            if (_fastShootDamageTimer < FastShootDamageInterval)
+            {
+                return;
+            }
+            _fastShootDamageTimer -= FastShootDamageInterval;
 
             bool isHotVolcanoTravel = Lawnf.TravelAdvanced((AdvBuff)BuffHotVolcano);
 
@@ -399,8 +412,8 @@ namespace VolcanicRockFume.BepInEx
                         continue;
                     }
 
-                    // While fast shoot lasts, this is 300 per frame, with no time scaling. At 60
-                    // fps that is about 18000 per second to each zombie in range.
+                    // While fast shoot lasts, this is 300 per fast-shoot interval, independent of
+                    // frame rate.
                     zombie.BodyTakeDamage(300);
                 }
                 catch { }

@@ -54,7 +54,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TwentyAttacksStartTheOverdriveThatBurnsTheRowEachFrameUntilTheRowIsEmpty()
+        public void TwentyAttacksStartTheOverdriveThatBurnsTheRowTenTimesAnAttackIntervalUntilTheRowIsEmpty()
         {
             var fume = Fume();
             var zombie = Helpers.Zombie(2, fume.axis.position.x + 2f, health: 1000, maxHealth: false);
@@ -67,8 +67,8 @@ namespace Program.Tests
                 rock.OnAfterAttack();
                 Assert.True(fume.fastShoot);
                 Assert.Equal(10f, fume.fastShootTimer);
-                Engine.Step(1f / 60f);
-                Assert.Contains(hits.On(zombie), h => (int)h[0] == 300);
+                Helpers.Step(10);
+                Assert.Single(hits.On(zombie), h => (int)h[0] == 300);
                 Object.DestroyImmediate(zombie.gameObject);
                 Engine.Step(1f / 60f);
                 Assert.False(fume.fastShoot);
