@@ -82,6 +82,7 @@ namespace UltimateGlimmerCactus.BepInEx
         /// Converting a zombie can set off another explosion, which can convert more zombies.
         /// </summary>
         private static int explosionRecursionDepth = 0;
+        private static readonly HashSet<int> convertingZombieIds = new HashSet<int>();
         private const int MAX_EXPLOSION_RECURSION = 3;
 
         /// <summary>
@@ -578,19 +579,29 @@ namespace UltimateGlimmerCactus.BepInEx
         {
             if (zombie == null || zombie.isMindControlled) return;
             
-            Vector3 position = zombie.transform.position;
-            int row = zombie.theZombieRow;
-            float xPosition = zombie.transform.position.x;
+            int zombieId = zombie.GetInstanceID();
+            if (!convertingZombieIds.Add(zombieId)) return;
             
-            // The explosion goes off before the replacement is spawned. The original zombie dies
-            // only if the allied SnowClaw was actually created.
-            TriggerFrostExplosion(position, row);
-            
-            Zombie newZombie = CreateZombie.Instance.SetZombieWithMindControl(row, ZombieType.SnowClaw, xPosition, false);
-            
-            if (newZombie != null)
+            try
             {
-                zombie.Die(2);
+                Vector3 position = zombie.transform.position;
+                int row = zombie.theZombieRow;
+                float xPosition = zombie.transform.position.x;
+                
+                // The explosion goes off before the replacement is spawned. The original zombie dies
+                // only if the allied SnowClaw was actually created.
+                TriggerFrostExplosion(position, row);
+                
+                Zombie newZombie = CreateZombie.Instance.SetZombieWithMindControl(row, ZombieType.SnowClaw, xPosition, false);
+                
+                if (newZombie != null)
+                {
+                    zombie.Die(2);
+                }
+            }
+            finally
+            {
+                convertingZombieIds.Remove(zombieId);
             }
         }
         
