@@ -136,19 +136,18 @@ namespace UltimateViciousStar.BepInEx
                         // 关键修复：保持旋转方向与速度方向一致
                         float zRotation = bullet.transform.eulerAngles.z;
                         // A z of about 0 or 360 is treated as "no rotation set" and sends the
-                        // bullet straight right; on the offset formula it would instead go
-                        // downward.
+                        // bullet straight right, the same direction the formula below gives.
                         if (Mathf.Abs(zRotation) < 0.01f || Mathf.Abs(zRotation - 360f) < 0.01f)
                         {
                             found.velocity = Vector2.right * found.speed;
                         }
                         else
                         {
-                            // Eulers z is treated as a heading measured from straight up, so 90
-                            // gives cos 0, sin 0 and the bullet moves right; 180 gives a downward
-                            // velocity. The 90 degree offset is what keeps the steering consistent
-                            // with the sprite rotation.
-                            float rad = (zRotation - 90f) * Mathf.Deg2Rad;
+                            // Eulers z is treated as a heading measured from the +x axis, so 0
+                            // moves right and 90 moves up; 180 gives a leftward velocity. Using z
+                            // directly is what keeps the steering consistent with the sprite
+                            // rotation.
+                            float rad = zRotation * Mathf.Deg2Rad;
                             found.velocity = new Vector2(
                                 Mathf.Cos(rad),
                                 Mathf.Sin(rad)) * found.speed;
