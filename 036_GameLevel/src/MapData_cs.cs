@@ -106,6 +106,7 @@ public abstract class MapData_cs : Il2CppSystem.Object
     static MapData_cs()
     {
       Il2CppClassPointerStore<MapData_cs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapData_cs");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr);
       // Fields are found by name, so these strings must match the native field names exactly.
       MapData_cs.NativeFieldInfoPtr_SnowMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr, "SnowMaps");
       MapData_cs.NativeFieldInfoPtr_SceneName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapData_cs>.NativeClassPtr, "SceneName");
