@@ -122,11 +122,11 @@ namespace UltimateCherryGatlingBlover.BepInEx
                         requiredHits = 25;
                     }
 
-                    // Strictly greater, so the first summon comes on hit 51 (or 26 with
-                    // UltimateCherrySplit); the counter is never reset here, so each later
-                    // conversion calls SummonPlant again.
+                    // Strictly greater, so the summon comes on hit 51 (or 26 with
+                    // UltimateCherrySplit), then the count starts again from zero.
                     if (fireTimes > requiredHits)
                     {
+                        fireTimesField.SetValue(__instance, 0);
                         // 召唤植物（leftPrefab = 300）
                         MethodInfo summonPlantMethod = typeof(UltimateStarTorch).GetMethod("SummonPlant", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                         if (summonPlantMethod != null)

@@ -167,9 +167,9 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void AnUltimateStarTorchSummonsOnEachHitPastFifty()
+        public void AnUltimateStarTorchSummonsOnHit51ThenCountsAgain()
         {
-            Assert.Equal(new[] { 51, 52 }, SummoningHits<UltimateStarTorch>(52));
+            Assert.Equal(new[] { 51 }, SummoningHits<UltimateStarTorch>(52));
         }
 
         [Fact]
