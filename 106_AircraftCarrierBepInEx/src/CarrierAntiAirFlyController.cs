@@ -493,14 +493,15 @@ namespace AircraftCarrier.BepInEx
             else if (Mathf.Abs(_orientDirection.x) > 0.001f)
                 _faceLeft = _orientDirection.x < 0f;
 
-            // Mirroring refX makes the angle relative to the flipped sprite; flying left and
-            // slightly down gives refX positive and a small negative angle, not one near 180
+            // Mirroring refX and refY makes the angle relative to the flipped sprite; flying left
+            // and slightly down gives refX positive and a small positive angle, not one near 180
             // degrees.
             float refX = _faceLeft ? -_orientDirection.x : _orientDirection.x;
             if (Mathf.Abs(refX) < 0.001f)
                 refX = _faceLeft ? -1f : 1f;
 
-            float targetAngle = Mathf.Atan2(_orientDirection.y, refX) * Mathf.Rad2Deg;
+            float refY = _faceLeft ? -_orientDirection.y : _orientDirection.y;
+            float targetAngle = Mathf.Atan2(refY, refX) * Mathf.Rad2Deg;
             // Only during return is the turn rate-limited: the first call snaps to the target
             // angle, and later calls close 10 times deltaTime of the gap, about a sixth per frame
             // at 60 fps.
