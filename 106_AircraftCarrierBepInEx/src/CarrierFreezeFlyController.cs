@@ -465,7 +465,8 @@ namespace AircraftCarrier.BepInEx
             {
                 aimX = _faceLeft ? -1f : 1f;
             }
-            float angle = Mathf.Atan2(_orientDirection.y, aimX) * Mathf.Rad2Deg;
+            float aimY = _faceLeft ? -_orientDirection.y : _orientDirection.y;
+            float angle = Mathf.Atan2(aimY, aimX) * Mathf.Rad2Deg;
             // During Returning the tilt is eased at 10·dt per frame to hide SmoothDamp jitter.
             if (_phase == CarrierFreezeFlyPhase.Returning)
             {
