@@ -405,7 +405,8 @@ namespace AircraftCarrier.BepInEx
             {
                 aimX = _faceLeft ? -1f : 1f;
             }
-            float angle = Mathf.Atan2(_orientDirection.y, aimX) * Mathf.Rad2Deg;
+            float aimY = _faceLeft ? -_orientDirection.y : _orientDirection.y;
+            float angle = Mathf.Atan2(aimY, aimX) * Mathf.Rad2Deg;
             // The return tilt is smoothed at 10·dt to hide SmoothDamp jitter.
             if (_phase == CarrierHealFlyPhase.Returning)
             {
