@@ -1,11 +1,10 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Il2CppSerializable = System.SerializableAttribute;
 
 namespace GameLevel.RogueShooting;
 
-[Il2CppSerializable]
+[Serializable]
 public sealed class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
 {
     public ShootingAlmanacIndexedPortrait(IntPtr pointer) : base(pointer) { }
@@ -16,7 +15,7 @@ public sealed class ShootingAlmanacIndexedPortrait : Il2CppSystem.Object
     public string resourcePath;
 }
 
-[Il2CppSerializable]
+[Serializable]
 public sealed class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
 {
     public ShootingAlmanacIndexedPlant(IntPtr pointer) : base(pointer) { }
@@ -28,7 +27,7 @@ public sealed class ShootingAlmanacIndexedPlant : Il2CppSystem.Object
     public ShootingAlmanacIndexedBuff[] buffs;
 }
 
-[Il2CppSerializable]
+[Serializable]
 public sealed class ShootingAlmanacIndexedBuff
 {
     public string type;
