@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using BUnityEngine = UnityEngine.Object;
+using UObject = UnityEngine.Object;
 using HarmonyLib;
 
 namespace HypnoPresent.BepInEx
@@ -35,7 +35,7 @@ namespace HypnoPresent.BepInEx
                 var pos = __instance.transform.position;
 
                 // 克隆GameObject
-                var go = BUnityEngine.Instantiate(__instance.gameObject, parent);
+                var go = UObject.Instantiate(__instance.gameObject, parent);
                 go.transform.position = pos;
 
                 // 同步CD
