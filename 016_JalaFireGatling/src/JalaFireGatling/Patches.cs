@@ -59,11 +59,11 @@ public static class Patches
                     return;
                 }
 
-                bool flag = component.HasBuffRage();
-                bool flag2 = component.HasBuffStarFire();
+                bool hasRage = component.HasBuffRage();
+                bool hasStarFire = component.HasBuffStarFire();
                 // Rage doubles the first shot before its damage is read below, so the staggered
                 // main bullets inherit the doubled value rather than doubling again.
-                if (__result != null && flag)
+                if (__result != null && hasRage)
                 {
                     __result.Damage *= 2;
                 }
@@ -71,7 +71,7 @@ public static class Patches
                 // When the original shot produced no bullet, the staggered shots fall back to 300
                 // damage, or 600 under rage, which matches the rage doubling applied to a real
                 // bullet.
-                int damage = ((__result != null) ? __result.Damage : (flag ? 600 : 300));
+                int damage = ((__result != null) ? __result.Damage : (hasRage ? 600 : 300));
                 BulletType mainType = ((__result != null) ? __result.theBulletType : FireBulletType);
                 // The fire bullet travels in an arc; any other main type travels straight, so
                 // replacing the main type also changes the trajectory.
@@ -90,13 +90,13 @@ public static class Patches
                     return;
                 }
 
-                int num = (flag ? 600 : 300);
+                int subBulletDamage = (hasRage ? 600 : 300);
                 // The arcing fire shot leaves from the subShoot transform, so it is skipped
                 // entirely when the plant has no such point.
                 Bullet bullet = instance.SetBullet(component.subShoot.position.x, component.subShoot.position.y, __instance.thePlantRow, FireBulletType, ArcMoveWay, false);
                 if (bullet != null)
                 {
-                    bullet.Damage = num;
+                    bullet.Damage = subBulletDamage;
                     // fromType marks this bullet as coming from this plant; the burn patch keys on
                     // it, so without this line a hit would not ignite.
                     bullet.fromType = __instance.thePlantType;
@@ -104,9 +104,9 @@ public static class Patches
 
                 // The extra shot is fired only with the star-fire buff, and only after the
                 // guaranteed arcing shot.
-                if (flag2)
+                if (hasStarFire)
                 {
-                    component.StaggerOneSubBullet(__instance, num);
+                    component.StaggerOneSubBullet(__instance, subBulletDamage);
                 }
             }
             catch (Exception ex)
