@@ -6,9 +6,9 @@ namespace JalaFireGatling;
 [HarmonyPatch]
 public static class Patches
 {
-    private const PlantType JalaFireGatlingPlantType = (PlantType)5089;
+    private const PlantType JalaFireGatlingPlantType = (PlantType)Core.PlantID;
     private const BulletType FireBulletType = (BulletType)180;
-    private const BulletType MoverBulletType = (BulletType)950;
+    private const BulletType MoverBulletType = (BulletType)Core.BulletID;
     private const BulletMoveWay ArcMoveWay = (BulletMoveWay)3;
     private const BulletMoveWay StraightMoveWay = (BulletMoveWay)0;
 
@@ -71,7 +71,7 @@ public static class Patches
                 // When the original shot produced no bullet, the staggered shots fall back to 300
                 // damage, or 600 under rage, which matches the rage doubling applied to a real
                 // bullet.
-                int damage = ((__result != null) ? __result.Damage : (hasRage ? 600 : 300));
+                int damage = ((__result != null) ? __result.Damage : (hasRage ? Core.AttackDamagePerBullet * 2 : Core.AttackDamagePerBullet));
                 BulletType mainType = ((__result != null) ? __result.theBulletType : FireBulletType);
                 // The fire bullet travels in an arc; any other main type travels straight, so
                 // replacing the main type also changes the trajectory.
