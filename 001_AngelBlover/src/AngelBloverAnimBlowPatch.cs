@@ -11,7 +11,7 @@ namespace AngelBlover
         {
             // Plant type 2014 marks this custom plant; every other plant, and a null instance,
             // runs the original AnimBlow unchanged.
-            if (__instance == null || (int)__instance.thePlantType != 2014)
+            if (__instance == null || (int)__instance.thePlantType != Core.PlantId)
             {
                 return true;
             }

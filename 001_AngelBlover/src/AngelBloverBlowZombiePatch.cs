@@ -9,7 +9,7 @@ namespace AngelBlover
         public static void Prefix(SeaBlover __instance)
         {
             // Only plant type 2014 gets immunity.
-            if (__instance == null || (int)__instance.thePlantType != 2014)
+            if (__instance == null || (int)__instance.thePlantType != Core.PlantId)
             {
                 return;
             }
