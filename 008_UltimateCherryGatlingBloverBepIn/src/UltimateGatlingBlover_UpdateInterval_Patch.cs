@@ -20,7 +20,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
         {
             // Only plant type 1722 is changed; other gatling variants keep the game's interval and
             // animation.
-            if (__instance != null && (int)__instance.thePlantType == 1722)
+            if (__instance != null && (int)__instance.thePlantType == Core.PlantID)
             {
                 // 每次UpdateInterval调用后重新设置attackInterval为0.1f
                 __instance.thePlantAttackInterval = 0.1f;

@@ -26,7 +26,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
             // all other bullets pass through untouched.
             if (bullet.theBulletType != Bullet_UltimateCherryGatlingBlover.BulletID)
             {
-                if (!(bullet.from != null && (int)bullet.from.thePlantType == 1722))
+                if (!(bullet.from != null && (int)bullet.from.thePlantType == Core.PlantID))
                     return;
             }
 

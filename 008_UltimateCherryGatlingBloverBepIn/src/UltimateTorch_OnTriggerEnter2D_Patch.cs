@@ -24,7 +24,7 @@ namespace UltimateCherryGatlingBlover.BepInEx
             // Same filter as the star torch: this mod's bullet ID or plant type 1722.
             if (bullet.theBulletType != Bullet_UltimateCherryGatlingBlover.BulletID)
             {
-                if (!(bullet.from != null && (int)bullet.from.thePlantType == 1722))
+                if (!(bullet.from != null && (int)bullet.from.thePlantType == Core.PlantID))
                     return;
             }
 
