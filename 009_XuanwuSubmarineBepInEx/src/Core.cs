@@ -477,7 +477,7 @@ namespace XuanwuSubmarine.BepInEx
             if (_plant != null)
             {
                 XuanwuSubmarineUtil.TriggerNormalCherryExplode(_plant, _end,
-                    _bullet != null ? _bullet.theBulletRow : _plant.thePlantRow, 9000);
+                    _bullet != null ? _bullet.theBulletRow : _plant.thePlantRow, Core.AttackDamage);
             }
 
             DestroyBullet();
@@ -493,7 +493,7 @@ namespace XuanwuSubmarine.BepInEx
             }
 
             _finished = true;
-            XuanwuSubmarineUtil.ApplyShellHit(_plant, zombie, 9000);
+            XuanwuSubmarineUtil.ApplyShellHit(_plant, zombie, Core.AttackDamage);
             DestroyBullet();
         }
 

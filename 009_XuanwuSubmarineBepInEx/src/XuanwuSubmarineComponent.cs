@@ -184,7 +184,7 @@ public class XuanwuSubmarineComponent : MonoBehaviour
         if (!XuanwuSubmarineTideSunsetCombat.FireTideSunset(plant, _shoot4Point))
             return false;
 
-        _skillCooldownTimer = 60f;
+        _skillCooldownTimer = Core.TideSunsetSkillCooldownSeconds;
         // Clears the cache so the "60" label is written even if the text happened to match.
         _lastDisplayedSkillText = null; // 重置显示状态以强制更新
         TryPlayShootAnim();

@@ -22,7 +22,7 @@ internal static class XuanwuSubmarineFlyBlocker
             if (fly.parentPlant != null && XuanwuSubmarinePatches.IsOurSubmarine(fly.parentPlant)) return true;
             // Also matches by plant type, for flies whose parent reference is missing or already
             // gone.
-            if (fly.fromType == (PlantType)5175) return true;
+            if (fly.fromType == (PlantType)Core.PlantId) return true;
         }
         catch { }
         return false;

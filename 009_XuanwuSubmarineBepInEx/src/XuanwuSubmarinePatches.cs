@@ -17,7 +17,7 @@ internal static class XuanwuSubmarinePatches
             // Either the attached component or the plant type marks the submarine, so it is
             // recognized before the component is added.
             if (plant.GetComponent<XuanwuSubmarineComponent>() != null) return true;
-            return plant.thePlantType == (PlantType)5175;
+            return plant.thePlantType == (PlantType)Core.PlantId;
         }
         catch { return false; }
     }
@@ -168,11 +168,11 @@ internal static class XuanwuSubmarinePatches
         if (!IsOurBullet(__instance) || zombie == null) return;
         if (IsOurSkillBullet(__instance))
         {
-            __instance.Damage = 180000;
+            __instance.Damage = Core.TideSunsetDamage;
             GameAPP.PlaySound(41, 1.8f, 1f);
             return;
         }
-        __instance.Damage = 9000;
+        __instance.Damage = Core.AttackDamage;
         GameAPP.PlaySound(40, 0.2f, 1f);
     }
 
@@ -183,11 +183,11 @@ internal static class XuanwuSubmarinePatches
         if (__result == null) return;
         if (theBulletType == Core.BulletTypeId)
         {
-            __result.Damage = 9000;
+            __result.Damage = Core.AttackDamage;
             return;
         }
         if (theBulletType == Core.SkillBulletTypeId)
-            __result.Damage = 180000;
+            __result.Damage = Core.TideSunsetDamage;
     }
 
     [HarmonyPatch(typeof(TypeMgr), nameof(TypeMgr.UncrashablePlant))]
@@ -211,8 +211,8 @@ internal static class XuanwuSubmarinePatches
         {
             if (__instance == null || __instance.isCrashed) return;
             if (!IsOurSubmarine(__instance)) return;
-            if (damage > 500)
-                damage = 500;
+            if (damage > Core.DamageLimitPerHit)
+                damage = Core.DamageLimitPerHit;
         }
         catch { }
     }
