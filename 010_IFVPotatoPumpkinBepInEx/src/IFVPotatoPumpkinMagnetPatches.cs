@@ -20,7 +20,7 @@ internal static class MinerZombieOnTriggerStay2DPatch
             if (plant == null || plant.thePlantRow != __instance.theZombieRow) return;
 
             // direct pumpkin
-            if (plant.thePlantType == (PlantType)1791)
+            if (plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
             {
                 try
                 {
@@ -61,7 +61,7 @@ internal static class MinerZombieOnTriggerStay2DPatch
                         foreach (var p in plants)
                         {
                             if (p == null) continue;
-                            if (p.thePlantType != (PlantType)1791) continue;
+                            if (p.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID) continue;
                             try
                             {
                                 __instance.Rise();
@@ -138,7 +138,7 @@ internal static class PickaxeZombieImmuneDiggingPatch
                 var plant = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)target).TryCast<Plant>();
                 // Returning false skips the whole update, not just digging, while the pumpkin is
                 // the target.
-                if (plant != null && plant.thePlantType == (PlantType)1791)
+                if (plant != null && plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                     return false;
             }
         }
@@ -162,7 +162,7 @@ internal static class Pickaxe_aImmuneDiggingPatch
             if (target != null)
             {
                 var plant = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)target).TryCast<Plant>();
-                if (plant != null && plant.thePlantType == (PlantType)1791)
+                if (plant != null && plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                     return false;
             }
         }
@@ -187,7 +187,7 @@ internal static class Pickaxe_bOnTriggerStay2DPatch
             var plant = collision.GetComponent<Plant>();
             if (plant == null || plant.thePlantRow != __instance.theZombieRow) return;
 
-            if (plant.thePlantType == (PlantType)1791)
+            if (plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
             {
                 try { __instance.Rise(); }
                 catch { }
@@ -205,7 +205,7 @@ internal static class Pickaxe_bOnTriggerStay2DPatch
                         foreach (var p in plants)
                         {
                             if (p == null) continue;
-                            if (p.thePlantType != (PlantType)1791) continue;
+                            if (p.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID) continue;
                             try { __instance.Rise(); }
                             catch { }
                             break;
@@ -237,7 +237,7 @@ internal static class PlantStartGuard
             try { t = __instance.thePlantType; }
             catch { return true; }
 
-            if (t != (PlantType)1791)
+            if (t != (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                 return true;
         }
         catch { return true; }
@@ -289,7 +289,7 @@ internal static class PlantTakeDamageJackboxPatch
             catch { return true; }
 
             // The pumpkin itself takes no jackbox damage.
-            if (t == (PlantType)1791)
+            if (t == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                 return false;
 
             try
@@ -302,7 +302,7 @@ internal static class PlantTakeDamageJackboxPatch
                     foreach (var p in plants)
                     {
                         if (p == null || p.isCrashed) continue;
-                        if (p.thePlantType != (PlantType)1791) continue;
+                        if (p.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID) continue;
                         var magnetPlants = MagnetSystem.GetPlants(p);
                         if (magnetPlants == null) continue;
                         foreach (var mp in magnetPlants)
@@ -343,7 +343,7 @@ internal static class PlantTakeDamageMagnetReductionPatch
             try { t = __instance.thePlantType; }
             catch { return; }
 
-            if (t == (PlantType)1791)
+            if (t == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
             {
                 try { magnetCount = __instance.magnetCount; }
                 catch { return; }
@@ -359,7 +359,7 @@ internal static class PlantTakeDamageMagnetReductionPatch
                         foreach (var p in plants)
                         {
                             if (p == null || p.isCrashed) continue;
-                            if (p.thePlantType != (PlantType)1791) continue;
+                            if (p.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID) continue;
                             var magnetPlants = MagnetSystem.GetPlants(p);
                             if (magnetPlants == null) continue;
                             foreach (var mp in magnetPlants)

@@ -40,7 +40,7 @@ namespace IFVPotatoPumpkin.BepInEx
             if (__instance == null || plant == null)
                 return;
 
-            if (plant.thePlantType != (PlantType)1791)
+            if (plant.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                 return;
 
             bool fromEnemy;
@@ -123,7 +123,7 @@ namespace IFVPotatoPumpkin.BepInEx
                     // TryCast gives null when the target is not a Plant, so other targets pass
                     // through.
                     var plant = target.TryCast<Plant>();
-                    if (plant != null && plant.thePlantType == (PlantType)1791)
+                    if (plant != null && plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID)
                         return false;
                 }
             }

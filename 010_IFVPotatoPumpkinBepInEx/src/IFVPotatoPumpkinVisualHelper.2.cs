@@ -122,7 +122,7 @@ internal static class IFVPotatoPumpkinVisualHelper
             {
                 if (plant == null || plant.isCrashed) continue;
                 // 1791 is the pumpkin's plant type, used the same way in every patch.
-                if (plant.thePlantType != (PlantType)1791) continue;
+                if (plant.thePlantType != (PlantType)Core.IFV_POTATO_PUMPKIN_ID) continue;
                 RefreshPlantVisual(plant);
             }
         }
@@ -502,7 +502,7 @@ internal static class IFVPotatoPumpkinVisualPatches
     private static bool IsOurPumpkin(Plant plant)
     {
         if (plant == null) return false;
-        try { return plant.thePlantType == (PlantType)1791; }
+        try { return plant.thePlantType == (PlantType)Core.IFV_POTATO_PUMPKIN_ID; }
         catch { return false; }
     }
 
