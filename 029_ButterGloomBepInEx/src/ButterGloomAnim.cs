@@ -218,7 +218,7 @@ namespace ButterGloom.BepInEx
             try
             {
                 GloomShroom plant = ResolvePlant();
-                if (plant == null || (int)plant.thePlantType != 5158)
+                if (plant == null || (int)plant.thePlantType != Core.PlantId)
                     return;
 
                 plant.AnimShoot();

@@ -43,7 +43,7 @@ namespace ButterGloom.BepInEx
             GloomShroom p = plant;
             // Combat state is set only for plant type 5158; the field binding below runs for any
             // plant.
-            if (p != null && (int)p.thePlantType == 5158)
+            if (p != null && (int)p.thePlantType == Core.PlantId)
                 InitCombatState(p);
 
             EnsureGloomFields();

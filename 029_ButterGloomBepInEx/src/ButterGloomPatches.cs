@@ -16,7 +16,7 @@ namespace ButterGloom.BepInEx
         private static bool IsOurPlant(Plant plant)
         {
             if (plant == null) return false;
-            try { return (int)plant.thePlantType == 5158; }
+            try { return (int)plant.thePlantType == Core.PlantId; }
             catch { return false; }
         }
 
