@@ -361,7 +361,7 @@ public class MagicWoodMortarLaserController : MonoBehaviour
                     laserDamage,
                     null,
                     DamageType.Normal,
-                    (PlantType)5186,
+                    (PlantType)Core.PlantId,
                     false);
             }
             catch

@@ -218,7 +218,7 @@ internal static class MagicWoodMortarPatches
 
     private static bool IsMagicWoodMortar(CabbageCannon? plant)
     {
-        return plant != null && (int)plant.thePlantType == 5186;
+        return plant != null && (int)plant.thePlantType == Core.PlantId;
     }
 
     private static bool IsLaserActive(CabbageCannon? plant)
