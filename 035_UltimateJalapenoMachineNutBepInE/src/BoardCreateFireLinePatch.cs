@@ -41,14 +41,14 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 foreach (Plant plant in plants)
                 {
                     if (plant == null || plant.isCrashed) continue;
-                    if ((int)plant.thePlantType != 5110) continue;
+                    if ((int)plant.thePlantType != Core.PlantID) continue;
                     // A plant of type 5110 without the component was not set up by this plugin and
                     // is not healed.
                     if (plant.GetComponent<UltimateJalapenoMachineNutComponent>() == null) continue;
 
                     int recoverAmount = 1500;
                     // 究极强化黑曜石辣椒菇的火爆辣椒效果翻倍
-                    if ((int)fromType == 977)
+                    if ((int)fromType == Core.UltimateJalapenoID)
                         recoverAmount = 3000; 
                     
                     // Trait one doubles whichever base amount was picked: 1500 becomes 3000, and
@@ -88,7 +88,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 foreach (Plant plant in plants)
                 {
                     if (plant == null || plant.isCrashed) continue;
-                    if ((int)plant.thePlantType != 5110) continue;
+                    if ((int)plant.thePlantType != Core.PlantID) continue;
                     if (plant.GetComponent<UltimateJalapenoMachineNutComponent>() == null) continue;
 
                     int recoverAmount = 1500;

@@ -81,34 +81,34 @@ namespace UltimateJalapenoMachineNut.BepInEx
             // 配方：究极强化黑曜石辣椒菇(977) + 超级机械坚果(1151)
             List<(int, int)> recipes = new List<(int, int)>
             {
-                (977, 1151), // 究极强化黑曜石辣椒菇
-                (1151, 977), // 超级机械坚果
+                (UltimateJalapenoID, SuperMachineNutID), // 究极强化黑曜石辣椒菇
+                (SuperMachineNutID, UltimateJalapenoID), // 超级机械坚果
             };
 
             // The numbers passed here are the plant type 5110, the two fusion orders, and the
             // one-billion max health from MAX_HEALTH.
             CustomCore.RegisterCustomPlant<UltimateJalapeno, UltimateJalapenoMachineNutComponent>(
-                5110,
+                PlantID,
                 planti0,
                 preview,
                 recipes,
                 0f,
                 0f,
                 0,
-                1000000000,
-                0f,
-                0
+                MAX_HEALTH,
+                PLANT_COOLDOWN,
+                PLANT_SUN_COST
             );
 
             // 将植物注册为坚果与铁器植物
-            if (!CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsNut.Contains((PlantType)5110))
+            if (!CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsNut.Contains((PlantType)PlantID))
             {
                 // IsNut and IsFirePlant are filled only once, even if this code runs again.
-                CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsNut.Add((PlantType)5110);
+                CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsNut.Add((PlantType)PlantID);
             }
-            if (!CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsFirePlant.Contains((PlantType)5110))
+            if (!CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsFirePlant.Contains((PlantType)PlantID))
             {
-                CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsFirePlant.Add((PlantType)5110);
+                CustomizeLib.BepInEx.CustomCore.TypeMgrExtra.IsFirePlant.Add((PlantType)PlantID);
             }
 
             // 注册使用道具的监听器
@@ -116,7 +116,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
             {
                 // One listener is added for each bucket type, and the lambda keeps its own
                 // bucketType for the component call.
-                CustomCore.RegisterCustomUseItemOnPlantEvent((PlantType)5110, bucketType, (Plant plant) =>
+                CustomCore.RegisterCustomUseItemOnPlantEvent((PlantType)PlantID, bucketType, (Plant plant) =>
                 {
                     // Crashed plants or plants without the component ignore bucket use.
                     if (plant != null && !plant.isCrashed)
@@ -148,7 +148,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 "<color=red>每有500只僵尸死亡，为场上每一株终极不朽机械坚果回复3倍韧性（96000点生命值）；同时本株额外获得50%伤害减免，与全场减伤、互承伤减伤等效果叠加。</color>";
 
             // The almanac text is tied to the same 5110 ID as the plant.
-            CustomCore.AddPlantAlmanacStrings(5110, name, info);
+            CustomCore.AddPlantAlmanacStrings(PlantID, name, info);
 
             // 注册自定义词条
             RegisterCustomTraits();
@@ -168,12 +168,12 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 // 注册词条一
                 Trait1ID = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
                     "脱凡之躯：所有回血量×2，同时若直接使用铁器拖拽植株回血将消耗三层充能释放③效果",
-                    BuffType.UltimateBuff, () => true, 0, (PlantType)5110, 1, CustomizeLib.BepInEx.BuffBgType.Day);
+                    BuffType.UltimateBuff, () => true, 0, (PlantType)PlantID, 1, CustomizeLib.BepInEx.BuffBgType.Day);
                 
                 // 注册词条二
                 Trait2ID = CustomizeLib.BepInEx.CustomCore.RegisterCustomBuff(
                     "金刚不坏：每有500只僵尸死亡，回复3倍韧性。同时获得50%减伤（额外）",
-                    BuffType.UltimateBuff, () => true, 0, (PlantType)5110, 1, CustomizeLib.BepInEx.BuffBgType.Day);
+                    BuffType.UltimateBuff, () => true, 0, (PlantType)PlantID, 1, CustomizeLib.BepInEx.BuffBgType.Day);
                 
                 Log.LogInfo($"[UltimateJalapenoMachineNut] 词条注册成功 - 脱凡之躯ID: {Trait1ID}, 金刚不坏ID: {Trait2ID}");
             }

@@ -21,7 +21,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                     return true;
 
                 // ------ [UltimateJalapenoMachineNut] 击退（从修饰器移植） ------
-                if ((int)__instance.thePlantType == 5110 && zombie != null)
+                if ((int)__instance.thePlantType == Core.PlantID && zombie != null)
                 {
                     try
                     {

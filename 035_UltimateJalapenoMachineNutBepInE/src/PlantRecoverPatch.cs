@@ -18,7 +18,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
         {
             try
             {
-                if (__instance != null && (int)__instance.thePlantType == 5110 && !__instance.isCrashed)
+                if (__instance != null && (int)__instance.thePlantType == Core.PlantID && !__instance.isCrashed)
                 {
                     // This holds the max health, not the current health.
                     float currentHealth = __instance.thePlantMaxHealth;
@@ -29,7 +29,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                         // A heal within 1000 of max health counts as a full heal: ratio 1 gives
                         // 32000. A larger heal is scaled by heal / max.
                         float ratio = Math.Abs(health - currentHealth) < 1000f ? 1f : (health / currentHealth);
-                        health = 32000f * ratio;
+                        health = Core.PLANT_TOUGHNESS * ratio;
                     }
                 }
             }

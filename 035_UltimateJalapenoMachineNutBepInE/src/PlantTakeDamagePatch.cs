@@ -38,7 +38,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 }
 
                 // 2. 本体受击处理
-                if ((int)__instance.thePlantType == 5110)
+                if ((int)__instance.thePlantType == Core.PlantID)
                 {
                     // 词条二额外减伤
                     if (Core.Trait2ID >= 0 && Lawnf.TravelUltimate((UltiBuff)Core.Trait2ID))
@@ -143,7 +143,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 foreach (var p in allPlants)
                 {
                     if (p != null && !p.isCrashed && 
-                        (int)p.thePlantType == 5110)
+                        (int)p.thePlantType == Core.PlantID)
                     {
                         return true;
                     }
@@ -161,7 +161,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
             // The first nut found with charge pays; nuts are checked in GetAllPlants order.
             try
             {
-                if (targetPlant == null || (int)targetPlant.thePlantType == 5110) return false;
+                if (targetPlant == null || (int)targetPlant.thePlantType == Core.PlantID) return false;
                 
                 var allPlants = Lawnf.GetAllPlants();
                 if (allPlants == null) return false;
@@ -169,7 +169,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                 foreach (var p in allPlants)
                 {
                     if (p != null && !p.isCrashed && 
-                        (int)p.thePlantType == 5110)
+                        (int)p.thePlantType == Core.PlantID)
                     {
                         var component = p.GetComponent<UltimateJalapenoMachineNutComponent>();
                         if (component != null && component.GetEnergyCount() > 0)
@@ -234,7 +234,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
                         currentPlant.thePlantHealth <= 0)
                         continue;
 
-                    if ((int)currentPlant.thePlantType == 5110)
+                    if ((int)currentPlant.thePlantType == Core.PlantID)
                     {
                         int colDiff = Math.Abs(currentPlant.thePlantColumn - col);
                         int rowDiff = Math.Abs(currentPlant.thePlantRow - row);

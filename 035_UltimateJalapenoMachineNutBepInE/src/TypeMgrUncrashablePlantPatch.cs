@@ -17,7 +17,7 @@ namespace UltimateJalapenoMachineNut.BepInEx
             try
             {
                 // 检查植物是否为终极不朽机械坚果（植物类型ID: 5110）
-                if (plant != null && (int)plant.thePlantType == 5110)
+                if (plant != null && (int)plant.thePlantType == Core.PlantID)
                 {
                     // 终极不朽机械坚果是铁器植物，永远不会被碾压崩溃
                     __result = true;
