@@ -150,7 +150,7 @@ namespace Soviet.BepInEx
             // that spawned copies report the custom ID.
             if (goldSunflower != null)
             {
-                ((Plant)goldSunflower).thePlantType = seedType;
+                goldSunflower.thePlantType = seedType;
             }
 
             // 注册到 plantPrefabs 字典
