@@ -709,9 +709,9 @@ public class MagicFlowerBehaviour : MonoBehaviour
         var sicknessPenalty = SicknessStacks * Core.SicknessAttackPenalty;
         var targetAttack = Mathf.Max(0, Core.BaseAttackDamage - sicknessPenalty);
         // The field is written only when the value changes, because this runs every frame.
-        if (((Plant)p).attackDamage != targetAttack)
+        if (p.attackDamage != targetAttack)
         {
-            ((Plant)p).attackDamage = targetAttack;
+            p.attackDamage = targetAttack;
         }
     }
 
