@@ -57,7 +57,7 @@ public class Bullet_CherrySpruce : MonoBehaviour
             return;
         }
 
-        ((Bullet)bullet).maxHitCount = int.MaxValue;
+        bullet.maxHitCount = int.MaxValue;
         currentLifetime = 0f;
         explosionTimer = 0f;
         isInitialized = true;

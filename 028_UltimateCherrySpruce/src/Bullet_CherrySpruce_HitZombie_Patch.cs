@@ -38,15 +38,15 @@ public static class Bullet_CherrySpruce_HitZombie_Patch
         if (zombie == null || zombie.isMindControlled) return false; // 跳过处理
 
         // 记录命中次数
-        ((Bullet)__instance).hitCount++;
+        __instance.hitCount++;
 
         // 对僵尸造成子弹伤害
-        zombie.BodyTakeDamage(((Bullet)__instance).Damage);
+        zombie.BodyTakeDamage(__instance.Damage);
 
         // 播放子弹音效
         if (zombie != null)
         {
-            ((Bullet)__instance).PlaySound(zombie);
+            __instance.PlaySound(zombie);
         }
 
         // 使僵尸变为冻结状态并赋予2级减速
