@@ -628,7 +628,7 @@ namespace UltimatePortalSunNut.BepInEx
                 plant.attributeCount += value;
 
                 // ★ 统一触发逻辑：只要受到2000伤害就触发恢复生机
-                if (plant.attributeCount >= 2000)
+                if (plant.attributeCount >= Core.RESTORE_DAMAGE_THRESHOLD)
                 {
                     state.Revive(plant);
                     // This counter only grows in the shown code.
