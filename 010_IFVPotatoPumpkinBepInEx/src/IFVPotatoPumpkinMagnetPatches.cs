@@ -105,7 +105,7 @@ internal static class MixDataInitMixDataPatch
         {
             // 935 is mapped to the key pair (-1, -1) in the mix data's parent-node dictionary
             // through its indexer.
-            var plantType = 935;
+            var plantType = Core.IFV_PUMPKIN_ID;
             var flags = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
             var field = typeof(MixData).GetProperty("_parentNodes", flags);
             if (field == null) return;
