@@ -18,7 +18,7 @@ namespace UltimateDevourChomper.BepInEx
         /// This plant type id is shared by the immunity checks and by crater revival; any change
         /// must match the id the plant is registered under.
         /// </summary>
-        internal const int DevourChomperType = 5252;
+        internal const int DevourChomperType = Core.PlantID;
 
         /// <summary>是否为究极幽噬战神本体。</summary>
         private static bool IsOurs(Plant plant)
@@ -74,11 +74,11 @@ namespace UltimateDevourChomper.BepInEx
                     }
 
                     // 上限：单次伤害不高于 1600
-                    if (damage > 1600)
+                    if (damage > Core.DamageLimit)
                     {
                         // The clamp is written back through ref, so the original method receives
                         // at most 1600.
-                        damage = 1600;
+                        damage = Core.DamageLimit;
                     }
 
                     // 暴怒窗口内抵挡伤害

@@ -27,7 +27,7 @@ internal static class DevourLaser
             var hitCount = DevourCombat.CountRowZombies(plant);
             // Example: 3 zombies in the row give 1000 + 1500 = 2500; a multiplier of 2 makes 5000.
             // Multipliers at or below 1 are ignored.
-            var damage = 1000 + 500 * hitCount;
+            var damage = Core.LaserBaseDamage + Core.LaserDamagePerZombie * hitCount;
             if (comp != null && comp.DamageMultiplier > 1f)
                 damage = (int)(damage * comp.DamageMultiplier);
 
