@@ -22,7 +22,7 @@ namespace UltimateStarGatling.BepInEx
         // 贴身炬木须早于枪口判定。
         private const float PointBlankTorchXTolerance = 0.4f;
 
-        private const PlantType SuperSnowGatlingPlantType = (PlantType)5166;
+        private const PlantType SuperSnowGatlingPlantType = (PlantType)Core.PlantId;
         private const BulletType UltimateStarBulletType = (BulletType)49;
         private const float LightBonusDamagePerLevel = 20f;
         private const float MagnetDamageMultiplierPerStack = 0.05f;

@@ -32,7 +32,7 @@ namespace UltimateStarGatling.BepInEx
         private float _meteorBuffRecheckTimer;
         private const float MeteorBuffRecheckInterval = 0.5f;
         private const float MeteorBuffRecheckIdleInterval = 2f;
-        private const int UltimateStarGatlingPlantTypeId = 5166;
+        private const int UltimateStarGatlingPlantTypeId = Core.PlantId;
         private SuperSnowGatling _plant;
         private TextMeshPro _chargeText;
         private TextMeshPro _chargeTextShadow;
@@ -226,7 +226,7 @@ namespace UltimateStarGatling.BepInEx
                 MeteorShowerTimer += Time.deltaTime;
                 // The special shot fires every 10 s of continuous buff time; losing the buff
                 // resets this count.
-                if (MeteorShowerTimer >= 10f)
+                if (MeteorShowerTimer >= Core.MeteorShowerAutoUltInterval)
                 {
                     MeteorShowerTimer = 0f;
                     UltimateStarGatlingCombat.TriggerSuperShootTimer(plant);
@@ -266,13 +266,13 @@ namespace UltimateStarGatling.BepInEx
                 return false;
             }
 
-            if (Charge < 30f)
+            if (Charge < Core.ChargeCostStarMode)
             {
                 return false;
             }
 
-            Charge -= 30f;
-            StarModeEndTime = Time.time + 20f;
+            Charge -= Core.ChargeCostStarMode;
+            StarModeEndTime = Time.time + Core.StarModeDurationSeconds;
             RefreshChargeDisplayIfNeeded(true);
             return true;
         }
@@ -286,7 +286,7 @@ namespace UltimateStarGatling.BepInEx
 
             // A supernova costs 2000 charge and needs star mode to be active. Charge is deducted
             // before the burst fires.
-            if (Charge < 2000f)
+            if (Charge < Core.SupernovaEnergyCost)
             {
                 return false;
             }
@@ -297,7 +297,7 @@ namespace UltimateStarGatling.BepInEx
                 return false;
             }
 
-            Charge -= 2000f;
+            Charge -= Core.SupernovaEnergyCost;
             UltimateStarGatlingSupernova.TriggerBurst(plant, this);
             RefreshChargeDisplayIfNeeded(true);
             return true;

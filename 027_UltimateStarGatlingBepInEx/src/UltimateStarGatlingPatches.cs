@@ -66,7 +66,7 @@ internal static class UltimateStarGatlingPatches
     {
         // Only the gatling carrying this plant type id is modified; every other SuperSnowGatling
         // keeps vanilla behaviour in all patches below.
-        return gatling != null && gatling.thePlantType == (PlantType)5166;
+        return gatling != null && gatling.thePlantType == (PlantType)Core.PlantId;
     }
 
     private static UltimateStarGatlingBehaviour GetBehaviour(SuperSnowGatling gatling)
@@ -531,7 +531,7 @@ internal static class UltimateStarGatlingPatches
             // Only direct shots roll for a meteor, at a 0.5% chance per hit, e.g. about one meteor
             // per 200 direct hits.
             if (UltimateStarGatlingCombat.IsDirectShotBullet(__instance)
-                && UnityEngine.Random.value < 0.005f)
+                && UnityEngine.Random.value < Core.MeteorProcChance)
             {
                 UltimateStarGatlingCombat.TrySpawnUltimateMeteor();
             }
