@@ -22,7 +22,7 @@ namespace UltimateStarGatling.BepInEx
         // 贴身炬木须早于枪口判定。
         private const float PointBlankTorchXTolerance = 0.4f;
 
-        private const PlantType SuperSnowGatlingPlantType = (PlantType)Core.PlantId;
+        private const PlantType UltimateStarGatlingPlantType = (PlantType)Core.PlantId;
         private const BulletType UltimateStarBulletType = (BulletType)49;
         private const float LightBonusDamagePerLevel = 20f;
         private const float MagnetDamageMultiplierPerStack = 0.05f;
@@ -248,7 +248,7 @@ namespace UltimateStarGatling.BepInEx
                 return false;
             try
             {
-                return plant.thePlantType == SuperSnowGatlingPlantType;
+                return plant.thePlantType == UltimateStarGatlingPlantType;
             }
             catch
             {
@@ -262,7 +262,7 @@ namespace UltimateStarGatling.BepInEx
                 return false;
             try
             {
-                if (bullet.fromType == SuperSnowGatlingPlantType)
+                if (bullet.fromType == UltimateStarGatlingPlantType)
                     return true;
                 return bullet.from != null && IsOurPlant(bullet.from);
             }
@@ -298,7 +298,7 @@ namespace UltimateStarGatling.BepInEx
                 {
                     _gatlingBoardCacheFrame = frame;
                     _gatlingOnBoardCached = Board.Instance != null
-                        && Lawnf.GetPlantCount(SuperSnowGatlingPlantType, Board.Instance) > 0;
+                        && Lawnf.GetPlantCount(UltimateStarGatlingPlantType, Board.Instance) > 0;
                 }
                 return _gatlingOnBoardCached;
             }
@@ -440,7 +440,7 @@ namespace UltimateStarGatling.BepInEx
             {
                 bullet.Damage = damage;
                 bullet.from = plant;
-                bullet.fromType = SuperSnowGatlingPlantType;
+                bullet.fromType = UltimateStarGatlingPlantType;
             }
             catch { }
 
