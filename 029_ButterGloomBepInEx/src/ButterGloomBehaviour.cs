@@ -54,16 +54,16 @@ namespace ButterGloom.BepInEx
             try
             {
                 // Max health is always forced to 300; current health is clamped into 1..300.
-                p.thePlantMaxHealth = 300;
-                if (p.thePlantHealth > 300 || p.thePlantHealth <= 0)
-                    p.thePlantHealth = 300;
+                p.thePlantMaxHealth = Core.MaxHealth;
+                if (p.thePlantHealth > Core.MaxHealth || p.thePlantHealth <= 0)
+                    p.thePlantHealth = Core.MaxHealth;
                 if (p.thePlantAttackInterval < 0.05f)
-                    p.thePlantAttackInterval = 1.5f;
+                    p.thePlantAttackInterval = Core.AttackIntervalSeconds;
                 // The first attack comes within 0.2 s, or sooner if the interval is shorter.
                 if (p.thePlantAttackCountDown < 0.05f)
                     p.thePlantAttackCountDown = Mathf.Min(0.2f, p.thePlantAttackInterval);
                 if (p.attackDamage <= 0)
-                    p.attackDamage = 200;
+                    p.attackDamage = Core.AttackDamage;
 
                 if (p.thePlantSpeed <= 0.001f)
                     p.thePlantSpeed = p.theOriginSpeed > 0.001f ? p.theOriginSpeed : 1f;

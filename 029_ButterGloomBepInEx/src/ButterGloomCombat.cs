@@ -32,7 +32,7 @@ namespace ButterGloom.BepInEx
                 gridCol = ResolveGridColumn(fx.x);
 
             // Damage falls back to 200 when the plant has none set.
-            int dmg = plant.attackDamage > 0 ? plant.attackDamage : 200;
+            int dmg = plant.attackDamage > 0 ? plant.attackDamage : Core.AttackDamage;
 
             ApplyGloomAreaBurst(fx, gridCol, gridRow, dmg, plant.thePlantType, plant);
             FireEightWayBullets(plant, fx, gridRow, dmg);
