@@ -146,14 +146,14 @@ namespace UltimateBambooSpruce
                 bundle.GetAsset<GameObject>("UltimateBambooSprucePreview"),
                 new System.Collections.Generic.List<(int, int)>
                 {
-                    (TravelBuffWord2Id, 39),
-                    (39, TravelBuffWord2Id),
-                    (947, 39),
-                    (39, 947)
+                    (TravelBuffWord2Id, UltimateBambooSpruceComponent.BambooShootPlantID),
+                    (UltimateBambooSpruceComponent.BambooShootPlantID, TravelBuffWord2Id),
+                    (947, UltimateBambooSpruceComponent.BambooShootPlantID),
+                    (UltimateBambooSpruceComponent.BambooShootPlantID, 947)
                 },
                 1f,
                 0f,
-                300,
+                UltimateBambooSpruceComponent.ShotDamage,
                 4500,
                 7.5f,
                 550
