@@ -86,10 +86,10 @@ public class Core : BasePlugin
             modifiedTiles,
             ManaRegenIntervalSeconds,
             0f,
-            SunCost,
+            BaseAttackDamage,
             MaxHealth,
             7.5f,
-            150);
+            SunCost);
 
         CustomCore.RegisterCustomCardToColorfulCards((PlantType)PlantId, 1);
         CustomCore.CustomPlantClicks[(PlantType)PlantId] = OnPlantClicked;
