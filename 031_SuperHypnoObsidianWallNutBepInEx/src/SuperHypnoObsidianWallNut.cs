@@ -26,7 +26,7 @@ namespace SuperHypnoObsidianWallNut.BepInEx
         /// to Core.PLANT_ID.
         /// </summary>
         public static int PlantID = 1600;
-        private const int DAMAGE_LIMIT = 200;
+        internal const int DAMAGE_LIMIT = 200;
         private const int TIRE_CRASH_DAMAGE = 200;
         private const int TIRE_CRASH_ENERGY_MIN = 10;
         private const int TIRE_CRASH_ENERGY_MAX = 20;

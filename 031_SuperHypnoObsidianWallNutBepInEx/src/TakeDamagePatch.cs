@@ -13,9 +13,9 @@ namespace SuperHypnoObsidianWallNut.BepInEx
             if ((int)__instance.thePlantType == SuperHypnoObsidianWallNut.PlantID)
             {
                 // 先应用伤害限制：攻击者造成的伤害不能超过 200
-                if (damage > 200)
+                if (damage > SuperHypnoObsidianWallNut.DAMAGE_LIMIT)
                 {
-                    damage = 200;
+                    damage = SuperHypnoObsidianWallNut.DAMAGE_LIMIT;
                 }
             }
             return true;
