@@ -237,7 +237,7 @@ namespace SuperHypnoObsidianWallNut.BepInEx
             _lastTireCrashFrame = currentFrame; // 更新帧记录
 
             // 使用 TakeDamage 直接减血 200
-            ApplySelfDamage(this.Plant, DAMAGE_LIMIT);
+            ApplySelfDamage(this.Plant, TIRE_CRASH_DAMAGE);
 
             // 选择相邻列的位置
             int explosionColumn = this.Plant.thePlantColumn + 1;
