@@ -33,7 +33,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
     {
         // Laser damage per tick drops 10 per sickness stack, floored at zero: 0 stacks give 20, 1
         // gives 10, 2 or more give 0.
-        return Mathf.Max(0, 20 - SicknessStacks * 10);
+        return Mathf.Max(0, Core.LaserDamagePerTick - SicknessStacks * Core.SicknessAttackPenalty);
     }
 
     public Transform Shoot2Transform => _shoot2;
@@ -41,7 +41,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
     private void Awake()
     {
         // Starts full at the 120 cap.
-        _mana = 120;
+        _mana = Core.MaxMana;
         TryAssignShoot();
         TryAssignShoot2();
         EnsureFlightTime();
@@ -194,7 +194,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
         var previousMana = _mana;
         // Mana is capped at 120; with 110 mana, adding 20 gives 120. Display and plant text update
         // only when the value actually changed.
-        _mana = Mathf.Min(120, _mana + amount);
+        _mana = Mathf.Min(Core.MaxMana, _mana + amount);
         if (_mana != previousMana)
         {
             RefreshManaDisplay(true);
@@ -390,7 +390,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
 
         // Mana is granted before the stack is added; at the 120 cap the mana gain is lost but the
         // sickness still applies.
-        AddMana(20);
+        AddMana(Core.RightClickManaGain);
         AddMagicSickness();
     }
 
@@ -464,7 +464,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
 
         // Mortar damage is 80 minus 10 per sickness stack, floored at zero: 3 stacks give 50, 8 or
         // more give 0. Recomputed every frame so expiry restores it without another trigger.
-        var desiredDamage = Mathf.Max(0, 80 - SicknessStacks * 10);
+        var desiredDamage = Mathf.Max(0, Core.BaseAttackDamage - SicknessStacks * Core.SicknessAttackPenalty);
         if (plant.attackDamage != desiredDamage)
         {
             plant.attackDamage = desiredDamage;
@@ -474,7 +474,7 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
     private void RefreshManaDisplay(bool force)
     {
         ApplyManaTextStyle();
-        var displayText = $"{_mana}/{120}";
+        var displayText = $"{_mana}/{Core.MaxMana}";
         // Unforced refreshes skip the text write when the value is unchanged, but the style and
         // position are still applied again every frame.
         if (!force && displayText == _lastDisplayedManaText)
@@ -522,14 +522,14 @@ public class MagicWoodMortarBehaviour : MonoBehaviour
             if (_manaText == null)
             {
                 _manaText = TrySetPlantText("MagicWoodMortarMana", ManaTextColor, ManaTextOffset, textHead,
-                    $"{_mana}/{120}", 20);
+                    $"{_mana}/{Core.MaxMana}", 20);
                 ApplyManaTextStyle(_manaText, ManaTextFontSize, ManaTextColor);
             }
 
             if (_manaTextShadow == null)
             {
                 _manaTextShadow = TrySetPlantText("MagicWoodMortarManaShadow", ManaTextShadowColor,
-                    ManaTextShadowOffset, textHead, $"{_mana}/{120}", 19);
+                    ManaTextShadowOffset, textHead, $"{_mana}/{Core.MaxMana}", 19);
                 ApplyManaTextStyle(_manaTextShadow, ManaTextFontSize, ManaTextShadowColor);
             }
 

@@ -113,7 +113,7 @@ public class MagicWoodMortarLaserController : MonoBehaviour
                 for (int i = 0; i < drains; i++)
                 {
                     // The laser stops the moment one drain fails, even partway through a batch.
-                    if (!_owner.TryConsumeMana(20))
+                    if (!_owner.TryConsumeMana(Core.LaserManaCostPerSecond))
                     {
                         EndLaser();
                         return;
@@ -336,7 +336,7 @@ public class MagicWoodMortarLaserController : MonoBehaviour
         if (plant == null)
         {
             // The default of 20 is used when there is no plant or no stats behaviour.
-            return 20;
+            return Core.LaserDamagePerTick;
         }
 
         MagicWoodMortarBehaviour? stats = plant.GetComponent<MagicWoodMortarBehaviour>();
@@ -345,7 +345,7 @@ public class MagicWoodMortarLaserController : MonoBehaviour
             return stats.GetLaserDamagePerTick();
         }
 
-        return 20;
+        return Core.LaserDamagePerTick;
     }
 
     private static void ApplyLaserDamage(CabbageCannon plant, Zombie zombie)
