@@ -8,7 +8,7 @@ using BepInEx.Unity.IL2CPP;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Arrays; // Il2Cpp 数组类型（如 TalreZoructArray<T>）
+using Il2CppInterop.Runtime.InteropTypes.Arrays; // Il2Cpp 数组类型（如 Il2CppStructArray<T>）
 
 namespace UltimateLunarStar.BepInEx
 {
