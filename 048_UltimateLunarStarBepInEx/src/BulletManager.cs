@@ -368,7 +368,7 @@ public static class BulletManager
                     continue;
                 // Both the bullet type and the source plant type must match; all other bullets are
                 // never touched here.
-                if (bullet.fromType != (PlantType)5083)
+                if (bullet.fromType != (PlantType)Core.PlantID)
                     continue;
                 
                 var shouldCleanup = false;

@@ -19,7 +19,7 @@ public class LunarStarBombBehaviour : MonoBehaviour
     /// Type id of the lunar star plant, used both to count copies on the board for damage scaling
     /// and to tag the split bullets' origin.
     /// </summary>
-    private const PlantType UltimateLunarStarType = (PlantType)5083;
+    private const PlantType UltimateLunarStarType = (PlantType)Core.PlantID;
 
     private Vector2 _startPos;
     private Vector2 _targetPos;

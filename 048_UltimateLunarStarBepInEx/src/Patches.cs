@@ -268,7 +268,7 @@ namespace UltimateLunarStar.BepInEx
                 // This type-and-source test matches the ones used for registering and in
                 // BulletDiePatch. Keep all three the same so every registered bullet is also
                 // unregistered.
-                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (PlantType)5083)
+                if (bullet != null && bullet.theBulletType == (BulletType)Core.BulletID && bullet.fromType == (PlantType)Core.PlantID)
                 {
                     // 检查是否已经存在组件，避免重复添加
                     LunarStarBulletMover mover = null;
@@ -362,7 +362,7 @@ namespace UltimateLunarStar.BepInEx
             try
             {
                 // Registration is tried even if adding the mover above failed with an exception.
-                if (bullet != null && bullet.theBulletType == (BulletType)507 && bullet.fromType == (PlantType)5083)
+                if (bullet != null && bullet.theBulletType == (BulletType)Core.BulletID && bullet.fromType == (PlantType)Core.PlantID)
                 {
                     BulletManager.RegisterBullet(bullet);
                 }
@@ -390,7 +390,7 @@ namespace UltimateLunarStar.BepInEx
                 try
                 {
                     // 检查子类型 - theBulletType 是 BulletType 枚举，507 是月神流星的子类型
-                    if ((int)__instance.theBulletType != 507)
+                    if ((int)__instance.theBulletType != Core.BulletID)
                     {
                         // 不是子类型 507，不处理
                         return true;
@@ -564,7 +564,7 @@ namespace UltimateLunarStar.BepInEx
                 try
                 {
                     // 只处理自定义植物类型
-                    if (__instance != null && __instance.thePlantType == (PlantType)5083)
+                    if (__instance != null && __instance.thePlantType == (PlantType)Core.PlantID)
                     {
                         // The original shoot update is skipped for this plant type only; bullets
                         // come from BulletManager.
@@ -594,11 +594,11 @@ namespace UltimateLunarStar.BepInEx
             {
                 try
                 {
-                    if (__instance != null && __instance.thePlantType == (PlantType)5083)
+                    if (__instance != null && __instance.thePlantType == (PlantType)Core.PlantID)
                     {
                         // The plant type always reports bullet type 507 without running the
                         // original method.
-                        __result = (BulletType)507;
+                        __result = (BulletType)Core.BulletID;
                         return false;
                     }
                 }
@@ -627,7 +627,7 @@ namespace UltimateLunarStar.BepInEx
             {
                 try
                 {
-                    if (__instance == null || __instance.thePlantType != (PlantType)5083)
+                    if (__instance == null || __instance.thePlantType != (PlantType)Core.PlantID)
                     {
                         return true; // 不是自定义植物，继续正常执行
                     }
@@ -666,9 +666,9 @@ namespace UltimateLunarStar.BepInEx
             {
                 try
                 {
-                    if (theBulletType == (BulletType)507 && 
+                    if (theBulletType == (BulletType)Core.BulletID && 
                         __result != null && 
-                        __result.fromType == (PlantType)5083)
+                        __result.fromType == (PlantType)Core.PlantID)
                     {
                         // The postfix writes the requested type, row and move way back onto the
                         // result before SafeInitBullet. That step and BulletManager both key on
@@ -719,8 +719,8 @@ namespace UltimateLunarStar.BepInEx
                 {
                     // 如果是月神流星类型子弹，从管理器中移除
                     if (__instance != null && 
-                        __instance.theBulletType == (BulletType)507 && 
-                        __instance.fromType == (PlantType)5083)
+                        __instance.theBulletType == (BulletType)Core.BulletID && 
+                        __instance.fromType == (PlantType)Core.PlantID)
                     {
                         // This runs after every Die call, including the one in the hit patch.
                         BulletManager.UnregisterBullet(__instance);
@@ -756,7 +756,7 @@ namespace UltimateLunarStar.BepInEx
                 try
                 {
                     // 检查植物是否为null或不是月神流星
-                    if (plant == null || plant.thePlantType != (PlantType)5083)
+                    if (plant == null || plant.thePlantType != (PlantType)Core.PlantID)
                     {
                         return true; // 不是月神流星，继续执行原方法
                     }
