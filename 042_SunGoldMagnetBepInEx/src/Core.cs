@@ -8,7 +8,6 @@ using BepInEx.Unity.IL2CPP;
 using Il2CppInterop.Runtime.Injection;
 using HarmonyLib;
 using UnityEngine;
-using Il2Cppmscorlib = Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime;
 using CustomizeLib.BepInEx;
 using Il2CppSystem.Collections.Generic;
