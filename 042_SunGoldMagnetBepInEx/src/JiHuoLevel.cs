@@ -60,7 +60,7 @@ namespace SunGoldMagnet.BepInEx
             try
             {
                 // Any exception from a destroyed or half-built board counts as "not in level".
-                return ((UnityEngine.Object)Board.Instance.gameObject).GetInstanceID() == LevelBoardId;
+                return Board.Instance.gameObject.GetInstanceID() == LevelBoardId;
             }
             catch { return false; }
         }
@@ -158,9 +158,9 @@ namespace SunGoldMagnet.BepInEx
             try
             {
                 if (Board.Instance != null)
-                    LevelBoardId = ((UnityEngine.Object)Board.Instance.gameObject).GetInstanceID();
+                    LevelBoardId = Board.Instance.gameObject.GetInstanceID();
                 else if (initBoard != null)
-                    LevelBoardId = ((UnityEngine.Object)initBoard.gameObject).GetInstanceID();
+                    LevelBoardId = initBoard.gameObject.GetInstanceID();
             }
             catch { }
             Core.Log?.LogInfo($"[SunGoldMagnet] 集火关卡 PostInit: LevelBoardId={LevelBoardId}, Board.Instance={(Board.Instance != null)}, CheckInLevel={CheckInLevel()}");
