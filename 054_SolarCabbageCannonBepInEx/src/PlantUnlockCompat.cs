@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using BepInEx.Core.Logging.Interpolation;
 using HarmonyLib;
-using IL2CPP = Il2CppSystem.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace SolarCabbageCannon.BepInEx
 {
@@ -69,7 +69,7 @@ namespace SolarCabbageCannon.BepInEx
                     BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
                 // Written only when the property exists and holds the expected dictionary type;
                 // anything else is left as it is.
-                if (p?.GetValue(null) is IL2CPP.Dictionary<PlantType, bool> d)
+                if (p?.GetValue(null) is Il2CppGeneric.Dictionary<PlantType, bool> d)
                 {
                     d[plantType] = true;
                     Logger?.LogInfo($"[辉阳神卷心菜] 解锁表已登记（直写 unlocked 字典 {plantId}）");
