@@ -359,18 +359,18 @@ namespace SolarCabbageCannon.BepInEx
         {
             // Without a shoot point or a bullet factory there is nowhere to spawn from, so the
             // result is null.
-            if (((Plant)plant)?.shoot == null || CreateBullet.Instance == null)
+            if (plant?.shoot == null || CreateBullet.Instance == null)
                 return null;
-            Vector3 pos = ((Plant)plant).shoot.position;
-            var bullet = CreateBullet.Instance.SetBullet(pos.x, pos.y, ((Plant)plant).thePlantRow,
+            Vector3 pos = plant.shoot.position;
+            var bullet = CreateBullet.Instance.SetBullet(pos.x, pos.y, plant.thePlantRow,
                 (BulletType)53, (BulletMoveWay)8, false);
             if (bullet != null)
             {
                 // A missing or zero attack damage falls back to 300.
-                bullet.Damage = ((Plant)plant).attackDamage > 0 ? ((Plant)plant).attackDamage : 300;
-                bullet.from = (Plant)plant;
+                bullet.Damage = plant.attackDamage > 0 ? plant.attackDamage : 300;
+                bullet.from = plant;
                 // Setting fromType lets ShouldSuppressSun recognize hits from this bullet.
-                bullet.fromType = ((Plant)plant).thePlantType;
+                bullet.fromType = plant.thePlantType;
             }
             return bullet;
         }
