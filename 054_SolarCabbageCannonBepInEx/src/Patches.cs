@@ -146,7 +146,7 @@ namespace SolarCabbageCannon.BepInEx
             if (cc == null || !Core.IsOurs(cc))
                 return true;
             // The same bullet type is used by FallbackShoot.
-            __result = (BulletType)53;
+            __result = (BulletType)Core.NormalBulletID;
             return false;
         }
 
@@ -171,7 +171,7 @@ namespace SolarCabbageCannon.BepInEx
         {
             // Splitting depends only on bullet type 8521; any other bullet passes through
             // untouched.
-            if (bullet == null || (int)bullet.theBulletType != 8521)
+            if (bullet == null || (int)bullet.theBulletType != Core.BigBulletID)
                 return;
 
             // 只按子弹类型判断，不看子弹元素。
@@ -197,7 +197,7 @@ namespace SolarCabbageCannon.BepInEx
             {
                 // Suppression applies only to bullets fired from plant type 5195 while a
                 // ShootingManager exists, which is the shooting mode.
-                if (bullet == null || (int)bullet.fromType != 5195)
+                if (bullet == null || (int)bullet.fromType != Core.PlantID)
                     return false;
                 return ShootingManager.Instance != null;
             }
@@ -292,7 +292,7 @@ namespace SolarCabbageCannon.BepInEx
             // Our plant is counted as type 934 as well; for example, 2 of type 934 plus 1 of ours
             // gives 3.
             if ((int)theSeedType == 934)
-                __result += Lawnf.GetPlantCount((PlantType)5195, board);
+                __result += Lawnf.GetPlantCount((PlantType)Core.PlantID, board);
         }
 
         // Solar.SetDamage 内部筛选植物的 lambda：本花一律通过。
@@ -313,7 +313,7 @@ namespace SolarCabbageCannon.BepInEx
             try
             {
                 // The bonus applies only when at least one of our plants is on the board.
-                if (Lawnf.GetPlantCount((PlantType)5195, __instance.board) <= 0)
+                if (Lawnf.GetPlantCount((PlantType)Core.PlantID, __instance.board) <= 0)
                     return;
 
                 // Each plant of type 26 adds 60; for example, 3 of them add 180.
@@ -326,7 +326,7 @@ namespace SolarCabbageCannon.BepInEx
                 {
                     var t = e.Current;
                     // Our own type is skipped so it is not counted as one of type 26's upgrades.
-                    if ((int)t == 5195)
+                    if ((int)t == Core.PlantID)
                         continue;
                     __instance.damage += Lawnf.GetPlantCount(t, __instance.board) * 60;
                 }
@@ -363,7 +363,7 @@ namespace SolarCabbageCannon.BepInEx
                 return null;
             Vector3 pos = plant.shoot.position;
             var bullet = CreateBullet.Instance.SetBullet(pos.x, pos.y, plant.thePlantRow,
-                (BulletType)53, (BulletMoveWay)8, false);
+                (BulletType)Core.NormalBulletID, (BulletMoveWay)8, false);
             if (bullet != null)
             {
                 // A missing or zero attack damage falls back to 300.

@@ -16,7 +16,7 @@ namespace SolarCabbageCannon.BepInEx
         /// </summary>
         internal static readonly global::BepInEx.Logging.ManualLogSource Logger = global::BepInEx.Logging.Logger.CreateLogSource("SolarCabbageCannon");
 
-        private static readonly int[] OurPlantIds = { 5195 };
+        private static readonly int[] OurPlantIds = { Core.PlantID };
 
         internal static bool IsOurPlant(PlantType plantType)
         {

@@ -94,7 +94,7 @@ namespace SolarCabbageCannon.BepInEx
         {
             // The original list comes first; the injection then adds entries to that same list.
             var odyssey = _cabbageCannonOriginal!.Invoke(instance);
-            GodsEvolutionUtil.Inject(odyssey, 1342, 5195);
+            GodsEvolutionUtil.Inject(odyssey, 1342, Core.PlantID);
             return odyssey;
         }
 

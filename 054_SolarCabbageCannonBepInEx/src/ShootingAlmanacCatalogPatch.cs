@@ -13,7 +13,7 @@ namespace SolarCabbageCannon.BepInEx;
 [HarmonyPatch(typeof(ShootingAlmanacCatalog), nameof(ShootingAlmanacCatalog.Build))]
 public static class ShootingAlmanacCatalogPatch
 {
-    private static readonly PlantType OurID = (PlantType)5195;
+    private static readonly PlantType OurID = (PlantType)Core.PlantID;
     private static readonly PlantType FromID = (PlantType)1342;
     private static readonly PlantType RootID = (PlantType)26;
 

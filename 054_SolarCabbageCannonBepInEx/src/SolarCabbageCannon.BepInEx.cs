@@ -295,7 +295,7 @@ namespace SolarCabbageCannon.BepInEx
             int row = zombie != null ? zombie.theZombieRow : plant.thePlantRow;
 
             var bullet = CreateBullet.Instance.SetBullet(x, y, row,
-                (BulletType)53,
+                (BulletType)Core.NormalBulletID,
                 (BulletMoveWay)8, false);
             if (bullet == null) return null;
 
@@ -466,7 +466,7 @@ namespace SolarCabbageCannon.BepInEx
             int row = Lawnf.GetRowFromY(tarpos.y);
             var b = CreateBullet.Instance.SetBullet(
                 p.shoot.position.x, p.shoot.position.y, row,
-                (BulletType)8521,
+                (BulletType)Core.BigBulletID,
                 (BulletMoveWay)8, false);
             // canNormalShoot is restored on every early exit. Otherwise the plant would stay
             // locked out of volleys.
