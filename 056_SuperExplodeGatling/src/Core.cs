@@ -67,7 +67,7 @@ public class SuperExplodeGatling : MonoBehaviour
     }
 
     [HarmonyPatch(typeof(SuperGatling), nameof(SuperGatling.GetBulletType))]
-    public class MyClass
+    public class SuperGatlingGetBulletTypePatch
     {
         [HarmonyPrefix]
         public static bool Prefix(SuperGatling __instance, ref BulletType __result)
