@@ -44,7 +44,7 @@ public class HypnoDoomEmperor : MonoBehaviour
     }
 
     [HarmonyPatch(typeof(Zombie), nameof(Zombie.PlayEatSound))]
-    public static class MyClass
+    public static class ZombiePlayEatSoundPatch
     {
         [HarmonyPostfix]
         public static void Postfix(Zombie __instance)
