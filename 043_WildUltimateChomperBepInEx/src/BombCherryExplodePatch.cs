@@ -58,9 +58,7 @@ public static class BombCherryPlantTakeDamagePatch
     [HarmonyPrefix]
     public static bool Prefix(ref Plant plant)
     {
-        // Must match PLANT_ID in Core, or the plant takes normal cherry damage again.
-        int PLANT_ID_LOCAL = 5187;
-        if (plant.thePlantType == (PlantType)PLANT_ID_LOCAL)
+        if (plant.thePlantType == (PlantType)Core.PLANT_ID)
         {
             // 恢复 300 血量
             plant.Recover(300f, DamageType.Normal, true, false);

@@ -17,7 +17,7 @@ public class Core : BasePlugin
     /// <summary>
     /// This id is shared by registration, fusion, type tags, almanac text and both cherry patches.
     /// </summary>
-    private const int PLANT_ID = 5187;          // 巨型樱桃战神植物ID
+    internal const int PLANT_ID = 5187;          // 巨型樱桃战神植物ID
     private const int PLANT_TOUGHNESS = 40000;  // 韧性
     private const float ATTACK_INTERVAL = 3f;   // 攻击间隔3秒
     private const int ATTACK_DAMAGE = 600;      // 攻击伤害
