@@ -33,7 +33,7 @@ public static class BombCherryExplodePatch
         {
             // Only plants of id 5187 in the bombed row are healed; other plants and other rows are
             // skipped.
-            if (plant == null || (int)plant.thePlantType != 5187 || plant.thePlantRow != y)
+            if (plant == null || (int)plant.thePlantType != Core.PLANT_ID || plant.thePlantRow != y)
             {
                 continue;
             }

@@ -93,7 +93,7 @@ namespace WildUltimateChomper.BepInEx
                 {
                     // The custom type is set here, after a short delay, and Update ignores the
                     // plant until this has run.
-                    plant.thePlantType = (PlantType)5187;
+                    plant.thePlantType = (PlantType)Core.PLANT_ID;
                     EnsureCrushImmunityTraits(plant);
                     if (plant.thePlantHealth <= 0 || plant.thePlantHealth < TOUGHNESS)
                     {
@@ -315,7 +315,7 @@ namespace WildUltimateChomper.BepInEx
         {
             // The type id 5187 marks this custom plant. Update does nothing once the host plant
             // reports another type.
-            if (plant == null || plant.thePlantType != (PlantType)5187) return;
+            if (plant == null || plant.thePlantType != (PlantType)Core.PLANT_ID) return;
             if (this.gameObject == null) return;
             try
             {
@@ -833,7 +833,7 @@ namespace WildUltimateChomper.BepInEx
         /// </summary>
         internal static void EnsureCrushImmunityTraits(Plant plant)
         {
-            if (plant == null || plant.thePlantType != (PlantType)5187 || plant.jigsawType == null) return;
+            if (plant == null || plant.thePlantType != (PlantType)Core.PLANT_ID || plant.jigsawType == null) return;
             try
             {
                 if (!plant.jigsawType.Contains(JigsawType.GigaGargantuar))

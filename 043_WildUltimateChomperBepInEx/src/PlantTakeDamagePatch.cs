@@ -11,7 +11,7 @@ public static class PlantTakeDamagePatch
     [HarmonyPrefix]
     public static bool Prefix(UltimateChomper __instance, ref int damage)
     {
-        if (__instance == null || (int)__instance.thePlantType != 5187)
+        if (__instance == null || (int)__instance.thePlantType != Core.PLANT_ID)
             return true;
         var component = __instance.GetComponent<GiantCherryChomperComponent>();
         if (component == null)
