@@ -22,7 +22,7 @@ namespace UltimateDoomBigGatling.BepInEx
         /// <summary>
         /// Plant type id 5199 must match every ShowType and TryGetPlant lookup in this file.
         /// </summary>
-        public override PlantType PlantType => (PlantType)5199;
+        public override PlantType PlantType => (PlantType)Core.EmberCannonID;
 
         public override string Role => "输出";
 
@@ -31,8 +31,8 @@ namespace UltimateDoomBigGatling.BepInEx
             get
             {
                 var buffs = new Il2CppSystem.Collections.Generic.List<GameLevel.RogueShooting.BaseBuff>();
-                buffs.Add(new GameLevel.RogueShooting.DamageBuff((PlantType)5199));
-                buffs.Add(new GameLevel.RogueShooting.SpeedBuff((PlantType)5199));
+                buffs.Add(new GameLevel.RogueShooting.DamageBuff((PlantType)Core.EmberCannonID));
+                buffs.Add(new GameLevel.RogueShooting.SpeedBuff((PlantType)Core.EmberCannonID));
                 buffs.Add(new QuickLoadUpgrade());
                 buffs.Add(new AllFireUpgrade());
                 buffs.Add(new SuperEvolutionUpgrade());
@@ -59,7 +59,7 @@ namespace UltimateDoomBigGatling.BepInEx
             public QuickLoadUpgrade() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<QuickLoadUpgrade>()) =>
                 Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
 
-            public override PlantType ShowType => (PlantType)5199;
+            public override PlantType ShowType => (PlantType)Core.EmberCannonID;
 
             public override string Title => "强化：快速装填";
 
@@ -76,7 +76,7 @@ namespace UltimateDoomBigGatling.BepInEx
                 // 对本宿主植物设置 shootingLevel
                 Plant plant = null!;
                 if (GameLevel.RogueShooting.ShootingManager.Instance != null &&
-                    GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, out plant) && plant != null)
+                    GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)Core.EmberCannonID, out plant) && plant != null)
                 {
                     var lv = plant.shootingLevel + 1;
                     // Clamped at 6 to match MaxCount, so repeated OnGet calls cannot exceed it.
@@ -99,7 +99,7 @@ namespace UltimateDoomBigGatling.BepInEx
             public AllFireUpgrade() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<AllFireUpgrade>()) =>
                 Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
 
-            public override PlantType ShowType => (PlantType)5199;
+            public override PlantType ShowType => (PlantType)Core.EmberCannonID;
 
             public override string Title => "质变：火力全开";
 
@@ -125,7 +125,7 @@ namespace UltimateDoomBigGatling.BepInEx
             public SuperEvolutionUpgrade() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<SuperEvolutionUpgrade>()) =>
                 Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
 
-            public override PlantType ShowType => (PlantType)5199;
+            public override PlantType ShowType => (PlantType)Core.EmberCannonID;
 
             public override string Title => "超进化：星辉";
 
@@ -146,7 +146,7 @@ namespace UltimateDoomBigGatling.BepInEx
                     // Applies to the shooting-mode host first, then to every board plant of type
                     // 5199; the host may be hit twice, which only sets the same state again.
                     if (GameLevel.RogueShooting.ShootingManager.Instance != null &&
-                        GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)5199, out plant) && plant != null)
+                        GameLevel.RogueShooting.ShootingManager.Instance.TryGetPlant((PlantType)Core.EmberCannonID, out plant) && plant != null)
                     {
                         ApplyStarState(plant);
                     }
@@ -159,7 +159,7 @@ namespace UltimateDoomBigGatling.BepInEx
                             for (var i = 0; i < plants.Length; i++)
                             {
                                 var p = plants[i];
-                                if (p != null && p.thePlantType == (PlantType)5199)
+                                if (p != null && p.thePlantType == (PlantType)Core.EmberCannonID)
                                 {
                                     ApplyStarState(p);
                                 }
