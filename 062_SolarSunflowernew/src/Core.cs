@@ -144,7 +144,7 @@ public class Core : BasePlugin
             {
                 // Register custom plant
                 CustomCore.RegisterSuperSkill(
-                    id: 1662,
+                    id: SolarSunflower.PlantId,
                     _ => 1000,
                     plant =>
                     {
@@ -157,9 +157,9 @@ public class Core : BasePlugin
                         SolarSunflower.CreateSolar();
                     }, cooldown: 1000);
                 // Fusion works in both slot orders: 934 with 26, and 26 with 934, make 1662.
-                CustomCore.AddFusion(934, 26, 1662);
-                CustomCore.AddFusion(934, 1662, 26);
-                CustomCore.RegisterCustomPlant<SunFlower, SolarSunflower>(1662,
+                CustomCore.AddFusion(934, 26, SolarSunflower.PlantId);
+                CustomCore.AddFusion(934, SolarSunflower.PlantId, 26);
+                CustomCore.RegisterCustomPlant<SunFlower, SolarSunflower>(SolarSunflower.PlantId,
                     assetBundle.GetAsset<GameObject>("SunflowerPrefab"),
                     assetBundle.GetAsset<GameObject>("SunflowerPreview"),
                     [(934, 1), (1, 934)],
@@ -172,7 +172,7 @@ public class Core : BasePlugin
                 );
                 
                 // Add encyclopedia entry
-                CustomCore.AddPlantAlmanacStrings(1662, $"究极太阳神向日葵({1662})", "能量返补太阳，定期提供源源不断的提供阳光。\n\n作者：SYBETIX（复刻）、talranix\n\n<color=#3D1400>使用条件：</color><color=red>旅行模式抽取配方</color>\n<color=#3D1400>转化配方：</color><color=red>卷心菜←→向日葵</color>\n<color=#3D1400>阳光产量：</color><color=red>100/5秒</color>\n<color=#3D1400>特点：</color><color=red>①每生产一枚阳光时将储存2点能量\n②每30秒一次，召唤太阳\n③羽翼状态：每次生产额外生产2枚阳光，若阳光低于15000时，则额外生产3枚阳光\n④光明状态：阳光达到上限时，溢出的每枚阳光将储存1点能量\n<color=#3D1400>太阳能量：</color><color=red>①上限为5000\n②能量大于1000时，每3秒损失15%能量</color>\n<color=#3D1400>太阳：</color><color=red>①机制同太阳神卷心菜\n②太阳神葵在场时，每2秒消耗5点能量给太阳充能10点\n③每10秒使全场产生爆炸，造成（1000能量内的部分x10）+（能量超过1000的部分x2.5）的伤害</color>\n<color=#3D1400>大招：</color><color=red>消耗1000金钱，冷却2秒。召唤太阳，同时切换状态：羽翼←→光明</color>\n<color=#3D1400>词条1: </color><color=red>金光闪闪：太阳在场时，究极太阳神向日葵使太阳每1秒会消耗超过15000阳光的0.5%部分，使下次太阳的伤害增加（10x消耗阳光）的伤害，给太阳增加（0.5x消耗阳光）的能量。</color>\n<color=#3D1400>词条2: </color><color=red>人造太阳：太阳的获取能量效率x3,太阳产生的爆炸会产生阳光。</color>\n<color=#3D1400>连携词条：</color><color=red>星神合一：究极杨桃大帝（及其亚种）与究极太阳神卷心菜（及究极太阳神向日葵）的数量均不小于10时：太阳持续时间无限且伤害x5，太阳能量无上限，超出能量每3秒额外损失15%</color>\n\n\"我们的一生都在注视太阳，看着它东升西落，看着它的光辉透过大气撒到无垠的土地上，就算是阴天雨天，太阳也会注视我们，观察我们的成长，就像……植物的造物主一样\"究极太阳神向日葵是最接近的太阳的向日葵，他们引导植物研究太阳并为此参与编写了《我们和太阳实为一体》《太阳视角下的植物们》等一系列图书，系列书籍一经发表就获得了极大反响，\"我们不是教派，只是想带大家认识太阳，了解太阳，水是我们的生命之源，太阳则是我们的生命之基础。\"究极太阳神向日葵总是背着厚重的行囊，游走于世界各地，他们从未停歇，就像太阳一般，日复一日。");
+                CustomCore.AddPlantAlmanacStrings(SolarSunflower.PlantId, $"究极太阳神向日葵({1662})", "能量返补太阳，定期提供源源不断的提供阳光。\n\n作者：SYBETIX（复刻）、talranix\n\n<color=#3D1400>使用条件：</color><color=red>旅行模式抽取配方</color>\n<color=#3D1400>转化配方：</color><color=red>卷心菜←→向日葵</color>\n<color=#3D1400>阳光产量：</color><color=red>100/5秒</color>\n<color=#3D1400>特点：</color><color=red>①每生产一枚阳光时将储存2点能量\n②每30秒一次，召唤太阳\n③羽翼状态：每次生产额外生产2枚阳光，若阳光低于15000时，则额外生产3枚阳光\n④光明状态：阳光达到上限时，溢出的每枚阳光将储存1点能量\n<color=#3D1400>太阳能量：</color><color=red>①上限为5000\n②能量大于1000时，每3秒损失15%能量</color>\n<color=#3D1400>太阳：</color><color=red>①机制同太阳神卷心菜\n②太阳神葵在场时，每2秒消耗5点能量给太阳充能10点\n③每10秒使全场产生爆炸，造成（1000能量内的部分x10）+（能量超过1000的部分x2.5）的伤害</color>\n<color=#3D1400>大招：</color><color=red>消耗1000金钱，冷却2秒。召唤太阳，同时切换状态：羽翼←→光明</color>\n<color=#3D1400>词条1: </color><color=red>金光闪闪：太阳在场时，究极太阳神向日葵使太阳每1秒会消耗超过15000阳光的0.5%部分，使下次太阳的伤害增加（10x消耗阳光）的伤害，给太阳增加（0.5x消耗阳光）的能量。</color>\n<color=#3D1400>词条2: </color><color=red>人造太阳：太阳的获取能量效率x3,太阳产生的爆炸会产生阳光。</color>\n<color=#3D1400>连携词条：</color><color=red>星神合一：究极杨桃大帝（及其亚种）与究极太阳神卷心菜（及究极太阳神向日葵）的数量均不小于10时：太阳持续时间无限且伤害x5，太阳能量无上限，超出能量每3秒额外损失15%</color>\n\n\"我们的一生都在注视太阳，看着它东升西落，看着它的光辉透过大气撒到无垠的土地上，就算是阴天雨天，太阳也会注视我们，观察我们的成长，就像……植物的造物主一样\"究极太阳神向日葵是最接近的太阳的向日葵，他们引导植物研究太阳并为此参与编写了《我们和太阳实为一体》《太阳视角下的植物们》等一系列图书，系列书籍一经发表就获得了极大反响，\"我们不是教派，只是想带大家认识太阳，了解太阳，水是我们的生命之源，太阳则是我们的生命之基础。\"究极太阳神向日葵总是背着厚重的行囊，游走于世界各地，他们从未停歇，就像太阳一般，日复一日。");
 
                 RegisterTravelBuffs();
                 // Unload(false) keeps the prefab assets already handed to CustomCore alive.
@@ -213,7 +213,7 @@ public class Core : BasePlugin
             if (__instance.theSun >= upsunlimit)
             {
                 foreach (var plant in Lawnf.GetAllPlants())
-                    if (plant.thePlantType == (PlantType)1662)
+                    if (plant.thePlantType == (PlantType)SolarSunflower.PlantId)
                     {
                         var i = plant.GetComponent<SolarSunflower>();
                         if (i.State == SolarSunflower.StateType.Light)
@@ -230,7 +230,7 @@ public class Core : BasePlugin
         [HarmonyPatch(typeof(Producer), nameof(Producer.ProduceSun))]
         private static bool Prefix(Producer __instance)
         {
-            if (__instance.thePlantType != (PlantType)1662) return true;
+            if (__instance.thePlantType != (PlantType)SolarSunflower.PlantId) return true;
 
             // Every production gives two coins and 2 energy. In Feather state that is repeated 2
             // times, or 3 times below 15000 sun.
@@ -743,7 +743,7 @@ public class Core : BasePlugin
             // Plant 1662 is added to counts for plant 26, so anything counting plant 26, including
             // the Star God Unity check, counts this plant too.
             if (theSeedType != (PlantType)26) return;
-            __result += Lawnf.GetPlantCount((PlantType)1662, Board.Instance);
+            __result += Lawnf.GetPlantCount((PlantType)SolarSunflower.PlantId, Board.Instance);
         }
     }
     [HarmonyPatch(typeof(Solar))]
