@@ -1,7 +1,6 @@
 using HarmonyLib;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppAttribute = GoldApple.BepInEx.GoldAppleComponent;
 
 namespace GoldApple.BepInEx
 {

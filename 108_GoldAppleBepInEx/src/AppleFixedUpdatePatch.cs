@@ -1,6 +1,5 @@
 using HarmonyLib;
 using UnityEngine;
-using Il2CppAttribute = GoldApple.BepInEx.GoldAppleComponent;
 
 namespace GoldApple.BepInEx
 {

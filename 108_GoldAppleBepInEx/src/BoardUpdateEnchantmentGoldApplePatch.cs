@@ -1,5 +1,4 @@
 using HarmonyLib;
-using Il2CppAttribute = GoldApple.BepInEx.GoldAppleComponent;
 
 namespace GoldApple.BepInEx
 {

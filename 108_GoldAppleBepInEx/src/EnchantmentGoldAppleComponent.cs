@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using Il2CppAttribute = GoldApple.BepInEx.GoldAppleComponent;
 
 namespace GoldApple.BepInEx
 {

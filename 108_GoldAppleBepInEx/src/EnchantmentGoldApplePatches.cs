@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppAttribute = GoldApple.BepInEx.GoldAppleComponent;
 
 namespace GoldApple.BepInEx
 {
