@@ -9,17 +9,17 @@ using HarmonyLib;
 namespace SuperGoldNut.BepInEx;
 
 
-public class MyUpdate : MonoBehaviour
+public class SummonedZombieRewardPoller : MonoBehaviour
 {
     private float nextPollTime;
     private const float PollInterval = 0.25f;
 
-    public MyUpdate() : base(ClassInjector.DerivedConstructorPointer<MyUpdate>())
+    public SummonedZombieRewardPoller() : base(ClassInjector.DerivedConstructorPointer<SummonedZombieRewardPoller>())
     {
         ClassInjector.DerivedConstructorBody(this);
     }
 
-    public MyUpdate(nint ptr) : base(ptr) { }
+    public SummonedZombieRewardPoller(nint ptr) : base(ptr) { }
 
     private void Update()
     {
