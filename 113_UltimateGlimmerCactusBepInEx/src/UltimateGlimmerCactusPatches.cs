@@ -115,7 +115,7 @@ namespace UltimateGlimmerCactus.BepInEx
         [HarmonyPostfix]
         public static void Postfix(UltimateCactus __instance, Zombie zombie)
         {
-            if (__instance == null || (int)((Plant)__instance).thePlantType != 1701)
+            if (__instance == null || (int)__instance.thePlantType != 1701)
                 return;
 
             var component = __instance.GetComponent<UltimateGlimmerCactusComponent>();
@@ -132,12 +132,12 @@ namespace UltimateGlimmerCactus.BepInEx
         [HarmonyPrefix]
         public static bool Prefix(UltimateCactus __instance)
         {
-            if (__instance == null || (int)((Plant)__instance).thePlantType != 1701)
+            if (__instance == null || (int)__instance.thePlantType != 1701)
                 return true; // 不是终极幽光仙人掌，使用原版逻辑
             // 如果处于 Super 状态 (13)，立即设置为 None (0) 以跳过爆炸
-            if (((Plant)__instance).theStatus == (PlantStatus)13)
+            if (__instance.theStatus == (PlantStatus)13)
             {
-                ((Plant)__instance).theStatus = PlantStatus.None;
+                __instance.theStatus = PlantStatus.None;
             }
             return true;
         }
