@@ -19,8 +19,7 @@ namespace UltimateGlimmerCactus.BepInEx
     public class Core : BasePlugin
     {
         /// <summary>
-        /// Other patches compare against the literal 1701 rather than this constant, so changing
-        /// the ID means changing those checks as well.
+        /// The plant-type checks in the patches and the component compare against this constant.
         /// </summary>
         public const int PlantID = 1701; // 植物ID
         public static int Buff1Id { get; private set; } = -1;

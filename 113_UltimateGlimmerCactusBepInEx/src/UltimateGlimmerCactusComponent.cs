@@ -495,13 +495,13 @@ namespace UltimateGlimmerCactus.BepInEx
         }
 
         /// <summary>
-        /// Called by the animation event. It does nothing unless the plant type is 1701, or while a
+        /// Called by the animation event. It does nothing unless the plant type is Core.PlantID, or while a
         /// skill or cooldown is running.
         /// </summary>
         public void AnimShoot()
         {
             if (Plant == null || Plant.shoot == null) return;
-            if ((int)Plant.thePlantType != 1701) return;
+            if ((int)Plant.thePlantType != Core.PlantID) return;
             if (isSuperSkillActive || superSkillCooldown > 0f) return;
             
             killCountThisAttack = 0;

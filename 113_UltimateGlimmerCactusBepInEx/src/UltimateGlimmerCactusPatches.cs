@@ -95,8 +95,7 @@ namespace UltimateGlimmerCactus.BepInEx
         [HarmonyPostfix]
         public static void Postfix(Plant __instance, Plant.DieReason reason)
         {
-            // 1701 must equal Core.PlantID.
-            if (__instance == null || (int)__instance.thePlantType != 1701)
+            if (__instance == null || (int)__instance.thePlantType != PlantID)
                 return;
 
             var component = __instance.GetComponent<UltimateGlimmerCactusComponent>();
@@ -115,7 +114,7 @@ namespace UltimateGlimmerCactus.BepInEx
         [HarmonyPostfix]
         public static void Postfix(UltimateCactus __instance, Zombie zombie)
         {
-            if (__instance == null || (int)__instance.thePlantType != 1701)
+            if (__instance == null || (int)__instance.thePlantType != PlantID)
                 return;
 
             var component = __instance.GetComponent<UltimateGlimmerCactusComponent>();
@@ -132,7 +131,7 @@ namespace UltimateGlimmerCactus.BepInEx
         [HarmonyPrefix]
         public static bool Prefix(UltimateCactus __instance)
         {
-            if (__instance == null || (int)__instance.thePlantType != 1701)
+            if (__instance == null || (int)__instance.thePlantType != PlantID)
                 return true; // 不是终极幽光仙人掌，使用原版逻辑
             // 如果处于 Super 状态 (13)，立即设置为 None (0) 以跳过爆炸
             if (__instance.theStatus == (PlantStatus)13)
@@ -157,7 +156,7 @@ namespace UltimateGlimmerCactus.BepInEx
             if (__instance == null || __instance.gameObject == null) return true;
             // 检查是否是终极幽光仙人掌的动画器
             var plant = __instance.gameObject.GetComponent<Plant>();
-            if (plant == null || (int)plant.thePlantType != 1701) return true;
+            if (plant == null || (int)plant.thePlantType != PlantID) return true;
             // 查找对应组件并读取大招标记，若处于冷却则拦截动画
             var component = __instance.gameObject.GetComponent<UltimateGlimmerCactusComponent>();
             // A cactus with no component always has the "superskill" trigger blocked.
