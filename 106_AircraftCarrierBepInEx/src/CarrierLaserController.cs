@@ -48,9 +48,9 @@ public class CarrierLaserController : MonoBehaviour
 	{
 		get
 		{
-			if ((UnityEngine.Object)_plant == (UnityEngine.Object)null)
+			if (_plant == null)
 			{
-				_plant = ((Component)this).gameObject.GetComponent<CherryUltimatePumpkin>();
+				_plant = gameObject.GetComponent<CherryUltimatePumpkin>();
 			}
 			return _plant;
 		}
@@ -91,7 +91,7 @@ public class CarrierLaserController : MonoBehaviour
 			CherryUltimatePumpkin plant = Plant;
 			// A crashed plant or a missing shoot point pauses both the cooldown and any active
 			// burst.
-			if (!((UnityEngine.Object)plant == (UnityEngine.Object)null) && !((Plant)plant).isCrashed && !((UnityEngine.Object)_shootPoint == (UnityEngine.Object)null))
+			if (!(plant == null) && !plant.isCrashed && !(_shootPoint == null))
 			{
 				if (_laserActive)
 				{
@@ -126,7 +126,7 @@ public class CarrierLaserController : MonoBehaviour
 		// seconds.
 		_laserRetargetTimer = 0.35f;
 		Vector3 position = _shootPoint.position;
-		if ((UnityEngine.Object)target != (UnityEngine.Object)null)
+		if (target != null)
 		{
 			_desiredHuntAngleDeg = AircraftCarrierUtil.GetAngleTowardTarget(position, AircraftCarrierUtil.GetZombieLaserAnchorPosition(target));
 			// Snaps straight to the first target so the opening frame already points at it.
@@ -182,14 +182,14 @@ public class CarrierLaserController : MonoBehaviour
 				// The result is checked against the current target again, because it can be null
 				// or the same zombie.
 				Zombie zombie = AircraftCarrierUtil.FindRandomFieldZombieExcept(_target);
-				if ((UnityEngine.Object)zombie != (UnityEngine.Object)null && (UnityEngine.Object)zombie != (UnityEngine.Object)_target)
+				if (zombie != null && zombie != _target)
 				{
 					SwitchLaserTarget(zombie);
 				}
 				_laserRetargetTimer = 0.35f;
 			}
 		}
-		if (!((UnityEngine.Object)_target == (UnityEngine.Object)null) && !((UnityEngine.Object)_shootPoint == (UnityEngine.Object)null))
+		if (!(_target == null) && !(_shootPoint == null))
 		{
 			float angleTowardTarget = AircraftCarrierUtil.GetAngleTowardTarget(_shootPoint.position, AircraftCarrierUtil.GetZombieLaserAnchorPosition(_target));
 			// The 0.5 degree dead zone keeps small movements of a tracked zombie from starting a
@@ -209,7 +209,7 @@ public class CarrierLaserController : MonoBehaviour
 
 	private void SwitchLaserTarget(Zombie next)
 	{
-		if (!((UnityEngine.Object)next == (UnityEngine.Object)null) && !((UnityEngine.Object)next == (UnityEngine.Object)_target))
+		if (!(next == null) && !(next == _target))
 		{
 			_target = next;
 			_retargetBlendLeft = 0.18f;
@@ -218,7 +218,7 @@ public class CarrierLaserController : MonoBehaviour
 
 	private void UpdateLaserBeam(CherryUltimatePumpkin plant, bool applyDamage)
 	{
-		if ((UnityEngine.Object)_shootPoint == (UnityEngine.Object)null || !TryGetCurrentBeam(out Vector3 start, out Vector2 dir))
+		if (_shootPoint == null || !TryGetCurrentBeam(out Vector3 start, out Vector2 dir))
 		{
 			return;
 		}
@@ -226,13 +226,13 @@ public class CarrierLaserController : MonoBehaviour
 		// The drawn length is only visual; the damage ray in ApplyLineDamage is effectively
 		// unbounded.
 		Vector3 vector = start + (Vector3)(dir * laserVisualDistance);
-		if ((UnityEngine.Object)_lineRenderer != (UnityEngine.Object)null)
+		if (_lineRenderer != null)
 		{
 			_lineRenderer.SetPosition(0, start);
 			_lineRenderer.SetPosition(1, vector);
 			RefreshLaserSorting(plant);
 		}
-		if ((UnityEngine.Object)_laserEndFx != (UnityEngine.Object)null)
+		if (_laserEndFx != null)
 		{
 			try
 			{
@@ -254,7 +254,7 @@ public class CarrierLaserController : MonoBehaviour
 		// UpdateLaserBeam does.
 		start = _shootPoint.position;
 		dir = Vector2.right;
-		if ((UnityEngine.Object)_shootPoint == (UnityEngine.Object)null)
+		if (_shootPoint == null)
 		{
 			return false;
 		}
@@ -280,7 +280,7 @@ public class CarrierLaserController : MonoBehaviour
 
 	private void ApplyLineDamage(CherryUltimatePumpkin plant, Vector3 start, Vector2 dir)
 	{
-		int m_Mask = ((Entity)plant).zombieLayer.m_Mask;
+		int m_Mask = plant.zombieLayer.m_Mask;
 		// Every zombie collider along the ray takes 500 damage on every frame of the burst, not
 		// just the current target.
 		Il2CppStructArray<RaycastHit2D> hits = Physics2D.RaycastAll((Vector2)start, dir, 2.1474836E+09f, m_Mask);
@@ -290,9 +290,9 @@ public class CarrierLaserController : MonoBehaviour
 		}
 		foreach (RaycastHit2D item in (Il2CppArrayBase<RaycastHit2D>)(object)hits)
 		{
-			if (!((UnityEngine.Object)item.collider == (UnityEngine.Object)null))
+			if (!(item.collider == null))
 			{
-				Zombie component = ((Component)item.collider).GetComponent<Zombie>();
+				Zombie component = item.collider.GetComponent<Zombie>();
 				if (IsValidLaserTarget(component))
 				{
 					try
@@ -318,34 +318,34 @@ public class CarrierLaserController : MonoBehaviour
 	{
 		// The visual is built once per burst, because EndLaserBurst destroys it and clears
 		// _lineRenderer.
-		if ((UnityEngine.Object)_lineRenderer != (UnityEngine.Object)null || (UnityEngine.Object)Core.LaserPrefab == (UnityEngine.Object)null)
+		if (_lineRenderer != null || Core.LaserPrefab == null)
 		{
 			return;
 		}
-		Transform parent = (((UnityEngine.Object)((Entity)plant).board != (UnityEngine.Object)null) ? ((Component)((Entity)plant).board).transform : null);
+		Transform parent = ((plant.board != null) ? plant.board.transform : null);
 		_laserObject = UnityEngine.Object.Instantiate(Core.LaserPrefab, parent);
-		if ((UnityEngine.Object)_laserObject == (UnityEngine.Object)null)
+		if (_laserObject == null)
 		{
 			return;
 		}
 		_lineRenderer = _laserObject.GetComponent<LineRenderer>();
-		if ((UnityEngine.Object)_lineRenderer == (UnityEngine.Object)null)
+		if (_lineRenderer == null)
 		{
 			_lineRenderer = _laserObject.GetComponentInChildren<LineRenderer>(true);
 		}
 		// A prefab with no LineRenderer is discarded; the burst goes on dealing damage without a
 		// visual.
-		if ((UnityEngine.Object)_lineRenderer == (UnityEngine.Object)null)
+		if (_lineRenderer == null)
 		{
 			UnityEngine.Object.Destroy(_laserObject);
 			_laserObject = null;
 			return;
 		}
 		_laserEndFx = FindLaserEndFx(_laserObject.transform);
-		_laserSorting = ((Component)_lineRenderer).GetComponent<SortingGroup>();
-		if ((UnityEngine.Object)_laserSorting == (UnityEngine.Object)null)
+		_laserSorting = _lineRenderer.GetComponent<SortingGroup>();
+		if (_laserSorting == null)
 		{
-			_laserSorting = ((Component)_lineRenderer).gameObject.AddComponent<SortingGroup>();
+			_laserSorting = _lineRenderer.gameObject.AddComponent<SortingGroup>();
 		}
 		// sortAtRoot makes the group sort independently of parent sorting groups.
 		_laserSorting.sortAtRoot = true;
@@ -358,22 +358,22 @@ public class CarrierLaserController : MonoBehaviour
 	/// </summary>
 	private static Transform FindLaserEndFx(Transform root)
 	{
-		if ((UnityEngine.Object)root == (UnityEngine.Object)null)
+		if (root == null)
 		{
 			return null;
 		}
 		for (int i = 0; i < root.childCount; i++)
 		{
 			Transform child = root.GetChild(i);
-			if (!((UnityEngine.Object)child == (UnityEngine.Object)null))
+			if (!(child == null))
 			{
-				string name = ((UnityEngine.Object)child).name;
+				string name = child.name;
 				if (name.IndexOf("end", StringComparison.OrdinalIgnoreCase) >= 0 || name.IndexOf("hit", StringComparison.OrdinalIgnoreCase) >= 0 || name.IndexOf("fx", StringComparison.OrdinalIgnoreCase) >= 0)
 				{
 					return child;
 				}
 				Transform found = FindLaserEndFx(child);
-				if ((UnityEngine.Object)found != (UnityEngine.Object)null)
+				if (found != null)
 				{
 					return found;
 				}
@@ -384,14 +384,14 @@ public class CarrierLaserController : MonoBehaviour
 
 	private void RefreshLaserSorting(CherryUltimatePumpkin plant)
 	{
-		if ((UnityEngine.Object)_laserSorting == (UnityEngine.Object)null || (UnityEngine.Object)plant == (UnityEngine.Object)null)
+		if (_laserSorting == null || plant == null)
 		{
 			return;
 		}
 		try
 		{
-			SortingGroup component = ((Component)plant).GetComponent<SortingGroup>();
-			if ((UnityEngine.Object)component != (UnityEngine.Object)null)
+			SortingGroup component = plant.GetComponent<SortingGroup>();
+			if (component != null)
 			{
 				_laserSorting.sortingLayerID = component.sortingLayerID;
 				_laserSorting.sortingLayerName = component.sortingLayerName;
@@ -399,7 +399,7 @@ public class CarrierLaserController : MonoBehaviour
 				// front of it.
 				_laserSorting.sortingOrder = component.sortingOrder + 200 + 50;
 			}
-			else if ((UnityEngine.Object)_shootPoint != (UnityEngine.Object)null)
+			else if (_shootPoint != null)
 			{
 				// Without a SortingGroup on the plant, the beam uses the layer named for the shoot
 				// point's row.
@@ -418,8 +418,8 @@ public class CarrierLaserController : MonoBehaviour
 	{
 		try
 		{
-			Animator anim = ((Entity)plant).anim;
-			if ((UnityEngine.Object)anim != (UnityEngine.Object)null)
+			Animator anim = plant.anim;
+			if (anim != null)
 			{
 				anim.SetTrigger("shoot");
 			}
@@ -439,7 +439,7 @@ public class CarrierLaserController : MonoBehaviour
 		_target = null;
 		_retargetBlendLeft = 0f;
 		_laserRetargetTimer = 0f;
-		if ((UnityEngine.Object)_laserObject != (UnityEngine.Object)null)
+		if (_laserObject != null)
 		{
 			UnityEngine.Object.Destroy(_laserObject);
 			_laserObject = null;

@@ -73,7 +73,7 @@ public class CarrierTacticalBombDriver : MonoBehaviour
 			// The cell was fixed at drop time, so the strike lands there even if the target has
 			// moved.
 			CarrierTacticalStrikeSkill.TryApplyBombImpact(_targetColumn, _targetRow, _plant);
-			UnityEngine.Object.Destroy((UnityEngine.Object)((Component)this).gameObject);
+			UnityEngine.Object.Destroy(gameObject);
 		}
 	}
 }

@@ -81,16 +81,16 @@ public class CarrierTacticalBomberController : MonoBehaviour
 		_pullUpEndX = targetX + gridColumnWidth * 4f;
 		// The dive bottoms out three quarters of a row below cruise height.
 		_diveY = flyY - AircraftCarrierUtil.GetGridRowHeight() * 0.75f;
-		((Component)this).transform.position = new Vector3(startX, flyY, 0f);
+		transform.position = new Vector3(startX, flyY, 0f);
 		// Looks for the body under each known prefab root in turn and falls back to this
 		// transform, so _headTransform is never null.
-		Transform head = AircraftCarrierUtil.FindChildTransform(((Component)this).transform, new string[] { "UltimateFly_body" });
-		if ((UnityEngine.Object)head == (UnityEngine.Object)null)
+		Transform head = AircraftCarrierUtil.FindChildTransform(transform, new string[] { "UltimateFly_body" });
+		if (head == null)
 		{
-			head = AircraftCarrierUtil.FindChildTransform(((Component)this).transform, new string[] { "FlyPlaneEprefab", "UltimateFly_body" });
-			if ((UnityEngine.Object)head == (UnityEngine.Object)null)
+			head = AircraftCarrierUtil.FindChildTransform(transform, new string[] { "FlyPlaneEprefab", "UltimateFly_body" });
+			if (head == null)
 			{
-				head = AircraftCarrierUtil.FindChildTransform(((Component)this).transform, new string[] { "FlyPlaneprefab", "UltimateFly_body" }) ?? ((Component)this).transform;
+				head = AircraftCarrierUtil.FindChildTransform(transform, new string[] { "FlyPlaneprefab", "UltimateFly_body" }) ?? transform;
 			}
 		}
 		_headTransform = head;
@@ -101,13 +101,13 @@ public class CarrierTacticalBomberController : MonoBehaviour
 			_headBaseScaleX = 1f;
 		}
 		Transform shootPoint = AircraftCarrierUtil.FindChildTransform(_headTransform, new string[] { "shoot" });
-		if ((UnityEngine.Object)shootPoint == (UnityEngine.Object)null)
+		if (shootPoint == null)
 		{
-			shootPoint = AircraftCarrierUtil.FindChildTransform(((Component)this).transform, new string[] { "UltimateFly_body", "shoot" });
+			shootPoint = AircraftCarrierUtil.FindChildTransform(transform, new string[] { "UltimateFly_body", "shoot" });
 		}
 		_shootPoint = shootPoint;
-		_animator = ((Component)this).GetComponentInChildren<Animator>(true);
-		AircraftCarrierUtil.ApplyFlySortingAboveCarrier(((Component)this).gameObject, plant);
+		_animator = GetComponentInChildren<Animator>(true);
+		AircraftCarrierUtil.ApplyFlySortingAboveCarrier(gameObject, plant);
 		ApplyHeadFacing(right: true);
 		ApplyPlanePitch(0f, snap: true);
 	}
@@ -121,7 +121,7 @@ public class CarrierTacticalBomberController : MonoBehaviour
 				return;
 			}
 			float deltaTime = Time.deltaTime;
-			Vector3 position = ((Component)this).transform.position;
+			Vector3 position = transform.position;
 			position.x += _speed * deltaTime;
 			// The bob applies only while cruising; dive and climb follow exact lerped heights, and
 			// pitch smoothing hides the seam.
@@ -163,12 +163,12 @@ public class CarrierTacticalBomberController : MonoBehaviour
 					ApplyPlanePitch(0f);
 				}
 			}
-			((Component)this).transform.position = position;
-			AircraftCarrierUtil.RefreshFlySorting(((Component)this).gameObject, _plant);
+			transform.position = position;
+			AircraftCarrierUtil.RefreshFlySorting(gameObject, _plant);
 			// If rightEdgeX lies before targetX, the plane is destroyed without dropping.
 			if (position.x >= _rightEdgeX)
 			{
-				UnityEngine.Object.Destroy((UnityEngine.Object)((Component)this).gameObject);
+				UnityEngine.Object.Destroy(gameObject);
 			}
 		}
 		catch (Exception ex)
@@ -189,13 +189,13 @@ public class CarrierTacticalBomberController : MonoBehaviour
 	{
 		// Without a bomb prefab nothing is dropped and no strike happens, though _bombDropped is
 		// still set.
-		if ((UnityEngine.Object)Core.BulletPlanePrefab == (UnityEngine.Object)null)
+		if (Core.BulletPlanePrefab == null)
 		{
 			return;
 		}
 		TryPlayShootAnim();
-		Vector3 pos = (((UnityEngine.Object)_shootPoint != (UnityEngine.Object)null) ? _shootPoint.position : ((Component)this).transform.position);
-		Transform parent = (((UnityEngine.Object)_plant != (UnityEngine.Object)null && (UnityEngine.Object)((Entity)_plant).board != (UnityEngine.Object)null) ? ((Component)((Entity)_plant).board).transform : null);
+		Vector3 pos = ((_shootPoint != null) ? _shootPoint.position : transform.position);
+		Transform parent = ((_plant != null && _plant.board != null) ? _plant.board.transform : null);
 		GameObject bomb = UnityEngine.Object.Instantiate(Core.BulletPlanePrefab, pos, Quaternion.identity, parent);
 		if (bomb == null)
 		{
@@ -221,7 +221,7 @@ public class CarrierTacticalBomberController : MonoBehaviour
 	{
 		try
 		{
-			if ((UnityEngine.Object)_animator != (UnityEngine.Object)null)
+			if (_animator != null)
 			{
 				_animator.SetTrigger("shoot");
 			}
@@ -233,7 +233,7 @@ public class CarrierTacticalBomberController : MonoBehaviour
 
 	private void ApplyHeadFacing(bool right)
 	{
-		if (!((UnityEngine.Object)_headTransform == (UnityEngine.Object)null))
+		if (!(_headTransform == null))
 		{
 			Vector3 localScale = _headTransform.localScale;
 			localScale.x = (right ? _headBaseScaleX : (0f - _headBaseScaleX));
@@ -254,8 +254,8 @@ public class CarrierTacticalBomberController : MonoBehaviour
 			// second.
 			_planePitchAngle = Mathf.SmoothDampAngle(_planePitchAngle, targetDegrees, ref _planePitchVelocity, 0.28f, 360f, Time.deltaTime);
 		}
-		((Component)this).transform.rotation = Quaternion.Euler(0f, 0f, _planePitchAngle);
-		if ((UnityEngine.Object)_headTransform != (UnityEngine.Object)null && (UnityEngine.Object)_headTransform != (UnityEngine.Object)((Component)this).transform)
+		transform.rotation = Quaternion.Euler(0f, 0f, _planePitchAngle);
+		if (_headTransform != null && _headTransform != transform)
 		{
 			// The head's local rotation is reset so that only the root carries the pitch.
 			_headTransform.localRotation = Quaternion.identity;
