@@ -149,7 +149,7 @@ public static class ChaosDoomPatches
         try
         {
             // 只处理融炉闻达（混沌·末日）的技能
-            if ((int)((Plant)__instance).thePlantType != PLANT_ID)
+            if ((int)__instance.thePlantType != PLANT_ID)
             {
                 return true; // 不是目标植物，继续执行原方法
             }
