@@ -375,9 +375,9 @@ public class Core : BasePlugin
                     // This mirrors the emperor's own damage. For 4 magnets, light level 2 and
                     // attack 200: 1.2 * (200 + 40) = 288. The result is capped at 300.
                     float multi = p.magnetCount * 0.05f + 1f;
-                    float num = p.currentLightLevel * 20f;
-                    float num2 = multi * (p.attackDamage + num);
-                    int realVal = Mathf.RoundToInt(Mathf.Min(300f, num2));
+                    float lightBonus = p.currentLightLevel * 20f;
+                    float emperorDamage = multi * (p.attackDamage + lightBonus);
+                    int realVal = Mathf.RoundToInt(Mathf.Min(300f, emperorDamage));
                     best = Mathf.Max(best, realVal);
                 }
                 catch { }
