@@ -41,10 +41,7 @@ namespace SolarSunflower_BepInEx
                 // 保留储存阳光的逻辑部分（如果需要的话）
                 if (save)
                 {
-                    // The subtract and add of totalSun cancel, so extraSun keeps its value before
-                    // the modulo below, which keeps it in 0..49 while it is non-negative.
-                    int num2 = __instance.extraSun - totalSun + totalSun;
-                    __instance.extraSun = num2;
+                    // The modulo keeps extraSun in 0..49 while it is non-negative.
                     __instance.extraSun %= 50; // 保留这个判断，因为影响 extraSun，不影响阳光总量
                 }
             }
