@@ -67,7 +67,7 @@ public partial class Board : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The board's Awake and Start messages, over the handles Board.2.cs resolves.
+	/// The board's Awake and Start messages, over the handles Board.NativePointers.cs resolves.
 	/// </summary>
 	[CallerCount(0)]
 	private unsafe void Awake()
