@@ -409,36 +409,8 @@ public static class ForceContinuousAttackPatches
         }
     }
 
-    internal static bool shrineSeenOnLastCheck = false;
-
-    private static bool CheckShrineOnField()
-    {
-        try
-        {
-            if (Board.Instance == null || Lawnf.GetAllPlants() == null) return false;
-            
-            // 不是每一帧都检查，可以优化性能
-            if (Time.frameCount % 10 == 0)
-            {
-                shrineSeenOnLastCheck = false;
-                foreach (Plant plant in Lawnf.GetAllPlants())
-                {
-                    if (plant != null && (int)plant.thePlantType == 820) // edition_Id 820
-                    {
-                        shrineSeenOnLastCheck = true;
-                        break;
-                    }
-                }
-            }
-            
-            return shrineSeenOnLastCheck;
-        }
-        catch (System.Exception ex)
-        {
-            Core.Instance.Logger.LogError($"Shrine植物BepInEx版本: CheckShrineOnField 执行失败: {ex.Message}");
-            return false;
-        }
-    }
+    // The same board check as the comprehensive patch, sharing its cached result.
+    private static bool CheckShrineOnField() => ComprehensiveAttackSpeedPatches.CheckShrineOnField();
 }
 
 
@@ -534,36 +506,8 @@ public static class ForcePlantAttackPatches
         }
     }
 
-    internal static bool shrineSeenOnLastCheck = false;
-
-    private static bool CheckShrineOnField()
-    {
-        try
-        {
-            if (Board.Instance == null || Lawnf.GetAllPlants() == null) return false;
-            
-            // 不是每一帧都检查，可以优化性能
-            if (Time.frameCount % 10 == 0)
-            {
-                shrineSeenOnLastCheck = false;
-                foreach (Plant plant in Lawnf.GetAllPlants())
-                {
-                    if (plant != null && (int)plant.thePlantType == 820) // edition_Id 820
-                    {
-                        shrineSeenOnLastCheck = true;
-                        break;
-                    }
-                }
-            }
-            
-            return shrineSeenOnLastCheck;
-        }
-        catch (System.Exception ex)
-        {
-            Core.Instance.Logger.LogError($"Shrine植物BepInEx版本: CheckShrineOnField 执行失败: {ex.Message}");
-            return false;
-        }
-    }
+    // The same board check as the comprehensive patch, sharing its cached result.
+    private static bool CheckShrineOnField() => ComprehensiveAttackSpeedPatches.CheckShrineOnField();
 }
 #endregion
 #region   Shrine植物存在时，阶梯植物持续极速攻击
@@ -662,8 +606,6 @@ public static class ExtremeAttackSpeedPatches
             }
             originalIntervals.Clear();
             ComprehensiveAttackSpeedPatches.shrineOnFieldCache = false; // 综合攻速补丁不再沿用旧的检查结果
-            ForceContinuousAttackPatches.shrineSeenOnLastCheck = false;
-            ForcePlantAttackPatches.shrineSeenOnLastCheck = false;
         }
         catch (System.Exception ex)
         {

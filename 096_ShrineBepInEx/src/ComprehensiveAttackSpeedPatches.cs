@@ -267,7 +267,7 @@ namespace Shrine_BepInEx
         }
 
         // 辅助方法：检查场上是否有Shrine（ID 820）
-        private static bool CheckShrineOnField()
+        internal static bool CheckShrineOnField()
         {
             try
             {
