@@ -178,9 +178,17 @@ namespace SuperMachinePot.BepInEx
             try
             {
                 if (plant == null || plant.isCrashed || plant.thePlantType != (PlantType)PlantID) return;
-                // 120000 is at least 100000, so PlantRecoverPatch rescales this heal by health /
-                // thePlantMaxHealth; with max 1e9 this gives 8000 × 0.00012 ≈ 0.96.
-                plant.Recover(FERTILIZER_HEAL_AMOUNT, DamageType.Status, true, false);
+                // 120000 is at least 100000, so PlantRecoverPatch is told not to rescale this heal,
+                // which would otherwise give 8000 × 120000 / 1e9 ≈ 0.96.
+                PlantRecoverPatch.exactHeal = true;
+                try
+                {
+                    plant.Recover(FERTILIZER_HEAL_AMOUNT, DamageType.Status, true, false);
+                }
+                finally
+                {
+                    PlantRecoverPatch.exactHeal = false;
+                }
                 plant.UpdateText();
 
                 var comp = plant.GetComponent<SuperMachinePotComponent>();

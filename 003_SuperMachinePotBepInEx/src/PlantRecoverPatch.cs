@@ -7,17 +7,23 @@ namespace SuperMachinePot.BepInEx
 {
     /// <summary>
     /// Plant.Recover 补丁：
-    /// 超级机械坚果盆的大额回血（≥100000 或接近最大血量）按韧性 8000 折算。
+    /// 超级机械坚果盆的大额回血（≥100000 或接近最大血量，肥料除外）按韧性 8000 折算。
     /// </summary>
     [HarmonyPatch(typeof(Plant), "Recover")]
     public static class PlantRecoverPatch
     {
+        /// <summary>
+        /// Set while the fertilizer heal runs: that amount is already in health points, so it is
+        /// applied unchanged.
+        /// </summary>
+        internal static bool exactHeal;
+
         [HarmonyPrefix]
         public static void Prefix(Plant __instance, ref float health, DamageType damageType, bool particle)
         {
             try
             {
-                if (__instance != null && __instance.thePlantType == (PlantType)Core.PlantID && !__instance.isCrashed)
+                if (__instance != null && !exactHeal && __instance.thePlantType == (PlantType)Core.PlantID && !__instance.isCrashed)
                 {
                     float maxHealth = __instance.thePlantMaxHealth;
 

@@ -124,7 +124,7 @@ namespace Program.Tests
             CustomCore.CustomUseItems[((PlantType)1669, BucketType.cluster)](pot);
             CustomCore.CustomUseFertilize[(PlantType)1669](pot);
 
-            Assert.Equal(new object[] { 8000f, 4f, 3000f, 8000f, 8000f * 120000f / pot.thePlantMaxHealth }, Seen.Values);
+            Assert.Equal(new object[] { 8000f, 4f, 3000f, 8000f, 120000f }, Seen.Values);
         }
 
         [Fact]
