@@ -12,6 +12,12 @@ namespace FireflyLaserUmbrella.BepInEx
     public static class FireflyUmbrellaStartPatch
     {
         /// <summary>
+        /// Type 573 plants whose Start was skipped because Board.Instance was not yet set; Unity
+        /// calls Start only once, so the PlantUpdate prefix calls it again once the board is set.
+        /// </summary>
+        public static readonly System.Collections.Generic.HashSet<Plant> SkippedStarts = new System.Collections.Generic.HashSet<Plant>();
+
+        /// <summary>
         /// Returning false skips the game's Start entirely, so every guard that fails here leaves
         /// the plant without its normal initialisation rather than letting Start throw.
         /// </summary>
@@ -41,10 +47,12 @@ namespace FireflyLaserUmbrella.BepInEx
                 try
                 {
                     // While Board.Instance is null, type 573 skips Start while other types still
-                    // run it; a failed read of thePlantType skips Start for any plant.
+                    // run it (573's is run later from the PlantUpdate prefix); a failed read of
+                    // thePlantType skips Start for any plant.
                     if ((int)__instance.thePlantType == 573)
                     {
                         // 这是萤光伞，但Board还未初始化，暂时跳过
+                        SkippedStarts.Add(__instance);
                         return false;
                     }
                 }

@@ -49,6 +49,11 @@ namespace FireflyLaserUmbrella.BepInEx
                 {
                     return false;
                 }
+                // Board 就绪后补上加载存档时跳过的 Start
+                if (FireflyUmbrellaStartPatch.SkippedStarts.Remove(__instance))
+                {
+                    __instance.Start();
+                }
                 if (__instance.gameObject == null || !__instance.gameObject.activeInHierarchy)
                 {
                     return false;

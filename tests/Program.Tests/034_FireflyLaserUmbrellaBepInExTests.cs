@@ -133,5 +133,24 @@ namespace Program.Tests
             Assert.Single(block.List);
             Assert.Equal(umbrella.GetComponent<UnityEngine.Rendering.SortingGroup>().Pointer, umbrella.sortingGroup.Pointer);
         }
+
+        [Fact]
+        public void StartedBeforeTheBoardIsSetItGets4000HealthOnceTheBoardIs()
+        {
+            var board = Board.Instance;
+            var (holder, go) = Helpers.Spawn(Umbrella);
+            var umbrella = go.GetComponent<Plant>();
+            umbrella.thePlantMaxHealth = umbrella.thePlantHealth = 300;
+            try
+            {
+                Board.Instance = null;
+                holder.SetActive(true);
+                Helpers.Step();
+            }
+            finally { Board.Instance = board; }
+            umbrella.PlantUpdate();
+            Assert.Equal((4000, 4000), (umbrella.thePlantMaxHealth, umbrella.thePlantHealth));
+            Object.DestroyImmediate(holder);
+        }
     }
 }
