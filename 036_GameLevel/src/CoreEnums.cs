@@ -53,7 +53,7 @@ public static class CoreEnums
 	public unsafe static T ConvertTo<T>(this Il2CppSystem.Enum _enum) where T : Il2CppSystem.Enum
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_enum));
+		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_enum);
 		// Each T needs its own generic method instance, so the pointer comes from the per-T store
 		// rather than a shared field.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CoreEnums.MethodInfoStoreGeneric_ConvertTo_Public_Static_T_Enum_0<T>.Pointer, IntPtr.Zero, (void**)args, out var ptr);
