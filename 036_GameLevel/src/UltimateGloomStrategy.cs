@@ -25,10 +25,9 @@ public class UltimateGloomStrategy : BaseLevelStrategy
 
 	public override global::Il2CppSystem.Collections.Generic.List<ZombieType> GetZombieTypes()
 	{
-		// The list returned by SlotDefines.defaultAdvantureZombies is added to in place, not
-		// copied, so each call appends these eight types to it again and any other user of that
-		// list sees them too.
-		global::Il2CppSystem.Collections.Generic.List<ZombieType> list = SlotDefines.defaultAdvantureZombies;
+		// A copy of SlotDefines.defaultAdvantureZombies is added to, so the shared default list
+		// stays as it is and each call returns the defaults plus these eight types once.
+		global::Il2CppSystem.Collections.Generic.List<ZombieType> list = new global::Il2CppSystem.Collections.Generic.List<ZombieType>(SlotDefines.defaultAdvantureZombies.Cast<global::Il2CppSystem.Collections.Generic.IEnumerable<ZombieType>>());
 		list.Add(ZombieType.ZombieWicker);
 		list.Add(ZombieType.Zoe);
 		list.Add(ZombieType.Zequin);
