@@ -33,9 +33,9 @@ namespace BigPortalGatling
                 var pos = plant.shoot.transform.position;
                 // Three bullets 0.3 units apart vertically, e.g. shoot point y=2.0 gives 1.7, 2.0
                 // and 2.3, all in the plant's row and each with attackDamage.
-                CreateBullet.Instance.SetBullet(pos.x, pos.y - 0.3f, plant.thePlantRow, BulletType.Type_big_storage, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
-                CreateBullet.Instance.SetBullet(pos.x, pos.y, plant.thePlantRow, BulletType.Type_big_storage, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
-                CreateBullet.Instance.SetBullet(pos.x, pos.y + 0.3f, plant.thePlantRow, BulletType.Type_big_storage, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
+                CreateBullet.Instance.SetBullet(pos.x, pos.y - 0.3f, plant.thePlantRow, BulletType.Bullet_portal, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
+                CreateBullet.Instance.SetBullet(pos.x, pos.y, plant.thePlantRow, BulletType.Bullet_portal, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
+                CreateBullet.Instance.SetBullet(pos.x, pos.y + 0.3f, plant.thePlantRow, BulletType.Bullet_portal, BulletMoveWay.MoveRight, false).Damage = plant.attackDamage;
             }
         }
         public void Awake()
