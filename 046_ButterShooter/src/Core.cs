@@ -70,14 +70,10 @@ public class Core : BasePlugin
     }
 
     /// <summary>
-    /// Every AssetBundle loaded so far is unloaded first, keeping already loaded assets alive
-    /// because of the false argument. On Android the bundle name gets the ".android" suffix.
+    /// On Android the bundle name gets the ".android" suffix.
     /// </summary>
     private AssetBundle LoadAssetBundle()
     {
-        // 卸载所有已加载的 AssetBundle
-        AssetBundle.UnloadAllAssetBundles(false);
-        
         // 使用 CustomizeLib 的方法，获取绑定到当前 Assembly 的 AssetBundle
         AssetBundle assetBundle = CustomCore.GetAssetBundle(
             Assembly.GetExecutingAssembly(),

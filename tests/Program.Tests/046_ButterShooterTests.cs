@@ -48,5 +48,14 @@ namespace Program.Tests
             fixture.ClearBoard();
             Object.DestroyImmediate(holder);
         }
+
+        [Fact]
+        public void LoadingItsBundleLeavesAnotherPlugInsBundleLoaded()
+        {
+            var other = CustomCore.GetAssetBundle(fixture.PluginAssembly("Apocastar"), "icedoomultistar");
+            HarmonyLib.AccessTools.Method(typeof(ButterShooter.Core), "LoadAssetBundle").Invoke(fixture.Plugin("ButterShooter").Instance, null);
+            Assert.True(other);
+            Assert.NotNull(other.LoadAsset<GameObject>("UltimateStarPrefab"));
+        }
     }
 }
