@@ -28,10 +28,10 @@ public class LunarStarBulletMover : MonoBehaviour
     
     // 卡死检测
     private Zombie? _lastStuckTarget = null; // 上次卡住的目标
-    private float _stuckTargetStartTime = 0f; // 开始面对这个目标的时间
+    private float _stuckTargetStartTime = 0f; // 开始面对这个目标的时间加上飞到它的时间
     /// <summary>
-    /// A bullet that keeps the same nearest target for this long is removed, so shards cannot
-    /// circle a target they never reach.
+    /// A bullet that keeps the same nearest target for this long beyond its flight time to it is
+    /// removed, so shards cannot circle a target they never reach.
     /// </summary>
     private const float STUCK_TARGET_MAX_TIME = 0.5f; // 最多面对同一目标0.5秒（快速连续生成，避免卡死）
     private Vector3 _lastPosition = Vector3.zero; // 上次位置
@@ -199,7 +199,8 @@ public class LunarStarBulletMover : MonoBehaviour
                 else
                 {
                     _lastStuckTarget = nearest;
-                    _stuckTargetStartTime = currentTime;
+                    // 计时从飞到目标所需时间之后开始（距离/速度）
+                    _stuckTargetStartTime = currentTime + Mathf.Sqrt(minDist) / speed;
                 }
             }
             else

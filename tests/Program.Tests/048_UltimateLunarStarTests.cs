@@ -50,6 +50,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItsStarsFlyOnToAZombieTwentyUnitsAway()
+        {
+            var plant = Star();
+            var zombie = Factories.NewZombie(2, ZombieType.ZombieBobsled, plant.transform.position.x + 20f);
+            int before = Board.Instance.bulletArray.Count;
+            for (int i = 0; i < 17; i++) Engine.Step(0.1f);
+            var stars = BulletsOf((BulletType)507, before);
+            using var died = Helpers.Record(AccessTools.Method(typeof(Bullet), nameof(Bullet.Die)));
+            for (int i = 0; i < 6; i++) Engine.Step(0.1f);
+            Assert.NotEmpty(stars);
+            Assert.DoesNotContain(died.List, a => stars.Any(s => s.Pointer == ((Bullet)a.Last()).Pointer));
+            Assert.All(stars, s => Assert.True(Vector3.Distance(s.transform.position, zombie.transform.position) < 3f));
+            fixture.ClearBoard();
+        }
+
+        [Fact]
         public void TheGamesOwnStarShotIsReplaced()
         {
             var plant = Star();
