@@ -352,11 +352,9 @@ public class DiamondBallRollComponent : MonoBehaviour
     private static Transform FindShadowTransform(Transform root)
     {
         if (root == null) return null;
-        // The search starts at the scene root, not this object, so the first "shadow"-named node
-        // anywhere in that hierarchy may be taken, even one outside the nut.
-        Transform top = root;
-        while (top.parent != null) top = top.parent;
-        return FindShadowTransformDfs(top);
+        // The search covers only this object and its children, so another object's shadow is
+        // never taken.
+        return FindShadowTransformDfs(root);
     }
 
     private void RecalculateHoldPosition()

@@ -60,6 +60,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheBigNutLeavesAnotherPlantsShadowAlone()
+        {
+            var shadow = Helpers.Child(Helpers.PlainPlant(1, 2, 300).transform, "Shadow");
+            var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
+            Board.Instance.theMoney = 10000;
+            CustomCore.CustomPlantClicks[(PlantType)Diamond](nut);
+            Helpers.Step(2);
+            Assert.Equal(Vector3.one, shadow.localScale);
+        }
+
+        [Fact]
         public void AClickWithoutEnoughMoneyDoesNothing()
         {
             var nut = Helpers.PlaceAndStep(Diamond, 2, 2);
