@@ -220,9 +220,9 @@ namespace SniperHypno_BepInEx
                     if (zombieObj != null && zombieObj.gameObject.TryGetComponent<Zombie>(out var zombie))
                     {
                         zombie.SetMindControl(0);
-                        // Damage is applied after charming; an exception from BodyTakeDamage is
-                        // swallowed so it cannot stop the charm already applied.
-                        try { zombie.BodyTakeDamage(300); } catch { }
+                        // Only a zombie the charm did not take is damaged; an exception from
+                        // BodyTakeDamage is swallowed so it cannot stop the shot.
+                        if (!zombie.isMindControlled) try { zombie.BodyTakeDamage(300); } catch { }
                     }
                 }
             }

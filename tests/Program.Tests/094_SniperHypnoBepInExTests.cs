@@ -1,4 +1,4 @@
-// 094 SniperHypno (1720): the charm shot every 1.5 s, the animation's charm, the shoot point found at Start.
+// 094 SniperHypno (1720): the charm shot every 1.5 s (300 damage when the charm does not take), the animation's charm, the shoot point found at Start.
 using HarmonyLib;
 using UnityEngine;
 using Xunit;
@@ -18,9 +18,10 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void EveryOneAndAHalfSecondsItCharmsAndHitsTheZombieItAimsAt()
+        public void EveryOneAndAHalfSecondsItCharmsTheZombieItAimsAtAndHitsOnlyOneTheCharmDoesNotTake()
         {
-            using var charms = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)));
+            bool charmTakes = true;
+            using var charms = Helpers.Record(AccessTools.Method(typeof(Zombie), nameof(Zombie.SetMindControl)), onCall: c => ((Zombie)c[^1]).isMindControlled = charmTakes);
             using var hits = Helpers.RecordOnEntry(AccessTools.Method(typeof(Zombie), nameof(Zombie.BodyTakeDamage)));
             try
             {
@@ -31,6 +32,10 @@ namespace Program.Tests
                 Assert.Empty(charms.List);
                 Engine.Step(0.6f);
                 Assert.Equal(0, Assert.Single(charms.List)[0]);
+                Assert.Empty(hits.List);
+                charmTakes = false;
+                Engine.Step(1.5f);
+                Assert.Equal(2, charms.List.Count);
                 Assert.Equal(300, Assert.Single(hits.List)[0]);
             }
             finally { fixture.ClearBoard(); }
