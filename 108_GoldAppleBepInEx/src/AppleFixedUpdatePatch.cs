@@ -16,11 +16,10 @@ namespace GoldApple.BepInEx
         public static bool Prefix(Apple __instance)
         {
             // 检查是否是金苹果植物
-            if ((int)__instance.thePlantType != Core.PlantID)
+            if ((int)__instance.thePlantType != Core.PlantID || StarUpHelper.HasStarUp(__instance))
             {
-                // Both FixedUpdate prefixes see every Apple; this one handles all gold apples,
-                // starred or not, so its ordering against the starred patch decides which runs
-                // first.
+                // Both FixedUpdate prefixes see every Apple; this one handles only plain gold
+                // apples and the starred patch the starred ones, whichever of them runs first.
                 return true; // 执行原方法
             }
             
