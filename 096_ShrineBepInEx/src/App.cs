@@ -21,8 +21,6 @@ public static class ForceContinuousAttackPatches
     /// <summary>
     /// 强制所有花立即开始攻击
     /// </summary>
-    [HarmonyPostfix]
-    [HarmonyPatch(typeof(Plant), nameof(Plant.Update))]
     public static void PlantUpdatePostfix(Plant __instance)
     {
         try
@@ -423,8 +421,6 @@ public static class ForcePlantAttackPatches
     /// <summary>
     /// 强制植物立即开始攻击
     /// </summary>
-    [HarmonyPostfix]
-    [HarmonyPatch(typeof(Plant), nameof(Plant.Update))]
     public static void PlantUpdatePostfix(Plant __instance)
     {
         try

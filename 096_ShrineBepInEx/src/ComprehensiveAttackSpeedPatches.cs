@@ -14,8 +14,9 @@ using System.Reflection;
 namespace Shrine_BepInEx
 {
     /// <summary>
-    /// While a plant of type 820 is on the lawn, every other plant's Start and Update are patched
-    /// to clear its attack timers and run its animator at 3x; plants of type 820 are never altered.
+    /// While a plant of type 820 is on the lawn, every other plant's Start is patched and its
+    /// per-frame step is called by PlantUpdateDriver, to clear its attack timers and run its
+    /// animator at 3x; plants of type 820 are never altered.
     /// </summary>
     [HarmonyPatch]
     public static class ComprehensiveAttackSpeedPatches
@@ -46,8 +47,6 @@ namespace Shrine_BepInEx
             }
         }
 
-        [HarmonyPatch(typeof(Plant), "Update")]
-        [HarmonyPostfix]
         public static void PlantUpdatePostfix(Plant __instance)
         {
             try

@@ -19,9 +19,7 @@ namespace Shrine_BepInEx
         // Shrine植物的生命时间（10秒）
         private const float SHRINE_LIFETIME = 10f;
 
-        // 补丁：Plant的Update方法（只对Shrine植物生效）
-        [HarmonyPatch(typeof(Plant), "Update")]
-        [HarmonyPostfix]
+        // 每帧由 PlantUpdateDriver 调用一次（只对Shrine植物生效）
         public static void PlantUpdatePostfix(Plant __instance)
         {
             // Shrine timers and sound records are keyed by plant instance and kept for each frame,

@@ -39,6 +39,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ItStillStandsNineSecondsAfterArriving()
+        {
+            using var deaths = Helpers.RecordOnEntry(AccessTools.Method(typeof(Plant), nameof(Plant.Die)));
+            try
+            {
+                CreatePlant.Instance.SetPlant(1, 1, Id);
+                Engine.Step(1f, 9);
+                Assert.Empty(deaths.List);
+            }
+            finally { fixture.ClearBoard(); }
+        }
+
+        [Fact]
         public void WhileItIsOnTheBoardOtherPlantsAttackAtOnce()
         {
             try
