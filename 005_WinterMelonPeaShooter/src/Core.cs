@@ -70,8 +70,6 @@ namespace WinterMelonPeaShooter
 
         private AssetBundle LoadAssetBundle()
         {
-            // Passing false unloads only the bundles, keeping already loaded assets alive.
-            AssetBundle.UnloadAllAssetBundles(false);
             // On Android the embedded resource name gains an ".android" suffix, e.g.
             // "wintermelonpeashooter.android".
             AssetBundle assetBundle = CustomCore.GetAssetBundle(Assembly.GetExecutingAssembly(), "wintermelonpeashooter"+(Application.platform==RuntimePlatform.Android ? ".android" : ""));

@@ -49,5 +49,14 @@ namespace Program.Tests
             Assert.Equal(1.1f, bullet.transform.position.x, 3);
             Assert.Equal(80, bullet.Damage);
         }
+
+        [Fact]
+        public void LoadingItsBundleLeavesAnotherPlugInsBundleLoaded()
+        {
+            var other = CustomCore.GetAssetBundle(fixture.PluginAssembly("Apocastar"), "icedoomultistar");
+            HarmonyLib.AccessTools.Method(typeof(WinterMelonPeaShooter.Core), "LoadAssetBundle").Invoke(fixture.Plugin("WinterMelonPeaShooter").Instance, null);
+            Assert.True(other);
+            Assert.NotNull(other.LoadAsset<GameObject>("UltimateStarPrefab"));
+        }
     }
 }
