@@ -12,10 +12,11 @@ namespace FireflyLaserUmbrella.BepInEx
     public static class FireflyUmbrellaStartPatch
     {
         /// <summary>
-        /// Type 573 plants whose Start was skipped because Board.Instance was not yet set; Unity
-        /// calls Start only once, so the PlantUpdate prefix calls it again once the board is set.
+        /// Instance ids of type 573 plants whose Start was skipped because Board.Instance was not
+        /// yet set; Unity calls Start only once, so the PlantUpdate prefix calls it again once the
+        /// board is set.
         /// </summary>
-        public static readonly System.Collections.Generic.HashSet<Plant> SkippedStarts = new System.Collections.Generic.HashSet<Plant>();
+        public static readonly System.Collections.Generic.HashSet<int> SkippedStarts = new System.Collections.Generic.HashSet<int>();
 
         /// <summary>
         /// Returning false skips the game's Start entirely, so every guard that fails here leaves
@@ -52,7 +53,7 @@ namespace FireflyLaserUmbrella.BepInEx
                     if ((int)__instance.thePlantType == 573)
                     {
                         // 这是萤光伞，但Board还未初始化，暂时跳过
-                        SkippedStarts.Add(__instance);
+                        SkippedStarts.Add(__instance.GetInstanceID());
                         return false;
                     }
                 }

@@ -50,7 +50,7 @@ namespace FireflyLaserUmbrella.BepInEx
                     return false;
                 }
                 // Board 就绪后补上加载存档时跳过的 Start
-                if (FireflyUmbrellaStartPatch.SkippedStarts.Remove(__instance))
+                if (FireflyUmbrellaStartPatch.SkippedStarts.Remove(__instance.GetInstanceID()))
                 {
                     __instance.Start();
                 }
